@@ -1,0 +1,690 @@
+#pragma warning disable
+using System;
+using System.IO;
+using System.Linq;
+
+using Stride.Core.Mathematics;
+using VL.Core;
+using VL.Core.CompilerServices;
+using VL.Core.Reactive;
+using VL.Lib.Animation;
+using VL.Lib.Basics.Resources;
+using System.Runtime.CompilerServices;
+using VL.Lib.Collections;
+using _System_ = System;
+
+namespace _VL_Editors_.Editors._3D.Internal
+{
+    #pragma warning disable 0169, 1591
+    /// <summary>
+    /// Editor node that turns mouse drags into gizmo offsets. Update runs once per frame and keeps
+    /// its state in the child nodes below. Each frame the current instance must be replaced with
+    /// the one Update returns.
+    /// </summary>
+    [VL.Core.ElementAttribute(TracingId=129743u, PersistentId = "K4C9hJ2oKeaMti8ydWbYAr", DocumentId = "RMDMfKmnIrVPStLdWe8u30")]
+    [global::System.Serializable]
+    public class Offsetter_K4C9hJ2oKeaMti8ydWbYAr : VL.Core.VLObject, _System_.IDisposable
+    {
+        /// <summary>
+        /// Unit X, one of the three candidate drag-plane normals.
+        /// </summary>
+        [VL.Core.ElementAttribute(TracingId=129930u, PersistentId = "Tb5LDxuEGyxNDuQpUnNwrP", DocumentId = "RMDMfKmnIrVPStLdWe8u30")]
+        public static Stride.Core.Mathematics.Vector3 __slot_Tb5LDxuEGyxNDuQpUnNwrP = (VL.Core.CompilationHelper.DeserializeString<Stride.Core.Mathematics.Vector3>("1, 0, 0"));
+        
+        /// <summary>
+        /// Unit Y, one of the three candidate drag-plane normals.
+        /// </summary>
+        [VL.Core.ElementAttribute(TracingId=129952u, PersistentId = "JcWGUQopVf4LamIpGv0DwS", DocumentId = "RMDMfKmnIrVPStLdWe8u30")]
+        public static Stride.Core.Mathematics.Vector3 __slot_JcWGUQopVf4LamIpGv0DwS = (VL.Core.CompilationHelper.DeserializeString<Stride.Core.Mathematics.Vector3>("0, 1, 0"));
+        
+        /// <summary>
+        /// Unit Z, one of the three candidate drag-plane normals.
+        /// </summary>
+        [VL.Core.ElementAttribute(TracingId=129968u, PersistentId = "Fj7ylmQEwI9LoKHTWksanX", DocumentId = "RMDMfKmnIrVPStLdWe8u30")]
+        public static Stride.Core.Mathematics.Vector3 __slot_Fj7ylmQEwI9LoKHTWksanX = (VL.Core.CompilationHelper.DeserializeString<Stride.Core.Mathematics.Vector3>("0, 0, 1"));
+        
+        /// <summary>
+        /// Start score for the plane choice. Because the comparison is strict, a candidate must
+        /// score above 0 to be picked.
+        /// </summary>
+        [VL.Core.ElementAttribute(TracingId=129986u, PersistentId = "J1RsKhuUbqVNlXNoKDuXeP", DocumentId = "RMDMfKmnIrVPStLdWe8u30")]
+        public static float __slot_J1RsKhuUbqVNlXNoKDuXeP = 0f;
+        
+        [VL.Core.ElementAttribute(TracingId=130004u, PersistentId = "LQPVwhfVLvWPJIbQY3s5hi", DocumentId = "RMDMfKmnIrVPStLdWe8u30")]
+        public static string __slot_LQPVwhfVLvWPJIbQY3s5hi = "< exclude the plane defined by the normal of mousebutton pressed xyz from possible planes to drag on";
+        
+        [VL.Core.ElementAttribute(TracingId=130013u, PersistentId = "JGC4jcb5S1HP8vTxUodxyj", DocumentId = "RMDMfKmnIrVPStLdWe8u30")]
+        public static string __slot_JGC4jcb5S1HP8vTxUodxyj = "< of the two possible planes choose the one which more faces the camera";
+        
+        [VL.Core.ElementAttribute(TracingId=130023u, PersistentId = "IUsXk93b0g6PIF2hVUatqX", DocumentId = "RMDMfKmnIrVPStLdWe8u30")]
+        public static float __slot_IUsXk93b0g6PIF2hVUatqX = 1.01f;
+        
+        [VL.Core.ElementAttribute(TracingId=130034u, PersistentId = "HjYnvO39pv9PtMgIBWuvOa", DocumentId = "RMDMfKmnIrVPStLdWe8u30")]
+        public static string __slot_HjYnvO39pv9PtMgIBWuvOa = "< returns the distances of the mouse draged in worldspace to have points draged realistically according to mousemovement";
+        
+        [VL.Core.ElementAttribute(TracingId=130035u, PersistentId = "I8NsoEuGE5zL3Ly4EoIV2h", DocumentId = "RMDMfKmnIrVPStLdWe8u30")]
+        public static string __slot_I8NsoEuGE5zL3Ly4EoIV2h = "< detect ortho view";
+        
+        [VL.Core.ElementAttribute(TracingId=130043u, PersistentId = "SxNi2cDxVNjP5OfwA7fcKn", DocumentId = "RMDMfKmnIrVPStLdWe8u30")]
+        public static string __slot_SxNi2cDxVNjP5OfwA7fcKn = "< Axis vs. ViewSpace";
+        
+        [VL.Core.ElementAttribute(TracingId=130049u, PersistentId = "AqeRg7q55KEPA0PHj46WUh", DocumentId = "RMDMfKmnIrVPStLdWe8u30")]
+        public static string __slot_AqeRg7q55KEPA0PHj46WUh = "< Scale vs. Translate";
+        
+        [VL.Core.ElementAttribute(TracingId=130056u, PersistentId = "COpdk2G4BDrMZRTFgH6PrV", DocumentId = "RMDMfKmnIrVPStLdWe8u30")]
+        public static string __slot_COpdk2G4BDrMZRTFgH6PrV = "< per Axis vs. Uniform";
+        
+        /// <summary>
+        /// Spread reused by the builder that collects the candidate normals.
+        /// </summary>
+        [VL.Core.ElementAttribute(TracingId=499574335u, PersistentId = "V7R80on7ZJjOyZ4Y3dxvJzJEf85ZDTqguNlEjRVy8p8r", DocumentId = "RMDMfKmnIrVPStLdWe8u30", IsAutoGenerated = true)]
+        public VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>> __pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz;
+
+        /// <summary>
+        /// Spread reused by the builder that holds the active axis for the exclusion.
+        /// </summary>
+        [VL.Core.ElementAttribute(TracingId=515578263u, PersistentId = "ANw9sVyobhYP8sO7IhNWTSVASsXh2V6dCMKLdESTlsRu", DocumentId = "RMDMfKmnIrVPStLdWe8u30", IsAutoGenerated = true)]
+        public VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> __pin_group_Input_ANw9sVyobhYP8sO7IhNWTS;
+
+        [VL.Core.ElementAttribute(TracingId=517578825u, PersistentId = "CzKKmflFBObMgK5axG23EZVASsXh2V6dCMKLdESTlsRu", DocumentId = "RMDMfKmnIrVPStLdWe8u30", IsAutoGenerated = true)]
+        public VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> __pin_group_Input_CzKKmflFBObMgK5axG23EZ;
+
+        [VL.Core.ElementAttribute(TracingId=518078968u, PersistentId = "Dlp3jZlFcrkLMfAhfP6so1VASsXh2V6dCMKLdESTlsRu", DocumentId = "RMDMfKmnIrVPStLdWe8u30", IsAutoGenerated = true)]
+        public VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> __pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1;
+
+        [VL.Core.ElementAttribute(TracingId=518579112u, PersistentId = "Pdei1uTmlFEO0caQcbV59vVASsXh2V6dCMKLdESTlsRu", DocumentId = "RMDMfKmnIrVPStLdWe8u30", IsAutoGenerated = true)]
+        public VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> __pin_group_Input_Pdei1uTmlFEO0caQcbV59v;
+
+        /// <summary>
+        /// Child state nodes. They are created in __Create__, replaced by their Update and Step
+        /// results each frame, and released in Dispose.
+        /// </summary>
+        [VL.Core.ElementAttribute(TracingId=130115u, PersistentId = "KNlOXOsXPWqOA1Cgkdv3hv", DocumentId = "RMDMfKmnIrVPStLdWe8u30", IsManaged = true, IsAutoGenerated = true)]
+        public _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr TogEdge_KNqLPQqOZWdMS9Iftff2or;
+
+        [VL.Core.ElementAttribute(TracingId=130324u, PersistentId = "Oho5vxsz6WGNU8824ezAI2", DocumentId = "RMDMfKmnIrVPStLdWe8u30", IsManaged = true, IsAutoGenerated = true)]
+        public _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane> SPH_Ohh0ywjt3ZULH3155heEU9;
+
+        [VL.Core.ElementAttribute(TracingId=130430u, PersistentId = "P09tD8XCdUEJML67icN9w9", DocumentId = "RMDMfKmnIrVPStLdWe8u30", IsManaged = true, IsAutoGenerated = true)]
+        public _CoreLibBasics_.Animation.FrameBased.Integrator_THHkpncME3nNMZHt1mZTtJ<Stride.Core.Mathematics.Vector3> Integrator_P08aH4OJvJBPVP50crW4d8;
+
+        [VL.Core.ElementAttribute(TracingId=130698u, PersistentId = "JgP91Pj2mF7PswBKrMzOOL", DocumentId = "RMDMfKmnIrVPStLdWe8u30", IsManaged = true, IsAutoGenerated = true)]
+        public _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3> FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT;
+
+        [VL.Core.ElementAttribute(TracingId=131263u, PersistentId = "MMVTze7DDZUNRLtPyabjQT", DocumentId = "RMDMfKmnIrVPStLdWe8u30", IsManaged = true, IsAutoGenerated = true)]
+        public _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane> SPH_MMVTze7DDZUNRLtPyabjQT;
+
+        [VL.Core.ElementAttribute(TracingId=131803u, PersistentId = "MhQL9e4W6BMZYWmaWiPt0Q", DocumentId = "RMDMfKmnIrVPStLdWe8u30", IsManaged = true, IsAutoGenerated = true)]
+        public _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3> FrameDifference_MhED3d8A3AOOQCcdVdEv9Y;
+
+        #pragma warning restore 0169, 1591
+        
+        public Offsetter_K4C9hJ2oKeaMti8ydWbYAr(NodeContext __context__, uint __identity__, VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>> __pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz = default(VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>>), VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> __pin_group_Input_ANw9sVyobhYP8sO7IhNWTS = default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>), VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> __pin_group_Input_CzKKmflFBObMgK5axG23EZ = default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>), VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> __pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1 = default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>), VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> __pin_group_Input_Pdei1uTmlFEO0caQcbV59v = default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>), _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr TogEdge_KNqLPQqOZWdMS9Iftff2or = default(_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr), _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane> SPH_Ohh0ywjt3ZULH3155heEU9 = default(_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane>), _CoreLibBasics_.Animation.FrameBased.Integrator_THHkpncME3nNMZHt1mZTtJ<Stride.Core.Mathematics.Vector3> Integrator_P08aH4OJvJBPVP50crW4d8 = default(_CoreLibBasics_.Animation.FrameBased.Integrator_THHkpncME3nNMZHt1mZTtJ<Stride.Core.Mathematics.Vector3>), _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3> FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT = default(_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3>), _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane> SPH_MMVTze7DDZUNRLtPyabjQT = default(_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane>), _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3> FrameDifference_MhED3d8A3AOOQCcdVdEv9Y = default(_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3>))
+        : base(__context__,__identity__)
+        {
+            this.__pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz = __pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz;
+            this.__pin_group_Input_ANw9sVyobhYP8sO7IhNWTS = __pin_group_Input_ANw9sVyobhYP8sO7IhNWTS;
+            this.__pin_group_Input_CzKKmflFBObMgK5axG23EZ = __pin_group_Input_CzKKmflFBObMgK5axG23EZ;
+            this.__pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1 = __pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1;
+            this.__pin_group_Input_Pdei1uTmlFEO0caQcbV59v = __pin_group_Input_Pdei1uTmlFEO0caQcbV59v;
+            this.TogEdge_KNqLPQqOZWdMS9Iftff2or = TogEdge_KNqLPQqOZWdMS9Iftff2or;
+            this.SPH_Ohh0ywjt3ZULH3155heEU9 = SPH_Ohh0ywjt3ZULH3155heEU9;
+            this.Integrator_P08aH4OJvJBPVP50crW4d8 = Integrator_P08aH4OJvJBPVP50crW4d8;
+            this.FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT = FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT;
+            this.SPH_MMVTze7DDZUNRLtPyabjQT = SPH_MMVTze7DDZUNRLtPyabjQT;
+            this.FrameDifference_MhED3d8A3AOOQCcdVdEv9Y = FrameDifference_MhED3d8A3AOOQCcdVdEv9Y;
+        }
+        
+        /// <summary>
+        /// Rebuilds the node from named values. Any name missing from the dictionary keeps the
+        /// current field.
+        /// </summary>
+        protected override VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values)
+        {
+            return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>>>(values, "__pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz", __pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz), VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>(values, "__pin_group_Input_ANw9sVyobhYP8sO7IhNWTS", __pin_group_Input_ANw9sVyobhYP8sO7IhNWTS), VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>(values, "__pin_group_Input_CzKKmflFBObMgK5axG23EZ", __pin_group_Input_CzKKmflFBObMgK5axG23EZ), VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>(values, "__pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1", __pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1), VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>(values, "__pin_group_Input_Pdei1uTmlFEO0caQcbV59v", __pin_group_Input_Pdei1uTmlFEO0caQcbV59v), VL.Core.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>(values, "TogEdge_KNlOXOsXPWqOA1Cgkdv3hv", TogEdge_KNqLPQqOZWdMS9Iftff2or), VL.Core.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane>>(values, "SPH_Oho5vxsz6WGNU8824ezAI2", SPH_Ohh0ywjt3ZULH3155heEU9), VL.Core.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Animation.FrameBased.Integrator_THHkpncME3nNMZHt1mZTtJ<Stride.Core.Mathematics.Vector3>>(values, "Integrator_P09tD8XCdUEJML67icN9w9", Integrator_P08aH4OJvJBPVP50crW4d8), VL.Core.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3>>(values, "FrameDifference_JgP91Pj2mF7PswBKrMzOOL", FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT), VL.Core.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane>>(values, "SPH_MMVTze7DDZUNRLtPyabjQT", SPH_MMVTze7DDZUNRLtPyabjQT), VL.Core.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3>>(values, "FrameDifference_MhQL9e4W6BMZYWmaWiPt0Q", FrameDifference_MhED3d8A3AOOQCcdVdEv9Y));
+        }
+        
+        internal Offsetter_K4C9hJ2oKeaMti8ydWbYAr __WITH__(VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>> __pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> __pin_group_Input_ANw9sVyobhYP8sO7IhNWTS, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> __pin_group_Input_CzKKmflFBObMgK5axG23EZ, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> __pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> __pin_group_Input_Pdei1uTmlFEO0caQcbV59v, _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr TogEdge_KNqLPQqOZWdMS9Iftff2or, _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane> SPH_Ohh0ywjt3ZULH3155heEU9, _CoreLibBasics_.Animation.FrameBased.Integrator_THHkpncME3nNMZHt1mZTtJ<Stride.Core.Mathematics.Vector3> Integrator_P08aH4OJvJBPVP50crW4d8, _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3> FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT, _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane> SPH_MMVTze7DDZUNRLtPyabjQT, _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3> FrameDifference_MhED3d8A3AOOQCcdVdEv9Y)
+        {
+            // In an immutable context, fields are never overwritten. The same instance is returned
+            // when every argument is reference-equal to the current field, and a new instance with
+            // the same identity otherwise.
+            if (__GetContext__().IsImmutable)
+            {
+                if (global::System.Object.ReferenceEquals(__pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz, this.__pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz) && global::System.Object.ReferenceEquals(__pin_group_Input_ANw9sVyobhYP8sO7IhNWTS, this.__pin_group_Input_ANw9sVyobhYP8sO7IhNWTS) && global::System.Object.ReferenceEquals(__pin_group_Input_CzKKmflFBObMgK5axG23EZ, this.__pin_group_Input_CzKKmflFBObMgK5axG23EZ) && global::System.Object.ReferenceEquals(__pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1, this.__pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1) && global::System.Object.ReferenceEquals(__pin_group_Input_Pdei1uTmlFEO0caQcbV59v, this.__pin_group_Input_Pdei1uTmlFEO0caQcbV59v) && global::System.Object.ReferenceEquals(TogEdge_KNqLPQqOZWdMS9Iftff2or, this.TogEdge_KNqLPQqOZWdMS9Iftff2or) && global::System.Object.ReferenceEquals(SPH_Ohh0ywjt3ZULH3155heEU9, this.SPH_Ohh0ywjt3ZULH3155heEU9) && global::System.Object.ReferenceEquals(Integrator_P08aH4OJvJBPVP50crW4d8, this.Integrator_P08aH4OJvJBPVP50crW4d8) && global::System.Object.ReferenceEquals(FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT, this.FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT) && global::System.Object.ReferenceEquals(SPH_MMVTze7DDZUNRLtPyabjQT, this.SPH_MMVTze7DDZUNRLtPyabjQT) && global::System.Object.ReferenceEquals(FrameDifference_MhED3d8A3AOOQCcdVdEv9Y, this.FrameDifference_MhED3d8A3AOOQCcdVdEv9Y))
+                {
+                    return this;
+                }
+                else
+                {
+                    return new Offsetter_K4C9hJ2oKeaMti8ydWbYAr(__GetContext__(), __GetIdentity__(), __pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz, __pin_group_Input_ANw9sVyobhYP8sO7IhNWTS, __pin_group_Input_CzKKmflFBObMgK5axG23EZ, __pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1, __pin_group_Input_Pdei1uTmlFEO0caQcbV59v, TogEdge_KNqLPQqOZWdMS9Iftff2or, SPH_Ohh0ywjt3ZULH3155heEU9, Integrator_P08aH4OJvJBPVP50crW4d8, FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT, SPH_MMVTze7DDZUNRLtPyabjQT, FrameDifference_MhED3d8A3AOOQCcdVdEv9Y);
+                }
+            }
+            // In a mutable context the instance is updated in place and returned.
+            this.__pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz = __pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz;
+            this.__pin_group_Input_ANw9sVyobhYP8sO7IhNWTS = __pin_group_Input_ANw9sVyobhYP8sO7IhNWTS;
+            this.__pin_group_Input_CzKKmflFBObMgK5axG23EZ = __pin_group_Input_CzKKmflFBObMgK5axG23EZ;
+            this.__pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1 = __pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1;
+            this.__pin_group_Input_Pdei1uTmlFEO0caQcbV59v = __pin_group_Input_Pdei1uTmlFEO0caQcbV59v;
+            this.TogEdge_KNqLPQqOZWdMS9Iftff2or = TogEdge_KNqLPQqOZWdMS9Iftff2or;
+            this.SPH_Ohh0ywjt3ZULH3155heEU9 = SPH_Ohh0ywjt3ZULH3155heEU9;
+            this.Integrator_P08aH4OJvJBPVP50crW4d8 = Integrator_P08aH4OJvJBPVP50crW4d8;
+            this.FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT = FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT;
+            this.SPH_MMVTze7DDZUNRLtPyabjQT = SPH_MMVTze7DDZUNRLtPyabjQT;
+            this.FrameDifference_MhED3d8A3AOOQCcdVdEv9Y = FrameDifference_MhED3d8A3AOOQCcdVdEv9Y;
+            return this;
+        }
+        
+        /// <summary>
+        /// Entry point for a new node. Fields start as defaults and are filled by __Create__.
+        /// </summary>
+        [VL.Core.CompilerServices.CreateNewAttribute()]
+        public static Offsetter_K4C9hJ2oKeaMti8ydWbYAr Create(NodeContext Node_Context)
+        {
+            Offsetter_K4C9hJ2oKeaMti8ydWbYAr __instance__ = new Offsetter_K4C9hJ2oKeaMti8ydWbYAr(Node_Context, NewIdentity(), __pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz: default(VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>>), __pin_group_Input_ANw9sVyobhYP8sO7IhNWTS: default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>), __pin_group_Input_CzKKmflFBObMgK5axG23EZ: default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>), __pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1: default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>), __pin_group_Input_Pdei1uTmlFEO0caQcbV59v: default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>), TogEdge_KNqLPQqOZWdMS9Iftff2or: default(_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr), SPH_Ohh0ywjt3ZULH3155heEU9: default(_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane>), Integrator_P08aH4OJvJBPVP50crW4d8: default(_CoreLibBasics_.Animation.FrameBased.Integrator_THHkpncME3nNMZHt1mZTtJ<Stride.Core.Mathematics.Vector3>), FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT: default(_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3>), SPH_MMVTze7DDZUNRLtPyabjQT: default(_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane>), FrameDifference_MhED3d8A3AOOQCcdVdEv9Y: default(_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3>));
+            return __instance__.__Create__(Node_Context);
+        }
+        
+        public Offsetter_K4C9hJ2oKeaMti8ydWbYAr __Create__(NodeContext Node_Context)
+        {
+            // Guards against stack exhaustion from deeply nested node creation.
+            System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+            _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr TogEdge_KNqLPQqOZWdMS9Iftff2or = default(_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr);
+            {
+                // Each child gets its own sub-context built from the document id, the child's
+                // persistent id and its tracing id.
+                var childNodeContext = Node_Context.CreateSubContext("RMDMfKmnIrVPStLdWe8u30", "KNlOXOsXPWqOA1Cgkdv3hv", 130115u, typeof(__WITNESS__));
+                TogEdge_KNqLPQqOZWdMS9Iftff2or = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(childNodeContext);
+            }
+            _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane> SPH_Ohh0ywjt3ZULH3155heEU9 = default(_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane>);
+            {
+                var childNodeContext = Node_Context.CreateSubContext("RMDMfKmnIrVPStLdWe8u30", "Oho5vxsz6WGNU8824ezAI2", 130324u, typeof(__WITNESS__));
+                // Both held planes and the integrator start from their type's default value.
+                Stride.Core.Mathematics.Plane Default_Out = _CoreLibBasics_._3D.Plane._Operations_.CreateDefault();
+                SPH_Ohh0ywjt3ZULH3155heEU9 = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane>.Create(childNodeContext, Default_Out);
+            }
+            _CoreLibBasics_.Animation.FrameBased.Integrator_THHkpncME3nNMZHt1mZTtJ<Stride.Core.Mathematics.Vector3> Integrator_P08aH4OJvJBPVP50crW4d8 = default(_CoreLibBasics_.Animation.FrameBased.Integrator_THHkpncME3nNMZHt1mZTtJ<Stride.Core.Mathematics.Vector3>);
+            {
+                var childNodeContext = Node_Context.CreateSubContext("RMDMfKmnIrVPStLdWe8u30", "P09tD8XCdUEJML67icN9w9", 130430u, typeof(__WITNESS__));
+                Stride.Core.Mathematics.Vector3 Default_Out = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+                Integrator_P08aH4OJvJBPVP50crW4d8 = _CoreLibBasics_.Animation.FrameBased.Integrator_THHkpncME3nNMZHt1mZTtJ<Stride.Core.Mathematics.Vector3>.Create(childNodeContext, Default_Out);
+            }
+            _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3> FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT = default(_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3>);
+            {
+                var childNodeContext = Node_Context.CreateSubContext("RMDMfKmnIrVPStLdWe8u30", "JgP91Pj2mF7PswBKrMzOOL", 130698u, typeof(__WITNESS__));
+                FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT = _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3>.Create<__WITNESS__>(childNodeContext);
+            }
+            _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane> SPH_MMVTze7DDZUNRLtPyabjQT = default(_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane>);
+            {
+                var childNodeContext = Node_Context.CreateSubContext("RMDMfKmnIrVPStLdWe8u30", "MMVTze7DDZUNRLtPyabjQT", 131263u, typeof(__WITNESS__));
+                Stride.Core.Mathematics.Plane Default_Out = _CoreLibBasics_._3D.Plane._Operations_.CreateDefault();
+                SPH_MMVTze7DDZUNRLtPyabjQT = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane>.Create(childNodeContext, Default_Out);
+            }
+            _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3> FrameDifference_MhED3d8A3AOOQCcdVdEv9Y = default(_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3>);
+            {
+                var childNodeContext = Node_Context.CreateSubContext("RMDMfKmnIrVPStLdWe8u30", "MhQL9e4W6BMZYWmaWiPt0Q", 131803u, typeof(__WITNESS__));
+                FrameDifference_MhED3d8A3AOOQCcdVdEv9Y = _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3>.Create<__WITNESS__>(childNodeContext);
+            }
+            VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>> V7R80on7ZJjOyZ4Y3dxvJz = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>>();
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> ANw9sVyobhYP8sO7IhNWTS = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector3>();
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> CzKKmflFBObMgK5axG23EZ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector3>();
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> Dlp3jZlFcrkLMfAhfP6so1 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector3>();
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> Pdei1uTmlFEO0caQcbV59v = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector3>();
+            return __WITH__(__pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz: V7R80on7ZJjOyZ4Y3dxvJz, __pin_group_Input_ANw9sVyobhYP8sO7IhNWTS: ANw9sVyobhYP8sO7IhNWTS, __pin_group_Input_CzKKmflFBObMgK5axG23EZ: CzKKmflFBObMgK5axG23EZ, __pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1: Dlp3jZlFcrkLMfAhfP6so1, __pin_group_Input_Pdei1uTmlFEO0caQcbV59v: Pdei1uTmlFEO0caQcbV59v, TogEdge_KNqLPQqOZWdMS9Iftff2or: TogEdge_KNqLPQqOZWdMS9Iftff2or, SPH_Ohh0ywjt3ZULH3155heEU9: SPH_Ohh0ywjt3ZULH3155heEU9, Integrator_P08aH4OJvJBPVP50crW4d8: Integrator_P08aH4OJvJBPVP50crW4d8, FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT: FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT, SPH_MMVTze7DDZUNRLtPyabjQT: SPH_MMVTze7DDZUNRLtPyabjQT, FrameDifference_MhED3d8A3AOOQCcdVdEv9Y: FrameDifference_MhED3d8A3AOOQCcdVdEv9Y);
+        }
+
+        public Offsetter_K4C9hJ2oKeaMti8ydWbYAr Update([VL.Core.CompilerServices.SerializedDefaultValueAttribute("False")] bool Editing_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("True")] bool Shift_In, Stride.Core.Mathematics.Vector2 Mouse_Position_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("True")] bool Scale_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("1")] float Rotate_In, bool Translate_In, float Step_Size_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("1")] float Scaling_In, Stride.Core.Mathematics.Vector3 Active_Axis_In, Stride.Core.Mathematics.Matrix View_Projection_In, Stride.Core.Mathematics.Vector3 Drag_Plane_Point_In, bool Edit_in_ViewSpace_In, out Stride.Core.Mathematics.Vector3 Scale_Out, out Stride.Core.Mathematics.Vector3 Rotate_Out, out Stride.Core.Mathematics.Vector3 Translate_Out, out Stride.Core.Mathematics.Vector3 Absolute_Out
+        )
+        {
+            // Out and Edge_Out come from the toggle-edge node on Editing_In. Out gates the held
+            // planes and zeroes the delta below.
+            var __TogEdge_KNqLPQqOZWdMS9Iftff2or__ = TogEdge_KNqLPQqOZWdMS9Iftff2or.Update(Editing_In, out var Out, out var Edge_Out);
+            // Becomes true exactly when Editing_In is false. It drives the integrator reset.
+            var _InvertEditing = Editing_In;
+            if ((1) != 0)
+            {
+                _InvertEditing = !Editing_In;
+            }
+            var _EditAxisOrUniform = Shift_In;
+            if ((1) != 0)
+            {
+                _EditAxisOrUniform = (Shift_In & Scale_In);
+            }
+            var @default = Stride.Core.Mathematics.Vector3.One;
+            // Shift is only honoured while scaling. Shift together with Scale_In gives the uniform
+            // (1, 1, 1) direction. Otherwise the offset runs along Active_Axis_In.
+            _CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<Stride.Core.Mathematics.Vector3>(_EditAxisOrUniform, Active_Axis_In, @default,                 out var Out2
+            );
+            // Only the vertical mouse coordinate is used for the non-translate amount. It is
+            // quantized to Step_Size_In and then multiplied by Scaling_In.
+            var Height_In = Mouse_Position_In.Y;
+            var Quantize_Out = Height_In;
+            if ((1) != 0)
+            {
+                _CoreLibBasics_.Math.Generic.Advanced._Operations_.
+                Quantize<float, __WITNESS__                                    >(Height_In, Step_Size_In,                     out Quantize_Out
+                );
+            }
+            var @out = Quantize_Out;
+            if ((1) != 0)
+            {
+                @out = Quantize_Out * Scaling_In;
+            }
+            Stride.Core.Mathematics.Ray Ray_Out;
+            // Builds a pick ray from the mouse position and the view-projection. Both drag planes
+            // are intersected with this one ray.
+            _CoreLibBasics_._3D._Operations_.
+            GetPickRay(Mouse_Position_In, View_Projection_In,             out Ray_Out
+            );
+            // Each builder reuses the spread from the previous frame as its pin group. The
+            // builders are committed and handed back to __WITH__ at the end of Update, so an
+            // unchanged content can keep the same instance.
+            var Builder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__pin_group_Input_CzKKmflFBObMgK5axG23EZ, 1);
+            Builder.Add(__slot_Tb5LDxuEGyxNDuQpUnNwrP);
+            var builderSpread = Builder.Commit();
+            _VL_Collections_.Collections.Spread._Operations_.
+            FromValue(builderSpread,             out var Spread
+            );
+            System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3> spread = Spread;
+            var Builder2 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1, 1);
+            Builder2.Add(__slot_JcWGUQopVf4LamIpGv0DwS);
+            var builderSpread2 = Builder2.Commit();
+            _VL_Collections_.Collections.Spread._Operations_.
+            FromValue(builderSpread2,             out var Spread2
+            );
+            System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3> spread2 = Spread2;
+            var Builder3 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__pin_group_Input_Pdei1uTmlFEO0caQcbV59v, 1);
+            Builder3.Add(__slot_Fj7ylmQEwI9LoKHTWksanX);
+            var builderSpread3 = Builder3.Commit();
+            _VL_Collections_.Collections.Spread._Operations_.
+            FromValue(builderSpread3,             out var Spread3
+            );
+            System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3> spread3 = Spread3;
+            var emptySequence = _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<Stride.Core.Mathematics.Vector3>();
+            // Collects X, Y, Z and an empty sequence into one spread. The concat below flattens
+            // them to the three candidate normals, in that fixed order, which decides ties later.
+            var Builder4 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz, 0 + 1 + 1 + 1 + 1);
+            Builder4.Add(spread);
+            Builder4.Add(spread2);
+            Builder4.Add(spread3);
+            Builder4.Add(emptySequence);
+            var builderSpread4 = Builder4.Commit();
+            _VL_Collections_.Collections.Spread._Operations_.
+            Concat(builderSpread4,             out var Concat_Out
+            );
+            var concat_Out = Concat_Out;
+            var Builder5 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__pin_group_Input_ANw9sVyobhYP8sO7IhNWTS, 1);
+            Builder5.Add(Active_Axis_In);
+            var builderSpread5 = Builder5.Commit();
+            _VL_Collections_.Collections.Spread._Operations_.
+            FromValue(builderSpread5,             out var Spread4
+            );
+            var spread4 = Spread4;
+            // Removes the active axis from the X, Y, Z candidates, so the drag plane never has the
+            // dragged axis as its normal. Only an exact match is removed. An Active_Axis_In that
+            // is not one of the three unit vectors leaves all three candidates in place.
+            var _excludeNormalPlanes = concat_Out;
+            if ((1) != 0)
+            {
+                _VL_Collections_.Collections.Spread._Operations_.
+                Except(concat_Out, spread4,                     out _excludeNormalPlanes
+                );
+            }
+            var viewInvert = View_Projection_In;
+            if ((1) != 0)
+            {
+                Stride.Core.Mathematics.Matrix.Invert(ref View_Projection_In, out viewInvert);
+            }
+            var default2 = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+            var viewRay = default2;
+            if ((1) != 0)
+            {
+                // Transforms the origin through the inverted view-projection, and uses the result
+                // as the direction the plane normals are scored against.
+                Stride.Core.Mathematics.Vector3.TransformCoordinate(ref default2, ref viewInvert, out viewRay);
+            }
+            var choicedistance = __slot_J1RsKhuUbqVNlXNoKDuXeP;
+            var choicedPlaneNormal = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+            var planeNormals = VL.Core.CompilerServices.CollectionExtensions.AsSpan(_excludeNormalPlanes);
+            // Picks the remaining axis normal with the largest absolute dot product against
+            // viewRay. The comparison is strict and starts at 0, so on a tie the earlier axis in
+            // X, Y, Z order stays chosen, and a dot of exactly 0 never wins. Example: with X
+            // excluded and viewRay (0, 0.3, -0.8), Y scores 0.3 and Z scores 0.8, so Z is chosen.
+            for (int i = 0; i < planeNormals.Length; i++)
+            {
+                var item = planeNormals[i];
+                float Result_Out;
+                Stride.Core.Mathematics.Vector3.Dot(ref item, ref viewRay, out Result_Out
+                );
+                var num2 = Result_Out;
+                var _out = num2;
+                if ((1) != 0)
+                {
+                    _CoreLibBasics_.Math.Generic.Advanced._Operations_.
+                    Abs<float, __WITNESS__                                      >(Result_Out,                         out _out
+                    );
+                }
+                var Input_Out = _out > choicedistance;
+                _CoreLibBasics_.Control.Advanced._Operations_.
+                Switch_Boolean<Stride.Core.Mathematics.Vector3>(                 Input_Out                 , choicedPlaneNormal,                 item,                 out var Out3
+                );
+                var Out4 = Out3;
+                _CoreLibBasics_.Control.Advanced._Operations_.
+                Switch_Boolean<float>(                 Input_Out                 , choicedistance,                 _out,                 out var Out5
+                );
+                var Out6 = Out5;
+                choicedistance = Out6;
+                choicedPlaneNormal = Out4;
+            }
+            // The drag plane passes through Drag_Plane_Point_In and uses the candidate normal
+            // picked above. If every candidate scored 0, this normal is the zero vector, so the
+            // plane carries no usable orientation.
+            var plane = new Stride.Core.Mathematics.Plane(Drag_Plane_Point_In, choicedPlaneNormal);
+            var heldPlane = SPH_Ohh0ywjt3ZULH3155heEU9;
+            if ((1) != 0)
+            {
+                // Out from the TogEdge node gates SetValue, so the drag plane can stay held while
+                // a drag is in progress rather than following the mouse each frame. The plane that
+                // is actually used is the held value read back below, not the freshly built one.
+                heldPlane = SPH_Ohh0ywjt3ZULH3155heEU9.SetValue(plane, Out);
+            }
+            var heldPlaneNode = heldPlane.GetValue(out var dragPlane);
+            // When the ray misses the held plane, the switch below substitutes 0. The projected
+            // and quantized distance is only used on a hit.
+            var RayIntersectsPlane = Stride.Core.Mathematics.CollisionHelper.RayIntersectsPlane(ref Ray_Out, ref dragPlane,             out var distance
+            );
+            // Projects the hit result onto the active axis, so only movement along that axis
+            // counts. Example: a result of (0.4, 0.2, 0) with axis (1, 0, 0) gives 0.4, which is
+            // then quantized to Step_Size_In.
+            Stride.Core.Mathematics.Vector3.Dot(ref Active_Axis_In, ref distance,             out var result
+            );
+            var axisDistance = result;
+            if ((1) != 0)
+            {
+                _CoreLibBasics_.Math.Generic.Advanced._Operations_.
+                Quantize<float, __WITNESS__                                    >(result, Step_Size_In,                     out axisDistance
+                );
+            }
+            var noHit = 0f;
+            _CoreLibBasics_.Control.Advanced._Operations_.
+            Switch_Boolean<float>(             RayIntersectsPlane             ,             noHit,             axisDistance,             out var hitDistance
+            );
+            // With Translate_In set, the projected ray-plane distance drives the offset. Otherwise
+            // the quantized and scaled mouse height is used, so scale and rotate follow vertical
+            // mouse motion instead of world hits.
+            _CoreLibBasics_.Control.Advanced._Operations_.
+            Switch_Boolean<float>(             Translate_In             ,             @out             ,             hitDistance             ,             out var axisAmount
+            );
+            // Scales the direction by the chosen amount. Example: axis (1, 0, 0) and an amount of
+            // 0.5 give (0.5, 0, 0). In uniform mode the same amount gives (0.5, 0.5, 0.5).
+            var axisOffset = Out2;
+            if ((1) != 0)
+            {
+                Stride.Core.Mathematics.Vector3 Vector3_Out;
+                VL.Lib.Mathematics.Vector3Nodes.Scale(ref Out2, out Vector3_Out, axisAmount
+                );
+                axisOffset = Vector3_Out;
+            }
+            // The frame difference turns the absolute axis offset into a per-frame change, so each
+            // frame only contributes its own movement. Current is the value that feeds the delta
+            // switch below.
+            var Mouse_Out = FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT.Update<__WITNESS__>(axisOffset, out var Current);
+            var rayDirection = Ray_Out.Direction;
+            // The view-space drag plane faces along the pick ray and passes through
+            // Drag_Plane_Point_In. It is held by the same Out gate as the axis plane.
+            var planeDrag = new Stride.Core.Mathematics.Plane(Drag_Plane_Point_In, rayDirection);
+            var heldViewPlane = SPH_MMVTze7DDZUNRLtPyabjQT;
+            if ((1) != 0)
+            {
+                heldViewPlane = SPH_MMVTze7DDZUNRLtPyabjQT.SetValue(planeDrag, Out);
+            }
+            var heldViewPlaneNode = heldViewPlane.GetValue(out var viewPlane);
+            Stride.Core.Mathematics.CollisionHelper.RayIntersectsPlane(ref Ray_Out, ref viewPlane,                 out var viewHit
+            );
+            // Quantizes the view hit with the same step on all three components.
+            var default3 = new Stride.Core.Mathematics.Vector3(Step_Size_In, Step_Size_In, Step_Size_In);
+            var quantizedViewHit = viewHit;
+            if ((1) != 0)
+            {
+                _CoreLibBasics_._3D.Vector3._Operations_.
+                Quantize(viewHit, default3,                     out quantizedViewHit
+                );
+            }
+            var Mouse_Out2 = FrameDifference_MhED3d8A3AOOQCcdVdEv9Y.Update<__WITNESS__>(quantizedViewHit,                 out var Current2
+            );
+            // Edit_in_ViewSpace_In selects the view-plane result (Current2) over the axis result
+            // (Current).
+            _CoreLibBasics_.Control.Advanced._Operations_.
+            Switch_Boolean<Stride.Core.Mathematics.Vector3>(           Edit_in_ViewSpace_In           ,           Current,           Current2,                 out var delta
+            );
+            var default4 = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+            // While Out is set, the delta is replaced by zero.
+            _CoreLibBasics_.Control.Advanced._Operations_.
+            Switch_Boolean<Stride.Core.Mathematics.Vector3>(           Out           ,           delta,           default4,                 out var deltaAfterPress
+            );
+            var default5 = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+            // When Editing_In is false, the delta is forced to zero, so nothing moves and nothing
+            // is accumulated when not editing.
+            _CoreLibBasics_.Control.Advanced._Operations_.
+            Switch_Boolean<Stride.Core.Mathematics.Vector3>(           Editing_In           ,           default5,           deltaAfterPress,                 out var editDelta
+            );
+            var integrator = Integrator_P08aH4OJvJBPVP50crW4d8;
+            if ((1) != 0)
+            {
+                // Accumulates the per-frame delta into the running total that becomes
+                // Absolute_Out.
+                integrator = Integrator_P08aH4OJvJBPVP50crW4d8.Step<__WITNESS__>(editDelta);
+            }
+            var default6 = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+            var resetIntegrator = integrator;
+            // The total is reset to zero whenever Editing_In is false. Absolute_Out therefore only
+            // covers the current drag and starts again from zero on each press.
+            if (_InvertEditing)
+            {
+                resetIntegrator = integrator.Reset(default6);
+            }
+            var outdistance = resetIntegrator.GetValue(out var Absolute_Out2);
+            // Convert.ToSingle maps true to 1 and false to 0. This works as an on/off mask: with
+            // editDelta (0.2, 0, 0), Scale_Out is (0.2, 0, 0) when Scale_In is set and zero
+            // otherwise.
+            var scaleFactor = System.Convert.ToSingle(Scale_In);
+            var scaleOffset = editDelta;
+            if ((1) != 0)
+            {
+                Stride.Core.Mathematics.Vector3 Vector3_Out;
+                VL.Lib.Mathematics.Vector3Nodes.Scale(ref editDelta, out Vector3_Out, scaleFactor
+                );
+                scaleOffset = Vector3_Out;
+            }
+            var rotateOffset = editDelta;
+            if ((1) != 0)
+            {
+                Stride.Core.Mathematics.Vector3 Vector3_Out;
+                // Rotate_In is a float weight rather than a flag. Its serialized default of 1
+                // passes the delta through unchanged, and 0.5 halves it.
+                VL.Lib.Mathematics.Vector3Nodes.Scale(ref editDelta, out Vector3_Out, Rotate_In
+                );
+                rotateOffset = Vector3_Out;
+            }
+            // Same 0/1 mask as for scale, applied through Translate_In. Scale, rotate and
+            // translate all come from the one editDelta.
+            var translateFactor = System.Convert.ToSingle(Translate_In);
+            var translateOffset = editDelta;
+            if ((1) != 0)
+            {
+                Stride.Core.Mathematics.Vector3 Vector3_Out;
+                VL.Lib.Mathematics.Vector3Nodes.Scale(ref editDelta, out Vector3_Out, translateFactor
+                );
+                translateOffset = Vector3_Out;
+            }
+            Scale_Out = scaleOffset;
+            Rotate_Out = rotateOffset;
+            Translate_Out = translateOffset;
+            Absolute_Out = Absolute_Out2;
+            // The state nodes returned by their updates are stored back, so the next frame
+            // continues from them. Absolute_Out comes from the reset integrator, so a release
+            // shows zero on that same frame.
+            return __WITH__(__pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz: builderSpread4, __pin_group_Input_ANw9sVyobhYP8sO7IhNWTS: builderSpread5, __pin_group_Input_CzKKmflFBObMgK5axG23EZ: builderSpread, __pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1: builderSpread2, __pin_group_Input_Pdei1uTmlFEO0caQcbV59v: builderSpread3, TogEdge_KNqLPQqOZWdMS9Iftff2or: __TogEdge_KNqLPQqOZWdMS9Iftff2or__, SPH_Ohh0ywjt3ZULH3155heEU9: heldPlaneNode, Integrator_P08aH4OJvJBPVP50crW4d8: outdistance, FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT: Mouse_Out, SPH_MMVTze7DDZUNRLtPyabjQT: heldViewPlaneNode, FrameDifference_MhED3d8A3AOOQCcdVdEv9Y: Mouse_Out2);
+        }
+
+        /// <summary>
+        /// Default instance built on the current node context.
+        /// </summary>
+        [VL.Core.CompilerServices.CreateDefaultAttribute()]
+        public static Offsetter_K4C9hJ2oKeaMti8ydWbYAr CreateDefault()
+        {
+            Offsetter_K4C9hJ2oKeaMti8ydWbYAr __instance__ = new Offsetter_K4C9hJ2oKeaMti8ydWbYAr(NodeContext.Current, NewIdentity(), __pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz: default(VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>>), __pin_group_Input_ANw9sVyobhYP8sO7IhNWTS: default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>), __pin_group_Input_CzKKmflFBObMgK5axG23EZ: default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>), __pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1: default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>), __pin_group_Input_Pdei1uTmlFEO0caQcbV59v: default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>), TogEdge_KNqLPQqOZWdMS9Iftff2or: default(_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr), SPH_Ohh0ywjt3ZULH3155heEU9: default(_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane>), Integrator_P08aH4OJvJBPVP50crW4d8: default(_CoreLibBasics_.Animation.FrameBased.Integrator_THHkpncME3nNMZHt1mZTtJ<Stride.Core.Mathematics.Vector3>), FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT: default(_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3>), SPH_MMVTze7DDZUNRLtPyabjQT: default(_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane>), FrameDifference_MhED3d8A3AOOQCcdVdEv9Y: default(_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3>));
+            return __instance__.__CreateDefault__();
+        }
+        
+        public Offsetter_K4C9hJ2oKeaMti8ydWbYAr __CreateDefault__()
+        {
+            var __pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>>();
+            var __pin_group_Input_ANw9sVyobhYP8sO7IhNWTS = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector3>();
+            var __pin_group_Input_CzKKmflFBObMgK5axG23EZ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector3>();
+            var __pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector3>();
+            var __pin_group_Input_Pdei1uTmlFEO0caQcbV59v = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector3>();
+            var TogEdge_KNqLPQqOZWdMS9Iftff2or = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.CreateDefault();
+            var SPH_Ohh0ywjt3ZULH3155heEU9 = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane>.CreateDefault();
+            var Integrator_P08aH4OJvJBPVP50crW4d8 = _CoreLibBasics_.Animation.FrameBased.Integrator_THHkpncME3nNMZHt1mZTtJ<Stride.Core.Mathematics.Vector3>.CreateDefault<__WITNESS__>();
+            var FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT = _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3>.CreateDefault<__WITNESS__>();
+            var SPH_MMVTze7DDZUNRLtPyabjQT = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Stride.Core.Mathematics.Plane>.CreateDefault();
+            var FrameDifference_MhED3d8A3AOOQCcdVdEv9Y = _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector3>.CreateDefault<__WITNESS__>();
+            return __WITH__(__pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz: __pin_group_Input_V7R80on7ZJjOyZ4Y3dxvJz, __pin_group_Input_ANw9sVyobhYP8sO7IhNWTS: __pin_group_Input_ANw9sVyobhYP8sO7IhNWTS, __pin_group_Input_CzKKmflFBObMgK5axG23EZ: __pin_group_Input_CzKKmflFBObMgK5axG23EZ, __pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1: __pin_group_Input_Dlp3jZlFcrkLMfAhfP6so1, __pin_group_Input_Pdei1uTmlFEO0caQcbV59v: __pin_group_Input_Pdei1uTmlFEO0caQcbV59v, TogEdge_KNqLPQqOZWdMS9Iftff2or: TogEdge_KNqLPQqOZWdMS9Iftff2or, SPH_Ohh0ywjt3ZULH3155heEU9: SPH_Ohh0ywjt3ZULH3155heEU9, Integrator_P08aH4OJvJBPVP50crW4d8: Integrator_P08aH4OJvJBPVP50crW4d8, FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT: FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT, SPH_MMVTze7DDZUNRLtPyabjQT: SPH_MMVTze7DDZUNRLtPyabjQT, FrameDifference_MhED3d8A3AOOQCcdVdEv9Y: FrameDifference_MhED3d8A3AOOQCcdVdEv9Y);
+        }
+        
+        /// <summary>
+        /// Releases the six child state nodes. The spread pins are not disposed here.
+        /// </summary>
+        public void Dispose()
+        {
+            VL.Core.CompilationHelper.SafeDispose(TogEdge_KNqLPQqOZWdMS9Iftff2or);
+            VL.Core.CompilationHelper.SafeDispose(SPH_Ohh0ywjt3ZULH3155heEU9);
+            VL.Core.CompilationHelper.SafeDispose(Integrator_P08aH4OJvJBPVP50crW4d8);
+            VL.Core.CompilationHelper.SafeDispose(FrameDifference_JgA82Xb6rQ2LjmGUiJmEAT);
+            VL.Core.CompilationHelper.SafeDispose(SPH_MMVTze7DDZUNRLtPyabjQT);
+            VL.Core.CompilationHelper.SafeDispose(FrameDifference_MhED3d8A3AOOQCcdVdEv9Y);
+        }
+        /// <summary>
+        /// Makes this node's context current before disposing, so the children are released under
+        /// it.
+        /// </summary>
+        void _System_.IDisposable.Dispose()
+        {
+            __GetContext__().MakeCurrent();
+            Dispose();
+        }
+        
+        /// <summary>
+        /// Supplies the float and Vector3 operations used by the generic Quantize, Abs,
+        /// FrameDifference and Integrator calls in this node.
+        /// </summary>
+        private struct
+        __WITNESS__                                                       : 
+                                                                          _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<Stride.Core.Mathematics.Vector3>, 
+                                                                          _CoreLibBasics_.Math.Adaptive.IAdaptiveFloor_Float<float >, 
+                                                                          _CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorGreater<float >, 
+                                                                          _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<float >, 
+                                                                          _CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMulitply<float >, 
+                                                                          _CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorDivide<float >, 
+                                                                          _CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMinus<float >, 
+                                                                          _CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorLess<float >, 
+                                                                          _CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMinus<Stride.Core.Mathematics.Vector3>, 
+                                                                          _CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorPlus<Stride.Core.Mathematics.Vector3>
+                                                                          {
+            public void CreateDefault             (out Stride.Core.Mathematics.Vector3  Output_Out
+            )
+            {
+                Stride.Core.Mathematics.Vector3 Default_Out = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+                var __output__ = Default_Out;
+                Output_Out = __output__;
+                return;
+            }
+            // Floor used by the float quantize.
+            public void Floor_Float             (float  Input_In,             out float  Output_Out
+            )
+            {
+                float FloorFloat_Out = VL.Lib.Primitive.Float32Extensions.FloorFloat(Input_In);
+                var __output__ = FloorFloat_Out;
+                Output_Out = __output__;
+                return;
+            }
+            public void OperatorGreater             (float  Input_In, float  Input_2_In,             out bool  Result_Out
+            )
+            {
+                bool Input_Out = Input_In > Input_2_In;
+                var __result__ = Input_Out;
+                Result_Out = __result__;
+                return;
+            }
+            public void CreateDefault             (out float  Output_Out
+            )
+            {
+                float _Out1;
+                _CoreLibBasics_.Primitive.Advanced._Operations_.
+                CreateDefault_Generic<float>(                 out _Out1
+                );
+                var __output__ = _Out1;
+                Output_Out = __output__;
+                return;
+            }
+            public void OperatorMulitply             (float  Input_In, float  Input_2_In,             out float  Output_Out
+            )
+            {
+                float Input_Out = Input_In * Input_2_In;
+                var __output__ = Input_Out;
+                Output_Out = __output__;
+                return;
+            }
+            // Plain float division. A zero divisor yields infinity or NaN rather than an
+            // exception, so a zero Step_Size_In flows into the quantized values.
+            public void OperatorDivide             (float  Input_In, float  Input_2_In,             out float  Output_Out
+            )
+            {
+                float Output_Out2 = (float)Input_In / Input_2_In;
+                var __output__ = Output_Out2;
+                Output_Out = __output__;
+                return;
+            }
+            public void OperatorMinus             (float  Input_In, float  Input_2_In,             out float  Output_Out
+            )
+            {
+                float Input_Out = Input_In - Input_2_In;
+                var __output__ = Input_Out;
+                Output_Out = __output__;
+                return;
+            }
+            public void OperatorLess             (float  Input_In, float  Input_2_In,             out bool  Result_Out
+            )
+            {
+                bool Input_Out = Input_In < Input_2_In;
+                var __result__ = Input_Out;
+                Result_Out = __result__;
+                return;
+            }
+            // The vector subtraction the frame differences rely on.
+            public void OperatorMinus             (Stride.Core.Mathematics.Vector3  Input_In, Stride.Core.Mathematics.Vector3  Input_2_In,             out Stride.Core.Mathematics.Vector3  Output_Out
+            )
+            {
+                Stride.Core.Mathematics.Vector3 Input_Out;
+                Stride.Core.Mathematics.Vector3.Subtract(ref Input_In, ref Input_2_In,                 out Input_Out
+                );
+                var __output__ = Input_Out;
+                Output_Out = __output__;
+                return;
+            }
+            // The vector addition the integrator relies on.
+            public void OperatorPlus             (Stride.Core.Mathematics.Vector3  Input_In, Stride.Core.Mathematics.Vector3  Input_2_In,             out Stride.Core.Mathematics.Vector3  Output_Out
+            )
+            {
+                Stride.Core.Mathematics.Vector3 Input_Out;
+                Stride.Core.Mathematics.Vector3.Add(ref Input_In, ref Input_2_In,                 out Input_Out
+                );
+                var __output__ = Input_Out;
+                Output_Out = __output__;
+                return;
+            }
+            
+        }
+    }
+}

@@ -1,0 +1,577 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Immutable;
+using _CoreLibBasics_;
+using _CoreLibBasics_.Primitive;
+using _CoreLibBasics_.Primitive.Advanced;
+using _CoreLibBasics_.Primitive.Advanced.Adaptive;
+using _CoreLibBasics_.Primitive.Enum.Assembler;
+using _CoreLibBasics_.Primitive.Object.Advanced;
+using _VL_Collections_.Collections;
+using _VL_Elementa_Component_Behaviour_.Elementa.Component.Behaviour.Advanced;
+using _VL_Elementa_Core_.Elementa.Component;
+using _VL_Elementa_Core_.Elementa.Core.Advanced;
+using _VL_Elementa_Core_.Elementa.Overlay.Advanced;
+using _VL_Skia_.Graphics.Skia.Layer.Advanced;
+using VL.Core;
+using VL.Core.CompilerServices;
+using VL.Lib.Collections;
+using VL.Lib.IO.Notifications;
+using VL.Skia;
+namespace _VL_Elementa_Component_Behaviour_.Elementa.Component
+{
+  [VL.Core.ElementAttribute(TracingId = 193217u, DocumentId = "F0hPmVCHlSOQDhubJ2Uilr")]
+  public static class _Operations_
+  {
+    
+    public static void RegisterServices_H(VL.Core.IVLFactory Input_In)
+    {
+      ElementaFactory_C elementaFactory_c;
+      // Registers the behaviour processor with the shared factory that GetElementaFactory returns;
+      // the returned factory is the same instance.
+      _VL_Elementa_Core_.Elementa.Core.Advanced._Operations_.GetElementaFactory(false, out elementaFactory_c);
+      ElementaFactory_C factory;
+      Processor._Operations_.RegisterBehaviourComponentProcessor(elementaFactory_c, out factory);
+    }
+    
+  }
+}
+namespace _VL_Elementa_Component_Behaviour_.Elementa.Component.Processor
+{
+  
+  [System.Serializable]
+  [VL.Core.ElementAttribute(TracingId = 196241u, PersistentId = "H6gCNVUl9vyNO4osdYuNaj", DocumentId = "F0hPmVCHlSOQDhubJ2Uilr")]
+  public class BehaviourComponentProcessor_C : VL.Core.VLObject, _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I, VL.Core.IVLObject, System.IDisposable
+  {
+    [VL.Core.ElementAttribute(TracingId = 196317u, PersistentId = "PajnpOxl3OYOs3ZRh1jktf", DocumentId = "F0hPmVCHlSOQDhubJ2Uilr")]
+    public _VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I __slot_PajnpOxl3OYOs3ZRh1jktf;
+    
+    [VL.Core.ElementAttribute(TracingId = 196760u, PersistentId = "F72xVH7txN8N82vGEYlMSC", DocumentId = "F0hPmVCHlSOQDhubJ2Uilr")]
+    public bool __slot_F72xVH7txN8N82vGEYlMSC;
+    
+    [VL.Core.ElementAttribute(TracingId = 196774u, PersistentId = "FViLPF9z8OgQCT6kwOo3NA", DocumentId = "F0hPmVCHlSOQDhubJ2Uilr")]
+    public bool __slot_FViLPF9z8OgQCT6kwOo3NA;
+    
+    [VL.Core.ElementAttribute(TracingId = 197253u, PersistentId = "HIGQCcRUITYObOtPmuwv59", DocumentId = "F0hPmVCHlSOQDhubJ2Uilr")]
+    public static string __slot_HIGQCcRUITYObOtPmuwv59 = "BehaviourComponentProcessor";
+    
+    [VL.Core.ElementAttribute(TracingId = 197551u, PersistentId = "SL1UfpAlYGDLAlcoSG9cuM", DocumentId = "F0hPmVCHlSOQDhubJ2Uilr")]
+    public static float __slot_SL1UfpAlYGDLAlcoSG9cuM = -1F;
+    
+    [VL.Core.ElementAttribute(TracingId = 197571u, PersistentId = "BZDjc1lhw3SPGFEyZNkqzW", DocumentId = "F0hPmVCHlSOQDhubJ2Uilr")]
+    public static float __slot_BZDjc1lhw3SPGFEyZNkqzW = 0F;
+    
+    [VL.Core.ElementAttribute(TracingId = 196251u, PersistentId = "VigmLDmR6EwMglb9zLzA72", DocumentId = "F0hPmVCHlSOQDhubJ2Uilr")]
+    public VL.Lib.Collections.Spread<Behaviour_C> Behaviours;
+    
+    [VL.Core.ElementAttribute(TracingId = 198468u, PersistentId = "R9Mp2tgC8QoLMRWwvMBinS", DocumentId = "F0hPmVCHlSOQDhubJ2Uilr")]
+    public static _VL_Elementa_Core_.Elementa.Core.Advanced.ViewportLostNotification_R __slot_R9Mp2tgC8QoLMRWwvMBinS = _VL_Elementa_Core_.Elementa.Core.Advanced.ViewportLostNotification_R.CreateDefault();
+    
+    [VL.Core.ElementAttribute(TracingId = 196789u, PersistentId = "JQyU78NBHpwNuBMIdPsBX6", DocumentId = "F0hPmVCHlSOQDhubJ2Uilr")]
+    public _VL_Elementa_Core_.Elementa.Core.Advanced.Context_C Context;
+    
+    [VL.Core.ElementAttribute(TracingId = 197169u, PersistentId = "UHLPAmMmM9GNh2p3qG2ki0", DocumentId = "F0hPmVCHlSOQDhubJ2Uilr", Name = "Layer Priority")]
+    public float Layer_Priority;
+    
+    [VL.Core.ElementAttribute(TracingId = 197238u, PersistentId = "DU4UWfzXra9MVhU8UKtlQj", DocumentId = "F0hPmVCHlSOQDhubJ2Uilr")]
+    public _VL_Elementa_Core_.Elementa.Core.Advanced.Manager_C Manager;
+    
+    [VL.Core.ElementAttribute(TracingId = 197283u, PersistentId = "GZPB9PTliDgLxRHi1GtMBr", DocumentId = "F0hPmVCHlSOQDhubJ2Uilr", Name = "Notification Priority")]
+    public float Notification_Priority;
+    
+    [VL.Core.ElementAttribute(TracingId = 197601u, PersistentId = "HlyrpCQeYmiMoj9AaAyni8", DocumentId = "F0hPmVCHlSOQDhubJ2Uilr", Name = "Any Editing")]
+    public bool Any_Editing;
+    
+    [VL.Core.ElementAttribute(TracingId = 198281u, PersistentId = "IXaRMJiUrf2LEaS6FIDigO", DocumentId = "F0hPmVCHlSOQDhubJ2Uilr")]
+    public _VL_Elementa_Component_Behaviour_.Elementa.Component.Behaviour.Advanced.DefaultIdleState_C DefaultIdleState;
+    
+    [VL.Core.ElementAttribute(TracingId = 197338u, IsAutoGenerated = true, PersistentId = "HDF5NyxzpGxOTig7IzENHG", DocumentId = "F0hPmVCHlSOQDhubJ2Uilr")]
+    public VL.Lib.Collections.Spread<Behaviour_C> __splicer_HDF5NyxzpGxOTig7IzENHG;
+    
+    public BehaviourComponentProcessor_C(VL.Core.NodeContext __context__, uint __identity__, _VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I __slot_PajnpOxl3OYOs3ZRh1jktf = default, bool __slot_F72xVH7txN8N82vGEYlMSC = default, bool __slot_FViLPF9z8OgQCT6kwOo3NA = default, VL.Lib.Collections.Spread<Behaviour_C> Behaviours = default, _VL_Elementa_Core_.Elementa.Core.Advanced.Context_C Context = default, float Layer_Priority = default, _VL_Elementa_Core_.Elementa.Core.Advanced.Manager_C Manager = default, float Notification_Priority = default, bool Any_Editing = default, _VL_Elementa_Component_Behaviour_.Elementa.Component.Behaviour.Advanced.DefaultIdleState_C DefaultIdleState = default, VL.Lib.Collections.Spread<Behaviour_C> __splicer_HDF5NyxzpGxOTig7IzENHG = default) : 
+        base(__context__, __identity__)
+    {
+      this.__slot_PajnpOxl3OYOs3ZRh1jktf = __slot_PajnpOxl3OYOs3ZRh1jktf;
+      this.__slot_F72xVH7txN8N82vGEYlMSC = __slot_F72xVH7txN8N82vGEYlMSC;
+      this.__slot_FViLPF9z8OgQCT6kwOo3NA = __slot_FViLPF9z8OgQCT6kwOo3NA;
+      this.Behaviours = Behaviours;
+      this.Context = Context;
+      this.Layer_Priority = Layer_Priority;
+      this.Manager = Manager;
+      this.Notification_Priority = Notification_Priority;
+      this.Any_Editing = Any_Editing;
+      this.DefaultIdleState = DefaultIdleState;
+      this.__splicer_HDF5NyxzpGxOTig7IzENHG = __splicer_HDF5NyxzpGxOTig7IzENHG;
+    }
+    
+    
+    protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
+    {
+      _VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I effectiveValue0 = VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I>(values, "__slot_PajnpOxl3OYOs3ZRh1jktf", this.__slot_PajnpOxl3OYOs3ZRh1jktf);
+      bool effectiveValue1 = VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "__slot_F72xVH7txN8N82vGEYlMSC", this.__slot_F72xVH7txN8N82vGEYlMSC);
+      bool effectiveValue2 = VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "__slot_FViLPF9z8OgQCT6kwOo3NA", this.__slot_FViLPF9z8OgQCT6kwOo3NA);
+      VL.Lib.Collections.Spread<Behaviour_C> effectiveValue3 = VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Behaviour_C>>(values, "Behaviours", this.Behaviours);
+      _VL_Elementa_Core_.Elementa.Core.Advanced.Context_C effectiveValue4 = VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C>(values, "Context", this.Context);
+      float effectiveValue5 = VL.Core.CompilationHelper.GetValueOrExisting<float>(values, "Layer_Priority", this.Layer_Priority);
+      _VL_Elementa_Core_.Elementa.Core.Advanced.Manager_C effectiveValue6 = VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Core_.Elementa.Core.Advanced.Manager_C>(values, "Manager", this.Manager);
+      float effectiveValue7 = VL.Core.CompilationHelper.GetValueOrExisting<float>(values, "Notification_Priority", this.Notification_Priority);
+      bool effectiveValue8 = VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "Any_Editing", this.Any_Editing);
+      _VL_Elementa_Component_Behaviour_.Elementa.Component.Behaviour.Advanced.DefaultIdleState_C effectiveValue9 = VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Behaviour_.Elementa.Component.Behaviour.Advanced.DefaultIdleState_C>(values, "DefaultIdleState", this.DefaultIdleState);
+      VL.Lib.Collections.Spread<Behaviour_C> effectiveValue10 = VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Behaviour_C>>(values, "__splicer_HDF5NyxzpGxOTig7IzENHG", this.__splicer_HDF5NyxzpGxOTig7IzENHG);
+      return this.__WITH__(effectiveValue0,
+                           effectiveValue1,
+                           effectiveValue2,
+                           effectiveValue3,
+                           effectiveValue4,
+                           effectiveValue5,
+                           effectiveValue6,
+                           effectiveValue7,
+                           effectiveValue8,
+                           effectiveValue9,
+                           effectiveValue10);
+    }
+    
+    internal BehaviourComponentProcessor_C __WITH__(_VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I __slot_PajnpOxl3OYOs3ZRh1jktf, bool __slot_F72xVH7txN8N82vGEYlMSC, bool __slot_FViLPF9z8OgQCT6kwOo3NA, VL.Lib.Collections.Spread<Behaviour_C> Behaviours, _VL_Elementa_Core_.Elementa.Core.Advanced.Context_C Context, float Layer_Priority, _VL_Elementa_Core_.Elementa.Core.Advanced.Manager_C Manager, float Notification_Priority, bool Any_Editing, _VL_Elementa_Component_Behaviour_.Elementa.Component.Behaviour.Advanced.DefaultIdleState_C DefaultIdleState, VL.Lib.Collections.Spread<Behaviour_C> __splicer_HDF5NyxzpGxOTig7IzENHG)
+    {
+      if (base.__GetContext__().IsImmutable)
+      {
+        // In an immutable context a call with all fields unchanged, compared by reference or
+        // value, returns this instance instead of a copy.
+        if (object.ReferenceEquals(__slot_PajnpOxl3OYOs3ZRh1jktf, this.__slot_PajnpOxl3OYOs3ZRh1jktf) && __slot_F72xVH7txN8N82vGEYlMSC == this.__slot_F72xVH7txN8N82vGEYlMSC && __slot_FViLPF9z8OgQCT6kwOo3NA == this.__slot_FViLPF9z8OgQCT6kwOo3NA && object.ReferenceEquals(Behaviours, this.Behaviours) && object.ReferenceEquals(Context, this.Context) && Layer_Priority == this.Layer_Priority && object.ReferenceEquals(Manager, this.Manager) && Notification_Priority == this.Notification_Priority && Any_Editing == this.Any_Editing && object.ReferenceEquals(DefaultIdleState, this.DefaultIdleState) && object.ReferenceEquals(__splicer_HDF5NyxzpGxOTig7IzENHG, this.__splicer_HDF5NyxzpGxOTig7IzENHG))
+        {
+          return this;
+        }
+        return new BehaviourComponentProcessor_C(base.__GetContext__(), base.__GetIdentity__(), __slot_PajnpOxl3OYOs3ZRh1jktf, __slot_F72xVH7txN8N82vGEYlMSC, __slot_FViLPF9z8OgQCT6kwOo3NA, Behaviours, Context, Layer_Priority, Manager, Notification_Priority, Any_Editing, DefaultIdleState, __splicer_HDF5NyxzpGxOTig7IzENHG);
+      }
+      // In a mutable context the fields are overwritten in place and this instance is returned.
+      this.__slot_PajnpOxl3OYOs3ZRh1jktf = __slot_PajnpOxl3OYOs3ZRh1jktf;
+      this.__slot_F72xVH7txN8N82vGEYlMSC = __slot_F72xVH7txN8N82vGEYlMSC;
+      this.__slot_FViLPF9z8OgQCT6kwOo3NA = __slot_FViLPF9z8OgQCT6kwOo3NA;
+      this.Behaviours = Behaviours;
+      this.Context = Context;
+      this.Layer_Priority = Layer_Priority;
+      this.Manager = Manager;
+      this.Notification_Priority = Notification_Priority;
+      this.Any_Editing = Any_Editing;
+      this.DefaultIdleState = DefaultIdleState;
+      this.__splicer_HDF5NyxzpGxOTig7IzENHG = __splicer_HDF5NyxzpGxOTig7IzENHG;
+      return this;
+    }
+    
+    
+    [VL.Core.CompilerServices.CreateNewAttribute()]
+    public static BehaviourComponentProcessor_C Create(VL.Core.NodeContext Node_Context)
+    {
+      // Processors are always created mutable, so every setter below changes this instance rather
+      // than producing a copy.
+      Node_Context = Node_Context.WithIsImmutable(false);
+      BehaviourComponentProcessor_C instance = new BehaviourComponentProcessor_C(Node_Context, VL.Core.VLObject.NewIdentity());
+      return instance.__Create__(Node_Context);
+    }
+    
+    public BehaviourComponentProcessor_C __Create__(VL.Core.NodeContext Node_Context)
+    {
+      System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+      this.__slot_PajnpOxl3OYOs3ZRh1jktf = default;
+      this.__slot_F72xVH7txN8N82vGEYlMSC = default;
+      this.__slot_FViLPF9z8OgQCT6kwOo3NA = default;
+      this.Behaviours = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Behaviour_C>();
+      this.Context = default;
+      this.Layer_Priority = default;
+      this.Manager = default;
+      this.Notification_Priority = default;
+      this.Any_Editing = default;
+      this.DefaultIdleState = _VL_Elementa_Component_Behaviour_.Elementa.Component.Behaviour.Advanced.DefaultIdleState_C.CreateDefault();
+      this.__splicer_HDF5NyxzpGxOTig7IzENHG = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Behaviour_C>();
+      // The notification priority starts at -1 and the layer priority at 0; these overwrite the
+      // zero defaults assigned above.
+      float notificationPriority = __slot_SL1UfpAlYGDLAlcoSG9cuM;
+      float layerPriority = __slot_BZDjc1lhw3SPGFEyZNkqzW;
+      this.Notification_Priority = notificationPriority;
+      this.Layer_Priority = layerPriority;
+      return this;
+    }
+    
+    
+    /// <summary>
+    /// Calls Update on every behaviour found by the last Filter, in the order the elements were
+    /// listed.
+    /// </summary>
+    public BehaviourComponentProcessor_C Update_()
+    {
+      VL.Lib.Collections.Spread<Behaviour_C> behaviours = this.Behaviours;
+      int count = 0;
+      System.ReadOnlySpan<Behaviour_C> span = VL.Core.CompilerServices.CollectionExtensions.AsSpan<Behaviour_C>(behaviours);
+      for (int index = 0; index < span.Length; ++index)
+      {
+        Behaviour_C behaviour_C = span[index];
+        behaviour_C.Update();
+        ++count;
+      }
+      return this;
+    }
+    
+    public BehaviourComponentProcessor_C ProcessNotification_(VL.Lib.IO.Notifications.INotification Notification_In, out bool Handled_Out)
+    {
+      ViewportLostNotification_R viewportLostDefault = __slot_R9Mp2tgC8QoLMRWwvMBinS;
+      VL.Lib.Collections.Spread<Behaviour_C> behavioursToInitialize = this.Behaviours;
+      Context_C context = this.Context;
+      VL.Lib.Collections.Spread<Behaviour_C> behavioursToNotify = this.Behaviours;
+      ViewportLostNotification_R notification_In;
+      bool isViewportLost;
+      _CoreLibBasics_.Primitive.Object.Advanced._Operations_.CastAs<_VL_Elementa_Core_.Elementa.Core.Advanced.ViewportLostNotification_R>(Notification_In, viewportLostDefault, out notification_In, out isViewportLost);
+      Context_C globalState;
+      Reference_C<IState_I> dataReference;
+      // Both the context and the state reference are fetched before the branch, so a null context
+      // fails here even for notifications that change nothing.
+      globalState = context.GetGlobalState(out dataReference);
+      // A lost viewport reinitializes every behaviour and puts the default idle state back into
+      // the shared state reference, so an interrupted drag or edit cannot survive into the next
+      // viewport.
+      if (isViewportLost)
+      {
+        int count = 0;
+        System.ReadOnlySpan<Behaviour_C> span = VL.Core.CompilerServices.CollectionExtensions.AsSpan<Behaviour_C>(behavioursToInitialize);
+        for (int index = 0; index < span.Length; ++index)
+        {
+          Behaviour_C behaviour_C = span[index];
+          behaviour_C.Initialize();
+          ++count;
+        }
+        DefaultIdleState_C defaultIdleState;
+        _VL_Elementa_Component_Behaviour_.Elementa.Component.Behaviour.Advanced._Operations_.GetDefaultIdleState(out defaultIdleState);
+        IState_I data;
+        data = defaultIdleState;
+        dataReference.SetData(data);
+      }
+      IOverlayProvider_I overlayProvider;
+      bool backgroundNotification;
+      globalState.GetOverlayProvider(out overlayProvider);
+      overlayProvider.GetBlockBackgroundNotification(out backgroundNotification);
+      bool notBlocked = !backgroundNotification;
+      IState_I state;
+      // The state is read after a possible reset above, so a viewport loss is followed in the same
+      // call by idle handling of that notification.
+      dataReference.Data_(out state);
+      IIdleState_I idleState_I;
+      bool isIdle;
+      // A null fallback is passed, so when the state is not idle the stored idle state becomes
+      // null.
+      _CoreLibBasics_.Primitive.Object.Advanced._Operations_.CastAs<_VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I>(state, (_VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I)null, out idleState_I, out isIdle);
+      bool isEditing = !isIdle;
+      // When the global state is not an idle state, the active editing state consumes the
+      // notification and the behaviours are skipped, so only one interaction is processed at a
+      // time.
+      if (isEditing)
+      {
+        IElementum_I elementum;
+        bool elementumHandled;
+        state.ProcessNotification(Notification_In, out elementum, out elementumHandled);
+      }
+      this.__slot_PajnpOxl3OYOs3ZRh1jktf = idleState_I;
+      // True only when idle and the overlay provider does not block background notifications.
+      bool idleAndNotBlocked = isIdle & notBlocked;
+      this.__slot_F72xVH7txN8N82vGEYlMSC = idleAndNotBlocked;
+      // Handled is reported only while editing; when idle every behaviour sees the notification
+      // and the result stays false, so lower priority processors still receive it.
+      bool handled = isEditing;
+      if (isIdle)
+      {
+        int count = 0;
+        System.ReadOnlySpan<Behaviour_C> span = VL.Core.CompilerServices.CollectionExtensions.AsSpan<Behaviour_C>(behavioursToNotify);
+        for (int index = 0; index < span.Length; ++index)
+        {
+          _VL_Elementa_Core_.Elementa.Component.IComponent_I component = span[index];
+          bool componentHandled;
+          // Each behaviour's own handled flag is ignored, so one behaviour claiming a notification
+          // never stops the others in the list from receiving it.
+          component.ProcessNotification(Notification_In, out componentHandled);
+          ++count;
+        }
+        handled = false;
+      }
+      this.Any_Editing = isEditing;
+      this.__slot_FViLPF9z8OgQCT6kwOo3NA = notBlocked;
+      Handled_Out = handled;
+      return this;
+    }
+    
+    public BehaviourComponentProcessor_C GetLayerPriority_(out float Layer_Priority_Out)
+    {
+      float layer_Priority = this.Layer_Priority;
+      Layer_Priority_Out = layer_Priority;
+      return this;
+    }
+    
+    public BehaviourComponentProcessor_C GetName_(out string Name_Out)
+    {
+      string name = __slot_HIGQCcRUITYObOtPmuwv59;
+      Name_Out = name;
+      return this;
+    }
+    
+    public BehaviourComponentProcessor_C GetNotificationPriority_(out float Notification_Priority_Out)
+    {
+      float notification_Priority = this.Notification_Priority;
+      Notification_Priority_Out = notification_Priority;
+      return this;
+    }
+    
+    public BehaviourComponentProcessor_C SetManager_(_VL_Elementa_Core_.Elementa.Core.Advanced.Manager_C Manager_In)
+    {
+      this.Manager = Manager_In;
+      return this;
+    }
+    
+    public BehaviourComponentProcessor_C Filter_(_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Root_Elementum_In, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> All_Elementa_In)
+    {
+      VL.Lib.Collections.Spread<Behaviour_C> OUTPUT;
+      // The builder reuses the previous output spread as a base, so an unchanged set of behaviour
+      // components can be committed without allocating a new spread; 16 is only the starting
+      // capacity.
+      VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<Behaviour_C> builder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Behaviour_C>(this.__splicer_HDF5NyxzpGxOTig7IzENHG, 16);
+      try
+      {
+        int count = 0;
+        System.ReadOnlySpan<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> span = VL.Core.CompilerServices.CollectionExtensions.AsSpan<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>(All_Elementa_In);
+        for (int index = 0; index < span.Length; ++index)
+        {
+          _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I elementum_I = span[index];
+          Behaviour_C component_Elementum;
+          bool result;
+          // Elements without a behaviour component are skipped; the witness supplies a default
+          // behaviour for the lookup's out value.
+          _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent_Elementum<Behaviour_C, BehaviourComponentProcessor_C.__WITNESS__>(elementum_I, out component_Elementum, out result);
+          if (result)
+          {
+            builder.Add(component_Elementum);
+          }
+          ++count;
+        }
+      }
+      finally
+      {
+        OUTPUT = builder.Commit();
+        this.__splicer_HDF5NyxzpGxOTig7IzENHG = OUTPUT;
+      }
+      // Only after a full pass does the live list change, so Update and ProcessNotification always
+      // work on the result of the last completed Filter.
+      this.Behaviours = OUTPUT;
+      return this;
+    }
+    
+    public BehaviourComponentProcessor_C SetContext_(_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C Context_In)
+    {
+      this.Context = Context_In;
+      return this;
+    }
+    
+    /// <summary>
+    /// Root components and processors are ignored by this processor.
+    /// </summary>
+    public BehaviourComponentProcessor_C SetRootComponents_(VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IProcessorSettings_I> Root_Components_In)
+    {
+      return this;
+    }
+    
+    public BehaviourComponentProcessor_C GetAnyEditing(out bool Editing_Out)
+    {
+      bool any_Editing = this.Any_Editing;
+      Editing_Out = any_Editing;
+      return this;
+    }
+    
+    public BehaviourComponentProcessor_C SetProcessors_(System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I> Processors_In)
+    {
+      return this;
+    }
+    
+    public BehaviourComponentProcessor_C ResetBehaviourStates()
+    {
+      Context_C context = this.Context;
+      bool any_Editing = this.Any_Editing;
+      VL.Lib.Collections.Spread<Behaviour_C> behaviours = this.Behaviours;
+      Reference_C<IState_I> dataReference;
+      context.GetGlobalState(out dataReference);
+      Reference_C<IState_I> stateReference = dataReference.Data_(out var data);
+      DefaultIdleState_C defaultIdleState_C = DefaultIdleState_C.CreateDefault();
+      bool isCastSuccess;
+      // On a failed cast the fresh default idle state is returned as the fallback, so
+      // DefaultIdleState is never left null by this method.
+      _CoreLibBasics_.Primitive.Object.Advanced._Operations_.CastAs<_VL_Elementa_Component_Behaviour_.Elementa.Component.Behaviour.Advanced.DefaultIdleState_C>(data, defaultIdleState_C, out var castOutValue, out isCastSuccess);
+      bool notIdle = !isCastSuccess;
+      // Behaviours are reset only when the last notification pass saw editing and the shared state
+      // is still not the default idle state; calling this while idle changes no state.
+      if (any_Editing & notIdle)
+      {
+        int count = 0;
+        System.ReadOnlySpan<Behaviour_C> span = VL.Core.CompilerServices.CollectionExtensions.AsSpan<Behaviour_C>(behaviours);
+        for (int index = 0; index < span.Length; ++index)
+        {
+          Behaviour_C behaviour_C = span[index];
+          behaviour_C.Initialize();
+          ++count;
+        }
+        DefaultIdleState_C defaultIdleState;
+        _VL_Elementa_Component_Behaviour_.Elementa.Component.Behaviour.Advanced._Operations_.GetDefaultIdleState(out defaultIdleState);
+        IState_I state;
+        state = defaultIdleState;
+        stateReference.SetData(state);
+      }
+      // Stored whether or not a reset took place, so the field ends up holding either the shared
+      // idle state or a newly created default.
+      this.DefaultIdleState = castOutValue;
+      return this;
+    }
+    
+    [VL.Core.CompilerServices.CreateDefaultAttribute()]
+    public static BehaviourComponentProcessor_C CreateDefault()
+    {
+      VL.Core.NodeContext nodeContext = VL.Core.NodeContext.Current.WithIsImmutable(false);
+      BehaviourComponentProcessor_C instance = new BehaviourComponentProcessor_C(nodeContext, VL.Core.VLObject.NewIdentity());
+      return instance.__CreateDefault__();
+    }
+    
+    /// <summary>
+    /// Unlike __Create__, the priorities stay at zero here.
+    /// </summary>
+    public BehaviourComponentProcessor_C __CreateDefault__()
+    {
+      this.__slot_PajnpOxl3OYOs3ZRh1jktf = default;
+      this.__slot_F72xVH7txN8N82vGEYlMSC = default;
+      this.__slot_FViLPF9z8OgQCT6kwOo3NA = default;
+      this.Behaviours = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Behaviour_C>();
+      this.Context = default;
+      this.Layer_Priority = default;
+      this.Manager = default;
+      this.Notification_Priority = default;
+      this.Any_Editing = default;
+      this.DefaultIdleState = _VL_Elementa_Component_Behaviour_.Elementa.Component.Behaviour.Advanced.DefaultIdleState_C.CreateDefault();
+      this.__splicer_HDF5NyxzpGxOTig7IzENHG = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Behaviour_C>();
+      return this;
+    }
+    
+    public void Dispose()
+    {
+    }
+    
+    #pragma warning disable
+    
+    
+    _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I.ProcessNotification(VL.Lib.IO.Notifications.INotification Notification_In, out bool Handled_Out)
+    {
+      base.__GetContext__().MakeCurrent();
+      BehaviourComponentProcessor_C result = this.ProcessNotification_(Notification_In, out Handled_Out);
+      return result;
+    }
+    
+    _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I.GetLayer(out VL.Skia.ILayer Layer_Out)
+    {
+      base.__GetContext__().MakeCurrent();
+      // This processor draws nothing, so an empty default layer is returned.
+      Layer_Out = _VL_Skia_.Graphics.Skia.Layer.Advanced._Operations_.CreateDefault();
+      return this;
+    }
+    
+    _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I.GetLayerPriority(out float Layer_Priority_Out)
+    {
+      base.__GetContext__().MakeCurrent();
+      BehaviourComponentProcessor_C result = this.GetLayerPriority_(out Layer_Priority_Out);
+      return result;
+    }
+    
+    _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I.GetName(out string Name_Out)
+    {
+      base.__GetContext__().MakeCurrent();
+      BehaviourComponentProcessor_C result = this.GetName_(out Name_Out);
+      return result;
+    }
+    
+    _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I.GetNotificationPriority(out float Notification_Priority_Out)
+    {
+      base.__GetContext__().MakeCurrent();
+      BehaviourComponentProcessor_C result = this.GetNotificationPriority_(out Notification_Priority_Out);
+      return result;
+    }
+    
+    _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I.SetManager(_VL_Elementa_Core_.Elementa.Core.Advanced.Manager_C Manager_In)
+    {
+      base.__GetContext__().MakeCurrent();
+      BehaviourComponentProcessor_C result = this.SetManager_(Manager_In);
+      return result;
+    }
+    
+    _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I.Update()
+    {
+      base.__GetContext__().MakeCurrent();
+      BehaviourComponentProcessor_C result = this.Update_();
+      return result;
+    }
+    
+    _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I.Filter(_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Root_Elementum_In, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> All_Elementa_In)
+    {
+      base.__GetContext__().MakeCurrent();
+      BehaviourComponentProcessor_C result = this.Filter_(Root_Elementum_In, All_Elementa_In);
+      return result;
+    }
+    
+    _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I.SetContext(_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C Context_In)
+    {
+      base.__GetContext__().MakeCurrent();
+      BehaviourComponentProcessor_C result = this.SetContext_(Context_In);
+      return result;
+    }
+    
+    /// <summary>
+    /// Process priority is always 0.
+    /// </summary>
+    _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I.GetProcessPriority(out float Process_Priority_Out)
+    {
+      base.__GetContext__().MakeCurrent();
+      Process_Priority_Out = 0F;
+      return this;
+    }
+    
+    _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I.SetRootComponents(VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IProcessorSettings_I> Root_Components_In)
+    {
+      base.__GetContext__().MakeCurrent();
+      BehaviourComponentProcessor_C result = this.SetRootComponents_(Root_Components_In);
+      return result;
+    }
+    
+    _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I.SetProcessors(System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I> Processors_In)
+    {
+      base.__GetContext__().MakeCurrent();
+      BehaviourComponentProcessor_C result = this.SetProcessors_(Processors_In);
+      return result;
+    }
+    
+    _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I _VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I.ProcessUnfilteredNotification(VL.Lib.IO.Notifications.INotification Notification_In, out bool Handled_Out)
+    {
+      base.__GetContext__().MakeCurrent();
+      // Unfiltered notifications are never handled here; only the filtered path reaches the
+      // behaviours.
+      Handled_Out = false;
+      return this;
+    }
+    
+    void System.IDisposable.Dispose()
+    {
+      this.__GetContext__().MakeCurrent();
+      this.Dispose();
+    }
+    
+    #pragma warning restore
+    
+    private struct __WITNESS__ : _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<Behaviour_C>
+    {
+      
+      public void CreateDefault(out Behaviour_C Output_Out)
+      {
+        Behaviour_C behaviour_C = Behaviour_C.CreateDefault();
+        Output_Out = behaviour_C;
+      }
+      
+    }
+  }
+}

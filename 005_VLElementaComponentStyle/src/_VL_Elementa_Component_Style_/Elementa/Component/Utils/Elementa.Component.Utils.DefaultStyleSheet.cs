@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Reactive.Disposables;
+using System.Reactive.Linq;
+using VL.Lib.Collections;
+using VL.Lib.Reactive;
+using VL.Core;
+using VL.Core.CompilerServices;
+using VL.Core.Diagnostics;
+
+namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
+{
+    [System.Serializable]
+    [VL.Core.ElementAttribute(TracingId = 286557u, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "KlgGJJTWKKWPtfSgCAotYg")]
+    public partial class DefaultStyleSheet_R : VL.Core.VLObject, System.IDisposable
+    {
+        /// <summary>
+        /// Overrides the VLObject hook that builds this style sheet from a set of named replacement
+        /// values. Every stored member is listed here: the setter groups, the input groups, each
+        /// style rule and its property setters, the foreground, text and background setter bundles,
+        /// the folder, panel and image rule holders, the inner style sheet and the cache manager.
+        /// This lets a custom style start from the defaults and override any one of them. The
+        /// dictionary is keyed by member name as a string. Only the keys named below are read, so
+        /// an entry under any other key has no effect in this method. An empty dictionary passes
+        /// every member's current field as its argument.
+        /// </summary>
+        protected override VL.Core.IVLObject __With__(IReadOnlyDictionary<string, object> values)
+        {
+            return this.__WITH__(
+                VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_BoCs8jh6UAQOLbw8U6SfgF", ref this.__pin_group_Property_Setter_BoCs8jh6UAQOLbw8U6SfgF),
+                VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_OTrJYe32w1vP1S2mfaBO77", ref this.__pin_group_Property_Setter_OTrJYe32w1vP1S2mfaBO77),
+                VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_TuoG6bHyg9HMGStdBX2Fjt", ref this.__pin_group_Property_Setter_TuoG6bHyg9HMGStdBX2Fjt),
+				VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_EpDZ9xegP8CLyDoe5Pfurl", ref this.__pin_group_Property_Setter_EpDZ9xegP8CLyDoe5Pfurl),
+				VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>(values, "__pin_group_Input_HA7kn5zSgjJMt1ddkH4H7P", ref this.__pin_group_Input_HA7kn5zSgjJMt1ddkH4H7P),
+				VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_SNEJ18EjpA5M3Mbu4D1E1F", ref this.__pin_group_Property_Setter_SNEJ18EjpA5M3Mbu4D1E1F),
+				VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_SE2mRDWACEILuHUnFdzTJh", ref this.__pin_group_Property_Setter_SE2mRDWACEILuHUnFdzTJh),
+				VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_CbeUleItSBoPu7e6cuSR4c", ref this.__pin_group_Property_Setter_CbeUleItSBoPu7e6cuSR4c),
+				VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>(values, "__pin_group_Input_Hmn0BKDy60sMP31PzatSsu", ref this.__pin_group_Input_Hmn0BKDy60sMP31PzatSsu),
+				VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_SxsQUmkvZ9UMO5xFZaUn8c", ref this.__pin_group_Property_Setter_SxsQUmkvZ9UMO5xFZaUn8c),
+				VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_JukdTUlgEp7PffNdsDt18e", ref this.__pin_group_Property_Setter_JukdTUlgEp7PffNdsDt18e),
+				VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_RClbN6LZpd9QZuj5f6gSjk", ref this.__pin_group_Property_Setter_RClbN6LZpd9QZuj5f6gSjk),
+				VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_Nl2rGgTRvxNMoMwaAIJsKO", ref this.__pin_group_Property_Setter_Nl2rGgTRvxNMoMwaAIJsKO),
+				VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_M8DDaUsCgbTNkgc22FFeD6", ref this.__pin_group_Property_Setter_M8DDaUsCgbTNkgc22FFeD6),
+				VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_Nlg7PDSfZ09Pztsow83lxK", ref this.__pin_group_Property_Setter_Nlg7PDSfZ09Pztsow83lxK),
+				VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_Th5KZjHanuOPYPkR5rO8md", ref this.__pin_group_Property_Setter_Th5KZjHanuOPYPkR5rO8md),
+				VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_Oim4vzPFDIfPa6CREHedhr", ref this.__pin_group_Property_Setter_Oim4vzPFDIfPa6CREHedhr),
+				VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_PmsPXA4D4TsLNVD3huwMGo", ref this.__pin_group_Property_Setter_PmsPXA4D4TsLNVD3huwMGo),
+				VL.Core.CompilationHelper.GetValueOrExisting<StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "StyleRule_BoCs8jh6UAQOLbw8U6SfgF", ref this.StyleRule_BoCs8jh6UAQOLbw8U6SfgF),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>(values, "SetStylePropertyValue__Enum__K7l1BO6NVPUNMjILAwxnBM", ref this.SetStylePropertyValue__Enum__K7l1BO6NVPUNMjILAwxnBM),
+				VL.Core.CompilationHelper.GetValueOrExisting<StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "StyleRule_OTrJYe32w1vP1S2mfaBO77", ref this.StyleRule_OTrJYe32w1vP1S2mfaBO77),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<VL.Lib.Collections.Spread<float>>>(values, "SetStylePropertyValue__Enum__SwYV6wnAJTZP3Ori1YldIS", ref this.SetStylePropertyValue__Enum__SwYV6wnAJTZP3Ori1YldIS),
+				VL.Core.CompilationHelper.GetValueOrExisting<StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "StyleRule_TuoG6bHyg9HMGStdBX2Fjt", ref this.StyleRule_TuoG6bHyg9HMGStdBX2Fjt),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>(values, "SetStylePropertyValue__Enum__Mbon95KfuupMZ7Q1VtWTFz", ref this.SetStylePropertyValue__Enum__Mbon95KfuupMZ7Q1VtWTFz),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>(values, "SetStylePropertyValue__Enum__VkHHOLQqUsGL3OeDXlc50b", ref this.SetStylePropertyValue__Enum__VkHHOLQqUsGL3OeDXlc50b),
+				VL.Core.CompilationHelper.GetValueOrExisting<ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT>(values, "ForegroundPropertySetters_GYvxcks2C6cNbD9zioDY8A", ref this.ForegroundPropertySetters_GYvxcks2C6cNbD9zioDY8A),
+				VL.Core.CompilationHelper.GetValueOrExisting<StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "StyleRule_EpDZ9xegP8CLyDoe5Pfurl", ref this.StyleRule_EpDZ9xegP8CLyDoe5Pfurl),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>(values, "SetStylePropertyValue__Enum__TxDMD12ihmkQadbgeluQbw", ref this.SetStylePropertyValue__Enum__TxDMD12ihmkQadbgeluQbw),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<SkiaSharp.SKTypefaceStyle>>(values, "SetStylePropertyValue__Enum__QYyVzqkSlQqQBqMK9zNXxt", ref this.SetStylePropertyValue__Enum__QYyVzqkSlQqQBqMK9zNXxt),
+				VL.Core.CompilationHelper.GetValueOrExisting<TextPropertySetters_QN4ByalO80dL8iTxrNdlQF>(values, "TextPropertySetters_HiPEPYZGU05Oz1tqvf7b6t", ref this.TextPropertySetters_HiPEPYZGU05Oz1tqvf7b6t),
+				VL.Core.CompilationHelper.GetValueOrExisting<BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb>(values, "BackgroundPropertySetters_KeTh0pmzNYbM5WFDr30j8J", ref this.BackgroundPropertySetters_KeTh0pmzNYbM5WFDr30j8J),
+				VL.Core.CompilationHelper.GetValueOrExisting<StyleSheet_R>(values, "StyleSheet_MpVVDOCsbv3MHqQC5qBXrf", ref this.StyleSheet_MpVVDOCsbv3MHqQC5qBXrf),
+				VL.Core.CompilationHelper.GetValueOrExisting<StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "StyleRule_SNEJ18EjpA5M3Mbu4D1E1F", ref this.StyleRule_SNEJ18EjpA5M3Mbu4D1E1F),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>(values, "SetStylePropertyValue__Enum__ISo3FZ4xzkmMNC5s0ViKrW", ref this.SetStylePropertyValue__Enum__ISo3FZ4xzkmMNC5s0ViKrW),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>(values, "SetStylePropertyValue__Enum__HdLWBtct071MLd11tMjWU7", ref this.SetStylePropertyValue__Enum__HdLWBtct071MLd11tMjWU7),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<SkiaSharp.SKTypefaceStyle>>(values, "SetStylePropertyValue__Enum__Id9ZHEsF2hXO3mP5QcDWkP", ref this.SetStylePropertyValue__Enum__Id9ZHEsF2hXO3mP5QcDWkP),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>(values, "SetStylePropertyValue__Enum__PpYCY3rLzERQALhKfhBQFj", ref this.SetStylePropertyValue__Enum__PpYCY3rLzERQALhKfhBQFj),
+				VL.Core.CompilationHelper.GetValueOrExisting<StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "StyleRule_SE2mRDWACEILuHUnFdzTJh", ref this.StyleRule_SE2mRDWACEILuHUnFdzTJh),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<string>>(values, "SetStylePropertyValue__Enum__MLEuKZrDARyOpkzxgukAvA", ref this.SetStylePropertyValue__Enum__MLEuKZrDARyOpkzxgukAvA),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<SkiaSharp.SKTypefaceStyle>>(values, "SetStylePropertyValue__Enum__SylPGkGx7QoNGgMT9ezvj9", ref this.SetStylePropertyValue__Enum__SylPGkGx7QoNGgMT9ezvj9),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<string>>(values, "SetStylePropertyValue__Enum__CLLV5oHYhBSMKziYXqwRKP", ref this.SetStylePropertyValue__Enum__CLLV5oHYhBSMKziYXqwRKP),
+				VL.Core.CompilationHelper.GetValueOrExisting<StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "StyleRule_CbeUleItSBoPu7e6cuSR4c", ref this.StyleRule_CbeUleItSBoPu7e6cuSR4c),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<VL.Skia.VerticalTextAlignment>>(values, "SetStylePropertyValue__Enum__IKrpGKF3qRoNUKGgpQWEni", ref this.SetStylePropertyValue__Enum__IKrpGKF3qRoNUKGgpQWEni),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<SkiaSharp.SKTypefaceStyle>>(values, "SetStylePropertyValue__Enum__HJOqWeAhUypPwoP6vdcdYt", ref this.SetStylePropertyValue__Enum__HJOqWeAhUypPwoP6vdcdYt),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<VL.Lib.Collections.Spread<float>>>(values, "SetStylePropertyValue__Enum__ETg2G9h68FAQdxwTvdFzww", ref this.SetStylePropertyValue__Enum__ETg2G9h68FAQdxwTvdFzww),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleSheet.FolderStyleRules_DHFkhxep6sCQbrW9vSQ1ph>(values, "FolderStyleRules_GXTgWT5vXXgPbey5nWL3en", ref this.FolderStyleRules_GXTgWT5vXXgPbey5nWL3en),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleSheet.PanelStyleRules_Pnr1wW4K4OQNgLSkmmWWMr>(values, "PanelStyleRules_KJjrgzcLu53P5c31LovTk3", ref this.PanelStyleRules_KJjrgzcLu53P5c31LovTk3),
+				VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Primitive.CacheRegion.Manager<(VL.Lib.Collections.Spread<StyleRule_Spectral_R>, VL.Lib.Collections.Spread<StyleRule_Spectral_R>, VL.Lib.Collections.Spread<StyleRule_Spectral_R>, VL.Lib.Collections.Spread<StyleRule_Spectral_R>, VL.Lib.Collections.Spread<StyleRule_Spectral_R>), System.ValueTuple<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>>>(values, "__cache_CUa3zYuVcq0MDqKsEFZKg0", ref this.__cache_CUa3zYuVcq0MDqKsEFZKg0),
+				VL.Core.CompilationHelper.GetValueOrExisting<StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "StyleRule_SxsQUmkvZ9UMO5xFZaUn8c", ref this.StyleRule_SxsQUmkvZ9UMO5xFZaUn8c),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<string>>(values, "SetStylePropertyValue__Enum__UxsEUkHkub2PtBO9mhDm7i", ref this.SetStylePropertyValue__Enum__UxsEUkHkub2PtBO9mhDm7i),
+				VL.Core.CompilationHelper.GetValueOrExisting<StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "StyleRule_JukdTUlgEp7PffNdsDt18e", ref this.StyleRule_JukdTUlgEp7PffNdsDt18e),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>(values, "SetStylePropertyValue__Enum__Pa2HBO3m4hoOhrj7EgdEZR", ref this.SetStylePropertyValue__Enum__Pa2HBO3m4hoOhrj7EgdEZR),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<VL.Skia.VerticalTextAlignment>>(values, "SetStylePropertyValue__Enum__JQfWUdrknDEOA7Zuw7Yf43", ref this.SetStylePropertyValue__Enum__JQfWUdrknDEOA7Zuw7Yf43),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<VL.Lib.Collections.Spread<float>>>(values, "SetStylePropertyValue__Enum__VzaMmohV2zuOPAwYORZ07O", ref this.SetStylePropertyValue__Enum__VzaMmohV2zuOPAwYORZ07O),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>(values, "SetStylePropertyValue__Enum__NL2jstjduWYMs5XmqyAgVE", ref this.SetStylePropertyValue__Enum__NL2jstjduWYMs5XmqyAgVE),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>(values, "SetStylePropertyValue__Enum__JBfPybDSWLEO2wcTnCmn9s", ref this.SetStylePropertyValue__Enum__JBfPybDSWLEO2wcTnCmn9s),
+				VL.Core.CompilationHelper.GetValueOrExisting<StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "StyleRule_RClbN6LZpd9QZuj5f6gSjk", ref this.StyleRule_RClbN6LZpd9QZuj5f6gSjk),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<string>>(values, "SetStylePropertyValue__Enum__IYKP7XYSG1GLM0nWwCgdsZ", ref this.SetStylePropertyValue__Enum__IYKP7XYSG1GLM0nWwCgdsZ),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<VL.Skia.VerticalTextAlignment>>(values, "SetStylePropertyValue__Enum__Vp9DvaLiJa9ORMQqpVQKFz", ref this.SetStylePropertyValue__Enum__Vp9DvaLiJa9ORMQqpVQKFz),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<SkiaSharp.SKTextAlign>>(values, "SetStylePropertyValue__Enum__Gfq1oGYUGOtOuTFMV2lO2o", ref this.SetStylePropertyValue__Enum__Gfq1oGYUGOtOuTFMV2lO2o),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<string>>(values, "SetStylePropertyValue__Enum__Nkl9SO50o3oPqHoK4x5CPl", ref this.SetStylePropertyValue__Enum__Nkl9SO50o3oPqHoK4x5CPl),
+				VL.Core.CompilationHelper.GetValueOrExisting<StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "StyleRule_Nl2rGgTRvxNMoMwaAIJsKO", ref this.StyleRule_Nl2rGgTRvxNMoMwaAIJsKO),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>(values, "SetStylePropertyValue__Enum__PPvArfmAez7LUW7iDs4WF6", ref this.SetStylePropertyValue__Enum__PPvArfmAez7LUW7iDs4WF6),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>(values, "SetStylePropertyValue__Enum__F0MqWhtOoo0Lfth34Lns5u", ref this.SetStylePropertyValue__Enum__F0MqWhtOoo0Lfth34Lns5u),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<VL.Skia.VerticalTextAlignment>>(values, "SetStylePropertyValue__Enum__R16ztHjGKNSP4fVmtBSBJR", ref this.SetStylePropertyValue__Enum__R16ztHjGKNSP4fVmtBSBJR),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<SkiaSharp.SKTextAlign>>(values, "SetStylePropertyValue__Enum__H5aZKaF10AMN0F3iy0XhUj", ref this.SetStylePropertyValue__Enum__H5aZKaF10AMN0F3iy0XhUj),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>(values, "SetStylePropertyValue__Enum__IT3jiYFFJIROkdCojysnf3", ref this.SetStylePropertyValue__Enum__IT3jiYFFJIROkdCojysnf3),
+				VL.Core.CompilationHelper.GetValueOrExisting<StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "StyleRule_M8DDaUsCgbTNkgc22FFeD6", ref this.StyleRule_M8DDaUsCgbTNkgc22FFeD6),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>(values, "SetStylePropertyValue__Enum__CLJNl2VtsbnLvQzLm0K1Gk", ref this.SetStylePropertyValue__Enum__CLJNl2VtsbnLvQzLm0K1Gk),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>(values, "SetStylePropertyValue__Enum__B5eLLEIdU4QQaNaIGFvtGe", ref this.SetStylePropertyValue__Enum__B5eLLEIdU4QQaNaIGFvtGe),
+				VL.Core.CompilationHelper.GetValueOrExisting<StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "StyleRule_Nlg7PDSfZ09Pztsow83lxK", ref this.StyleRule_Nlg7PDSfZ09Pztsow83lxK),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<VL.Lib.Collections.Spread<float>>>(values, "SetStylePropertyValue__Enum__SBULLJG4extQNQ7Mg7kfcj", ref this.SetStylePropertyValue__Enum__SBULLJG4extQNQ7Mg7kfcj),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<VL.Skia.VerticalTextAlignment>>(values, "SetStylePropertyValue__Enum__FUZBM4a0aSCL2cb7plSuMI", ref this.SetStylePropertyValue__Enum__FUZBM4a0aSCL2cb7plSuMI),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<SkiaSharp.SKTextAlign>>(values, "SetStylePropertyValue__Enum__AKyXTjLzDRlPaFzgDOtZOL", ref this.SetStylePropertyValue__Enum__AKyXTjLzDRlPaFzgDOtZOL),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>(values, "SetStylePropertyValue__Enum__KrmX7poNJkwOyEbhX6hvOc", ref this.SetStylePropertyValue__Enum__KrmX7poNJkwOyEbhX6hvOc),
+				VL.Core.CompilationHelper.GetValueOrExisting<StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "StyleRule_Th5KZjHanuOPYPkR5rO8md", ref this.StyleRule_Th5KZjHanuOPYPkR5rO8md),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>(values, "SetStylePropertyValue__Enum__DMh0XkXslBnMLX77a6Tc9p", ref this.SetStylePropertyValue__Enum__DMh0XkXslBnMLX77a6Tc9p),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>(values, "SetStylePropertyValue__Enum__Bws6NND3uOUMGrM8FekeRg", ref this.SetStylePropertyValue__Enum__Bws6NND3uOUMGrM8FekeRg),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>(values, "SetStylePropertyValue__Enum__FQRX7AecyBIMjENlgaebiC", ref this.SetStylePropertyValue__Enum__FQRX7AecyBIMjENlgaebiC),
+				VL.Core.CompilationHelper.GetValueOrExisting<StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "StyleRule_Oim4vzPFDIfPa6CREHedhr", ref this.StyleRule_Oim4vzPFDIfPa6CREHedhr),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<SkiaSharp.SKTextAlign>>(values, "SetStylePropertyValue__Enum__TG7OmEve9JoPUCpfkFhLmd", ref this.SetStylePropertyValue__Enum__TG7OmEve9JoPUCpfkFhLmd),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<VL.Skia.VerticalTextAlignment>>(values, "SetStylePropertyValue__Enum__Skzpez8hJHSOzBdHSSYZEs", ref this.SetStylePropertyValue__Enum__Skzpez8hJHSOzBdHSSYZEs),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<string>>(values, "SetStylePropertyValue__Enum__PTlcOmVkiLtOvf740tKYNs", ref this.SetStylePropertyValue__Enum__PTlcOmVkiLtOvf740tKYNs),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>(values, "SetStylePropertyValue__Enum__VlzAtXuJiT0QNWgmxJ7uOW", ref this.SetStylePropertyValue__Enum__VlzAtXuJiT0QNWgmxJ7uOW),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleSheet.ImageStyleRule_SeyFKzVjKiSOAcMEsLW4sq>(values, "ImageStyleRule_CLzBmquXpLVLh6jUZmZmxq", ref this.ImageStyleRule_CLzBmquXpLVLh6jUZmZmxq),
+				VL.Core.CompilationHelper.GetValueOrExisting<StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "StyleRule_PmsPXA4D4TsLNVD3huwMGo", ref this.StyleRule_PmsPXA4D4TsLNVD3huwMGo),
+				VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>(values, "SetStylePropertyValue__Enum__Rq3HBsS29GvMdYih3HCYRI", ref this.SetStylePropertyValue__Enum__Rq3HBsS29GvMdYih3HCYRI)
+            );
+        }
+    }
+}

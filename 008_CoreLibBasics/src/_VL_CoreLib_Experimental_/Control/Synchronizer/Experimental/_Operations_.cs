@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using VL.Core;
+using VL.Core.CompilerServices;
+using VL.Lib.Collections;
+using VL.Lib.Control;
+
+namespace _VL_CoreLib_Experimental_.Control.Synchronizer.Experimental
+{
+    /// <summary>
+    /// General synchronizer that matches states to items by the value Key_Selector returns, held as
+    /// object. Keys are therefore compared through object equality, and value types are boxed.
+    /// </summary>
+    [VL.Core.Element(TracingId=94347, DocumentId="E532zsaM79WPN8Rl3xJlaB")]
+    public static class _Operations_
+    {
+        
+        [VL.Core.CompilerServices.CreateNew]
+        public static void Create<TState, T, T2>(
+            NodeContext Node_Context, 
+            out VL.Lib.Control.Synchronizer<TState, T, T2> Output_Out)
+        {
+            var output = new VL.Lib.Control.Synchronizer<TState, T, T2>();
+            
+            Output_Out = output;
+        }
+        
+        
+        /// <summary>
+        /// Items that keep their key across updates keep their state. Create runs only for keys not
+        /// seen before, and Outputs follows the order of Input.
+        /// </summary>
+        public static void Update<TState, T, T2>(
+            VL.Lib.Control.Synchronizer<TState, T, T2> Input__this__In,
+            System.Collections.Generic.IEnumerable<T> Input_In, 
+            System.Func<T, System.Object> Key_Selector_In, 
+            System.Func<T, TState> Create_In, 
+            System.Func<TState, T, System.Tuple<TState, T2>> Updator_In, 
+            out VL.Lib.Control.Synchronizer<TState, T, T2> Output_Out, 
+            out VL.Lib.Collections.Spread<T2> Outputs_Out) 
+                
+                
+        
+        {
+            var output = Input__this__In.Update(Input_In,Key_Selector_In,Create_In,Updator_In,out var outputsOut);
+            
+            Output_Out = output;
+            Outputs_Out = outputsOut;
+        }
+    }
+}

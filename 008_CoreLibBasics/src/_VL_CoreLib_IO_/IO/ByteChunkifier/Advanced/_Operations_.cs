@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using VL.Core;
+using VL.Core.CompilerServices;
+using VL.Lib.Collections;
+using VL.Lib.IO;
+using _VL_CoreLib_IO_.IO.ByteChunkifier.Advanced;
+
+namespace _VL_CoreLib_IO_.IO.ByteChunkifier.Advanced
+{
+    /// <summary>
+    /// Per-frame byte chunkifier node. It splits a byte spread into chunks.
+    /// </summary>
+    [VL.Core.Element(TracingId = 41447u, DocumentId = "PcdEIeqrXeZQCL5lc35ctR")]
+    public static class _Operations_
+    {
+        /// <summary>
+        /// Each node instance gets its own chunkifier. The node context is not used here.
+        /// </summary>
+        [CreateNew]
+        public static void Create_H(
+            NodeContext Node_Context,
+            out VL.Lib.IO.ByteChunkifier Output_Out)
+        {
+            var output = new VL.Lib.IO.ByteChunkifier();
+            Output_Out = output;
+        }
+
+        /// <summary>
+        /// The chunkifier is passed through so that its state survives between frames. The result
+        /// is an enumerable of the chunks.
+        /// </summary>
+        public static void Update_H(
+            VL.Lib.IO.ByteChunkifier Input__this__In,
+            Spread<byte> Input_In,
+            out VL.Lib.IO.ByteChunkifier Output_Out,
+            out IEnumerable<Chunk<byte>> Result_Out)
+        {
+            var result = Input__this__In.Update(Input_In);
+            Output_Out = Input__this__In;
+            Result_Out = result;
+        }
+    }
+}
