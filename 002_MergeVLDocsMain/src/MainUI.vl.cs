@@ -3,9 +3,9 @@ using VL.Core;
 using System.Runtime.CompilerServices;
 namespace _MergeVLDocs_.Main
 {
-	public partial class MainUI : VL.Core.VLObject, IDisposable
+	public partial class MainUI_VAFmnhqspXqQGKF3kCLCuj : VL.Core.VLObject, IDisposable
 	{
-		private sealed partial class JobFactory
+		private sealed partial class JobClosure
 		{
 			/// <summary>
 			/// Each job factory pairs the incoming state with a newly created job, so a caller gets
@@ -25,7 +25,7 @@ namespace _MergeVLDocs_.Main
 					// differ per call site, while the first string is shared by every call in this
 					// class, so reusing one set of arguments for a new job would give two jobs the
 					// same sub-context identity.
-					OpenVLFileJob_R job = OpenVLFileJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "Au9WCyQGp0TXL0QuMjA81Z", 29087, typeof(MainUI.__WITNESS__)), Config_In, branch);
+					OpenVLFileJob_R job = OpenVLFileJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "Au9WCyQGp0TXL0QuMjA81Z", 29087, typeof(MainUI_VAFmnhqspXqQGKF3kCLCuj.__WITNESS__)), Config_In, branch);
 					return Tuple.Create(state, job);
 				}
 			}
@@ -48,7 +48,7 @@ namespace _MergeVLDocs_.Main
 					IBranch_I branch = baseBranch;
 					// This follows the same pattern as the local open, but it fetches the base
 					// branch and uses its own sub-context arguments.
-					OpenVLFileJob_R job = OpenVLFileJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "BeyofkZtxAjPaPoOrdyJAx", 29249, typeof(MainUI.__WITNESS__)), Config_In, branch);
+					OpenVLFileJob_R job = OpenVLFileJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "BeyofkZtxAjPaPoOrdyJAx", 29249, typeof(MainUI_VAFmnhqspXqQGKF3kCLCuj.__WITNESS__)), Config_In, branch);
 					return Tuple.Create(state, job);
 				}
 			}
@@ -65,7 +65,7 @@ namespace _MergeVLDocs_.Main
 				{
 					_MergeVLDocs_.Main.MergedBranch._Operations_.MergedBranch(out var mergedBranch);
 					IBranch_I branch = mergedBranch;
-					OpenVLFileJob_R job = OpenVLFileJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "H73LfHYVWxTK0lR0rVYEBN", 29693, typeof(MainUI.__WITNESS__)), Config_In, branch);
+					OpenVLFileJob_R job = OpenVLFileJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "H73LfHYVWxTK0lR0rVYEBN", 29693, typeof(MainUI_VAFmnhqspXqQGKF3kCLCuj.__WITNESS__)), Config_In, branch);
 					return Tuple.Create(state, job);
 				}
 			}
@@ -82,7 +82,7 @@ namespace _MergeVLDocs_.Main
 				{
 					_MergeVLDocs_.Main.RemoteBranch._Operations_.RemoteBranch(out var remoteBranch);
 					IBranch_I branch = remoteBranch;
-					OpenVLFileJob_R job = OpenVLFileJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "JH0MJLdInYTFrlHSoWrtAq", 29888, typeof(MainUI.__WITNESS__)), Config_In, branch);
+					OpenVLFileJob_R job = OpenVLFileJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "JH0MJLdInYTFrlHSoWrtAq", 29888, typeof(MainUI_VAFmnhqspXqQGKF3kCLCuj.__WITNESS__)), Config_In, branch);
 					return Tuple.Create(state, job);
 				}
 			}
@@ -162,7 +162,7 @@ namespace _MergeVLDocs_.Main
 					IBranch_I second = localBranch;
 					// Branches are fetched again on every call rather than cached, so each diff
 					// job sees whatever the branch operations return at that moment.
-					P4DiffJob_R job = P4DiffJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "H1kU3J0g9gyBjE7oPakYLn", 31815, typeof(MainUI.__WITNESS__)), Config_In, first, second);
+					P4DiffJob_R job = P4DiffJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "H1kU3J0g9gyBjE7oPakYLn", 31815, typeof(MainUI_VAFmnhqspXqQGKF3kCLCuj.__WITNESS__)), Config_In, first, second);
 					return Tuple.Create(state, job);
 				}
 			}
@@ -182,7 +182,7 @@ namespace _MergeVLDocs_.Main
 					_MergeVLDocs_.Main.MergedBranch._Operations_.MergedBranch(out var mergedBranch);
 					IBranch_I second = mergedBranch;
 					// Base is first and merged is second.
-					P4DiffJob_R job = P4DiffJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "JNT86v9JhO5MiAbreBnufu", 32405, typeof(MainUI.__WITNESS__)), Config_In, first, second);
+					P4DiffJob_R job = P4DiffJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "JNT86v9JhO5MiAbreBnufu", 32405, typeof(MainUI_VAFmnhqspXqQGKF3kCLCuj.__WITNESS__)), Config_In, first, second);
 					return Tuple.Create(state, job);
 				}
 			}
@@ -202,7 +202,7 @@ namespace _MergeVLDocs_.Main
 					_MergeVLDocs_.Main.RemoteBranch._Operations_.RemoteBranch(out var remoteBranch);
 					IBranch_I second = remoteBranch;
 					// Base is first and remote is second.
-					P4DiffJob_R job = P4DiffJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "JVokRkqfBo1HJcU3w8mCiW", 32682, typeof(MainUI.__WITNESS__)), Config_In, first, second);
+					P4DiffJob_R job = P4DiffJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "JVokRkqfBo1HJcU3w8mCiW", 32682, typeof(MainUI_VAFmnhqspXqQGKF3kCLCuj.__WITNESS__)), Config_In, first, second);
 					return Tuple.Create(state, job);
 				}
 			}
@@ -242,7 +242,7 @@ namespace _MergeVLDocs_.Main
 					_MergeVLDocs_.Main.MergedBranch._Operations_.MergedBranch(out var mergedBranch);
 					IBranch_I second = mergedBranch;
 					// Local is first and merged is second.
-					P4DiffJob_R job = P4DiffJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "VtaqrS3cH5bMSwfo5CKuIp", 34294, typeof(MainUI.__WITNESS__)), Config_In, first, second);
+					P4DiffJob_R job = P4DiffJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "VtaqrS3cH5bMSwfo5CKuIp", 34294, typeof(MainUI_VAFmnhqspXqQGKF3kCLCuj.__WITNESS__)), Config_In, first, second);
 					return Tuple.Create(state, job);
 				}
 			}
@@ -262,7 +262,7 @@ namespace _MergeVLDocs_.Main
 					_MergeVLDocs_.Main.RemoteBranch._Operations_.RemoteBranch(out var remoteBranch);
 					IBranch_I second = remoteBranch;
 					// Local is first and remote is second.
-					P4DiffJob_R job = P4DiffJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "RPTT8U1HupyB3XvgZgeGna", 34566, typeof(MainUI.__WITNESS__)), Config_In, first, second);
+					P4DiffJob_R job = P4DiffJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "RPTT8U1HupyB3XvgZgeGna", 34566, typeof(MainUI_VAFmnhqspXqQGKF3kCLCuj.__WITNESS__)), Config_In, first, second);
 					return Tuple.Create(state, job);
 				}
 			}
@@ -283,7 +283,7 @@ namespace _MergeVLDocs_.Main
 					IBranch_I second = mergedBranch;
 					// Remote is first and merged is second. No method diffs merged against another
 					// branch with merged first.
-					P4DiffJob_R job = P4DiffJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "MIVjh0ZRbM6WVTPkG978Or", 35080, typeof(MainUI.__WITNESS__)), Config_In, first, second);
+					P4DiffJob_R job = P4DiffJob_R.Create(Owner.__GetContext__().CreateSubContext("K3MYD2tiWZeQCBNPSJr7xR", "MIVjh0ZRbM6WVTPkG978Or", 35080, typeof(MainUI_VAFmnhqspXqQGKF3kCLCuj.__WITNESS__)), Config_In, first, second);
 					return Tuple.Create(state, job);
 				}
 			}

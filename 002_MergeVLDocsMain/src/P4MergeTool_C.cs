@@ -166,7 +166,7 @@ namespace _MergeVLDocs_.Main
             joinedArguments = string.Join(" ", argumentList);
             args = joinedArguments;
             VL.Lib.IO.Path programFilesFolder = default(VL.Lib.IO.Path);
-            _MergeUtils_.MergeUtils._Operations_.GetProgramFilesFolder(ref programFilesFolder);
+            _MergeUtils_.MergeUtils._Operations_.GetProgramFilesFolder(out programFilesFolder);
             var progRelativePath = VL.Lib.IO.PathExtension.ToPath(prog_Install_Rel_Place);
             VL.Lib.IO.Path progPath;
             // The install path is the Program Files folder combined with the relative slot value,

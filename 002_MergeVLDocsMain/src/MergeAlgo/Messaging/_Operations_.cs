@@ -29,7 +29,7 @@ namespace _MergeVLDocs_.Main.MergeAlgo.Messaging
         /// are listed in the order local, remote, base, and the returned item carries the new
         /// message.
         /// </summary>
-        public static void AddMessage_PickedProperty<T2, T4, T3, T,T5,TWitness>(global::_MergeVLDocs_.Main.MergeAlgo.MergedItem_C Input_In, string Property_Name_In, T2 Base_Value_In, T4 Local_Value_In, T3 Remote_Value_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("Warning",false)] VL.Lang.MessageSeverity Severity_In, T Picked_Value_In, T5 Picked_Branch_In, out global::_MergeVLDocs_.Main.MergeAlgo.MergedItem_C Output_Out)where T5 : IBranch_I where TWitness : struct, global::_MergeVLDocs_.Main.MergeAlgo.Messaging.IAdaptiveValueAsString<T4>, global::_MergeVLDocs_.Main.MergeAlgo.Messaging.IAdaptiveValueAsString<T2>, global::_MergeVLDocs_.Main.MergeAlgo.Messaging.IAdaptiveValueAsString<T>, global::_MergeVLDocs_.Main.MergeAlgo.Messaging.IAdaptiveValueAsString<T3>
+        public static void AddMessage_PickedProperty<T2, T4, T3, T,T5,TWitness>(global::_MergeVLDocs_.Main.MergedItem_C Input_In, string Property_Name_In, T2 Base_Value_In, T4 Local_Value_In, T3 Remote_Value_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("Warning",false)] VL.Lang.MessageSeverity Severity_In, T Picked_Value_In, T5 Picked_Branch_In, out global::_MergeVLDocs_.Main.MergedItem_C Output_Out)where T5 : IBranch_I where TWitness : struct, global::_MergeVLDocs_.Main.MergeAlgo.Messaging.IAdaptiveValueAsString<T4>, global::_MergeVLDocs_.Main.MergeAlgo.Messaging.IAdaptiveValueAsString<T2>, global::_MergeVLDocs_.Main.MergeAlgo.Messaging.IAdaptiveValueAsString<T>, global::_MergeVLDocs_.Main.MergeAlgo.Messaging.IAdaptiveValueAsString<T3>
         {
             TWitness AdaptiveWitness = default(TWitness);
             System.Text.StringBuilder StringAssemblyStart = new System.Text.StringBuilder();
@@ -78,7 +78,7 @@ namespace _MergeVLDocs_.Main.MergeAlgo.Messaging
         /// old] [Remote new]. The item returned by AddMessage is discarded, and there is no out
         /// parameter that passes it back.
         /// </summary>
-        public static void AddMessage_RemovedAndChanged<T2, T,TWitness>(T2 Removed_Item_In, global::_MergeVLDocs_.Main.MergeAlgo.MergedItem_C Input_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("Warning",false)] VL.Lang.MessageSeverity Severity_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("",false)] IBranch_I Loosing_Branch_In, T Loosing_Item_In)where TWitness : struct, global::_MergeVLDocs_.Main.MergeAlgo.Messaging.IAdaptiveValueAsString<T2>, global::_MergeVLDocs_.Main.LanguageLevel.IAdaptiveHeadliner<T2>, global::_MergeVLDocs_.Main.MergeAlgo.Messaging.IAdaptiveValueAsString<T>
+        public static void AddMessage_RemovedAndChanged<T2, T,TWitness>(T2 Removed_Item_In, global::_MergeVLDocs_.Main.MergedItem_C Input_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("Warning",false)] VL.Lang.MessageSeverity Severity_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("",false)] IBranch_I Loosing_Branch_In, T Loosing_Item_In)where TWitness : struct, global::_MergeVLDocs_.Main.MergeAlgo.Messaging.IAdaptiveValueAsString<T2>, global::_MergeVLDocs_.Main.LanguageLevel.IAdaptiveHeadliner<T2>, global::_MergeVLDocs_.Main.MergeAlgo.Messaging.IAdaptiveValueAsString<T>
         {
             TWitness AdaptiveWitness = default(TWitness);
             MergeResult_C Default = MergeResult_C.CreateDefault();

@@ -11,7 +11,7 @@ namespace _MergeVLDocs_.Main.MergeAlgo.ReportChildMergingConflicts
         /// attached to the parent only when the counterpart exists and its string form differs,
         /// meaning the item was deleted on one side but edited on the other.
         /// </summary>
-        public static void report<T4, T, T6, T5,TWitness>(T4 Removed_Items_In, global::_MergeVLDocs_.Main.MergeAlgo.MergedItem_C Parent_In, T6 Branch_In, T5 Loosing_Branch_In)where T4 : System.Collections.Generic.IEnumerable<T> where T6 : System.Collections.Generic.IEnumerable<T> where T5 : IBranch_I where TWitness : struct, global::_MergeVLDocs_.Main.MergeAlgo.Lookup.IAdaptiveLookup<T>, global::_MergeVLDocs_.Main.LanguageLevel.IAdaptiveHeadliner<T>, global::_MergeVLDocs_.Main.MergeAlgo.Messaging.IAdaptiveValueAsString<T>
+        public static void report<T4, T, T6, T5,TWitness>(T4 Removed_Items_In, global::_MergeVLDocs_.Main.MergedItem_C Parent_In, T6 Branch_In, T5 Loosing_Branch_In)where T4 : System.Collections.Generic.IEnumerable<T> where T6 : System.Collections.Generic.IEnumerable<T> where T5 : IBranch_I where TWitness : struct, global::_MergeVLDocs_.Main.MergeAlgo.Lookup.IAdaptiveLookup<T>, global::_MergeVLDocs_.Main.LanguageLevel.IAdaptiveHeadliner<T>, global::_MergeVLDocs_.Main.MergeAlgo.Messaging.IAdaptiveValueAsString<T>
         {
             TWitness AdaptiveWitness = default(TWitness);
             System.Collections.Generic.IEnumerable<T> Branch = (System.Collections.Generic.IEnumerable<T>)Branch_In;

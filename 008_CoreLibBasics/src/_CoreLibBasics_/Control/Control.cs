@@ -80,7 +80,7 @@ namespace _CoreLibBasics_.Control
         public CounterFlop_S4Z3YSTEO40NUKv0LVF134<T3> __Create__(NodeContext Node_Context, T3 Clock_In)
         {
             // This guards against deep recursion when nested nodes create their children.
-            System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+            global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var A = (VL.Lib.Animation.IClock)Clock_In;
             var B = MonoFlop_GeOV3KtNF5BPYMkYFPPAst.Create(Node_Context.CreateSubContext("Of1O6bGyfkeP2GcHemIYTM", "EcTCblhxyRZU1aiWtpVuHQ", 274553u, typeof(CounterFlop_S4Z3YSTEO40NUKv0LVF134<T3>.__WITNESS__)), A);
             var C = TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(Node_Context.CreateSubContext("Of1O6bGyfkeP2GcHemIYTM", "FecEkge4qrOLamnratPdK3", 274661u, typeof(CounterFlop_S4Z3YSTEO40NUKv0LVF134<T3>.__WITNESS__)));

@@ -52,7 +52,7 @@ namespace _CoreLibBasics_.IO
         public Mover_UmRMkEhKJUGNuSot9q4nGp __Create__(NodeContext Node_Context)
         {
             // Guards against stack overflow when nested node creation recurses deeply.
-            System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+            global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var _mover = new FileMover();
             return __WITH__(_mover);
         }

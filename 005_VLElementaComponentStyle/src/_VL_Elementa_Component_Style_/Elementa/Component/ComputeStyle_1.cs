@@ -30,14 +30,14 @@ using _VL_Elementa_Component_Style_.Elementa.Component.Property;
 using _CoreLibBasics_.Primitive.Manager_CacheRegion.Internal;
 using _VL_Elementa_Core_.Elementa.Core.IElementum.Advanced;
 using _VL_Collections_.Collections.HashSet;
-using _VL_Elementa_Component_Style_.Elementa.Component.ComputeStyle.Internal._Operations_;
+using static _VL_Elementa_Component_Style_.Elementa.Component.ComputeStyle.Internal._Operations_;
 using _VL_Elementa_Component_Style_.Elementa.Component;
 using _VL_Elementa_Component_Style_.Elementa.Component.Property._Operations_;
 using _VL_Collections_.Collections.Dictionary;
 using _VL_Collections_.Collections.SortedDictionary.Advanced;
 using _VL_Collections_.Collections.Spread;
 using _VL_Elementa_Component_Style_.Elementa;
-using _VL_Elementa_Core_.Elementa.Core.Advanced._Operations_;
+using static _VL_Elementa_Core_.Elementa.Core.Advanced._Operations_;
     /// <summary>
     /// Keeps one PropertyManager per entry of Properties_M. Compute builds the managers from a
     /// stylesheet, and Update re-applies dynamic rules when the active states change, then passes

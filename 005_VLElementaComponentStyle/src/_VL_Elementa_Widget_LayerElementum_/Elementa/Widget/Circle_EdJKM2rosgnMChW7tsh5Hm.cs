@@ -8,7 +8,7 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
     using VL.Lang.PublicAPI;
     using VL.Lib.Collections;
     using _VL_Elementa_Core_.Elementa.Core.Advanced;
-    using Circle_Spectral = global::Elementa.Widget.Circle;
+    using Circle_Spectral = Circle_Spectral_NVTUxUsgzMRQWK82JedPsd;
     using Stride.Core.Mathematics;
     using VL.Lib.Mathematics;
     using _VL_Elementa_Core_.Elementa.Component;

@@ -8,7 +8,7 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
     using VL.Lang.PublicAPI;
     using VL.Lib.Collections;
     using _VL_Elementa_Core_.Elementa.Core.Advanced;
-    using Oval_Spectral = global::Elementa.Widget.Oval;
+    using Oval_Spectral = Oval_Spectral_DUXoBh7RZXCOVrxd446Ff0;
     using Stride.Core.Mathematics;
     using VL.Lib.Mathematics;
     using _VL_Elementa_Core_.Elementa.Component;

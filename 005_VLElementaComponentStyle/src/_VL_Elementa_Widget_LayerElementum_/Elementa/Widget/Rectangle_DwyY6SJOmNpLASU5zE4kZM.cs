@@ -8,7 +8,7 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
     using VL.Lang.PublicAPI;
     using VL.Lib.Collections;
     using _VL_Elementa_Core_.Elementa.Core.Advanced;
-    using Rectangle_Spectral = global::Elementa.Widget.Rectangle;
+    using Rectangle_Spectral = Rectangle_Spectral_Fiv6dV4KpT1PzJSxitE1vx;
     using _VL_Elementa_Core_.Elementa.Component;
     using VL.Lib.Mathematics;
     using Stride.Core.Mathematics;

@@ -8,7 +8,7 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
     using VL.Lang.PublicAPI;
     using VL.Lib.Collections;
     using _VL_Elementa_Core_.Elementa.Core.Advanced;
-    using RoundRectangle_Spectral = global::Elementa.Widget.RoundRectangle;
+    using RoundRectangle_Spectral = RoundRectangle_Spectral_Fi3rmvrKtttPI8UrIjTU32;
     using _VL_Elementa_Core_.Elementa.Component;
     using Stride.Core.Mathematics;
     using VL.Lib.Mathematics;

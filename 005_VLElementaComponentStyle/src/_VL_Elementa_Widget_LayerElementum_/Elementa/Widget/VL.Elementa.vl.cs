@@ -45,7 +45,7 @@ using VL.Model.Expressions;
 using VL.Model.Statements;
 using VL.Model.ControlFlowStatements;
 using VL.Model.Patching;
-using SdfCircle = Elementa.Circle;
+using SdfCircle = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Circle_Spectral_NVTUxUsgzMRQWK82JedPsd;
 using VL.Lib.IO.Osc;
 
 namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget

@@ -7,10 +7,8 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
 using VL.Core.Import;
-using Elementa.Core;
-using Elementa.Core.Advanced;
-using Elementa.Animation;
-using Elementa.Events;
+using _VL_Elementa_Core_.Elementa.Core;
+using _VL_Elementa_Core_.Elementa.Core.Advanced;
 
 using VL.Reactive;
 

@@ -49,7 +49,7 @@ namespace _CoreLibBasics_.Animation.FrameBased
             {
                 // Reference comparison, so a spread with equal items but a new instance still
                 // counts as a change.
-                if (System.Object.ReferenceEquals(Data, this.Data) && System.Object.ReferenceEquals(SPH_VUvxvW6VxIjM9WxhrpCDOj, this.SPH_VUvxvW6VxIjM9WxhrpCDOj))
+                if (global::System.Object.ReferenceEquals(Data, this.Data) && global::System.Object.ReferenceEquals(SPH_VUvxvW6VxIjM9WxhrpCDOj, this.SPH_VUvxvW6VxIjM9WxhrpCDOj))
                 {
                     return this;
                 }

@@ -10,7 +10,7 @@ using VL.Lib.IO.Notifications;
 
 namespace _CoreLibBasics_.IO.Keyboard
 {
-    using Keys = System.Windows.Forms.Keys;
+    using Keys = global::System.Windows.Forms.Keys;
 
     [Serializable]
     [Element(TracingId = 289309u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "SIyTCMfl72HLgZQKqPVDJS")]

@@ -88,7 +88,7 @@ public class TouchState_LQmGVHZkPNdPriWnfS0h6k : global::VL.Core.VLObject, globa
 	public TouchState_LQmGVHZkPNdPriWnfS0h6k __Create__(global::VL.Core.NodeContext Node_Context)
 	{
 		// Guards against stack overflow when building deeply nested instances.
-		System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+		global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 		var new_Reactive_Sampler = _VL_Reactive_.Reactive.Sampler._Operations_.CreateDefault_H<global::VL.Lib.IO.Notifications.TouchNotification>();
 		return __WITH__(_VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.CreateDefault<int>(), _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.CreateDefault<global::VL.Lib.IO.Notifications.TouchNotification>(), new_Reactive_Sampler, _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector2>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector2>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector2>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<object>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector2>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector2>());
 	}

@@ -8,7 +8,7 @@ namespace _CoreLibBasics_.Math.Ranges
         /// Maps an index, wrapped by Count, onto 0 to 1, so the last slot lands on 1. For example,
         /// Index 5 and Count 4 wrap to 1, and 1 / 3 gives about 0.333.
         /// </summary>
-        public static void LinearIndexer(System.Int32 Index_In, [global::VL.Core.CompilerServices.SerializedDefaultValueAttribute("1", false)]System.Int32 Count_In, out System.Single Output_Out)
+        public static void LinearIndexer(global::System.Int32 Index_In, [global::VL.Core.CompilerServices.SerializedDefaultValueAttribute("1", false)]global::System.Int32 Count_In, out global::System.Single Output_Out)
         {
             global::System.Int32 Modulo_Index_Out2 = global::VL.Lib.Primitive.Integer32Extensions.ZMOD(Index_In, Count_In);
             // Dividing by Count - 1 rather than Count makes the last wrapped index reach exactly

@@ -15,7 +15,7 @@ namespace _CoreLibBasics_._2D.Geometry
         /// vertices (one on each side of the line) and two UVs. Vertices_Out and UVs_Out therefore
         /// always have the same count, twice the number of points processed.
         /// </summary>
-        public static void PolyLine(System.Collections.Generic.IEnumerable<global::Stride.Core.Mathematics.Vector2> Points_In, 
+        public static void PolyLine(global::System.Collections.Generic.IEnumerable<global::Stride.Core.Mathematics.Vector2> Points_In, 
                                         [global::VL.Core.CompilerServices.SerializedDefaultValueAttribute(@"1", false)] float Width_In, 
                                         float Miter_Limit_In, 
                                         out global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2> Vertices_Out, 

@@ -1,7 +1,7 @@
 namespace _CoreLibBasics_._3D.Vector3
 {
     #region PrimitivesSchema
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
     using VL.Core;
     using global::VL.Lib.Collections;
     using VL.Lib.Mathematics;
@@ -450,7 +450,7 @@ namespace _CoreLibBasics_._3D.Vector3
             Fractional_Part_Out = global_Stride_Core_Mathematics_Vector1;
         }
         
-        public static void FromValues(System.Collections.Generic.IEnumerable<float> Values_In, out global::Stride.Core.Mathematics.Vector3 Result_Out)
+        public static void FromValues(global::System.Collections.Generic.IEnumerable<float> Values_In, out global::Stride.Core.Mathematics.Vector3 Result_Out)
         {
             global::Stride.Core.Mathematics.Vector3 @return;
 

@@ -16,8 +16,6 @@ using DelegateOps = _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1.Advance
 
 namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
 {
-    [Serializable]
-    [Element(TracingId = 286557u, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "KlgGJJTWKKWPtfSgCAotYg")]
     public partial class DefaultStyleSheet_R : VLObject, IDisposable
     {
 

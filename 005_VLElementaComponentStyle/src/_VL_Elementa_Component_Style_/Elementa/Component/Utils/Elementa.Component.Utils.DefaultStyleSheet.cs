@@ -10,8 +10,6 @@ using VL.Core.Diagnostics;
 
 namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
 {
-    [System.Serializable]
-    [VL.Core.ElementAttribute(TracingId = 286557u, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "KlgGJJTWKKWPtfSgCAotYg")]
     public partial class DefaultStyleSheet_R : VL.Core.VLObject, System.IDisposable
     {
         /// <summary>

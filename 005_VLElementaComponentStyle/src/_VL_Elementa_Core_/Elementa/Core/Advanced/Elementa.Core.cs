@@ -32,7 +32,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Advanced
         /// <summary>
         /// No fields exist to update, so any set of values returns this same instance.
         /// </summary>
-        protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
+        protected override global::VL.Core.IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             return __WITH__();
         }
@@ -154,7 +154,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Advanced
         /// Values missing from the dictionary keep the current field, and __WITH__ then decides
         /// between copying and mutating.
         /// </summary>
-        protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
+        protected override global::VL.Core.IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             return __WITH__(CompilationHelper.GetValueOrExisting<global::_CoreLibBasics_.Primitive.Reference_C<T>>(values, "StateRef", ref StateRef));
         }
@@ -282,7 +282,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Advanced
         /// <summary>
         /// A missing "Version" entry keeps the current number.
         /// </summary>
-        protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
+        protected override global::VL.Core.IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             return __WITH__(CompilationHelper.GetValueOrExisting<long>(values, "Version", ref Version));
         }
@@ -396,7 +396,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Advanced
             this.Changed_KhBdKH7ZVUUN2rZ1yPyhfH = Changed_KhBdKH7ZVUUN2rZ1yPyhfH;
         }
         
-        protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
+        protected override global::VL.Core.IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             return __WITH__(CompilationHelper.GetValueOrExisting<global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<T>>(values, "Changed_KhIsKO0LLHQF6iL8dVjlgI", ref Changed_KhBdKH7ZVUUN2rZ1yPyhfH));
         }
@@ -512,7 +512,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Advanced
         /// <summary>
         /// Each of the four fields falls back to its current value when absent from the dictionary.
         /// </summary>
-        protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
+        protected override global::VL.Core.IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             return __WITH__(CompilationHelper.GetValueOrExisting<System.Collections.Immutable.ImmutableDictionary<string, object>>(values, "ConstructorDictionary", ref ConstructorDictionary), CompilationHelper.GetValueOrExisting<System.Collections.Immutable.ImmutableDictionary<string, Func<_VL_Elementa_Core_.Elementa.Component.IComponentProcessor_I>>>(values, "ComponentProcessorConstructors", ref ComponentProcessorConstructors), CompilationHelper.GetValueOrExisting<System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Core_.Elementa.Component.IComponentMerger_I>>(values, "Component_Mergers", ref Component_Mergers), CompilationHelper.GetValueOrExisting<long>(values, "Ticket", ref Ticket));
         }
@@ -694,7 +694,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Advanced
 
         }
         
-        protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
+        protected override global::VL.Core.IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             return __WITH__();
         }

@@ -5,12 +5,12 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Lib.Collections;
-using Elementum = _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I;
 
 
 
 namespace _VL_Elementa_Query_.Elementa.Query.Validation
 {
+	using Elementum = _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I;
 	#pragma warning disable 109
 
 

@@ -10,22 +10,22 @@ namespace _CoreLibBasics_.Animation.FrameBased.Advanced
     /// clamp. Value moves by the increment between Minimum and Maximum, and each step records
     /// whether it hit a limit.
     /// </summary>
-    [global::System.Serializable][VL.Core.ElementAttribute(TracingId = 193901u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "Vp5Ua0DUXFiOP7AUvv4sYt")]public class CounterClamp_Generic_Vp5Ua0DUXFiOP7AUvv4sYt<T> : VL.Core.VLObject, System.IDisposable
+    [global::System.Serializable][VL.Core.ElementAttribute(TracingId = 193901u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "Vp5Ua0DUXFiOP7AUvv4sYt")]public class CounterClamp_Generic_Vp5Ua0DUXFiOP7AUvv4sYt<T> : VL.Core.VLObject, global::System.IDisposable
     {[VL.Core.ElementAttribute(TracingId = 194043u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "ThNQNMYEozoNrTIWPVwFI3")]public T __slot_ThNQNMYEozoNrTIWPVwFI3;
     
     [VL.Core.ElementAttribute(TracingId = 194048u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "B8p6PZ8CdjKNk0Gwjhhclm")]public T __slot_B8p6PZ8CdjKNk0Gwjhhclm;
     
-    [VL.Core.ElementAttribute(TracingId = 194065u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "Cak1QZAtVD8ODon8abVyPh")]public static System.String __slot_Cak1QZAtVD8ODon8abVyPh;
+    [VL.Core.ElementAttribute(TracingId = 194065u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "Cak1QZAtVD8ODon8abVyPh")]public static global::System.String __slot_Cak1QZAtVD8ODon8abVyPh;
     
-    [VL.Core.ElementAttribute(TracingId = 194412u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "TFmbJMHCyHxLsqm1S0jM9P")]public System.Boolean __slot_TFmbJMHCyHxLsqm1S0jM9P;
+    [VL.Core.ElementAttribute(TracingId = 194412u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "TFmbJMHCyHxLsqm1S0jM9P")]public global::System.Boolean __slot_TFmbJMHCyHxLsqm1S0jM9P;
     
-    [VL.Core.ElementAttribute(TracingId = 194422u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "C3rfXxLuq2zNSiz4SfhHYW")]public System.Boolean __slot_C3rfXxLuq2zNSiz4SfhHYW;
+    [VL.Core.ElementAttribute(TracingId = 194422u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "C3rfXxLuq2zNSiz4SfhHYW")]public global::System.Boolean __slot_C3rfXxLuq2zNSiz4SfhHYW;
     
-    [VL.Core.ElementAttribute(TracingId = 194444u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "Vf3Xj2gua00QJjN3Us73jX")]public static System.Boolean __slot_Vf3Xj2gua00QJjN3Us73jX;
+    [VL.Core.ElementAttribute(TracingId = 194444u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "Vf3Xj2gua00QJjN3Us73jX")]public static global::System.Boolean __slot_Vf3Xj2gua00QJjN3Us73jX;
     
-    [VL.Core.ElementAttribute(TracingId = 194578u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "RAeJFzhhytvPCq7TmBQgB3")]public static System.Boolean __slot_RAeJFzhhytvPCq7TmBQgB3;
+    [VL.Core.ElementAttribute(TracingId = 194578u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "RAeJFzhhytvPCq7TmBQgB3")]public static global::System.Boolean __slot_RAeJFzhhytvPCq7TmBQgB3;
     
-    [VL.Core.ElementAttribute(TracingId = 194596u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "PQFzMWGhra5PCrMItL59K5")]public static System.Boolean __slot_PQFzMWGhra5PCrMItL59K5;
+    [VL.Core.ElementAttribute(TracingId = 194596u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "PQFzMWGhra5PCrMItL59K5")]public static global::System.Boolean __slot_PQFzMWGhra5PCrMItL59K5;
     
     /// <summary>
     /// Value always holds either the last clamped step result or the clamped default written by
@@ -36,7 +36,7 @@ namespace _CoreLibBasics_.Animation.FrameBased.Advanced
     [VL.Core.ElementAttribute(TracingId = 194236u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "EqwBhCbln8ZLh2I2jIgAjT")]public T Minimum;
     
     [VL.Core.ElementAttribute(TracingId = 194387u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "TXx6EcKTaePMRXeOnWS7OZ")]public T Maximum;
-    public CounterClamp_Generic_Vp5Ua0DUXFiOP7AUvv4sYt(VL.Core.NodeContext __context__, System.UInt32 __identity__, T __slot_ThNQNMYEozoNrTIWPVwFI3 = default(T), T __slot_B8p6PZ8CdjKNk0Gwjhhclm = default(T), System.Boolean __slot_TFmbJMHCyHxLsqm1S0jM9P = false, System.Boolean __slot_C3rfXxLuq2zNSiz4SfhHYW = false, T Value = default(T), T Minimum = default(T), T Maximum = default(T)) : base(__context__, __identity__)
+    public CounterClamp_Generic_Vp5Ua0DUXFiOP7AUvv4sYt(VL.Core.NodeContext __context__, global::System.UInt32 __identity__, T __slot_ThNQNMYEozoNrTIWPVwFI3 = default(T), T __slot_B8p6PZ8CdjKNk0Gwjhhclm = default(T), global::System.Boolean __slot_TFmbJMHCyHxLsqm1S0jM9P = false, global::System.Boolean __slot_C3rfXxLuq2zNSiz4SfhHYW = false, T Value = default(T), T Minimum = default(T), T Maximum = default(T)) : base(__context__, __identity__)
     {
         this.__slot_ThNQNMYEozoNrTIWPVwFI3 = __slot_ThNQNMYEozoNrTIWPVwFI3;
         this.__slot_B8p6PZ8CdjKNk0Gwjhhclm = __slot_B8p6PZ8CdjKNk0Gwjhhclm;
@@ -46,20 +46,20 @@ namespace _CoreLibBasics_.Animation.FrameBased.Advanced
         this.Minimum = Minimum;
         this.Maximum = Maximum;
     }
-    protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<System.String, System.Object> values)
+    protected override VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<global::System.String, global::System.Object> values)
     {
         // Keys missing from values keep the existing field value, so a partial dictionary changes
         // only the entries it names.
-        return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<T>(values, "__slot_ThNQNMYEozoNrTIWPVwFI3", ref __slot_ThNQNMYEozoNrTIWPVwFI3), VL.Core.CompilationHelper.GetValueOrExisting<T>(values, "__slot_B8p6PZ8CdjKNk0Gwjhhclm", ref __slot_B8p6PZ8CdjKNk0Gwjhhclm), VL.Core.CompilationHelper.GetValueOrExisting<System.Boolean>(values, "__slot_TFmbJMHCyHxLsqm1S0jM9P", ref __slot_TFmbJMHCyHxLsqm1S0jM9P), VL.Core.CompilationHelper.GetValueOrExisting<System.Boolean>(values, "__slot_C3rfXxLuq2zNSiz4SfhHYW", ref __slot_C3rfXxLuq2zNSiz4SfhHYW), VL.Core.CompilationHelper.GetValueOrExisting<T>(values, "Value", ref Value), VL.Core.CompilationHelper.GetValueOrExisting<T>(values, "Minimum", ref Minimum), VL.Core.CompilationHelper.GetValueOrExisting<T>(values, "Maximum", ref Maximum));
+        return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<T>(values, "__slot_ThNQNMYEozoNrTIWPVwFI3", ref __slot_ThNQNMYEozoNrTIWPVwFI3), VL.Core.CompilationHelper.GetValueOrExisting<T>(values, "__slot_B8p6PZ8CdjKNk0Gwjhhclm", ref __slot_B8p6PZ8CdjKNk0Gwjhhclm), VL.Core.CompilationHelper.GetValueOrExisting<global::System.Boolean>(values, "__slot_TFmbJMHCyHxLsqm1S0jM9P", ref __slot_TFmbJMHCyHxLsqm1S0jM9P), VL.Core.CompilationHelper.GetValueOrExisting<global::System.Boolean>(values, "__slot_C3rfXxLuq2zNSiz4SfhHYW", ref __slot_C3rfXxLuq2zNSiz4SfhHYW), VL.Core.CompilationHelper.GetValueOrExisting<T>(values, "Value", ref Value), VL.Core.CompilationHelper.GetValueOrExisting<T>(values, "Minimum", ref Minimum), VL.Core.CompilationHelper.GetValueOrExisting<T>(values, "Maximum", ref Maximum));
     }
-    internal CounterClamp_Generic_Vp5Ua0DUXFiOP7AUvv4sYt<T> __WITH__(T __slot_ThNQNMYEozoNrTIWPVwFI3, T __slot_B8p6PZ8CdjKNk0Gwjhhclm, System.Boolean __slot_TFmbJMHCyHxLsqm1S0jM9P, System.Boolean __slot_C3rfXxLuq2zNSiz4SfhHYW, T Value, T Minimum, T Maximum)
+    internal CounterClamp_Generic_Vp5Ua0DUXFiOP7AUvv4sYt<T> __WITH__(T __slot_ThNQNMYEozoNrTIWPVwFI3, T __slot_B8p6PZ8CdjKNk0Gwjhhclm, global::System.Boolean __slot_TFmbJMHCyHxLsqm1S0jM9P, global::System.Boolean __slot_C3rfXxLuq2zNSiz4SfhHYW, T Value, T Minimum, T Maximum)
     {
         // In an immutable context an unchanged state returns the same instance, and a changed
         // state returns a new object with the same identity. Otherwise the fields are overwritten
         // in place and this is returned.
         if (__GetContext__().IsImmutable)
         {
-            if (System.Collections.Generic.EqualityComparer<T>.Default.Equals(__slot_ThNQNMYEozoNrTIWPVwFI3, this.__slot_ThNQNMYEozoNrTIWPVwFI3) && System.Collections.Generic.EqualityComparer<T>.Default.Equals(__slot_B8p6PZ8CdjKNk0Gwjhhclm, this.__slot_B8p6PZ8CdjKNk0Gwjhhclm) && __slot_TFmbJMHCyHxLsqm1S0jM9P == this.__slot_TFmbJMHCyHxLsqm1S0jM9P && __slot_C3rfXxLuq2zNSiz4SfhHYW == this.__slot_C3rfXxLuq2zNSiz4SfhHYW && System.Collections.Generic.EqualityComparer<T>.Default.Equals(Value, this.Value) && System.Collections.Generic.EqualityComparer<T>.Default.Equals(Minimum, this.Minimum) && System.Collections.Generic.EqualityComparer<T>.Default.Equals(Maximum, this.Maximum)) {
+            if (global::System.Collections.Generic.EqualityComparer<T>.Default.Equals(__slot_ThNQNMYEozoNrTIWPVwFI3, this.__slot_ThNQNMYEozoNrTIWPVwFI3) && global::System.Collections.Generic.EqualityComparer<T>.Default.Equals(__slot_B8p6PZ8CdjKNk0Gwjhhclm, this.__slot_B8p6PZ8CdjKNk0Gwjhhclm) && __slot_TFmbJMHCyHxLsqm1S0jM9P == this.__slot_TFmbJMHCyHxLsqm1S0jM9P && __slot_C3rfXxLuq2zNSiz4SfhHYW == this.__slot_C3rfXxLuq2zNSiz4SfhHYW && global::System.Collections.Generic.EqualityComparer<T>.Default.Equals(Value, this.Value) && global::System.Collections.Generic.EqualityComparer<T>.Default.Equals(Minimum, this.Minimum) && global::System.Collections.Generic.EqualityComparer<T>.Default.Equals(Maximum, this.Maximum)) {
                 return this;
             }
             return new CounterClamp_Generic_Vp5Ua0DUXFiOP7AUvv4sYt<T>(__GetContext__(), __GetIdentity__(), __slot_ThNQNMYEozoNrTIWPVwFI3, __slot_B8p6PZ8CdjKNk0Gwjhhclm, __slot_TFmbJMHCyHxLsqm1S0jM9P, __slot_C3rfXxLuq2zNSiz4SfhHYW, Value, Minimum, Maximum);
@@ -85,7 +85,7 @@ namespace _CoreLibBasics_.Animation.FrameBased.Advanced
     {
         // This throws InsufficientExecutionStackException before recursion through nested default
         // creation can overflow the stack.
-        System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+        global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
         var witness = default(TWitness);
         T __init__3;
         witness.CreateDefault(out __init__3);
@@ -116,7 +116,7 @@ namespace _CoreLibBasics_.Animation.FrameBased.Advanced
         var __state__PQFzMWGhra5PCrMItL59K5 = CounterClamp_Generic_Vp5Ua0DUXFiOP7AUvv4sYt<T>.__slot_PQFzMWGhra5PCrMItL59K5;
         T __state__;
         witness.OperatorPlus(__state__Value, __state__ThNQNMYEozoNrTIWPVwFI3, out __state__);
-        System.Boolean __state__1;
+        global::System.Boolean __state__1;
         // Only Maximum is checked here. A sum that ends up below Minimum, such as one from a
         // negative increment, is stored as it is.
         witness.OperatorGreater(__state__, __state__Maximum, out __state__1);
@@ -144,7 +144,7 @@ namespace _CoreLibBasics_.Animation.FrameBased.Advanced
         var __state__RAeJFzhhytvPCq7TmBQgB3 = CounterClamp_Generic_Vp5Ua0DUXFiOP7AUvv4sYt<T>.__slot_RAeJFzhhytvPCq7TmBQgB3;
         T __state__;
         witness.OperatorMinus(__state__Value, __state__ThNQNMYEozoNrTIWPVwFI3, out __state__);
-        System.Boolean __state__1;
+        global::System.Boolean __state__1;
         // Only Minimum is checked here. A difference that ends up above Maximum is kept unclamped.
         witness.OperatorLess(__state__, __state__Minimum, out __state__1);
         T __state__2;
@@ -161,10 +161,10 @@ namespace _CoreLibBasics_.Animation.FrameBased.Advanced
         // becomes 0 and underflow is true.
         return __WITH__(this.__slot_ThNQNMYEozoNrTIWPVwFI3, this.__slot_B8p6PZ8CdjKNk0Gwjhhclm, __state__RAeJFzhhytvPCq7TmBQgB3, __state__1, __state__2, this.Minimum, this.Maximum);
     }
-    public CounterClamp_Generic_Vp5Ua0DUXFiOP7AUvv4sYt<T> GetValue(out T Value_Out, out System.Boolean Underflow_Out, out System.Boolean Overflow_Out)
+    public CounterClamp_Generic_Vp5Ua0DUXFiOP7AUvv4sYt<T> GetValue(out T Value_Out, out global::System.Boolean Underflow_Out, out global::System.Boolean Overflow_Out)
     {
-        System.Boolean __state__TFmbJMHCyHxLsqm1S0jM9P;
-        System.Boolean __state__C3rfXxLuq2zNSiz4SfhHYW;
+        global::System.Boolean __state__TFmbJMHCyHxLsqm1S0jM9P;
+        global::System.Boolean __state__C3rfXxLuq2zNSiz4SfhHYW;
         var __state__Value = this.Value;
         // The local names are crossed, but the outputs are not: Underflow_Out reads the flag that
         // Down sets, and Overflow_Out reads the flag that Up sets.
@@ -221,7 +221,7 @@ namespace _CoreLibBasics_.Animation.FrameBased.Advanced
         
     }
 
-    void System.IDisposable.Dispose()
+    void global::System.IDisposable.Dispose()
     {
         // The node's context is made current before the public Dispose runs, so work done there
         // sees this node's context.

@@ -336,7 +336,7 @@ namespace _CoreLibBasics_.Animation.FrameBased.Advanced
         {
         }
         
-        void System.IDisposable.Dispose()
+        void global::System.IDisposable.Dispose()
         {
             // Makes the node's context current before forwarding to the public Dispose, which does
             // nothing.

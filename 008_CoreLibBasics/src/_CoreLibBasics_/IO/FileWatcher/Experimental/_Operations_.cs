@@ -54,7 +54,7 @@ namespace _CoreLibBasics_.IO.FileWatcher.Experimental
             (
             Watcher Input_In,
             out Watcher Output_Out,
-            out System.IObservable<Path> Created_Out
+            out global::System.IObservable<Path> Created_Out
             )
         {
 
@@ -71,7 +71,7 @@ namespace _CoreLibBasics_.IO.FileWatcher.Experimental
             (
             Watcher Input_In,
             out Watcher Output_Out,
-            out System.IObservable<Path> Deleted_Out
+            out global::System.IObservable<Path> Deleted_Out
             )
         {
 
@@ -88,7 +88,7 @@ namespace _CoreLibBasics_.IO.FileWatcher.Experimental
             (
             Watcher Input_In,
             out Watcher Output_Out,
-            out System.IObservable<System.IO.RenamedEventArgs> Renamed_Out
+            out global::System.IObservable<global::System.IO.RenamedEventArgs> Renamed_Out
             )
         {
 
@@ -106,7 +106,7 @@ namespace _CoreLibBasics_.IO.FileWatcher.Experimental
         /// </summary>
         public static void NewPath_H
             (
-            System.IO.RenamedEventArgs Input_In,
+            global::System.IO.RenamedEventArgs Input_In,
             out Path Result_Out
             )
         {
@@ -123,7 +123,7 @@ namespace _CoreLibBasics_.IO.FileWatcher.Experimental
         /// </summary>
         public static void OldPath_H
             (
-            System.IO.RenamedEventArgs Input_In,
+            global::System.IO.RenamedEventArgs Input_In,
             out Path Result_Out
             )
         {
@@ -139,7 +139,7 @@ namespace _CoreLibBasics_.IO.FileWatcher.Experimental
             (
             Watcher Input_In,
             out Watcher Output_Out,
-            out System.IObservable<Path> Changed_Out
+            out global::System.IObservable<Path> Changed_Out
             )
         {
 

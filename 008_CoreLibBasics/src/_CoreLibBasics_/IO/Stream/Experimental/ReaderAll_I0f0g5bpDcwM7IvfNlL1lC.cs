@@ -53,7 +53,7 @@ namespace _CoreLibBasics_.IO.Stream.Experimental
 
         public ReaderAll_I0f0g5bpDcwM7IvfNlL1lC __Create__(NodeContext Node_Context)
         {
-            System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+            global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var _reader = new ReaderBytes();
             return __WITH__(_reader);
         }
@@ -65,11 +65,11 @@ namespace _CoreLibBasics_.IO.Stream.Experimental
         /// </summary>
         public ReaderAll_I0f0g5bpDcwM7IvfNlL1lC Update
             (
-            IResourceProvider<System.IO.Stream> Input_In,
+            IResourceProvider<global::System.IO.Stream> Input_In,
             long Offset_In,
             bool Read_In,
             bool Abort_In,
-            out IResourceProvider<System.IO.Stream> Result_Out,
+            out IResourceProvider<global::System.IO.Stream> Result_Out,
             out Spread<byte> Data_Out,
             out float Progress_Out,
             out bool In_Progress_Out

@@ -53,7 +53,7 @@ namespace _CoreLibBasics_.IO.Stream.Experimental
 
         public Writer_FLTogNdA1Z3OamN18SsMzU __Create__(NodeContext Node_Context)
         {
-            System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+            global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var _writer = new WriterBytes();
             return __WITH__(_writer);
         }
@@ -65,7 +65,7 @@ namespace _CoreLibBasics_.IO.Stream.Experimental
         /// </summary>
         public Writer_FLTogNdA1Z3OamN18SsMzU Update
             (
-            IResourceProvider<System.IO.Stream> Input_In,            
+            IResourceProvider<global::System.IO.Stream> Input_In,            
             Spread<byte> Data_In,
             long Offset_In,
             bool Write_In,            

@@ -54,7 +54,7 @@ namespace _CoreLibBasics_.IO.Stream.Experimental
 
         public Writer_String_KdneNV6fZfcMTOqz2tJw5z __Create__(NodeContext Node_Context)
         {
-            System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+            global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var _writer = new WriterString();
             return __WITH__(_writer);
         }
@@ -66,7 +66,7 @@ namespace _CoreLibBasics_.IO.Stream.Experimental
         /// </summary>
         public Writer_String_KdneNV6fZfcMTOqz2tJw5z Update
             (
-            IResourceProvider<System.IO.Stream> Input_In,
+            IResourceProvider<global::System.IO.Stream> Input_In,
             Encodings Encoding_In,
             string Data_In,
             long Offset_In,

@@ -12,7 +12,7 @@ using Array = System.Array;
 
 namespace _CoreLibBasics_.IO.Stream.Experimental
 {
-	using Stream = System.IO.Stream;
+	using Stream = global::System.IO.Stream;
 
 	/// <summary>
 	/// Each node passes the stream provider through as an output so that patches can chain stream

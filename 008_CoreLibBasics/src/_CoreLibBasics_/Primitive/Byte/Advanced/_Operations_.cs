@@ -24,20 +24,20 @@ public static class _Operations_
   /// </summary>
   private struct __WITNESS__
       :
-        global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorPlus<System.Byte>,
-        global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOne<System.Byte>
+        global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorPlus<global::System.Byte>,
+        global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOne<global::System.Byte>
   {
     public void OperatorPlus(
-  System.Byte Input_In,
-  System.Byte Input_2_In,
-  out System.Byte Output_Out)
+  global::System.Byte Input_In,
+  global::System.Byte Input_2_In,
+  out global::System.Byte Output_Out)
     {
       // The sum is an int, and the cast wraps it: 200 + 100 = 300 gives 44.
-      Output_Out = (System.Byte)(Input_In + Input_2_In);
+      Output_Out = (global::System.Byte)(Input_In + Input_2_In);
     }
 
     public void One(
-  out System.Byte One_Out)
+  out global::System.Byte One_Out)
     {
       // One is converted through Convert.ToByte, so the witness's unit is whatever that conversion
       // yields for the library's One value.
@@ -48,19 +48,19 @@ public static class _Operations_
 
   public static void
     OperatorMinus(
-  System.Byte
+  global::System.Byte
     Input_In,
-  System.Byte
+  global::System.Byte
     Input_2_In,
 out
-System.Byte
+global::System.Byte
     Output_Out)
   {
     // The difference wraps below zero: 3 - 5 = -2 gives 254.
     var value = 
     
     
-(System.Byte)(
+(global::System.Byte)(
 Input_In - Input_2_In);
     Output_Out
       = value;
@@ -68,16 +68,16 @@ Input_In - Input_2_In);
 
   public static void
     OperatorMinus_Negate(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.Byte
+global::System.Byte
     Output_Out)
   {
     // Negating a byte yields an int, and the cast wraps it: 1 gives 255, and 0 stays 0.
     var value = 
     
-(System.Byte)(
+(global::System.Byte)(
 -Input_In);
     Output_Out
       = value;
@@ -85,12 +85,12 @@ System.Byte
 
   public static void
     NE(
-  System.Byte
+  global::System.Byte
     Input_In,
-  System.Byte
+  global::System.Byte
     Input_2_In,
 out
-System.Boolean
+global::System.Boolean
     Result_Out)
   {
     var value = 
@@ -104,12 +104,12 @@ System.Boolean
 
   public static void
     OperatorBitwiseAnd(
-  System.Byte
+  global::System.Byte
     Input_In,
-  System.Byte
+  global::System.Byte
     Input_2_In,
 out
-System.Byte
+global::System.Byte
     Output_Out)
   {
     // The operands are widened to int for the bitwise operation; the result never exceeds 255, so
@@ -117,8 +117,8 @@ System.Byte
     var value = 
     
     
-(System.Byte)(
-((System.Int32)Input_In & (System.Int32)Input_2_In));
+(global::System.Byte)(
+((global::System.Int32)Input_In & (global::System.Int32)Input_2_In));
     Output_Out
       = value;
   }
@@ -130,21 +130,21 @@ System.Byte
     OperatorMulitply(
   [global::VL.Core.CompilerServices.SerializedDefaultValue("1", false)]
 
-  System.Byte
+  global::System.Byte
     Input_In,
   [global::VL.Core.CompilerServices.SerializedDefaultValue("1", false)]
 
-  System.Byte
+  global::System.Byte
     Input_2_In,
 out
-System.Byte
+global::System.Byte
     Output_Out)
   {
     // The product wraps: 16 * 17 = 272 gives 16.
     var value = 
     
     
-(System.Byte)(
+(global::System.Byte)(
 Input_In * Input_2_In);
     Output_Out
       = value;
@@ -152,55 +152,55 @@ Input_In * Input_2_In);
 
   public static void
     OperatorBitwiseExclusiveOr(
-  System.Byte
+  global::System.Byte
     Input_In,
-  System.Byte
+  global::System.Byte
     Input_2_In,
 out
-System.Byte
+global::System.Byte
     Output_Out)
   {
     var value = 
     
     
-(System.Byte)(
-((System.Int32)Input_In ^ (System.Int32)Input_2_In));
+(global::System.Byte)(
+((global::System.Int32)Input_In ^ (global::System.Int32)Input_2_In));
     Output_Out
       = value;
   }
 
   public static void
     OperatorBitwiseOr(
-  System.Byte
+  global::System.Byte
     Input_In,
-  System.Byte
+  global::System.Byte
     Input_2_In,
 out
-System.Byte
+global::System.Byte
     Output_Out)
   {
     var value = 
     
     
-(System.Byte)(
-((System.Int32)Input_In | (System.Int32)Input_2_In));
+(global::System.Byte)(
+((global::System.Int32)Input_In | (global::System.Int32)Input_2_In));
     Output_Out
       = value;
   }
 
   public static void
     OperatorBitwiseNegate(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.Byte
+global::System.Byte
     Output_Out)
   {
     // The complement of the int has high bits set, and the cast keeps the low eight: 0 gives 255,
     // 0x0F gives 0xF0.
     var value = 
     
-(System.Byte)(
+(global::System.Byte)(
 ~Input_In);
     Output_Out
       = value;
@@ -208,18 +208,18 @@ System.Byte
 
   public static void
     OperatorPlus(
-  System.Byte
+  global::System.Byte
     Input_In,
-  System.Byte
+  global::System.Byte
     Input_2_In,
 out
-System.Byte
+global::System.Byte
     Output_Out)
   {
     var value = 
     
     
-(System.Byte)(
+(global::System.Byte)(
 Input_In + Input_2_In);
     Output_Out
       = value;
@@ -227,10 +227,10 @@ Input_In + Input_2_In);
 
   public static void
     OperatorPlus_Identity(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.Byte
+global::System.Byte
     Output_Out)
   {
     var value = 
@@ -242,12 +242,12 @@ Input_In;
 
   public static void
     OperatorLess(
-  System.Byte
+  global::System.Byte
     Input_In,
-  System.Byte
+  global::System.Byte
     Input_2_In,
 out
-System.Boolean
+global::System.Boolean
     Result_Out)
   {
     var value = 
@@ -261,12 +261,12 @@ Input_In < Input_2_In;
 
   public static void
     LL(
-  System.Byte
+  global::System.Byte
     Input_In,
-  System.Byte
+  global::System.Byte
     Input_2_In,
 out
-System.Byte
+global::System.Byte
     Output_Out)
   {
     // The shift runs on an int and only the low five bits of the count are used. 1 << 8 is 256,
@@ -274,7 +274,7 @@ System.Byte
     var value = 
     
     
-(System.Byte)(
+(global::System.Byte)(
 Input_In << Input_2_In);
     Output_Out
       = value;
@@ -282,12 +282,12 @@ Input_In << Input_2_In);
 
   public static void
     OperatorLessThan(
-  System.Byte
+  global::System.Byte
     Input_In,
-  System.Byte
+  global::System.Byte
     Input_2_In,
 out
-System.Boolean
+global::System.Boolean
     Result_Out)
   {
     var value = 
@@ -301,12 +301,12 @@ Input_In <= Input_2_In;
 
   public static void
     OperatorEquals(
-  System.Byte
+  global::System.Byte
     Input_In,
-  System.Byte
+  global::System.Byte
     Input_2_In,
 out
-System.Boolean
+global::System.Boolean
     Result_Out)
   {
     var value = 
@@ -320,12 +320,12 @@ Input_In == Input_2_In;
 
   public static void
     OperatorGreater(
-  System.Byte
+  global::System.Byte
     Input_In,
-  System.Byte
+  global::System.Byte
     Input_2_In,
 out
-System.Boolean
+global::System.Boolean
     Result_Out)
   {
     var value = 
@@ -339,12 +339,12 @@ Input_In > Input_2_In;
 
   public static void
     OperatorGreaterThan(
-  System.Byte
+  global::System.Byte
     Input_In,
-  System.Byte
+  global::System.Byte
     Input_2_In,
 out
-System.Boolean
+global::System.Boolean
     Result_Out)
   {
     var value = 
@@ -358,12 +358,12 @@ Input_In >= Input_2_In;
 
   public static void
     GG(
-  System.Byte
+  global::System.Byte
     Input_In,
-  System.Byte
+  global::System.Byte
     Input_2_In,
 out
-System.Byte
+global::System.Byte
     Output_Out)
   {
     // A right shift of a byte value never grows it. A count of 8 to 31 gives 0, and a count of 32
@@ -371,7 +371,7 @@ System.Byte
     var value = 
     
     
-(System.Byte)(
+(global::System.Byte)(
 Input_In >> Input_2_In);
     Output_Out
       = value;
@@ -379,10 +379,10 @@ Input_In >> Input_2_In);
 
   public static void
     BitsToChar(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.Char
+global::System.Char
     Result_Out)
   {
     var value = 
@@ -393,10 +393,10 @@ VL.Lib.Primitive.IntegerConversions.BitsToChar(Input_In);
 
   public static void
     BitsToInt16(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.Int16
+global::System.Int16
     Result_Out)
   {
     var value = 
@@ -407,10 +407,10 @@ VL.Lib.Primitive.IntegerConversions.BitsToInt16(Input_In);
 
   public static void
     BitsToInt32(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.Int32
+global::System.Int32
     Result_Out)
   {
     var value = 
@@ -421,10 +421,10 @@ VL.Lib.Primitive.IntegerConversions.BitsToInt32(Input_In);
 
   public static void
     BitsToInt64(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.Int64
+global::System.Int64
     Result_Out)
   {
     var value = 
@@ -435,10 +435,10 @@ VL.Lib.Primitive.IntegerConversions.BitsToInt64(Input_In);
 
   public static void
     BitsToInt8(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.SByte
+global::System.SByte
     Result_Out)
   {
     var value = 
@@ -449,10 +449,10 @@ VL.Lib.Primitive.IntegerConversions.BitsToInt8(Input_In);
 
   public static void
     BitsToUInt16(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.UInt16
+global::System.UInt16
     Result_Out)
   {
     var value = 
@@ -463,10 +463,10 @@ VL.Lib.Primitive.IntegerConversions.BitsToUInt16(Input_In);
 
   public static void
     BitsToUInt32(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.UInt32
+global::System.UInt32
     Result_Out)
   {
     var value = 
@@ -477,10 +477,10 @@ VL.Lib.Primitive.IntegerConversions.BitsToUInt32(Input_In);
 
   public static void
     BitsToUInt64(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.UInt64
+global::System.UInt64
     Result_Out)
   {
     var value = 
@@ -495,20 +495,20 @@ VL.Lib.Primitive.IntegerConversions.BitsToUInt64(Input_In);
   /// </summary>
   public static void
     DIV(
-  System.Byte
+  global::System.Byte
     Input_In,
   [global::VL.Core.CompilerServices.SerializedDefaultValue("1", false)]
 
-  System.Byte
+  global::System.Byte
     Input_2_In,
 out
-System.Byte
+global::System.Byte
     Output_Out)
   {
     var value = 
     
     
-(System.Byte)(
+(global::System.Byte)(
 Input_In / Input_2_In);
     Output_Out
       = value;
@@ -517,10 +517,10 @@ Input_In / Input_2_In);
   public static void
     MaxValue(
 out
-System.Byte
+global::System.Byte
     Max_Value_Out)
   {
-    System.Byte value = 
+    global::System.Byte value = 
     
 255;
     Max_Value_Out
@@ -530,10 +530,10 @@ System.Byte
   public static void
     MinValue(
 out
-System.Byte
+global::System.Byte
     Min_Value_Out)
   {
-    System.Byte value = 
+    global::System.Byte value = 
     
 0;
     Min_Value_Out
@@ -545,20 +545,20 @@ System.Byte
   /// </summary>
   public static void
     MOD(
-  System.Byte
+  global::System.Byte
     Input_In,
   [global::VL.Core.CompilerServices.SerializedDefaultValue("1", false)]
 
-  System.Byte
+  global::System.Byte
     Input_2_In,
 out
-System.Byte
+global::System.Byte
     Output_Out)
   {
     var value = 
     
     
-(System.Byte)(
+(global::System.Byte)(
 Input_In % Input_2_In);
     Output_Out
       = value;
@@ -566,10 +566,10 @@ Input_In % Input_2_In);
 
   public static void
     ToByte(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.Byte
+global::System.Byte
     Result_Out)
   {
     var value = 
@@ -580,10 +580,10 @@ VL.Lib.Primitive.IntegerConversions.ToByte(Input_In);
 
   public static void
     ToChar(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.Char
+global::System.Char
     Result_Out)
   {
     var value = 
@@ -594,10 +594,10 @@ VL.Lib.Primitive.IntegerConversions.ToChar(Input_In);
 
   public static void
     ToFloat32(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.Single
+global::System.Single
     Result_Out)
   {
     var value = 
@@ -608,10 +608,10 @@ VL.Lib.Primitive.IntegerConversions.ToFloat32(Input_In);
 
   public static void
     ToFloat64(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.Double
+global::System.Double
     Result_Out)
   {
     var value = 
@@ -622,10 +622,10 @@ VL.Lib.Primitive.IntegerConversions.ToFloat64(Input_In);
 
   public static void
     ToInt16(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.Int16
+global::System.Int16
     Result_Out)
   {
     var value = 
@@ -636,10 +636,10 @@ VL.Lib.Primitive.IntegerConversions.ToInt16(Input_In);
 
   public static void
     ToInt32(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.Int32
+global::System.Int32
     Result_Out)
   {
     var value = 
@@ -650,10 +650,10 @@ VL.Lib.Primitive.IntegerConversions.ToInt32(Input_In);
 
   public static void
     ToInt64(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.Int64
+global::System.Int64
     Result_Out)
   {
     var value = 
@@ -664,10 +664,10 @@ VL.Lib.Primitive.IntegerConversions.ToInt64(Input_In);
 
   public static void
     ToInt8(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.SByte
+global::System.SByte
     Result_Out)
   {
     var value = 
@@ -678,12 +678,12 @@ VL.Lib.Primitive.IntegerConversions.ToInt8(Input_In);
 
   public static void
     ToString_Binary(
-  System.Byte
+  global::System.Byte
     Input_In,
-  System.Boolean
+  global::System.Boolean
     Leading_Zeroes_In,
 out
-System.String
+global::System.String
     Result_Out)
   {
     var value = 
@@ -695,12 +695,12 @@ VL.Lib.Primitive.IntegerConversions.ToString(Input_In, Leading_Zeroes_In);
 
   public static void
     ToString_Format(
-  System.Byte
+  global::System.Byte
     Input_In,
-  System.String
+  global::System.String
     Format_In,
 out
-System.String
+global::System.String
     Result_Out)
   {
     // Uses the standard .NET numeric format strings; an unknown format throws FormatException.
@@ -717,14 +717,14 @@ Input_In.ToString(Format_In);
   /// </summary>
   public static void
     ToString_Hex(
-  System.Byte
+  global::System.Byte
     Input_In,
   [global::VL.Core.CompilerServices.SerializedDefaultValue("True", false)]
 
-  System.Boolean
+  global::System.Boolean
     Leading_Zeroes_In,
 out
-System.String
+global::System.String
     Result_Out)
   {
     var value = 
@@ -736,10 +736,10 @@ VL.Lib.Primitive.ByteNodes.ToHexString(Input_In, Leading_Zeroes_In);
 
   public static void
     ToUInt16(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.UInt16
+global::System.UInt16
     Result_Out)
   {
     var value = 
@@ -750,10 +750,10 @@ VL.Lib.Primitive.IntegerConversions.ToUInt16(Input_In);
 
   public static void
     ToUInt32(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.UInt32
+global::System.UInt32
     Result_Out)
   {
     var value = 
@@ -764,10 +764,10 @@ VL.Lib.Primitive.IntegerConversions.ToUInt32(Input_In);
 
   public static void
     ToUInt64(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.UInt64
+global::System.UInt64
     Result_Out)
   {
     var value = 
@@ -778,20 +778,20 @@ VL.Lib.Primitive.IntegerConversions.ToUInt64(Input_In);
 
   public static void
     TryParse(
-  System.String
+  global::System.String
     String_In,
 out
-System.Boolean
+global::System.Boolean
     Success_Out,
 out
-System.Byte
+global::System.Byte
     Value_Out)
   {
     // Success is false when parsing fails; Value_Out then comes from TryParse's out value.
     var value1 = 
     
     
-VL.Lib.Primitive.StringExtensions.TryParse(String_In, out System.Byte value2);
+VL.Lib.Primitive.StringExtensions.TryParse(String_In, out global::System.Byte value2);
     Success_Out
       = value1;
     Value_Out
@@ -800,19 +800,19 @@ VL.Lib.Primitive.StringExtensions.TryParse(String_In, out System.Byte value2);
 
   public static void
     TryParse_Binary(
-  System.String
+  global::System.String
     Input_In,
 out
-System.Boolean
+global::System.Boolean
     Success_Out,
 out
-System.Byte
+global::System.Byte
     Value_Out)
   {
     var value1 = 
     
     
-VL.Lib.Primitive.IntegerConversions.TryParseBin(Input_In, out System.Byte value2);
+VL.Lib.Primitive.IntegerConversions.TryParseBin(Input_In, out global::System.Byte value2);
     Success_Out
       = value1;
     Value_Out
@@ -821,13 +821,13 @@ VL.Lib.Primitive.IntegerConversions.TryParseBin(Input_In, out System.Byte value2
 
   public static void
     TryParse_Hex(
-  System.String
+  global::System.String
     Input_In,
 out
-System.Boolean
+global::System.Boolean
     Success_Out,
 out
-System.Byte
+global::System.Byte
     Value_Out)
   {
     // The text is uppercased with the invariant culture before hex parsing, so both letter cases
@@ -845,22 +845,22 @@ VL.Lib.Primitive.ByteNodes.TryParseHex(value2, out var value4);
 
   public static void
     IsEven(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.Boolean
+global::System.Boolean
     Result_Out)
   {
     // Two is built from the witness as One + One = 2, so the remainder below is 0 for even and 1
     // for odd.
-    global::_CoreLibBasics_.Math.Generic.Advanced._Operations_.Two<System.Byte, __WITNESS__>(out System.Byte value1);
+    global::_CoreLibBasics_.Math.Generic.Advanced._Operations_.Two<global::System.Byte, __WITNESS__>(out global::System.Byte value1);
     var value2 = 
     
     
-(System.Byte)(
+(global::System.Byte)(
 Input_In % value1);
     var value3 = 
-    default(System.Byte);
+    default(global::System.Byte);
     var value4 = 
     
     
@@ -872,10 +872,10 @@ value2 == value3;
 
   public static void
     IsOdd(
-  System.Byte
+  global::System.Byte
     Input_In,
 out
-System.Boolean
+global::System.Boolean
     Result_Out)
   {
     // Defined as the negation of IsEven, so both nodes always agree.

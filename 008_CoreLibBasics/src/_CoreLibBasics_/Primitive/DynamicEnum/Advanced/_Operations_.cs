@@ -36,7 +36,7 @@ namespace _CoreLibBasics_.Primitive.DynamicEnum.Advanced
 
         public static void IsValid(
             VL.Lib.Collections.IDynamicEnum Input_In,
-            out System.Boolean Result_Out)
+            out global::System.Boolean Result_Out)
         {
             var result = VL.Lib.Collections.DynamicEnumExtensions.IsValid(
                 Input_In

@@ -23,17 +23,17 @@ namespace _CoreLibBasics_.Primitive.Exception.Advanced
         [CreateNew]
         public static void Create(
             NodeContext Node_Context,
-            out System.Exception Output_Out)
+            out global::System.Exception Output_Out)
         {
-            var exception = new System.Exception();
+            var exception = new global::System.Exception();
             Output_Out = exception;
         }
 
         public static void Create_Message(
             string Message_In,
-            out System.Exception Output_Out)
+            out global::System.Exception Output_Out)
         {
-            var exception = new System.Exception(Message_In);
+            var exception = new global::System.Exception(Message_In);
             Output_Out = exception;
         }
 
@@ -42,15 +42,15 @@ namespace _CoreLibBasics_.Primitive.Exception.Advanced
         /// through the setters affects every holder of the default.
         /// </summary>
         [CreateDefault]
-        public static System.Exception CreateDefault()
+        public static global::System.Exception CreateDefault()
         {
             return ExceptionUtils.UnspecifiedException;
         }
 
         public static void Data(
-            System.Exception Input_In,
-            out System.Exception Output_Out,
-            out System.Collections.IDictionary Data_Out)
+            global::System.Exception Input_In,
+            out global::System.Exception Output_Out,
+            out global::System.Collections.IDictionary Data_Out)
         {
             // Data is the exception's live dictionary, so entries added to it change the exception
             // itself.
@@ -60,9 +60,9 @@ namespace _CoreLibBasics_.Primitive.Exception.Advanced
         }
 
         public static void HelpLink(
-            System.Exception Input_In,
-            out System.Exception Output_Out,
-            out System.String Help_Link_Out)
+            global::System.Exception Input_In,
+            out global::System.Exception Output_Out,
+            out global::System.String Help_Link_Out)
         {
             var helpLink = Input_In.HelpLink;
             Output_Out = Input_In;
@@ -70,9 +70,9 @@ namespace _CoreLibBasics_.Primitive.Exception.Advanced
         }
 
         public static void InnerException(
-            System.Exception Input_In,
-            out System.Exception Output_Out,
-            out System.Exception Inner_Exception_Out)
+            global::System.Exception Input_In,
+            out global::System.Exception Output_Out,
+            out global::System.Exception Inner_Exception_Out)
         {
             var innerException = Input_In.InnerException;
             Output_Out = Input_In;
@@ -80,9 +80,9 @@ namespace _CoreLibBasics_.Primitive.Exception.Advanced
         }
 
         public static void Message(
-            System.Exception Input_In,
-            out System.Exception Output_Out,
-            out System.String Message_Out)
+            global::System.Exception Input_In,
+            out global::System.Exception Output_Out,
+            out global::System.String Message_Out)
         {
             var message = Input_In.Message;
             Output_Out = Input_In;
@@ -93,27 +93,27 @@ namespace _CoreLibBasics_.Primitive.Exception.Advanced
         /// Setters mutate the input in place and return the same instance rather than a copy.
         /// </summary>
         public static void SetHelpLink(
-            System.Exception Input_In,
+            global::System.Exception Input_In,
             string Value_In,
-            out System.Exception Output_Out)
+            out global::System.Exception Output_Out)
         {
             Input_In.HelpLink = Value_In;
             Output_Out = Input_In;
         }
 
         public static void SetSource(
-            System.Exception Input_In,
+            global::System.Exception Input_In,
             string Value_In,
-            out System.Exception Output_Out)
+            out global::System.Exception Output_Out)
         {
             Input_In.Source = Value_In;
             Output_Out = Input_In;
         }
 
         public static void Source(
-            System.Exception Input_In,
-            out System.Exception Output_Out,
-            out System.String Source_Out)
+            global::System.Exception Input_In,
+            out global::System.Exception Output_Out,
+            out global::System.String Source_Out)
         {
             var source = Input_In.Source;
             Output_Out = Input_In;
@@ -121,9 +121,9 @@ namespace _CoreLibBasics_.Primitive.Exception.Advanced
         }
 
         public static void StackTrace(
-            System.Exception Input_In,
-            out System.Exception Output_Out,
-            out System.String Stack_Trace_Out)
+            global::System.Exception Input_In,
+            out global::System.Exception Output_Out,
+            out global::System.String Stack_Trace_Out)
         {
             // StackTrace is null for an exception that was created but never thrown.
             var stackTrace = Input_In.StackTrace;

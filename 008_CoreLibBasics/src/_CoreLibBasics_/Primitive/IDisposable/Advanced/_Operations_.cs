@@ -13,7 +13,7 @@ namespace _CoreLibBasics_.Primitive.IDisposable.Advanced
     [global::VL.Core.ElementAttribute(TracingId = 79152u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM")]
     public static class _Operations_
     {
-        public static void Dispose(global::System.IDisposable Input_In, out System.IDisposable Output_Out)
+        public static void Dispose(global::System.IDisposable Input_In, out global::System.IDisposable Output_Out)
         {
             Input_In.Dispose();
             Output_Out = Input_In;

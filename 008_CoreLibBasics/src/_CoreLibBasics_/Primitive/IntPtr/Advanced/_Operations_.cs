@@ -16,52 +16,52 @@ namespace _CoreLibBasics_.Primitive.IntPtr.Advanced
         [global::VL.Core.CompilerServices.CreateDefaultAttribute]
         public static global::System.IntPtr CreateDefault()
         {
-            return System.IntPtr.Zero;
+            return global::System.IntPtr.Zero;
         }
 
-        public static void Zero(out System.IntPtr Zero_Out)
+        public static void Zero(out global::System.IntPtr Zero_Out)
         {
-            var value = System.IntPtr.Zero;
+            var value = global::System.IntPtr.Zero;
 
             Zero_Out = value;
         }
 
         public static void Size(out int Size_Out)
         {
-            var value = System.IntPtr.Size;
+            var value = global::System.IntPtr.Size;
 
             Size_Out = value;
         }
 
         [global::VL.Core.CompilerServices.CreateNewAttribute]
-        public static void Create(global::VL.Core.NodeContext Node_Context, long Value_In, out System.IntPtr Output_Out)
+        public static void Create(global::VL.Core.NodeContext Node_Context, long Value_In, out global::System.IntPtr Output_Out)
         {
-            var value = new System.IntPtr(Value_In);
+            var value = new global::System.IntPtr(Value_In);
             Output_Out = value;
         }
 
         [global::VL.Core.CompilerServices.CreateNewAttribute]
-        public static void Create(global::VL.Core.NodeContext Node_Context, int Value_In, out System.IntPtr Output_Out)
+        public static void Create(global::VL.Core.NodeContext Node_Context, int Value_In, out global::System.IntPtr Output_Out)
         {
-            var value = new System.IntPtr(Value_In);
+            var value = new global::System.IntPtr(Value_In);
             Output_Out = value;
         }
 
-        public static void Equals(System.IntPtr Input_In, object Obj_In, out bool Result_Out)
+        public static void Equals(global::System.IntPtr Input_In, object Obj_In, out bool Result_Out)
         {
             var value = Input_In.Equals(Obj_In);
 
             Result_Out = value;
         }
 
-        public static void GetHashCode(System.IntPtr Input_In, out int Result_Out)
+        public static void GetHashCode(global::System.IntPtr Input_In, out int Result_Out)
         {
             var value = Input_In.GetHashCode();
 
             Result_Out = value;
         }
 
-        public static void ToInt32(global::System.IntPtr Input_In, out System.Int32 Result_Out)
+        public static void ToInt32(global::System.IntPtr Input_In, out global::System.Int32 Result_Out)
         {
             var value = Input_In.ToInt32();
             Result_Out = value;
@@ -73,25 +73,25 @@ namespace _CoreLibBasics_.Primitive.IntPtr.Advanced
             Result_Out = value;
         }
 
-        public static void ToString(System.IntPtr Input_In, out System.String Result_Out)
+        public static void ToString(global::System.IntPtr Input_In, out global::System.String Result_Out)
         {
             var value = Input_In.ToString();
             Result_Out = value;
         }
 
-        public static void ToString_Format(System.IntPtr Input_In, string Format_In, out System.String Result_Out)
+        public static void ToString_Format(global::System.IntPtr Input_In, string Format_In, out global::System.String Result_Out)
         {
             var value = Input_In.ToString(Format_In);
             Result_Out = value;
         }
 
-        public static void NE(global::System.IntPtr Input_In, System.IntPtr Input_2_In, out bool Result_Out)
+        public static void NE(global::System.IntPtr Input_In, global::System.IntPtr Input_2_In, out bool Result_Out)
         {
             var value = Input_In != Input_2_In;
             Result_Out = value;
         }
 
-        public static void OperatorMinus(global::System.IntPtr Input_In, int Input_2_In, out System.IntPtr Output_Out)
+        public static void OperatorMinus(global::System.IntPtr Input_In, int Input_2_In, out global::System.IntPtr Output_Out)
         {
             var value = Input_In - Input_2_In;
             Output_Out = value;
@@ -115,13 +115,13 @@ namespace _CoreLibBasics_.Primitive.IntPtr.Advanced
             Output_Out = value;
         }
 
-        public static void OperatorEquals(global::System.IntPtr Input_In, System.IntPtr Input_2_In, out bool Result_Out)
+        public static void OperatorEquals(global::System.IntPtr Input_In, global::System.IntPtr Input_2_In, out bool Result_Out)
         {
             var value = Input_In == Input_2_In;
             Result_Out = value;
         }
 
-        public static void ToImage(System.IntPtr Input_In, int Size_In, int Width_In, int Height_In, VL.Lib.Basics.Imaging.PixelFormat Format_In, [global::VL.Core.CompilerServices.SerializedDefaultValueAttribute((string)null, false)] string Original_Format_In, out VL.Lib.Basics.Imaging.IntPtrImage Result_Out)
+        public static void ToImage(global::System.IntPtr Input_In, int Size_In, int Width_In, int Height_In, VL.Lib.Basics.Imaging.PixelFormat Format_In, [global::VL.Core.CompilerServices.SerializedDefaultValueAttribute((string)null, false)] string Original_Format_In, out VL.Lib.Basics.Imaging.IntPtrImage Result_Out)
         {
             VL.Lib.Basics.Imaging.IntPtrImage value = global::VL.Lib.Basics.Imaging.ImageExtensions.ToImage(Input_In, Size_In, Width_In, Height_In, Format_In, Original_Format_In);
             Result_Out = value;

@@ -121,7 +121,7 @@ namespace _CoreLibBasics_.Primitive.Integer16.Advanced
 		{
 			// System.Math.Abs throws OverflowException for short.MinValue, because 32768 cannot be
 			// represented. All other inputs return a non-negative value.
-			short num = System.Math.Abs(Input_In);
+			short num = global::System.Math.Abs(Input_In);
 			Output_Out = num;
 		}
 
@@ -357,7 +357,7 @@ namespace _CoreLibBasics_.Primitive.Integer16.Advanced
 			public void One(out short One_Out)
 			{
 				// Convert.ToInt16 maps true to 1 and false to 0.
-				short b = System.Convert.ToInt16(VL.Lib.Primitive.BooleanExtensions.One);
+				short b = global::System.Convert.ToInt16(VL.Lib.Primitive.BooleanExtensions.One);
 				One_Out = b;
 			}
 		}

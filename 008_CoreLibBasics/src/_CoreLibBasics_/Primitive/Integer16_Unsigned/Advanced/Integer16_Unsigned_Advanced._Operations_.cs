@@ -355,7 +355,7 @@ namespace _CoreLibBasics_.Primitive.Integer16_Unsigned.Advanced
 			public void One(out ushort One_Out)
 			{
 				// Convert.ToUInt16 maps true to 1 and false to 0.
-				ushort b = System.Convert.ToUInt16(VL.Lib.Primitive.BooleanExtensions.One);
+				ushort b = global::System.Convert.ToUInt16(VL.Lib.Primitive.BooleanExtensions.One);
 				One_Out = b;
 			}
 		}

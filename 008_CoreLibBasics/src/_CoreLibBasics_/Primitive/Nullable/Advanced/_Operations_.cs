@@ -13,7 +13,7 @@ namespace _CoreLibBasics_.Primitive.Nullable.Advanced
     [global::VL.Core.ElementAttribute(TracingId = 79152u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM")]
     public static class _Operations_
     {
-        public static void HasValue<T>(System.Nullable<T> Input_In, out global::System.Nullable<T> Output_Out, out bool Has_Value_Out)
+        public static void HasValue<T>(global::System.Nullable<T> Input_In, out global::System.Nullable<T> Output_Out, out bool Has_Value_Out)
             where T : struct
         {
             var value = Input_In.HasValue;
@@ -22,7 +22,7 @@ namespace _CoreLibBasics_.Primitive.Nullable.Advanced
             Has_Value_Out = value;
         }
 
-        public static void Value<T>(System.Nullable<T> Input_In, out System.Nullable<T> Output_Out, out T Value_Out)
+        public static void Value<T>(global::System.Nullable<T> Input_In, out global::System.Nullable<T> Output_Out, out T Value_Out)
             where T : struct
         {
             var value = Input_In.Value;
@@ -35,11 +35,11 @@ namespace _CoreLibBasics_.Primitive.Nullable.Advanced
         public static void Create<T>(global::VL.Core.NodeContext Node_Context, T Value_In, out global::System.Nullable<T> Output_Out)
             where T : struct
         {
-            var value = new System.Nullable<T>(Value_In);
+            var value = new global::System.Nullable<T>(Value_In);
             Output_Out = value;
         }
 
-        public static void GetValueOrDefault<T>(System.Nullable<T> Input_In, T Default_Value_In, out global::System.Nullable<T> Output_Out, out T Result_Out)
+        public static void GetValueOrDefault<T>(global::System.Nullable<T> Input_In, T Default_Value_In, out global::System.Nullable<T> Output_Out, out T Result_Out)
             where T : struct
         {
             var value = Input_In.GetValueOrDefault(Default_Value_In);
@@ -48,7 +48,7 @@ namespace _CoreLibBasics_.Primitive.Nullable.Advanced
             Result_Out = value;
         }
 
-        public static void GetHashCode<T>(System.Nullable<T> Input_In, out global::System.Nullable<T> Output_Out, out int Result_Out)
+        public static void GetHashCode<T>(global::System.Nullable<T> Input_In, out global::System.Nullable<T> Output_Out, out int Result_Out)
             where T : struct
         {
             var value = Input_In.GetHashCode();
@@ -57,20 +57,20 @@ namespace _CoreLibBasics_.Primitive.Nullable.Advanced
             Result_Out = value;
         }
 
-        public static void Compare<T>(System.Nullable<T> N_1_In, System.Nullable<T> N_2_In, out int Result_Out)
+        public static void Compare<T>(global::System.Nullable<T> N_1_In, global::System.Nullable<T> N_2_In, out int Result_Out)
             where T : struct
         {
             var value = global::System.Nullable.Compare<T>(N_1_In, N_2_In);
             Result_Out = value;
         }
 
-        public static void GetUnderlyingType(global::System.Type Nullable_Type_In, out System.Type Output_Out)
+        public static void GetUnderlyingType(global::System.Type Nullable_Type_In, out global::System.Type Output_Out)
         {
             var value = global::System.Nullable.GetUnderlyingType(Nullable_Type_In);
             Output_Out = value;
         }
 
-        public static void Equals<T>(System.Nullable<T> N_1_In, System.Nullable<T> N_2_In, out bool Result_Out)
+        public static void Equals<T>(global::System.Nullable<T> N_1_In, global::System.Nullable<T> N_2_In, out bool Result_Out)
             where T : struct
         {
             var value = global::System.Nullable.Equals<T>(N_1_In, N_2_In);

@@ -35,12 +35,12 @@ VL.Lib.Primitive.Object.ObjectHelpers.NullCoalescing<T>(X_In, Y_In);
 
   public static void
     OperatorEquals(
-  System.Object
+  global::System.Object
     Input_In,
-  System.Object
+  global::System.Object
     Input_2_In,
 out
-System.Boolean
+global::System.Boolean
     Result_Out)
   {
     var value = 
@@ -56,7 +56,7 @@ VL.Lib.Primitive.Object.ObjectHelpers.Eq(Input_In, Input_2_In);
   /// </summary>
   public static void
     CastAs< T >(
-  System.Object
+  global::System.Object
     Input_In,
   T
     Default_In,
@@ -65,10 +65,10 @@ T
 
     Result_Out,
 out
-System.Boolean
+global::System.Boolean
     Success_Out)
   {
-    VL.Lib.Primitive.Object.ObjectHelpers.CastAs<T>(Input_In, Default_In, out T value1, out System.Boolean value2);
+    VL.Lib.Primitive.Object.ObjectHelpers.CastAs<T>(Input_In, Default_In, out T value1, out global::System.Boolean value2);
     Result_Out
       = value1;
     Success_Out
@@ -84,7 +84,7 @@ System.Boolean
   VL.Core.NodeContext
     Node_Context,
 out
-System.Object
+global::System.Object
     Output_Out)
   {
     var value = 
@@ -98,7 +98,7 @@ System.Object
   /// reference-equal.
   /// </summary>
   [VL.Core.CompilerServices.CreateDefaultAttribute]
-  public static System.Object
+  public static global::System.Object
     CreateDefault()
   => new global::System.Object();
 
@@ -108,7 +108,7 @@ System.Object
   /// </summary>
   public static void
     HardCast< T >(
-  System.Object
+  global::System.Object
     Input_In,
 out
 T
@@ -139,13 +139,13 @@ VL.Lib.Primitive.Object.ObjectHelpers.Identity<T>(Input_In);
 
   public static void
     IsAssigned(
-  System.Object
+  global::System.Object
     X_In,
 out
-System.Boolean
+global::System.Boolean
     Result_Out,
 out
-System.Boolean
+global::System.Boolean
     Not_Assigned_Out)
   {
     VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned(X_In, out var value1, out var value2);
@@ -175,10 +175,10 @@ VL.Lib.Primitive.Object.ObjectHelpers.NULL<T>();
 
   public static void
     ToString(
-  System.Object
+  global::System.Object
     Input_In,
 out
-System.String
+global::System.String
 
     Result_Out)
   {
@@ -190,7 +190,7 @@ VL.Lib.Primitive.Object.ObjectHelpers.ToString(Input_In);
 
   public static void
     GetType(
-  System.Object
+  global::System.Object
     Input_In,
 out
 global::System.Type
@@ -211,14 +211,14 @@ global::System.Type
 
   public static void
     GetHashCode(
-  System.Object
+  global::System.Object
     Input_In,
 out
-System.Object
+global::System.Object
 
     Output_Out,
 out
-System.Int32
+global::System.Int32
     Result_Out)
   {
     // The hash is taken directly, so a null input throws here. The input is also passed through so
@@ -238,10 +238,10 @@ System.Int32
   T
     Input_In,
 out
-System.Object
+global::System.Object
     Result_Out)
   {
-    VL.Lib.Primitive.Object.ObjectHelpers.AsObject<T>(Input_In, out System.Object value);
+    VL.Lib.Primitive.Object.ObjectHelpers.AsObject<T>(Input_In, out global::System.Object value);
     Result_Out
       = value;
   }
@@ -260,10 +260,10 @@ T
 
     Result_Out,
 out
-System.Boolean
+global::System.Boolean
     Success_Out)
   {
-    VL.Lib.Primitive.Object.ObjectHelpers.CastAsGeneric<T2, T>(Input_In, Default_In, out T value1, out System.Boolean value2);
+    VL.Lib.Primitive.Object.ObjectHelpers.CastAsGeneric<T2, T>(Input_In, Default_In, out T value1, out global::System.Boolean value2);
     Result_Out
       = value1;
     Success_Out

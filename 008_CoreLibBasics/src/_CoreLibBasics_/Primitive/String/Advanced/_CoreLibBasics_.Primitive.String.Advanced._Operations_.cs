@@ -136,7 +136,7 @@ namespace _CoreLibBasics_.Primitive.String.Advanced
             // The sequence is copied into an array because Convert.ToBase64String needs byte[].
             _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.FromSequence<byte>(Input_In, out _);
             
-            string result = System.Convert.ToBase64String(_);
+            string result = global::System.Convert.ToBase64String(_);
             
             Result_Out = result;
             return;
@@ -149,7 +149,7 @@ namespace _CoreLibBasics_.Primitive.String.Advanced
         {
             // Throws FormatException when the input is not valid Base64, for example when its
             // length is not a multiple of 4 after whitespace is ignored.
-            byte[] result = System.Convert.FromBase64String(Input_In);
+            byte[] result = global::System.Convert.FromBase64String(Input_In);
             
             Result_Out = result;
             return;

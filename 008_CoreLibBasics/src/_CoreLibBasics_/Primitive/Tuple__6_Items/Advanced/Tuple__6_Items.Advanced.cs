@@ -19,9 +19,9 @@ namespace _CoreLibBasics_.Primitive.Tuple__6_Items.Advanced
             T3 Item_4_In,
             T2 Item_5_In,
             T Item_6_In,
-            out System.Tuple<T6, T5, T4, T3, T2, T> Output_Out)
+            out global::System.Tuple<T6, T5, T4, T3, T2, T> Output_Out)
         {
-            var tuple = new System.Tuple<T6, T5, T4, T3, T2, T>(
+            var tuple = new global::System.Tuple<T6, T5, T4, T3, T2, T>(
                 Item_1_In,
                 Item_2_In,
                 Item_3_In,
@@ -37,7 +37,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__6_Items.Advanced
         /// slot's type.
         /// </summary>
         [CreateDefault]
-        public static System.Tuple<T, T2, T3, T4, T5, T6> CreateDefault<T, T2, T3, T4, T5, T6, TWitness>() where TWitness : struct, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T2>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T5>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T4>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T3>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T6>
+        public static global::System.Tuple<T, T2, T3, T4, T5, T6> CreateDefault<T, T2, T3, T4, T5, T6, TWitness>() where TWitness : struct, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T2>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T5>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T4>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T3>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T6>
         {
             var witness = default(TWitness);
             witness.CreateDefault(out T item1);
@@ -46,11 +46,11 @@ namespace _CoreLibBasics_.Primitive.Tuple__6_Items.Advanced
             witness.CreateDefault(out T4 item4);
             witness.CreateDefault(out T5 item5);
             witness.CreateDefault(out T6 item6);
-            return new System.Tuple<T, T2, T3, T4, T5, T6>(item1, item2, item3, item4, item5, item6);
+            return new global::System.Tuple<T, T2, T3, T4, T5, T6>(item1, item2, item3, item4, item5, item6);
         }
 
         public static void Item1<T, T2, T3, T4, T5, T6>(
-            System.Tuple<T, T2, T3, T4, T5, T6> Input_In,
+            global::System.Tuple<T, T2, T3, T4, T5, T6> Input_In,
             out T Item_1_Out)
         {
             var item = Input_In.Item1;
@@ -62,7 +62,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__6_Items.Advanced
         /// that slot.
         /// </summary>
         public static void Item2<T2, T, T3, T4, T5, T6>(
-            System.Tuple<T2, T, T3, T4, T5, T6> Input_In,
+            global::System.Tuple<T2, T, T3, T4, T5, T6> Input_In,
             out T Item_2_Out)
         {
             var item = Input_In.Item2;
@@ -70,7 +70,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__6_Items.Advanced
         }
 
         public static void Item3<T2, T3, T, T4, T5, T6>(
-            System.Tuple<T2, T3, T, T4, T5, T6> Input_In,
+            global::System.Tuple<T2, T3, T, T4, T5, T6> Input_In,
             out T Item_3_Out)
         {
             var item = Input_In.Item3;
@@ -78,7 +78,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__6_Items.Advanced
         }
 
         public static void Item4<T2, T3, T4, T, T5, T6>(
-            System.Tuple<T2, T3, T4, T, T5, T6> Input_In,
+            global::System.Tuple<T2, T3, T4, T, T5, T6> Input_In,
             out T Item_4_Out)
         {
             var item = Input_In.Item4;
@@ -86,7 +86,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__6_Items.Advanced
         }
 
         public static void Item5<T2, T3, T4, T5, T, T6>(
-            System.Tuple<T2, T3, T4, T5, T, T6> Input_In,
+            global::System.Tuple<T2, T3, T4, T5, T, T6> Input_In,
             out T Item_5_Out)
         {
             var item = Input_In.Item5;
@@ -94,7 +94,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__6_Items.Advanced
         }
 
         public static void Item6<T2, T3, T4, T5, T6, T>(
-            System.Tuple<T2, T3, T4, T5, T6, T> Input_In,
+            global::System.Tuple<T2, T3, T4, T5, T6, T> Input_In,
             out T Item_6_Out)
         {
             var item = Input_In.Item6;
@@ -102,7 +102,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__6_Items.Advanced
         }
 
         public static void Split<T6, T5, T4, T3, T2, T>(
-            System.Tuple<T6, T5, T4, T3, T2, T> Input_In,
+            global::System.Tuple<T6, T5, T4, T3, T2, T> Input_In,
             out T6 Item_1_Out,
             out T5 Item_2_Out,
             out T4 Item_3_Out,

@@ -21,9 +21,9 @@ namespace _CoreLibBasics_.Primitive.Tuple__7_Items.Advanced
             T3 Item_5_In,
             T2 Item_6_In,
             T Item_7_In,
-            out System.Tuple<T7, T6, T5, T4, T3, T2, T> Output_Out)
+            out global::System.Tuple<T7, T6, T5, T4, T3, T2, T> Output_Out)
         {
-            var tuple = new System.Tuple<T7, T6, T5, T4, T3, T2, T>(
+            var tuple = new global::System.Tuple<T7, T6, T5, T4, T3, T2, T>(
                 Item_1_In,
                 Item_2_In,
                 Item_3_In,
@@ -40,7 +40,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__7_Items.Advanced
         /// the seven types.
         /// </summary>
         [CreateDefault]
-        public static System.Tuple<T, T2, T3, T4, T5, T6, T7> CreateDefault<T, T2, T3, T4, T5, T6, T7, TWitness>() where TWitness : struct, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T2>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T5>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T4>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T3>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T7>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T6>
+        public static global::System.Tuple<T, T2, T3, T4, T5, T6, T7> CreateDefault<T, T2, T3, T4, T5, T6, T7, TWitness>() where TWitness : struct, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T2>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T5>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T4>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T3>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T7>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T6>
         {
             var witness = default(TWitness);
             witness.CreateDefault(out T item1);
@@ -50,11 +50,11 @@ namespace _CoreLibBasics_.Primitive.Tuple__7_Items.Advanced
             witness.CreateDefault(out T5 item5);
             witness.CreateDefault(out T6 item6);
             witness.CreateDefault(out T7 item7);
-            return new System.Tuple<T, T2, T3, T4, T5, T6, T7>(item1, item2, item3, item4, item5, item6, item7);
+            return new global::System.Tuple<T, T2, T3, T4, T5, T6, T7>(item1, item2, item3, item4, item5, item6, item7);
         }
 
         public static void Item1<T, T2, T3, T4, T5, T6, T7>(
-            System.Tuple<T, T2, T3, T4, T5, T6, T7> Input_In,
+            global::System.Tuple<T, T2, T3, T4, T5, T6, T7> Input_In,
             out T Item_1_Out)
         {
             var item = Input_In.Item1;
@@ -66,7 +66,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__7_Items.Advanced
         /// that slot.
         /// </summary>
         public static void Item2<T2, T, T3, T4, T5, T6, T7>(
-            System.Tuple<T2, T, T3, T4, T5, T6, T7> Input_In,
+            global::System.Tuple<T2, T, T3, T4, T5, T6, T7> Input_In,
             out T Item_2_Out)
         {
             var item = Input_In.Item2;
@@ -74,7 +74,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__7_Items.Advanced
         }
 
         public static void Item3<T2, T3, T, T4, T5, T6, T7>(
-            System.Tuple<T2, T3, T, T4, T5, T6, T7> Input_In,
+            global::System.Tuple<T2, T3, T, T4, T5, T6, T7> Input_In,
             out T Item_3_Out)
         {
             var item = Input_In.Item3;
@@ -82,7 +82,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__7_Items.Advanced
         }
 
         public static void Item4<T2, T3, T4, T, T5, T6, T7>(
-            System.Tuple<T2, T3, T4, T, T5, T6, T7> Input_In,
+            global::System.Tuple<T2, T3, T4, T, T5, T6, T7> Input_In,
             out T Item_4_Out)
         {
             var item = Input_In.Item4;
@@ -90,7 +90,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__7_Items.Advanced
         }
 
         public static void Item5<T2, T3, T4, T5, T, T6, T7>(
-            System.Tuple<T2, T3, T4, T5, T, T6, T7> Input_In,
+            global::System.Tuple<T2, T3, T4, T5, T, T6, T7> Input_In,
             out T Item_5_Out)
         {
             var item = Input_In.Item5;
@@ -98,7 +98,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__7_Items.Advanced
         }
 
         public static void Item6<T2, T3, T4, T5, T6, T, T7>(
-            System.Tuple<T2, T3, T4, T5, T6, T, T7> Input_In,
+            global::System.Tuple<T2, T3, T4, T5, T6, T, T7> Input_In,
             out T Item_6_Out)
         {
             var item = Input_In.Item6;
@@ -106,7 +106,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__7_Items.Advanced
         }
 
         public static void Item7<T2, T3, T4, T5, T6, T7, T>(
-            System.Tuple<T2, T3, T4, T5, T6, T7, T> Input_In,
+            global::System.Tuple<T2, T3, T4, T5, T6, T7, T> Input_In,
             out T Item_7_Out)
         {
             var item = Input_In.Item7;
@@ -114,7 +114,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__7_Items.Advanced
         }
 
         public static void Split<T7, T6, T5, T4, T3, T2, T>(
-            System.Tuple<T7, T6, T5, T4, T3, T2, T> Input_In,
+            global::System.Tuple<T7, T6, T5, T4, T3, T2, T> Input_In,
             out T7 Item_1_Out,
             out T6 Item_2_Out,
             out T5 Item_3_Out,

@@ -27,9 +27,9 @@ namespace _CoreLibBasics_.Primitive.Tuple__8_Items.Advanced
             T3 Item_6_In,
             T2 Item_7_In,
             T Rest_In,
-            out System.Tuple<T8, T7, T6, T5, T4, T3, T2, T> Output_Out)
+            out global::System.Tuple<T8, T7, T6, T5, T4, T3, T2, T> Output_Out)
         {
-            var tuple = new System.Tuple<T8, T7, T6, T5, T4, T3, T2, T>(
+            var tuple = new global::System.Tuple<T8, T7, T6, T5, T4, T3, T2, T>(
                 Item_1_In,
                 Item_2_In,
                 Item_3_In,
@@ -47,7 +47,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__8_Items.Advanced
         /// T8=string, item1 and rest come from the int and string defaults respectively.
         /// </summary>
         [CreateDefault]
-        public static System.Tuple<T, T2, T3, T4, T5, T6, T7, T8> CreateDefault<T, T2, T3, T4, T5, T6, T7, T8, TWitness>() where TWitness : struct, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T8>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T2>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T5>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T4>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T3>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T7>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T6>
+        public static global::System.Tuple<T, T2, T3, T4, T5, T6, T7, T8> CreateDefault<T, T2, T3, T4, T5, T6, T7, T8, TWitness>() where TWitness : struct, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T8>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T2>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T5>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T4>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T3>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T7>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T6>
         {
             // The witness is a stateless default struct, and each slot gets its own default value.
             var witness = default(TWitness);
@@ -59,11 +59,11 @@ namespace _CoreLibBasics_.Primitive.Tuple__8_Items.Advanced
             witness.CreateDefault(out T6 item6);
             witness.CreateDefault(out T7 item7);
             witness.CreateDefault(out T8 rest);
-            return new System.Tuple<T, T2, T3, T4, T5, T6, T7, T8>(item1, item2, item3, item4, item5, item6, item7, rest);
+            return new global::System.Tuple<T, T2, T3, T4, T5, T6, T7, T8>(item1, item2, item3, item4, item5, item6, item7, rest);
         }
 
         public static void Item1<T, T2, T3, T4, T5, T6, T7, T8>(
-            System.Tuple<T, T2, T3, T4, T5, T6, T7, T8> Input_In,
+            global::System.Tuple<T, T2, T3, T4, T5, T6, T7, T8> Input_In,
             out T Item_1_Out)
         {
             var item = Input_In.Item1;
@@ -75,7 +75,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__8_Items.Advanced
         /// output type is the slot's type.
         /// </summary>
         public static void Item2<T2, T, T3, T4, T5, T6, T7, T8>(
-            System.Tuple<T2, T, T3, T4, T5, T6, T7, T8> Input_In,
+            global::System.Tuple<T2, T, T3, T4, T5, T6, T7, T8> Input_In,
             out T Item_2_Out)
         {
             var item = Input_In.Item2;
@@ -83,7 +83,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__8_Items.Advanced
         }
 
         public static void Item3<T2, T3, T, T4, T5, T6, T7, T8>(
-            System.Tuple<T2, T3, T, T4, T5, T6, T7, T8> Input_In,
+            global::System.Tuple<T2, T3, T, T4, T5, T6, T7, T8> Input_In,
             out T Item_3_Out)
         {
             var item = Input_In.Item3;
@@ -91,7 +91,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__8_Items.Advanced
         }
 
         public static void Item4<T2, T3, T4, T, T5, T6, T7, T8>(
-            System.Tuple<T2, T3, T4, T, T5, T6, T7, T8> Input_In,
+            global::System.Tuple<T2, T3, T4, T, T5, T6, T7, T8> Input_In,
             out T Item_4_Out)
         {
             var item = Input_In.Item4;
@@ -99,7 +99,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__8_Items.Advanced
         }
 
         public static void Item5<T2, T3, T4, T5, T, T6, T7, T8>(
-            System.Tuple<T2, T3, T4, T5, T, T6, T7, T8> Input_In,
+            global::System.Tuple<T2, T3, T4, T5, T, T6, T7, T8> Input_In,
             out T Item_5_Out)
         {
             var item = Input_In.Item5;
@@ -107,7 +107,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__8_Items.Advanced
         }
 
         public static void Item6<T2, T3, T4, T5, T6, T, T7, T8>(
-            System.Tuple<T2, T3, T4, T5, T6, T, T7, T8> Input_In,
+            global::System.Tuple<T2, T3, T4, T5, T6, T, T7, T8> Input_In,
             out T Item_6_Out)
         {
             var item = Input_In.Item6;
@@ -115,7 +115,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__8_Items.Advanced
         }
 
         public static void Item7<T2, T3, T4, T5, T6, T7, T, T8>(
-            System.Tuple<T2, T3, T4, T5, T6, T7, T, T8> Input_In,
+            global::System.Tuple<T2, T3, T4, T5, T6, T7, T, T8> Input_In,
             out T Item_7_Out)
         {
             var item = Input_In.Item7;
@@ -126,7 +126,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__8_Items.Advanced
         /// Rest returns the eighth slot as it stands, without unwrapping it.
         /// </summary>
         public static void Rest<T2, T3, T4, T5, T6, T7, T8, T>(
-            System.Tuple<T2, T3, T4, T5, T6, T7, T8, T> Input_In,
+            global::System.Tuple<T2, T3, T4, T5, T6, T7, T8, T> Input_In,
             out T Rest_Out)
         {
             var rest = Input_In.Rest;
@@ -134,7 +134,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__8_Items.Advanced
         }
 
         public static void Split<T8, T7, T6, T5, T4, T3, T2, T>(
-            System.Tuple<T8, T7, T6, T5, T4, T3, T2, T> Input_In,
+            global::System.Tuple<T8, T7, T6, T5, T4, T3, T2, T> Input_In,
             out T8 Item_1_Out,
             out T7 Item_2_Out,
             out T6 Item_3_Out,

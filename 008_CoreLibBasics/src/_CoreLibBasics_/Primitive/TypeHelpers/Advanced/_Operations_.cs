@@ -45,7 +45,7 @@ namespace _CoreLibBasics_.Primitive.TypeHelpers.Advanced
         /// </summary>
         public static void TypeOf<T>(
             T Input_In,
-            out System.Type Result_Out)
+            out global::System.Type Result_Out)
         {
             var result = VL.Lib.Primitive.Object.ObjectHelpers.TypeOf<T>(
                 Input_In

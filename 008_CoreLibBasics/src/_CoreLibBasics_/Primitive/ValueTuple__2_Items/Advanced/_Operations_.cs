@@ -27,9 +27,9 @@ namespace _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced
         }
 
         [global::VL.Core.CompilerServices.CreateNewAttribute]
-        public static void Create<T2, T>(global::VL.Core.NodeContext Node_Context, T2 Item_1_In, T Item_2_In, out System.ValueTuple<T2, T> Output_Out)
+        public static void Create<T2, T>(global::VL.Core.NodeContext Node_Context, T2 Item_1_In, T Item_2_In, out global::System.ValueTuple<T2, T> Output_Out)
         {
-            var value = new System.ValueTuple<T2, T>(Item_1_In, Item_2_In);
+            var value = new global::System.ValueTuple<T2, T>(Item_1_In, Item_2_In);
             Output_Out = value;
         }
 

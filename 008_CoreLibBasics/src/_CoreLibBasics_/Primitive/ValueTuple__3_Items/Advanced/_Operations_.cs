@@ -29,9 +29,9 @@ namespace _CoreLibBasics_.Primitive.ValueTuple__3_Items.Advanced
         }
 
         [global::VL.Core.CompilerServices.CreateNewAttribute]
-        public static void Create<T3, T2, T>(global::VL.Core.NodeContext Node_Context, T3 Item_1_In, T2 Item_2_In, T Item_3_In, out System.ValueTuple<T3, T2, T> Output_Out)
+        public static void Create<T3, T2, T>(global::VL.Core.NodeContext Node_Context, T3 Item_1_In, T2 Item_2_In, T Item_3_In, out global::System.ValueTuple<T3, T2, T> Output_Out)
         {
-            var value = new System.ValueTuple<T3, T2, T>(Item_1_In, Item_2_In, Item_3_In);
+            var value = new global::System.ValueTuple<T3, T2, T>(Item_1_In, Item_2_In, Item_3_In);
             Output_Out = value;
         }
 

@@ -1,7 +1,7 @@
 namespace _CoreLibBasics_._3D.Vector3.Advanced
 {
     using System;
-    using System.Linq;
+    using global::System.Linq;
 
     using Stride.Core.Mathematics;
 

@@ -32,9 +32,9 @@ namespace _VL_CoreLib_Experimental_.Control.Synchronizer_InputIsKey.Experimental
         /// </summary>
         public static void Update<TState, T, T2>(
             VL.Lib.Control.SynchronizerInputIsKey<TState, T, T2> Input__this__In,
-            System.Collections.Generic.IEnumerable<T> Input_In, 
-            System.Func<T, TState> Create_In, 
-            System.Func<TState, T, System.Tuple<TState, T2>> Updator_In, 
+            global::System.Collections.Generic.IEnumerable<T> Input_In, 
+            global::System.Func<T, TState> Create_In, 
+            global::System.Func<TState, T, global::System.Tuple<TState, T2>> Updator_In, 
             out VL.Lib.Control.SynchronizerInputIsKey<TState, T, T2> Output_Out, 
             out VL.Lib.Collections.Spread<T2> Outputs_Out) 
                 

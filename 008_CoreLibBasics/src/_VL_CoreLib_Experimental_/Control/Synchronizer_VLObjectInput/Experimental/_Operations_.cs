@@ -33,9 +33,9 @@ namespace _VL_CoreLib_Experimental_.Control.Synchronizer_VLObjectInput.Experimen
         /// </summary>
         public static void Update<TState, T2, T>(
             VL.Lib.Control.SynchronizerVLObjectInput<TState, T2, T> Input__this__In,
-            System.Collections.Generic.IEnumerable<T2> Input_In, 
-            System.Func<T2, TState> Create_In, 
-            System.Func<TState, T2, System.Tuple<TState, T>> Updator_In, 
+            global::System.Collections.Generic.IEnumerable<T2> Input_In, 
+            global::System.Func<T2, TState> Create_In, 
+            global::System.Func<TState, T2, global::System.Tuple<TState, T>> Updator_In, 
             out VL.Lib.Control.SynchronizerVLObjectInput<TState, T2, T> Output_Out, 
             out VL.Lib.Collections.Spread<T> Outputs_Out)  where T2 : VL.Core.IVLObject
         {

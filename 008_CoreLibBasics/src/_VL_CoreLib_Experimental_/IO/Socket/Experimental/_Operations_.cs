@@ -24,12 +24,12 @@ namespace _VL_CoreLib_Experimental_.IO.Socket.Experimental
         /// result, and Remote is the endpoint the data came from.
         /// </summary>
         public static void ReceiveFrom(
-            VL.Lib.Basics.Resources.IResourceProvider<System.Net.Sockets.Socket> Input_In, 
-            System.Int32 Time_Out_In, 
-            out VL.Lib.Basics.Resources.IResourceProvider<System.Net.Sockets.Socket> Output_Out, 
-            out VL.Lib.Collections.Spread<System.Byte> Data_Out, 
-            out System.Net.IPEndPoint Remote_Out, 
-            out System.Boolean Timed_Out_Out)
+            VL.Lib.Basics.Resources.IResourceProvider<global::System.Net.Sockets.Socket> Input_In, 
+            global::System.Int32 Time_Out_In, 
+            out VL.Lib.Basics.Resources.IResourceProvider<global::System.Net.Sockets.Socket> Output_Out, 
+            out VL.Lib.Collections.Spread<global::System.Byte> Data_Out, 
+            out global::System.Net.IPEndPoint Remote_Out, 
+            out global::System.Boolean Timed_Out_Out)
         {
             var output = VL.Lib.IO.Socket.SocketUtils.ReceiveFrom(Input_In,Time_Out_In, out var dataOut,out var remoteOut, out var timedOutOut);
             
@@ -43,12 +43,12 @@ namespace _VL_CoreLib_Experimental_.IO.Socket.Experimental
         /// every frame.
         /// </summary>
         public static void Send(
-            VL.Lib.Basics.Resources.IResourceProvider<System.Net.Sockets.Socket> Input_In, 
-            System.Int32 Time_Out_In, 
-            System.Collections.Generic.IEnumerable<System.Byte> Data_In, 
-            System.Boolean Send_In, 
-            out VL.Lib.Basics.Resources.IResourceProvider<System.Net.Sockets.Socket> Output_Out, 
-            out System.Boolean Timed_Out_Out)
+            VL.Lib.Basics.Resources.IResourceProvider<global::System.Net.Sockets.Socket> Input_In, 
+            global::System.Int32 Time_Out_In, 
+            global::System.Collections.Generic.IEnumerable<global::System.Byte> Data_In, 
+            global::System.Boolean Send_In, 
+            out VL.Lib.Basics.Resources.IResourceProvider<global::System.Net.Sockets.Socket> Output_Out, 
+            out global::System.Boolean Timed_Out_Out)
         {
             var output = VL.Lib.IO.Socket.SocketUtils.Send(Input_In,Time_Out_In,Data_In,Send_In,out var timedOutOut);
             
@@ -59,14 +59,14 @@ namespace _VL_CoreLib_Experimental_.IO.Socket.Experimental
         /// Sends to an explicit address and port, which suits connectionless sockets such as UDP.
         /// </summary>
         public static void SendTo(
-            VL.Lib.Basics.Resources.IResourceProvider<System.Net.Sockets.Socket> Input_In, 
-            System.Int32 Time_Out_In, 
-            System.Net.IPAddress Remote_Address_In, 
-            System.Int32 Remote_Port_In, 
-            System.Collections.Generic.IEnumerable<System.Byte> Data_In, 
-            System.Boolean Send_In, 
-            out VL.Lib.Basics.Resources.IResourceProvider<System.Net.Sockets.Socket> Output_Out, 
-            out System.Boolean Timed_Out_Out)
+            VL.Lib.Basics.Resources.IResourceProvider<global::System.Net.Sockets.Socket> Input_In, 
+            global::System.Int32 Time_Out_In, 
+            global::System.Net.IPAddress Remote_Address_In, 
+            global::System.Int32 Remote_Port_In, 
+            global::System.Collections.Generic.IEnumerable<global::System.Byte> Data_In, 
+            global::System.Boolean Send_In, 
+            out VL.Lib.Basics.Resources.IResourceProvider<global::System.Net.Sockets.Socket> Output_Out, 
+            out global::System.Boolean Timed_Out_Out)
         {
             var output = VL.Lib.IO.Socket.SocketUtils.SendTo(Input_In,Time_Out_In,Remote_Address_In,Remote_Port_In,Data_In,Send_In,out var timedOutOut);
             

@@ -16,9 +16,9 @@ namespace _VL_CoreLib_Experimental_.IO.WebRequest.Experimental
     {
         
         public static void AddHeaders(
-            System.Net.WebRequest Input_In, 
-            System.Collections.Generic.IEnumerable<System.String> Headers_In, 
-            out System.Net.HttpWebRequest Result_Out)
+            global::System.Net.WebRequest Input_In, 
+            global::System.Collections.Generic.IEnumerable<global::System.String> Headers_In, 
+            out global::System.Net.HttpWebRequest Result_Out)
         {
             var output = VL.Lib.IO.WebRequest.Webrequest.AddHeaders(Input_In,Headers_In);
             
@@ -30,9 +30,9 @@ namespace _VL_CoreLib_Experimental_.IO.WebRequest.Experimental
         /// provider.
         /// </summary>
         public static void GetHttpResponse(
-            System.Net.WebRequest Input_In, 
-            out VL.Lib.Basics.Resources.IResourceProvider<System.Net.HttpWebResponse> Result_Out, 
-            out System.String Status_Out)
+            global::System.Net.WebRequest Input_In, 
+            out VL.Lib.Basics.Resources.IResourceProvider<global::System.Net.HttpWebResponse> Result_Out, 
+            out global::System.String Status_Out)
         {
             var output = VL.Lib.IO.WebRequest.Webrequest.GetHttpResponse(Input_In,out var statusOut);
             
@@ -40,16 +40,16 @@ namespace _VL_CoreLib_Experimental_.IO.WebRequest.Experimental
             Status_Out = statusOut;
         }
         public static void GetRequestStream(
-            System.Net.WebRequest Input_In, 
-            out VL.Lib.Basics.Resources.IResourceProvider<System.IO.Stream> Result_Out)
+            global::System.Net.WebRequest Input_In, 
+            out VL.Lib.Basics.Resources.IResourceProvider<global::System.IO.Stream> Result_Out)
         {
             var output = VL.Lib.IO.WebRequest.Webrequest.GetRequestStream(Input_In);
             
             Result_Out = output;
         }
         public static void GetResponse(
-            System.Net.WebRequest Input_In, 
-            out VL.Lib.Basics.Resources.IResourceProvider<System.Net.WebResponse> Result_Out)
+            global::System.Net.WebRequest Input_In, 
+            out VL.Lib.Basics.Resources.IResourceProvider<global::System.Net.WebResponse> Result_Out)
         {
             var output = VL.Lib.IO.WebRequest.Webrequest.GetResponse(Input_In);
             
@@ -60,12 +60,12 @@ namespace _VL_CoreLib_Experimental_.IO.WebRequest.Experimental
         /// build the proxy.
         /// </summary>
         public static void SetProxy(
-            System.Net.WebRequest Input_In, 
-            System.Net.ICredentials Credentials_In, 
-            System.String Uri_In, 
+            global::System.Net.WebRequest Input_In, 
+            global::System.Net.ICredentials Credentials_In, 
+            global::System.String Uri_In, 
             [VL.Core.CompilerServices.SerializedDefaultValueAttribute("8080", false)] 
-            System.Int32 Port_In, 
-            out System.Net.HttpWebRequest Result_Out)
+            global::System.Int32 Port_In, 
+            out global::System.Net.HttpWebRequest Result_Out)
         {
             var output = VL.Lib.IO.WebRequest.Webrequest.SetProxy(Input_In,Credentials_In,Uri_In,Port_In);
             

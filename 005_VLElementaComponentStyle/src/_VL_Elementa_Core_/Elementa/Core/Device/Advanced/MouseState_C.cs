@@ -202,7 +202,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Device.Advanced
         /// Rebuilds the state from a name/value map. Keys that are absent keep the current field
         /// value.
         /// </summary>
-        protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
+        protected override global::VL.Core.IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             return __WITH__(
                 CompilationHelper.GetValueOrExisting<float>(values, "__slot_HwXM1x2LNk4M0oucl2jgIA", ref __slot_HwXM1x2LNk4M0oucl2jgIA),

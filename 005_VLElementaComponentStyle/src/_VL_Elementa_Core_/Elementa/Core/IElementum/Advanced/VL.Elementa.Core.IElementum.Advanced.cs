@@ -39,7 +39,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.IElementum.Advanced
             this.__cache_FrlliSCjC70O8ZdgXOLkUk = __cache_FrlliSCjC70O8ZdgXOLkUk;
         }
 
-        protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
+        protected override global::VL.Core.IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             return __WITH__(CompilationHelper.GetValueOrExisting<ImmutableHashSet<string>>(values, "Active_States", ref Active_States), CompilationHelper.GetValueOrExisting<VL.Lib.Primitive.CacheRegion.Manager<ValueTuple<ImmutableDictionary<string, Elementa.Component.IComponent_I>>, ValueTuple<IEnumerable<Elementa.Component.IStateComponent_I>>>>(values, "__cache_FrlliSCjC70O8ZdgXOLkUk", ref __cache_FrlliSCjC70O8ZdgXOLkUk));
         }

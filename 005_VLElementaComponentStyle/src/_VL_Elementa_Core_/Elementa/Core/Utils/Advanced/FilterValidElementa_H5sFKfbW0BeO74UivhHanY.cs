@@ -33,7 +33,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Utils.Advanced
             this.__cache_CbAFPNINhMdQU5E31nDFW6 = __cache_CbAFPNINhMdQU5E31nDFW6;
         }
 
-        protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
+        protected override global::VL.Core.IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             return __WITH__(CompilationHelper.GetValueOrExisting<VL.Lib.Primitive.CacheRegion.Manager<ValueTuple<VL.Lib.Collections.Spread<Elementa.Core.Advanced.IElementum_I>>, ValueTuple<VL.Lib.Collections.Spread<Elementa.Core.Advanced.IElementum_I>>>>(values, "__cache_CbAFPNINhMdQU5E31nDFW6", ref __cache_CbAFPNINhMdQU5E31nDFW6));
         }

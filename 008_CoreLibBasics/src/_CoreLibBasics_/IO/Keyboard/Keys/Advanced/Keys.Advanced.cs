@@ -3,7 +3,7 @@ using VL.Core;
 
 namespace _CoreLibBasics_.IO.Keyboard.Keys.Advanced
 {
-    using Keys = System.Windows.Forms.Keys;
+    using Keys = global::System.Windows.Forms.Keys;
 
     [Element(TracingId = 79152u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM")]
     public static class _Operations_

@@ -33,13 +33,13 @@ namespace _CoreLibBasics_.IO.Stream.ReaderAll.Experimental
 		public static void ReadAllString
 			(
 			ReaderString Input__this__In, 
-			IResourceProvider<System.IO.Stream> Input_In,
+			IResourceProvider<global::System.IO.Stream> Input_In,
 			Encodings Encoding_In,
 			long Offset_In,
 			bool Read_In,
 			bool Abort_In,
 			out ReaderString Output_Out, 
-			out IResourceProvider<System.IO.Stream> Result_Out,
+			out IResourceProvider<global::System.IO.Stream> Result_Out,
 			out float Progress_Out,
 			out bool In_Progress_Out,
 			out string Data_Out

@@ -22,7 +22,7 @@ namespace _VL_CoreLib_Experimental_.IO.Net.HTTPServer.Experimental
             NodeContext Node_Context, 
             VL.Lib.IO.Path Path_In, 
             [VL.Core.CompilerServices.SerializedDefaultValueAttribute("80", false)]
-                System.Int32 Port_In, 
+                global::System.Int32 Port_In, 
                 out VL.Lib.IO.Net.HTTPServer Output_Out)
         {
             var output = new VL.Lib.IO.Net.HTTPServer(Path_In,Port_In);

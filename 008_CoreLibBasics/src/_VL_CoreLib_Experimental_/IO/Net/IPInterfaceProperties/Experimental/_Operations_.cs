@@ -15,17 +15,17 @@ namespace _VL_CoreLib_Experimental_.IO.Net.IPInterfaceProperties.Experimental
     public static class _Operations_
     {
         public static void Split(
-            System.Net.NetworkInformation.IPInterfaceProperties Input_In, 
-            out VL.Lib.Collections.Spread<System.Net.NetworkInformation.IPAddressInformation> Anycast_Addresses_Out, 
-            out VL.Lib.Collections.Spread<System.Net.IPAddress> Dhcp_Server_Addresses_Out, 
-            out VL.Lib.Collections.Spread<System.Net.IPAddress> Dns_Addresses_Out, 
-            out System.String Dns_Suffix_Out, 
-            out VL.Lib.Collections.Spread<System.Net.IPAddress> Gateway_Addresses_Out, 
-            out System.Boolean Is_Dns_Enabled_Out, 
-            out System.Boolean Is_Dynamic_Dns_Enabled_Out, 
-            out VL.Lib.Collections.Spread<System.Net.NetworkInformation.MulticastIPAddressInformation> Multicast_Addresses_Out, 
-            out VL.Lib.Collections.Spread<System.Net.NetworkInformation.UnicastIPAddressInformation> Unicast_Addresses_Out, 
-            out VL.Lib.Collections.Spread<System.Net.IPAddress> Wins_Servers_Addresses_Out)
+            global::System.Net.NetworkInformation.IPInterfaceProperties Input_In, 
+            out VL.Lib.Collections.Spread<global::System.Net.NetworkInformation.IPAddressInformation> Anycast_Addresses_Out, 
+            out VL.Lib.Collections.Spread<global::System.Net.IPAddress> Dhcp_Server_Addresses_Out, 
+            out VL.Lib.Collections.Spread<global::System.Net.IPAddress> Dns_Addresses_Out, 
+            out global::System.String Dns_Suffix_Out, 
+            out VL.Lib.Collections.Spread<global::System.Net.IPAddress> Gateway_Addresses_Out, 
+            out global::System.Boolean Is_Dns_Enabled_Out, 
+            out global::System.Boolean Is_Dynamic_Dns_Enabled_Out, 
+            out VL.Lib.Collections.Spread<global::System.Net.NetworkInformation.MulticastIPAddressInformation> Multicast_Addresses_Out, 
+            out VL.Lib.Collections.Spread<global::System.Net.NetworkInformation.UnicastIPAddressInformation> Unicast_Addresses_Out, 
+            out VL.Lib.Collections.Spread<global::System.Net.IPAddress> Wins_Servers_Addresses_Out)
         {
             VL.Lib.IO.Net.NetworkInterfaceUtils.Split(Input_In, out var AnycastAddressesOut, out var DhcpServerAddressesOut, out var DnsAddressesOut, out var DnsSuffixOut, out var GatewayAddressesOut, out var IsDnsEnabledOut, out var IsDynamicDnsEnabledOut, out var MulticastAddressesOut, out var UnicastAddressesOut, out var WinsServersAddressesOut);
             

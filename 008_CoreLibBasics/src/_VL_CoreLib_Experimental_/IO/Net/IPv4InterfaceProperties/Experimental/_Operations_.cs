@@ -13,16 +13,16 @@ namespace _VL_CoreLib_Experimental_.IO.Net.IPv4InterfaceProperties.Experimental
     public static class _Operations_
     {
         public static void Split(
-            System.Net.NetworkInformation.IPv4InterfaceProperties Input_In, 
-            out System.Int32 Index_Out, 
-            out System.Int32 Mtu_Out, 
-            out System.Boolean Uses_Wins_Out, 
-            out System.Boolean Is_Dhcp_Enabled_Out, 
-            out System.Boolean Is_Automatic_Private_Addressing_Active_Out, 
-            out System.Boolean Is_Automatic_Private_Addressing_Enabled_Out, 
-            out System.Boolean Is_Forwarding_Enabled_Out)
+            global::System.Net.NetworkInformation.IPv4InterfaceProperties Input_In, 
+            out global::System.Int32 Index_Out, 
+            out global::System.Int32 Mtu_Out, 
+            out global::System.Boolean Uses_Wins_Out, 
+            out global::System.Boolean Is_Dhcp_Enabled_Out, 
+            out global::System.Boolean Is_Automatic_Private_Addressing_Active_Out, 
+            out global::System.Boolean Is_Automatic_Private_Addressing_Enabled_Out, 
+            out global::System.Boolean Is_Forwarding_Enabled_Out)
         {
-            VL.Lib.IO.Net.NetworkInterfaceUtils.Split(Input_In, out System.Int32 IndexOut, out System.Int32 MtuOut, out bool UsesWinsOut, out bool IsDhcpEnabledOut, out bool IsAutomaticPrivateAddressingActiveOut, out bool IsAutomaticPrivateAddressingEnabledOut, out bool IsForwardingEnabledOut);
+            VL.Lib.IO.Net.NetworkInterfaceUtils.Split(Input_In, out global::System.Int32 IndexOut, out global::System.Int32 MtuOut, out bool UsesWinsOut, out bool IsDhcpEnabledOut, out bool IsAutomaticPrivateAddressingActiveOut, out bool IsAutomaticPrivateAddressingEnabledOut, out bool IsForwardingEnabledOut);
 
             Index_Out = IndexOut;
             Mtu_Out = MtuOut;

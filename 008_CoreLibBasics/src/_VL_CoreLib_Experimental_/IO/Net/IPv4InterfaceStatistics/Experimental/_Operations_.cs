@@ -14,19 +14,19 @@ namespace _VL_CoreLib_Experimental_.IO.Net.IPv4InterfaceStatistics.Experimental
     public static class _Operations_
     {
         public static void Split(
-            System.Net.NetworkInformation.IPv4InterfaceStatistics Input_In, 
-            out System.Int64 Bytes_Received_Out, 
-            out System.Int64 Bytes_Sent_Out, 
-            out System.Int64 Incoming_Packets_Discarded_Out, 
-            out System.Int64 Incoming_Packets_With_Errors_Out, 
-            out System.Int64 Incoming_Unknown_Protocol_Packets_Out, 
-            out System.Int64 Non_Unicast_Packets_Received_Out, 
-            out System.Int64 Non_Unicast_Packets_Sent_Out, 
-            out System.Int64 Outgoing_Packets_Discarded_Out, 
-            out System.Int64 Outgoing_Packets_With_Errors_Out, 
-            out System.Int64 Output_Queue_Length_Out, 
-            out System.Int64 Unicast_Packets_Received_Out, 
-            out System.Int64 Unicast_Packets_Sent_Out)
+            global::System.Net.NetworkInformation.IPv4InterfaceStatistics Input_In, 
+            out global::System.Int64 Bytes_Received_Out, 
+            out global::System.Int64 Bytes_Sent_Out, 
+            out global::System.Int64 Incoming_Packets_Discarded_Out, 
+            out global::System.Int64 Incoming_Packets_With_Errors_Out, 
+            out global::System.Int64 Incoming_Unknown_Protocol_Packets_Out, 
+            out global::System.Int64 Non_Unicast_Packets_Received_Out, 
+            out global::System.Int64 Non_Unicast_Packets_Sent_Out, 
+            out global::System.Int64 Outgoing_Packets_Discarded_Out, 
+            out global::System.Int64 Outgoing_Packets_With_Errors_Out, 
+            out global::System.Int64 Output_Queue_Length_Out, 
+            out global::System.Int64 Unicast_Packets_Received_Out, 
+            out global::System.Int64 Unicast_Packets_Sent_Out)
         {
             VL.Lib.IO.Net.NetworkInterfaceUtils.Split(Input_In, out var BytesReceivedOut, out var BytesSentOut, out var IncomingPacketsDiscardedOut, out var IncomingPacketsWithErrorsOut, out var IncomingUnknownProtocolPacketsOut, out var NonUnicastPacketsReceivedOut, out var NonUnicastPacketsSentOut, out var OutgoingPacketsDiscardedOut, out var OutgoingPacketsWithErrorsOut, out var OutputQueueLengthOut, out var UnicastPacketsReceivedOut, out var UnicastPacketsSentOut);
             

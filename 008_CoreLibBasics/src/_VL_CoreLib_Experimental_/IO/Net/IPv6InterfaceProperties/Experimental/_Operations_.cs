@@ -14,9 +14,9 @@ namespace _VL_CoreLib_Experimental_.IO.Net.IPv6InterfaceProperties.Experimental
     public static class _Operations_
     {
         public static void Split(
-            System.Net.NetworkInformation.IPv6InterfaceProperties Input_In, 
-            out System.Int32 Index_Out, 
-            out System.Int32 Mtu_Out)
+            global::System.Net.NetworkInformation.IPv6InterfaceProperties Input_In, 
+            out global::System.Int32 Index_Out, 
+            out global::System.Int32 Mtu_Out)
         {
             VL.Lib.IO.Net.NetworkInterfaceUtils.Split(Input_In, out var IndexOut, out var MtuOut);
             

@@ -14,15 +14,15 @@ namespace _VL_CoreLib_Experimental_.IO.Net.NetworkInterface.Experimental
     public static class _Operations_
     {
         public static void Split(
-            System.Net.NetworkInformation.NetworkInterface Input_In, 
-            out System.String Name_Out, 
-            out System.String Description_Out, 
-            out System.String Id_Out, 
-            out System.Boolean Is_Receive_Only_Out, 
-            out System.Net.NetworkInformation.NetworkInterfaceType Network_Interface_Type_Out, 
-            out System.Net.NetworkInformation.OperationalStatus Operational_Status_Out, 
-            out System.Int64 Speed_Out, 
-            out System.Boolean Supports_Multicast_Out)
+            global::System.Net.NetworkInformation.NetworkInterface Input_In, 
+            out global::System.String Name_Out, 
+            out global::System.String Description_Out, 
+            out global::System.String Id_Out, 
+            out global::System.Boolean Is_Receive_Only_Out, 
+            out global::System.Net.NetworkInformation.NetworkInterfaceType Network_Interface_Type_Out, 
+            out global::System.Net.NetworkInformation.OperationalStatus Operational_Status_Out, 
+            out global::System.Int64 Speed_Out, 
+            out global::System.Boolean Supports_Multicast_Out)
         {
             VL.Lib.IO.Net.NetworkInterfaceUtils.Split(Input_In, out var NameOut, out var DescriptionOut, out var IDOut, out var IsReceiveOnlyOut, out var NetworkInterfaceTypeOut, out var OperationalStatusOut, out var SpeedOut, out var SupportsMulticastOut);
             
@@ -40,9 +40,9 @@ namespace _VL_CoreLib_Experimental_.IO.Net.NetworkInterface.Experimental
         /// neither.
         /// </summary>
         public static void Supports(
-            System.Net.NetworkInformation.NetworkInterface Input_In, 
-            out System.Boolean Supports_IPv_4_Out, 
-            out System.Boolean Supports_IPv_6_Out)
+            global::System.Net.NetworkInformation.NetworkInterface Input_In, 
+            out global::System.Boolean Supports_IPv_4_Out, 
+            out global::System.Boolean Supports_IPv_6_Out)
         {
             VL.Lib.IO.Net.NetworkInterfaceUtils.Supports(Input_In, out var supportsIPv4, out var supportsIPv6);
 

@@ -19,18 +19,18 @@ namespace _VL_CoreLib_Experimental_.IO.Net.UnicastIPAddressInformation.Experimen
         /// same order as the callee's parameters, or values land on the wrong pins.
         /// </summary>
         public static void Split(
-            System.Net.NetworkInformation.UnicastIPAddressInformation Input_In, 
-            out System.Int64 Address_Preferred_Lifetime_Out, 
-            out System.Int64 Address_Valid_Lifetime_Out, 
-            out System.Int64 Dhcp_Lease_Lifetime_Out, 
-            out System.Net.NetworkInformation.DuplicateAddressDetectionState Duplicate_Address_Detection_State_Out, 
-            out System.Net.NetworkInformation.PrefixOrigin Prefix_Origin_Out, 
-            out System.Net.NetworkInformation.SuffixOrigin Suffix_Origin_Out, 
-            out System.Net.IPAddress I_Pv_4Mask_Out, 
-            out System.Int32 Prefix_Length_Out, 
-            out System.Net.IPAddress Address_Out, 
-            out System.Boolean Is_Dns_Eligible_Out, 
-            out System.Boolean Is_Transient_Out)
+            global::System.Net.NetworkInformation.UnicastIPAddressInformation Input_In, 
+            out global::System.Int64 Address_Preferred_Lifetime_Out, 
+            out global::System.Int64 Address_Valid_Lifetime_Out, 
+            out global::System.Int64 Dhcp_Lease_Lifetime_Out, 
+            out global::System.Net.NetworkInformation.DuplicateAddressDetectionState Duplicate_Address_Detection_State_Out, 
+            out global::System.Net.NetworkInformation.PrefixOrigin Prefix_Origin_Out, 
+            out global::System.Net.NetworkInformation.SuffixOrigin Suffix_Origin_Out, 
+            out global::System.Net.IPAddress I_Pv_4Mask_Out, 
+            out global::System.Int32 Prefix_Length_Out, 
+            out global::System.Net.IPAddress Address_Out, 
+            out global::System.Boolean Is_Dns_Eligible_Out, 
+            out global::System.Boolean Is_Transient_Out)
         {
             VL.Lib.IO.Net.NetworkInterfaceUtils.Split(Input_In, out var AddressPreferredLifetimeOut, out var AddressValidLifetimeOut, out var DhcpLeaseLifetimeOut, out var DuplicateAddressDetectionStateOut, out var PrefixOriginOut, out var SuffixOriginOut, out var IPV4MaskOut, out var PrefixLengthOut, out var AddressOut, out var IsDnsEligibleOut, out var IsTransientOut);
             

@@ -43,8 +43,8 @@ namespace _VL_CoreLib_Experimental_.IO.Socket.SocketProvider.Experimental
             IPAddress Local_Address_In, 
             int Local_Port_In, 
             out VL.Lib.IO.Socket.SocketProvider Output_Out, 
-            out VL.Lib.Basics.Resources.IResourceProvider<System.Net.Sockets.Socket> Result_Out, 
-            out System.Boolean Changed_Out)
+            out VL.Lib.Basics.Resources.IResourceProvider<global::System.Net.Sockets.Socket> Result_Out, 
+            out global::System.Boolean Changed_Out)
         {
             var output = Input_In.Update(Socket_Type_In, Protocol_Type_In, Local_Address_In, Local_Port_In,out var changedOut);
             

@@ -12,16 +12,16 @@ namespace _VL_CoreLib_Experimental_.IO.WebRequest.HttpWebRequest.Experimental
     {
         
         public static void Accept(
-            System.Net.HttpWebRequest Input_In, 
-            out System.String Accept_Out)
+            global::System.Net.HttpWebRequest Input_In, 
+            out global::System.String Accept_Out)
         {
             var output = Input_In.Accept;
             
             Accept_Out = output;
         }
         public static void Connection(
-            System.Net.HttpWebRequest Input_In, 
-            out System.String Connection_Out)
+            global::System.Net.HttpWebRequest Input_In, 
+            out global::System.String Connection_Out)
         {
             var output = Input_In.Connection;
             
@@ -31,72 +31,72 @@ namespace _VL_CoreLib_Experimental_.IO.WebRequest.HttpWebRequest.Experimental
         /// ContinueTimeout and ReadWriteTimeout are in milliseconds.
         /// </summary>
         public static void ContinueTimeout(
-            System.Net.HttpWebRequest Input_In, 
-            out System.Int32 Continue_Timeout_Out)
+            global::System.Net.HttpWebRequest Input_In, 
+            out global::System.Int32 Continue_Timeout_Out)
         {
             var output = Input_In.ContinueTimeout;
             
             Continue_Timeout_Out = output;
         }
         public static void Date(
-            System.Net.HttpWebRequest Input_In, 
-            out System.DateTime Date_Out)
+            global::System.Net.HttpWebRequest Input_In, 
+            out global::System.DateTime Date_Out)
         {
             var output = Input_In.Date;
             
             Date_Out = output;
         }
         public static void Host(
-            System.Net.HttpWebRequest Input_In, 
-            out System.String Host_Out)
+            global::System.Net.HttpWebRequest Input_In, 
+            out global::System.String Host_Out)
         {
             var output = Input_In.Host;
             
             Host_Out = output;
         }
         public static void KeepAlive(
-            System.Net.HttpWebRequest Input_In, 
-            out System.Boolean Keep_Alive_Out)
+            global::System.Net.HttpWebRequest Input_In, 
+            out global::System.Boolean Keep_Alive_Out)
         {
             var output = Input_In.KeepAlive;
             
             Keep_Alive_Out = output;
         }
         public static void MediaType(
-            System.Net.HttpWebRequest Input_In, 
-            out System.String Media_Type_Out)
+            global::System.Net.HttpWebRequest Input_In, 
+            out global::System.String Media_Type_Out)
         {
             var output = Input_In.MediaType;
             
             Media_Type_Out = output;
         }
         public static void ProtocolVersion(
-            System.Net.HttpWebRequest Input_In, 
-            out System.Version Protocol_Version_Out)
+            global::System.Net.HttpWebRequest Input_In, 
+            out global::System.Version Protocol_Version_Out)
         {
             var output = Input_In.ProtocolVersion;
             
             Protocol_Version_Out = output;
         }
         public static void ReadWriteTimeout(
-            System.Net.HttpWebRequest Input_In, 
-            out System.Int32 Read_Write_Timeout_Out)
+            global::System.Net.HttpWebRequest Input_In, 
+            out global::System.Int32 Read_Write_Timeout_Out)
         {
             var output = Input_In.ReadWriteTimeout;
             
             Read_Write_Timeout_Out = output;
         }
         public static void Referer(
-            System.Net.HttpWebRequest Input_In, 
-            out System.String Referer_Out)
+            global::System.Net.HttpWebRequest Input_In, 
+            out global::System.String Referer_Out)
         {
             var output = Input_In.Referer;
             
             Referer_Out = output;
         }
         public static void SendChunked(
-            System.Net.HttpWebRequest Input_In, 
-            out System.Boolean Send_Chunked_Out)
+            global::System.Net.HttpWebRequest Input_In, 
+            out global::System.Boolean Send_Chunked_Out)
         {
             var output = Input_In.SendChunked;
             
@@ -108,8 +108,8 @@ namespace _VL_CoreLib_Experimental_.IO.WebRequest.HttpWebRequest.Experimental
         /// added as raw header strings.
         /// </summary>
         public static void SetAccept(
-            System.Net.HttpWebRequest Input_In, 
-            System.String Value_In)
+            global::System.Net.HttpWebRequest Input_In, 
+            global::System.String Value_In)
         {
             Input_In.Accept = Value_In;
         }
@@ -118,56 +118,56 @@ namespace _VL_CoreLib_Experimental_.IO.WebRequest.HttpWebRequest.Experimental
         /// ArgumentException. KeepAlive controls those instead.
         /// </summary>
         public static void SetConnection(
-            System.Net.HttpWebRequest Input_In, 
-            System.String Value_In)
+            global::System.Net.HttpWebRequest Input_In, 
+            global::System.String Value_In)
         {
             Input_In.Connection = Value_In;
         }
         public static void SetContinueTimeout(
-            System.Net.HttpWebRequest Input_In, 
-            System.Int32 Value_In)
+            global::System.Net.HttpWebRequest Input_In, 
+            global::System.Int32 Value_In)
         {
             Input_In.ContinueTimeout = Value_In;
         }
         public static void SetDate(
-            System.Net.HttpWebRequest Input_In, 
-            System.DateTime Value_In)
+            global::System.Net.HttpWebRequest Input_In, 
+            global::System.DateTime Value_In)
         {
             Input_In.Date = Value_In;
         }
         public static void SetHost(
-            System.Net.HttpWebRequest Input_In, 
-            System.String Value_In)
+            global::System.Net.HttpWebRequest Input_In, 
+            global::System.String Value_In)
         {
             Input_In.Host = Value_In;
         }
         public static void SetKeepAlive(
-            System.Net.HttpWebRequest Input_In, 
-            System.Boolean Value_In)
+            global::System.Net.HttpWebRequest Input_In, 
+            global::System.Boolean Value_In)
         {
             Input_In.KeepAlive = Value_In;
         }
         public static void SetMediaType(
-            System.Net.HttpWebRequest Input_In, 
-            System.String Value_In)
+            global::System.Net.HttpWebRequest Input_In, 
+            global::System.String Value_In)
         {
             Input_In.MediaType = Value_In;
         }
         public static void SetProtocolVersion(
-            System.Net.HttpWebRequest Input_In, 
-            System.Version Value_In)
+            global::System.Net.HttpWebRequest Input_In, 
+            global::System.Version Value_In)
         {
             Input_In.ProtocolVersion = Value_In;
         }
         public static void SetReadWriteTimeout(
-            System.Net.HttpWebRequest Input_In, 
-            System.Int32 Value_In)
+            global::System.Net.HttpWebRequest Input_In, 
+            global::System.Int32 Value_In)
         {
             Input_In.ReadWriteTimeout = Value_In;
         }
         public static void SetReferer(
-            System.Net.HttpWebRequest Input_In, 
-            System.String Value_In)
+            global::System.Net.HttpWebRequest Input_In, 
+            global::System.String Value_In)
         {
             Input_In.Referer = Value_In;
         }
@@ -176,14 +176,14 @@ namespace _VL_CoreLib_Experimental_.IO.WebRequest.HttpWebRequest.Experimental
         /// InvalidOperationException.
         /// </summary>
         public static void SetSendChunked(
-            System.Net.HttpWebRequest Input_In, 
-            System.Boolean Value_In)
+            global::System.Net.HttpWebRequest Input_In, 
+            global::System.Boolean Value_In)
         {
             Input_In.SendChunked = Value_In;
         }
         public static void SetTransferEncoding(
-            System.Net.HttpWebRequest Input_In, 
-            System.String Value_In)
+            global::System.Net.HttpWebRequest Input_In, 
+            global::System.String Value_In)
         {
             Input_In.TransferEncoding = Value_In;
         }
@@ -192,36 +192,36 @@ namespace _VL_CoreLib_Experimental_.IO.WebRequest.HttpWebRequest.Experimental
         /// reauthenticating. Connection sharing therefore crosses request boundaries.
         /// </summary>
         public static void SetUnsafeAuthenticatedConnectionSharing(
-            System.Net.HttpWebRequest Input_In, 
-            System.Boolean Value_In)
+            global::System.Net.HttpWebRequest Input_In, 
+            global::System.Boolean Value_In)
         {
             Input_In.UnsafeAuthenticatedConnectionSharing = Value_In;
         }
         public static void SetUserAgent(
-            System.Net.HttpWebRequest Input_In, 
-            System.String Value_In)
+            global::System.Net.HttpWebRequest Input_In, 
+            global::System.String Value_In)
         {
             Input_In.UserAgent = Value_In;
         }
         public static void TransferEncoding(
-            System.Net.HttpWebRequest Input_In, 
-            out System.String Transfer_Encoding_Out)
+            global::System.Net.HttpWebRequest Input_In, 
+            out global::System.String Transfer_Encoding_Out)
         {
             var output = Input_In.TransferEncoding;
             
             Transfer_Encoding_Out = output;
         }
         public static void UnsafeAuthenticatedConnectionSharing(
-            System.Net.HttpWebRequest Input_In, 
-            out System.Boolean Unsafe_Authenticated_Connection_Sharing_Out)
+            global::System.Net.HttpWebRequest Input_In, 
+            out global::System.Boolean Unsafe_Authenticated_Connection_Sharing_Out)
         {
             var output = Input_In.UnsafeAuthenticatedConnectionSharing;
             
             Unsafe_Authenticated_Connection_Sharing_Out = output;
         }
         public static void UserAgent(
-            System.Net.HttpWebRequest Input_In, 
-            out System.String User_Agent_Out)
+            global::System.Net.HttpWebRequest Input_In, 
+            out global::System.String User_Agent_Out)
         {
             var output = Input_In.UserAgent;
             

@@ -12,16 +12,16 @@ namespace _VL_CoreLib_Experimental_.IO.WebRequest.HttpWebResponse.Experimental
     {
         
         public static void CharacterSet(
-            System.Net.HttpWebResponse Input_In, 
-            out System.String Character_Set_Out)
+            global::System.Net.HttpWebResponse Input_In, 
+            out global::System.String Character_Set_Out)
         {
             var output = Input_In.CharacterSet;
             
             Character_Set_Out = output;
         }
         public static void ContentEncoding(
-            System.Net.HttpWebResponse Input_In, 
-            out System.String Content_Encoding_Out)
+            global::System.Net.HttpWebResponse Input_In, 
+            out global::System.String Content_Encoding_Out)
         {
             var output = Input_In.ContentEncoding;
             
@@ -32,16 +32,16 @@ namespace _VL_CoreLib_Experimental_.IO.WebRequest.HttpWebResponse.Experimental
         /// header, the framework reports the current time instead of failing.
         /// </summary>
         public static void LastModified(
-            System.Net.HttpWebResponse Input_In, 
-            out System.DateTime Last_Modified_Out)
+            global::System.Net.HttpWebResponse Input_In, 
+            out global::System.DateTime Last_Modified_Out)
         {
             var output = Input_In.LastModified;
             
             Last_Modified_Out = output;
         }
         public static void Method(
-            System.Net.HttpWebResponse Input_In, 
-            out System.String Method_Out)
+            global::System.Net.HttpWebResponse Input_In, 
+            out global::System.String Method_Out)
         {
             var output = Input_In.Method;
             
@@ -52,16 +52,16 @@ namespace _VL_CoreLib_Experimental_.IO.WebRequest.HttpWebResponse.Experimental
         /// request asked for.
         /// </summary>
         public static void ProtocolVersion(
-            System.Net.HttpWebResponse Input_In, 
-            out System.Version Protocol_Version_Out)
+            global::System.Net.HttpWebResponse Input_In, 
+            out global::System.Version Protocol_Version_Out)
         {
             var output = Input_In.ProtocolVersion;
             
             Protocol_Version_Out = output;
         }
         public static void Server(
-            System.Net.HttpWebResponse Input_In, 
-            out System.String Server_Out)
+            global::System.Net.HttpWebResponse Input_In, 
+            out global::System.String Server_Out)
         {
             var output = Input_In.Server;
             
@@ -72,16 +72,16 @@ namespace _VL_CoreLib_Experimental_.IO.WebRequest.HttpWebResponse.Experimental
         /// as their numeric value.
         /// </summary>
         public static void StatusCode(
-            System.Net.HttpWebResponse Input_In, 
-            out System.Net.HttpStatusCode Status_Code_Out)
+            global::System.Net.HttpWebResponse Input_In, 
+            out global::System.Net.HttpStatusCode Status_Code_Out)
         {
             var output = Input_In.StatusCode;
             
             Status_Code_Out = output;
         }
         public static void StatusDescription(
-            System.Net.HttpWebResponse Input_In, 
-            out System.String Status_Description_Out)
+            global::System.Net.HttpWebResponse Input_In, 
+            out global::System.String Status_Description_Out)
         {
             var output = Input_In.StatusDescription;
             

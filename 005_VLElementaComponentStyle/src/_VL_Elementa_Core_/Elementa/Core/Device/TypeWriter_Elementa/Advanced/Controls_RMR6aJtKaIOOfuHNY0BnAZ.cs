@@ -139,7 +139,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Device.TypeWriter_Elementa.Advanced
 	    	this.FlipFlop_AlteMkYoMiaONF17J0s6DA = FlipFlop_AlteMkYoMiaONF17J0s6DA;
 	    }
 	    
-	    protected override IVLObject __With__(IReadOnlyDictionary<String, Object> values)
+	    protected override global::VL.Core.IVLObject __With__(IReadOnlyDictionary<String, Object> values)
 	    {
 	    	return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<String>(values, "__slot_V0qtl5y9FN8PIxOxAixCE5", ref __slot_V0qtl5y9FN8PIxOxAixCE5), VL.Core.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC>(values, "FlipFlop_TrmKuzxeKNaTHK5gFJbAzV", ref FlipFlop_TrcDcwhlSKvNFK6sNRdOhU), VL.Core.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC>(values, "FlipFlop_AluhLeWzOjsMTG28E8y5IR", ref FlipFlop_AlteMkYoMiaONF17J0s6DA));
 	    }

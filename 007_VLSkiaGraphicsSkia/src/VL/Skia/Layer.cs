@@ -1,0 +1,577 @@
+using System;
+using System.Collections.Generic;
+using SkiaSharp;
+using Stride.Core.Mathematics;
+using VL.Lib.IO.Notifications;
+using VL.Lib.Mathematics;
+
+namespace VL.Skia
+{
+    /// <summary>
+    /// Something that draws onto the caller's canvas and answers the notifications of the window.
+    /// </summary>
+    public interface ILayer : IRendering, IBehavior
+    {
+        /// <summary>
+        /// The area the layer draws into, in its own space; null when the layer can't tell.
+        /// </summary>
+        RectangleF? Bounds { get; }
+    }
+
+    public interface IRendering
+    {
+        void Render(CallerInfo caller);
+    }
+
+    public interface IBehavior
+    {
+        /// <summary>
+        /// Returns true when the notification was handled, so layers below don't see it.
+        /// </summary>
+        bool Notify(INotification notification, CallerInfo caller);
+    }
+
+    /// <summary>
+    /// What a layer gets from the one that renders it: the canvas, the transformation from the
+    /// layer's space to pixels and the viewport in pixels.
+    /// </summary>
+    public class CallerInfo
+    {
+        /// <summary>
+        /// Pixels per device independent pixel (1 at 96 dpi).
+        /// </summary>
+        public static float DIPFactor = 1f;
+
+        public static readonly CallerInfo Default = new CallerInfo(null, null, SKMatrix.CreateIdentity(), SKRect.Empty, null);
+
+        public readonly GRContext GRContext;
+        public readonly SKCanvas Canvas;
+        public readonly SKMatrix Transformation;
+        public readonly SKRect ViewportBounds;
+        /// <summary>
+        /// When set, lets a layer above replace the paint that the layers below render with.
+        /// </summary>
+        public readonly Func<object, object> RenderInfoHack;
+
+        public CallerInfo(GRContext context, SKCanvas canvas, SKMatrix transformation, SKRect viewportBounds, Func<object, object> renderInfoHack)
+        {
+            GRContext = context;
+            Canvas = canvas;
+            Transformation = transformation;
+            ViewportBounds = viewportBounds;
+            RenderInfoHack = renderInfoHack;
+        }
+
+        /// <summary>
+        /// The caller of a renderer's input: identity transformation, the whole target as viewport.
+        /// </summary>
+        public static CallerInfo InRenderer(int width, int height, SKCanvas canvas, GRContext context)
+        {
+            return new CallerInfo(context, canvas, SKMatrix.CreateIdentity(), SKRect.Create(width, height), null);
+        }
+
+        public CallerInfo WithTransformation(SKMatrix transformation)
+            => new CallerInfo(GRContext, Canvas, transformation, ViewportBounds, RenderInfoHack);
+
+        public CallerInfo WithCanvas(SKCanvas canvas)
+            => new CallerInfo(GRContext, canvas, Transformation, ViewportBounds, RenderInfoHack);
+
+        public CallerInfo WithRenderInfoHack(Func<object, object> renderInfoHack)
+            => new CallerInfo(GRContext, Canvas, Transformation, ViewportBounds, renderInfoHack);
+
+        public override string ToString() => $"Viewport: {ViewportBounds}, Transformation: {Transformation.Values[0]} {Transformation.Values[1]} {Transformation.Values[2]} / {Transformation.Values[3]} {Transformation.Values[4]} {Transformation.Values[5]}";
+    }
+
+    /// <summary>
+    /// What a rendering node's callback draws with.
+    /// </summary>
+    public class RenderInfo
+    {
+        public readonly SKCanvas Canvas;
+        public readonly SKPaint Paint;
+        public readonly SKMatrix Transformation;
+        public readonly CallerInfo Caller;
+
+        public RenderInfo(SKCanvas canvas, SKPaint paint, SKMatrix transformation, CallerInfo caller)
+        {
+            Canvas = canvas;
+            Paint = paint;
+            Transformation = transformation;
+            Caller = caller;
+        }
+
+        public void Split(out SKCanvas canvas, out SKPaint paint, out SKMatrix transformation, out CallerInfo caller)
+        {
+            canvas = Canvas;
+            paint = Paint;
+            transformation = Transformation;
+            caller = Caller;
+        }
+    }
+
+    /// <summary>
+    /// The spaces a renderer or WithinCommonSpace sets up for the layers inside.
+    /// Normalized: x from -1 to 1 over the width, y in the same unit, origin in the middle.
+    /// DIP: one unit is 100 device independent pixels, origin in the middle; DIPTopLeft: the same
+    /// with the origin in the top left corner. PixelTopLeft: one unit is one pixel, origin top left.
+    /// </summary>
+    public enum CommonSpace
+    {
+        Normalized,
+        DIP,
+        DIPTopLeft,
+        PixelTopLeft
+    }
+
+    /// <summary>
+    /// How WithinSpace scales: ManualSize shows at least the given width and height, DIP makes one
+    /// unit 100 device independent pixels, Pixels makes one unit one pixel.
+    /// </summary>
+    public enum Sizing
+    {
+        ManualSize,
+        DIP,
+        Pixels
+    }
+
+    public enum PointShape
+    {
+        Circle,
+        Square
+    }
+
+    public enum VerticalTextAlignment
+    {
+        Baseline,
+        Top,
+        Center,
+        Bottom
+    }
+
+    /// <summary>
+    /// A layer that draws nothing and handles nothing.
+    /// </summary>
+    public sealed class EmptyLayer : ILayer
+    {
+        public static readonly EmptyLayer Instance = new EmptyLayer();
+
+        public RectangleF? Bounds => null;
+        public bool Notify(INotification notification, CallerInfo caller) => false;
+        public void Render(CallerInfo caller) { }
+    }
+
+    /// <summary>
+    /// Turns a draw callback and a paint into a layer: on Render it hands the callback the caller's
+    /// canvas, the paint and the transformation, with the canvas set to that transformation.
+    /// </summary>
+    public class RenderingNode : ILayer
+    {
+        VaryingSKPaint FPaint;
+        Action<RenderInfo> FRender;
+        bool FEnabled;
+
+        public RectangleF? Bounds { get; set; }
+
+        public void Update(VaryingSKPaint paint, Action<RenderInfo> render, out ILayer output, bool enabled = true)
+        {
+            FPaint = paint;
+            FRender = render;
+            FEnabled = enabled;
+            output = this;
+        }
+
+        public void Render(CallerInfo caller)
+        {
+            if (!FEnabled || FRender == null || caller.Canvas == null)
+                return;
+            SKPaint paint = FPaint?.Paint ?? VaryingSKPaint.DefaultPaint;
+            if (caller.RenderInfoHack != null && caller.RenderInfoHack(paint) is SKPaint replaced)
+                paint = replaced;
+            var canvas = caller.Canvas;
+            canvas.Save();
+            try
+            {
+                canvas.SetMatrix(caller.Transformation);
+                FRender(new RenderInfo(canvas, paint, caller.Transformation, caller));
+            }
+            finally
+            {
+                canvas.Restore();
+            }
+        }
+
+        public bool Notify(INotification notification, CallerInfo caller) => false;
+    }
+
+    /// <summary>
+    /// Puts a rendering (and optionally a behavior) in place of the input layer's own.
+    /// </summary>
+    public class SetRendering : ILayer
+    {
+        ILayer FInput;
+        IRendering FRendering;
+
+        public void Update(ILayer input, IRendering rendering, out ILayer output)
+        {
+            FInput = input;
+            FRendering = rendering;
+            output = this;
+        }
+
+        public RectangleF? Bounds => FInput?.Bounds;
+        public void Render(CallerInfo caller) => (FRendering ?? FInput)?.Render(caller);
+        public bool Notify(INotification notification, CallerInfo caller) => FInput?.Notify(notification, caller) ?? false;
+    }
+
+    /// <summary>
+    /// Puts a behavior in place of the input layer's own handling of notifications.
+    /// </summary>
+    public class SetBehavior : ILayer
+    {
+        ILayer FInput;
+        IBehavior FBehavior;
+
+        public void Update(ILayer input, IBehavior behavior, out ILayer output)
+        {
+            FInput = input;
+            FBehavior = behavior;
+            output = this;
+        }
+
+        public RectangleF? Bounds => FInput?.Bounds;
+        public void Render(CallerInfo caller) => FInput?.Render(caller);
+        public bool Notify(INotification notification, CallerInfo caller) => (FBehavior ?? FInput)?.Notify(notification, caller) ?? false;
+    }
+
+    /// <summary>
+    /// A layer that renders with the input's own notification handling and a replaced render call.
+    /// </summary>
+    public class SetRender : ILayer
+    {
+        ILayer FInput;
+        Action<ILayer, CallerInfo> FRender;
+
+        public void Update(ILayer input, Action<ILayer, CallerInfo> render, out ILayer output)
+        {
+            FInput = input;
+            FRender = render;
+            output = this;
+        }
+
+        public RectangleF? Bounds => FInput?.Bounds;
+        public void Render(CallerInfo caller)
+        {
+            if (FRender != null)
+                FRender(FInput, caller);
+            else
+                FInput?.Render(caller);
+        }
+        public bool Notify(INotification notification, CallerInfo caller) => FInput?.Notify(notification, caller) ?? false;
+    }
+
+    /// <summary>
+    /// Draws the input layer with a transformation put before the caller's.
+    /// </summary>
+    public class TransformUpstream : ILayer
+    {
+        ILayer FInput;
+        SKMatrix FTransformation = SKMatrix.CreateIdentity();
+
+        public void Update(ILayer input, SKMatrix transformation, out ILayer output)
+        {
+            FInput = input;
+            FTransformation = transformation;
+            output = this;
+        }
+
+        CallerInfo Inner(CallerInfo caller) => caller.WithTransformation(FTransformation.PostConcat(caller.Transformation));
+
+        public RectangleF? Bounds
+        {
+            get
+            {
+                var b = FInput?.Bounds;
+                if (b == null)
+                    return null;
+                var r = b.Value;
+                var mapped = FTransformation.MapRect(Conversions.ToSKRect(ref r));
+                return Conversions.ToRectangleF(ref mapped);
+            }
+        }
+
+        public void Render(CallerInfo caller) => FInput?.Render(Inner(caller));
+        public bool Notify(INotification notification, CallerInfo caller) => FInput?.Notify(notification, Inner(caller)) ?? false;
+    }
+
+    /// <summary>
+    /// Replaces the caller's transformation by one that sets up a space over the viewport.
+    /// </summary>
+    public abstract class SetSpaceUpstreamBase : ILayer
+    {
+        protected ILayer FInput;
+
+        /// <summary>
+        /// The transformation from the space to pixels, as of the last render.
+        /// </summary>
+        public SKMatrix Transformation { get; protected set; } = SKMatrix.CreateIdentity();
+
+        protected abstract SKMatrix ComputeTransformation(CallerInfo caller);
+
+        CallerInfo Inner(CallerInfo caller)
+        {
+            Transformation = ComputeTransformation(caller);
+            return caller.WithTransformation(Transformation);
+        }
+
+        public RectangleF? Bounds => null;
+        public void Render(CallerInfo caller) => FInput?.Render(Inner(caller));
+        public bool Notify(INotification notification, CallerInfo caller) => FInput?.Notify(notification, Inner(caller)) ?? false;
+
+        /// <summary>
+        /// A space of the given units per pixel scale, with the origin at the anchor of the viewport.
+        /// </summary>
+        protected static SKMatrix Space(SKRect viewport, float scale, RectangleAnchor origin)
+        {
+            int i = (int)origin;
+            float x = viewport.Left + viewport.Width * (i % 3) * 0.5f;
+            float y = viewport.Top + viewport.Height * (i / 3) * 0.5f;
+            return new SKMatrix(scale, 0, x, 0, scale, y, 0, 0, 1);
+        }
+
+        public static SKMatrix GetTransformation(CommonSpace space, SKRect viewport)
+        {
+            switch (space)
+            {
+                case CommonSpace.Normalized:
+                    return Space(viewport, viewport.Width / 2f, RectangleAnchor.Center);
+                case CommonSpace.DIP:
+                    return Space(viewport, 100f * CallerInfo.DIPFactor, RectangleAnchor.Center);
+                case CommonSpace.DIPTopLeft:
+                    return Space(viewport, 100f * CallerInfo.DIPFactor, RectangleAnchor.TopLeft);
+                default:
+                    return Space(viewport, 1f, RectangleAnchor.TopLeft);
+            }
+        }
+    }
+
+    /// <summary>
+    /// WithinSpace: a space of a sizing and an origin.
+    /// </summary>
+    public class SetSpaceUpstream : SetSpaceUpstreamBase
+    {
+        Sizing FSizing;
+        float FWidth, FHeight;
+        RectangleAnchor FOrigin;
+
+        public void Update(ILayer input, out ILayer output, Sizing sizing = Sizing.ManualSize, float width = 0f, float height = 2f, RectangleAnchor origin = RectangleAnchor.Center)
+        {
+            FInput = input;
+            FSizing = sizing;
+            FWidth = width;
+            FHeight = height;
+            FOrigin = origin;
+            output = this;
+        }
+
+        protected override SKMatrix ComputeTransformation(CallerInfo caller)
+        {
+            var viewport = caller.ViewportBounds;
+            float scale;
+            switch (FSizing)
+            {
+                case Sizing.DIP:
+                    scale = 100f * CallerInfo.DIPFactor;
+                    break;
+                case Sizing.Pixels:
+                    scale = 1f;
+                    break;
+                default:
+                    var sx = FWidth > 0 ? viewport.Width / FWidth : float.MaxValue;
+                    var sy = FHeight > 0 ? viewport.Height / FHeight : float.MaxValue;
+                    scale = Math.Min(sx, sy);
+                    if (scale == float.MaxValue)
+                        scale = 1f;
+                    break;
+            }
+            return Space(viewport, scale, FOrigin);
+        }
+    }
+
+    /// <summary>
+    /// WithinCommonSpace: one of the common spaces.
+    /// </summary>
+    public class SetSpaceUpstream2 : SetSpaceUpstreamBase
+    {
+        CommonSpace FSpace;
+
+        public void Update(ILayer input, out ILayer output, CommonSpace space = CommonSpace.Normalized)
+        {
+            FInput = input;
+            FSpace = space;
+            output = this;
+        }
+
+        protected override SKMatrix ComputeTransformation(CallerInfo caller) => GetTransformation(FSpace, caller.ViewportBounds);
+    }
+
+    /// <summary>
+    /// Draws the layers in order; notifications go to the last drawn (topmost) first.
+    /// </summary>
+    public class SpectralGroup : ILayer
+    {
+        readonly List<ILayer> FLayers = new List<ILayer>();
+
+        public void Update(IEnumerable<ILayer> input, out ILayer output)
+        {
+            FLayers.Clear();
+            if (input != null)
+                foreach (var l in input)
+                    if (l != null)
+                        FLayers.Add(l);
+            output = this;
+        }
+
+        public RectangleF? Bounds
+        {
+            get
+            {
+                RectangleF? result = null;
+                foreach (var l in FLayers)
+                {
+                    var b = l.Bounds;
+                    if (b == null)
+                        continue;
+                    result = result == null ? b : RectangleF.Union(result.Value, b.Value);
+                }
+                return result;
+            }
+        }
+
+        public void Render(CallerInfo caller)
+        {
+            foreach (var l in FLayers)
+                l.Render(caller);
+        }
+
+        public bool Notify(INotification notification, CallerInfo caller)
+        {
+            for (int i = FLayers.Count - 1; i >= 0; i--)
+                if (FLayers[i].Notify(notification, caller))
+                    return true;
+            return false;
+        }
+    }
+
+    /// <summary>
+    /// A layer whose content is handed in later: it draws and notifies whatever was last set.
+    /// </summary>
+    public class DeferredLayer : ILayer, IDisposable
+    {
+        public ILayer Layer { get; set; }
+
+        public RectangleF? Bounds => Layer?.Bounds;
+        public void Render(CallerInfo caller) => Layer?.Render(caller);
+        public bool Notify(INotification notification, CallerInfo caller) => Layer?.Notify(notification, caller) ?? false;
+
+        public void Dispose()
+        {
+            (Layer as IDisposable)?.Dispose();
+            Layer = null;
+        }
+    }
+
+    /// <summary>
+    /// Records what a layer draws into a picture.
+    /// </summary>
+    public class PictureRecorder : IDisposable
+    {
+        SKPicture FPicture;
+
+        public SKPicture Update(ILayer layer, float width = 1920, float height = 1080)
+        {
+            FPicture?.Dispose();
+            using (var recorder = new SKPictureRecorder())
+            {
+                var bounds = layer?.Bounds is RectangleF b ? Conversions.ToSKRect(ref b) : SKRect.Create(width, height);
+                var canvas = recorder.BeginRecording(bounds);
+                layer?.Render(CallerInfo.InRenderer((int)bounds.Width, (int)bounds.Height, canvas, null));
+                FPicture = recorder.EndRecording();
+            }
+            return FPicture;
+        }
+
+        public void Dispose()
+        {
+            FPicture?.Dispose();
+            FPicture = null;
+        }
+    }
+
+    /// <summary>
+    /// Renders a layer into a raster image of the given size; mouse and keyboard are taken as given.
+    /// </summary>
+    public class OffScreenRenderer : IDisposable
+    {
+        SKSurface FSurface;
+        int FWidth, FHeight;
+
+        public SKImage Update(ILayer layer, object mouse, object keyboard, int width, int height)
+        {
+            width = Math.Max(1, width);
+            height = Math.Max(1, height);
+            if (FSurface == null || width != FWidth || height != FHeight)
+            {
+                FSurface?.Dispose();
+                FSurface = SKSurface.Create(new SKImageInfo(width, height, SKColorType.Rgba8888, SKAlphaType.Premul));
+                FWidth = width;
+                FHeight = height;
+            }
+            var canvas = FSurface.Canvas;
+            canvas.Clear(SKColors.Transparent);
+            layer?.Render(CallerInfo.InRenderer(width, height, canvas, null));
+            canvas.Flush();
+            return FSurface.Snapshot();
+        }
+
+        public void Dispose()
+        {
+            FSurface?.Dispose();
+            FSurface = null;
+        }
+    }
+
+    public static class Conversions
+    {
+        public static SKRect ToSKRect(ref RectangleF r) => new SKRect(r.Left, r.Top, r.Right, r.Bottom);
+        public static RectangleF ToRectangleF(ref SKRect r) => new RectangleF(r.Left, r.Top, r.Width, r.Height);
+        public static SKPoint AsSKPoint(ref Vector2 v) => new SKPoint(v.X, v.Y);
+        public static Vector2 AsVector2(ref SKPoint p) => new Vector2(p.X, p.Y);
+        public static SKColor ToSKColor(ref Color4 c) => new SKColor(ToByte(c.R), ToByte(c.G), ToByte(c.B), ToByte(c.A));
+        static byte ToByte(float f) => (byte)Math.Round(Math.Max(0f, Math.Min(1f, f)) * 255f);
+    }
+
+    public static class Helpers
+    {
+        public static void SafeDispose<T>(T disposable) where T : class
+        {
+            try
+            {
+                (disposable as IDisposable)?.Dispose();
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+        }
+    }
+
+    public static class CanvasExtensions
+    {
+        public static void DrawPoints(SKCanvas canvas, SKPointMode mode, IEnumerable<Vector2> points, SKPaint paint)
+        {
+            var list = new List<SKPoint>();
+            foreach (var p in points)
+                list.Add(new SKPoint(p.X, p.Y));
+            canvas.DrawPoints(mode, list.ToArray(), paint);
+        }
+    }
+}
