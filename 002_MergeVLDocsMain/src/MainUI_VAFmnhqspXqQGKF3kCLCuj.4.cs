@@ -10,7 +10,6 @@ using AnchorOps = _CoreLibBasics_._2D.RectangleAnchor._Operations_;
 using ForEachOps = _VL_Reactive_.Reactive.ForEach._Operations_;
 using SpreadOps = _VL_Collections_.Collections.Spread._Operations_;
 using SequenceOps = _VL_Collections_.Collections.Sequence._Operations_;
-using CollectionBuilders = VL.Core.CompilerServices.CollectionBuilders;
 
 namespace _MergeVLDocs_.Main
 {

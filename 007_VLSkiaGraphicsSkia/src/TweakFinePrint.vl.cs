@@ -11,7 +11,7 @@ using VL.Core.Import;
 using VL.Lib.Basics.Resources;
 using VL.Model;
 using static VL.AppServices.CompilationHelper;
-using static VL.AppServices.CompilerServices.Intrinsics;
+using VL.AppServices.CompilerServices.Intrinsics;
 
 namespace _VL_Skia_.Graphics.Skia
 {

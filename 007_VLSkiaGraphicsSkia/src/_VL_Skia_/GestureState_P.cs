@@ -12,7 +12,6 @@ using VL.Lib.IO.Notifications;
 using VL.Lib.Reactive;
 using Stride.Core.Mathematics;
 using VLObject = VL.Core.IVLObject;
-using ElementAttribute = VL.AppServices.CompilerServices.ElementAttribute;
 
 namespace _VL_Skia_ // VL.Skia.vl
 {

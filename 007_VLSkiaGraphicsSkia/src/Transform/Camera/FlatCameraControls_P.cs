@@ -6,7 +6,6 @@ using VL.Core.CompilerServices;
 using VL.Core.Import;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
-using ElementAttribute = VL.AppServices.CompilerServices.ElementAttribute;
 using NameAttribute = VL.Core.CompilerServices.NameAttribute;
 
 #pragma warning disable 219, 162

@@ -83,6 +83,32 @@ namespace VL.Skia
     }
 
     /// <summary>
+    /// Gives a notification's position in the space of a transformation (space to pixels): the
+    /// projection space position is in pixels, the world space position in the space's units.
+    /// </summary>
+    public class SpaceTransformer : INotificationSpaceTransformer
+    {
+        readonly SKMatrix FInverse;
+
+        public SpaceTransformer(SKMatrix transformation)
+        {
+            transformation.TryInvert(out FInverse);
+        }
+
+        public static INotification Transform(INotification notification, SKMatrix transformation)
+            => notification?.Transform(new SpaceTransformer(transformation));
+
+        public void TransformPosition(Vector2 positionInNormalizedProjectionSpace, Vector2 clientArea, out Vector2 positionInProjectionSpace, out Vector2 positionInWorldSpace)
+        {
+            var x = (positionInNormalizedProjectionSpace.X + 1f) * 0.5f * clientArea.X;
+            var y = (1f - positionInNormalizedProjectionSpace.Y) * 0.5f * clientArea.Y;
+            positionInProjectionSpace = new Vector2(x, y);
+            var world = FInverse.MapPoint(x, y);
+            positionInWorldSpace = new Vector2(world.X, world.Y);
+        }
+    }
+
+    /// <summary>
     /// What a rendering node's callback draws with.
     /// </summary>
     public class RenderInfo
@@ -300,7 +326,12 @@ namespace VL.Skia
         }
 
         public void Render(CallerInfo caller) => FInput?.Render(Inner(caller));
-        public bool Notify(INotification notification, CallerInfo caller) => FInput?.Notify(notification, Inner(caller)) ?? false;
+
+        public bool Notify(INotification notification, CallerInfo caller)
+        {
+            var inner = Inner(caller);
+            return FInput?.Notify(SpaceTransformer.Transform(notification, inner.Transformation), inner) ?? false;
+        }
     }
 
     /// <summary>
@@ -325,7 +356,12 @@ namespace VL.Skia
 
         public RectangleF? Bounds => null;
         public void Render(CallerInfo caller) => FInput?.Render(Inner(caller));
-        public bool Notify(INotification notification, CallerInfo caller) => FInput?.Notify(notification, Inner(caller)) ?? false;
+
+        public bool Notify(INotification notification, CallerInfo caller)
+        {
+            var inner = Inner(caller);
+            return FInput?.Notify(SpaceTransformer.Transform(notification, inner.Transformation), inner) ?? false;
+        }
 
         /// <summary>
         /// A space of the given units per pixel scale, with the origin at the anchor of the viewport.
@@ -441,7 +477,15 @@ namespace VL.Skia
                     var b = l.Bounds;
                     if (b == null)
                         continue;
-                    result = result == null ? b : RectangleF.Union(result.Value, b.Value);
+                    if (result == null)
+                    {
+                        result = b;
+                        continue;
+                    }
+                    var a = result.Value;
+                    var c = b.Value;
+                    RectangleF.Union(ref a, ref c, out var union);
+                    result = union;
                 }
                 return result;
             }

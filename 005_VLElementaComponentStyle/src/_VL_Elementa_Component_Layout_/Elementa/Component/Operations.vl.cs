@@ -18,7 +18,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component
     using System.Reactive.Linq;
     using System.Runtime.CompilerServices;
     using VL.Lang;
-    using static VL.Lang.PublicAPI;
+    using VL.Lang.PublicAPI;
     using _CoreLibBasics_.Primitive;
     using VL.Lib.Basics.Collections;
     using _VL_Elementa_Core_.Elementa.Core;

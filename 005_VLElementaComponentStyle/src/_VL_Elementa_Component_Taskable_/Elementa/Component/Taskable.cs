@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using VL.Core;
+using _VL_Elementa_Component_Taskable_.Elementa.Component.Taskable.Advanced;
 using VL.Core.CompilerServices;
 using VL.Lib.Collections;
 using IComponent_I = _VL_Elementa_Core_.Elementa.Component.IComponent_I;

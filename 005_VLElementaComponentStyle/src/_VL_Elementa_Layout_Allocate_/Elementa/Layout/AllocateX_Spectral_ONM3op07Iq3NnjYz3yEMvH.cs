@@ -16,7 +16,7 @@ using RuntimeExtensions;
 using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.CompilerServices.CollectionBuilders;
+using static VL.Core.CompilerServices.CollectionBuilders;
 using VL.Core.Diagnostics;
 using VL.Lib.Collections;
 using VL.Lib.Mathematics;

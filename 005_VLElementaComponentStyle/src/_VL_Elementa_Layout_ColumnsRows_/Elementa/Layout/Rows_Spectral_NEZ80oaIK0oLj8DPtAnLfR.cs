@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.CompilerServices.CollectionBuilders;
+using static VL.Core.CompilerServices.CollectionBuilders;
 using VL.Core.Diagnostics;
 using VL.Core.Import;
 using VL.Core.Reactive;

@@ -8,6 +8,7 @@ using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Mathematics;
+using VL.Lib.Collections;
 using _CoreLibBasics_._2D;
 using _VL_Collections_.Collections.Spread;
 using _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.Advanced;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lib.Collections.Spread.SpreadGenerators;
+using static VL.Lib.Collections.Spread.SpreadGenerators;
 using VL.Lib.Mathematics;
 using _CoreLibBasics_.Math.Adaptive;
 using _CoreLibBasics_.Primitive.Advanced.Adaptive;

@@ -391,7 +391,7 @@ namespace _VL_Editors_.Editors._3D.Internal
             var heldPlaneNode = heldPlane.GetValue(out var dragPlane);
             // When the ray misses the held plane, the switch below substitutes 0. The projected
             // and quantized distance is only used on a hit.
-            var RayIntersectsPlane = Stride.Core.Mathematics.CollisionHelper.RayIntersectsPlane(ref Ray_Out, ref dragPlane,             out var distance
+            var RayIntersectsPlane = Stride.Core.Mathematics.CollisionHelper.RayIntersectsPlane(ref Ray_Out, ref dragPlane,             out Stride.Core.Mathematics.Vector3 distance
             );
             // Projects the hit result onto the active axis, so only movement along that axis
             // counts. Example: a result of (0.4, 0.2, 0) with axis (1, 0, 0) gives 0.4, which is
@@ -439,7 +439,7 @@ namespace _VL_Editors_.Editors._3D.Internal
                 heldViewPlane = SPH_MMVTze7DDZUNRLtPyabjQT.SetValue(planeDrag, Out);
             }
             var heldViewPlaneNode = heldViewPlane.GetValue(out var viewPlane);
-            Stride.Core.Mathematics.CollisionHelper.RayIntersectsPlane(ref Ray_Out, ref viewPlane,                 out var viewHit
+            Stride.Core.Mathematics.CollisionHelper.RayIntersectsPlane(ref Ray_Out, ref viewPlane,                 out Stride.Core.Mathematics.Vector3 viewHit
             );
             // Quantizes the view hit with the same step on all three components.
             var default3 = new Stride.Core.Mathematics.Vector3(Step_Size_In, Step_Size_In, Step_Size_In);

@@ -17,7 +17,7 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component.Advanced
     using System.Reactive.Linq;
     using System.Reactive.Subjects;
     using VL.Lang;
-    using static VL.Lang.PublicAPI;
+    using VL.Lang.PublicAPI;
     using _CoreLibBasics_.Primitive;
     using VL.Lib.Basics.Collections;
 

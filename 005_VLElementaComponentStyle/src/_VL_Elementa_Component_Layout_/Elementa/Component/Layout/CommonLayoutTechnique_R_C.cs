@@ -6,7 +6,7 @@ using System.Linq;
 using System.Reactive;
 using System.Reactive.Linq;
 using VL.Lib.Basics.Resources;
-using static VL.Lib.Collections.Dictionary;
+using VL.Lib.Collections.Dictionary;
 using R = global::Stride.Core.Mathematics.RectangleF;
 using Elementa;
 using _VL_Elementa_Core_.Elementa.Core.Advanced;

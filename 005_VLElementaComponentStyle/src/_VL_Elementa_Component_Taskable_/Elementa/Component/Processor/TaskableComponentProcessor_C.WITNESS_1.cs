@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using Stride.Core.Mathematics;
 using VL.Lib.Basics.Resources;
 using VL.Core;
+using _VL_Elementa_Component_Taskable_.Elementa.Component.Taskable.Advanced;
 using VL.Core.Import;
 
 namespace _VL_Elementa_Component_Taskable_.Elementa.Component.Processor

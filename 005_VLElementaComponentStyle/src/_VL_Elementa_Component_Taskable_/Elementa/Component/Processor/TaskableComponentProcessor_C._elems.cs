@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Immutable;
 using VL.Core;
+using _VL_Elementa_Component_Taskable_.Elementa.Component.Taskable.Advanced;
 using VL.Core.CompilerServices;
 using VL.Lib.Collections;
 

@@ -179,7 +179,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Advanced
             return this;
         }
 
-        public static InitializeMachine_Kyibe3fpu0oOpwOGeNH0zB<T> Create<TWitness>(NodeContext Node_Context, [global::VL.Core.Pin(Name="StateRef")] out global::_CoreLibBasics_.Primitive.Reference_C<T> StateRef_Out)
+        public static InitializeMachine_Kyibe3fpu0oOpwOGeNH0zB<T> Create<TWitness>(NodeContext Node_Context, [global::VL.Core.Import.Pin(Name="StateRef")] out global::_CoreLibBasics_.Primitive.Reference_C<T> StateRef_Out)
                where TWitness : struct, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T>
         {
             return new InitializeMachine_Kyibe3fpu0oOpwOGeNH0zB<T>(Node_Context, NewIdentity()).__Create__<TWitness>(Node_Context, out StateRef_Out);
@@ -190,7 +190,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Advanced
         /// own sub-context. That reference is both returned on the StateRef pin and stored in this
         /// instance.
         /// </summary>
-        public InitializeMachine_Kyibe3fpu0oOpwOGeNH0zB<T> __Create__<TWitness>(NodeContext Node_Context, [global::VL.Core.Pin(Name="StateRef")] out global::_CoreLibBasics_.Primitive.Reference_C<T> StateRef_Out)
+        public InitializeMachine_Kyibe3fpu0oOpwOGeNH0zB<T> __Create__<TWitness>(NodeContext Node_Context, [global::VL.Core.Import.Pin(Name="StateRef")] out global::_CoreLibBasics_.Primitive.Reference_C<T> StateRef_Out)
                where TWitness : struct, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T>
         {
             RuntimeHelpers.EnsureSufficientExecutionStack();
@@ -207,7 +207,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Advanced
         /// back before the output is read. The returned State therefore already reflects the reset
         /// in the same call rather than one call later.
         /// </summary>
-        public InitializeMachine_Kyibe3fpu0oOpwOGeNH0zB<T> Update(bool Reset_In, Func<global::_CoreLibBasics_.Primitive.Reference_C<T>, T> GetDefaultState_In, [global::VL.Core.Pin(Name="State")] out T State_Out)
+        public InitializeMachine_Kyibe3fpu0oOpwOGeNH0zB<T> Update(bool Reset_In, Func<global::_CoreLibBasics_.Primitive.Reference_C<T>, T> GetDefaultState_In, [global::VL.Core.Import.Pin(Name="State")] out T State_Out)
         {
             var Node_Context = this.__GetContext__();
             var StateRef_Out_5NTyrpsxNeqPwWPc6vp9Ap = StateRef;
@@ -438,7 +438,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Advanced
         /// otherwise it passes Value through. Example: Value stays 5 and Input is 9; the call where
         /// Value first becomes 5 outputs 9, later calls output 5, and Force outputs 9 again.
         /// </summary>
-        public SetOnChange_OWcIxgLCwfoPFUbw4d7lBx<T> Update(T Value_In, T Input_In, bool Force_In, [global::VL.Core.Pin(Name="Output")] out T Output_Out)
+        public SetOnChange_OWcIxgLCwfoPFUbw4d7lBx<T> Update(T Value_In, T Input_In, bool Force_In, [global::VL.Core.Import.Pin(Name="Output")] out T Output_Out)
         {
             var Node_Context = this.__GetContext__();
             // The change detector has to run on every call, even when Force is set, so that it

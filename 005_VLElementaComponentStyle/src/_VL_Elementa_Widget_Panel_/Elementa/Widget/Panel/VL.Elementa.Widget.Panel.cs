@@ -13,14 +13,12 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel
     using VL.Lib.Containers;
     using VL.Lib.Compression;
     using VL.Lib.Texts;
-    using VL.Lib.System.Diagnostics;
     using VL.Lib.IO;
     using VL.Lib.Mathematics;
     using VL.Lib.Collections.TimeSeries;
     using VL.Lib.Basics.Imaging;
     using VL.Lib.Basics.Streams;
     using VL.Lib.Basics.Storage;
-    using VL.Lib.System;
     using VL.Lib.IO.Net;
     
     [System.Serializable]

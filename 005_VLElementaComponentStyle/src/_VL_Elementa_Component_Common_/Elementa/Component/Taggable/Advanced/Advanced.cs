@@ -37,10 +37,10 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component.Taggable.Advanced
         /// </summary>
         public MergeTaggableComponents_C Merge_(_VL_Elementa_Core_.Elementa.Component.IComponent_I Component_A_In, _VL_Elementa_Core_.Elementa.Component.IComponent_I Component_B_In, out _VL_Elementa_Core_.Elementa.Component.IComponent_I Output_Out)
         {
-            var Taggable_Spectral_C_CreateDefault_Result = global::_VL_Elementa_Component_Common_.Elementa.Component.Taggable.Taggable_Spectral_C.CreateDefault();
-            _CoreLibBasics_.Primitive.Object.Advanced._Operations_.CastAs<global::_VL_Elementa_Component_Common_.Elementa.Component.Taggable.Taggable_Spectral_C>(Component_A_In, Taggable_Spectral_C_CreateDefault_Result, out var Component_Out, out var Found_Out);
-            var Taggable_Spectral_C_CreateDefault_Result1 = global::_VL_Elementa_Component_Common_.Elementa.Component.Taggable.Taggable_Spectral_C.CreateDefault();
-            _CoreLibBasics_.Primitive.Object.Advanced._Operations_.CastAs<global::_VL_Elementa_Component_Common_.Elementa.Component.Taggable.Taggable_Spectral_C>(Component_B_In, Taggable_Spectral_C_CreateDefault_Result1, out var Component_Out1, out var Found_Out2);
+            var Taggable_Spectral_C_CreateDefault_Result = global::_VL_Elementa_Component_Common_.Elementa.Component.Taggable_Spectral_C.CreateDefault();
+            _CoreLibBasics_.Primitive.Object.Advanced._Operations_.CastAs<global::_VL_Elementa_Component_Common_.Elementa.Component.Taggable_Spectral_C>(Component_A_In, Taggable_Spectral_C_CreateDefault_Result, out var Component_Out, out var Found_Out);
+            var Taggable_Spectral_C_CreateDefault_Result1 = global::_VL_Elementa_Component_Common_.Elementa.Component.Taggable_Spectral_C.CreateDefault();
+            _CoreLibBasics_.Primitive.Object.Advanced._Operations_.CastAs<global::_VL_Elementa_Component_Common_.Elementa.Component.Taggable_Spectral_C>(Component_B_In, Taggable_Spectral_C_CreateDefault_Result1, out var Component_Out1, out var Found_Out2);
             Component_Out1.GetTags(out var Tags_Out);
             var Component_Out2 = Component_Out;
             foreach (var Item in Tags_Out)
@@ -105,9 +105,9 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component.Taggable.Advanced
     [ElementAttribute(TracingId = 194448u, DocumentId = "BVi7VB7VelzMOyn3KqIBel")]
     public static class _Operations_
     {
-        public static void GetTaggableComponent(System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Core_.Elementa.Component.IComponent_I> Components_In, out _VL_Elementa_Component_Common_.Elementa.Component.Taggable.Taggable_Spectral_C Component_Out, out bool Found_Out)
+        public static void GetTaggableComponent(System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Core_.Elementa.Component.IComponent_I> Components_In, out _VL_Elementa_Component_Common_.Elementa.Component.Taggable_Spectral_C Component_Out, out bool Found_Out)
         {
-            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<_VL_Elementa_Component_Common_.Elementa.Component.Taggable.Taggable_Spectral_C, _VL_Elementa_Component_Common_.Elementa.Component.Taggable.Advanced._Operations_.__WITNESS__>(Components_In, out var Component_Out1, out var Found_Out1);
+            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<_VL_Elementa_Component_Common_.Elementa.Component.Taggable_Spectral_C, _VL_Elementa_Component_Common_.Elementa.Component.Taggable.Advanced._Operations_.__WITNESS__>(Components_In, out var Component_Out1, out var Found_Out1);
             Component_Out = Component_Out1;
             Found_Out = Found_Out1;
         }
@@ -118,7 +118,7 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component.Taggable.Advanced
         /// </summary>
         public static void GetTaggableComponentTags(System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Core_.Elementa.Component.IComponent_I> Components_In, out System.Collections.Immutable.ImmutableHashSet<object> Tags_Out, out bool Found_Out)
         {
-            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<_VL_Elementa_Component_Common_.Elementa.Component.Taggable.Taggable_Spectral_C, _VL_Elementa_Component_Common_.Elementa.Component.Taggable.Advanced._Operations_.__WITNESS__>(Components_In, out var Component_Out, out var Found_Out1);
+            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<_VL_Elementa_Component_Common_.Elementa.Component.Taggable_Spectral_C, _VL_Elementa_Component_Common_.Elementa.Component.Taggable.Advanced._Operations_.__WITNESS__>(Components_In, out var Component_Out, out var Found_Out1);
             Component_Out.GetTags(out var Tags_Out1);
             Tags_Out = Tags_Out1;
             Found_Out = Found_Out1;
@@ -138,9 +138,9 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component.Taggable.Advanced
 
         private struct __WITNESS__ : _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<Taggable_Spectral_C>
         {
-            public void CreateDefault(out global::_VL_Elementa_Component_Common_.Elementa.Component.Taggable.Taggable_Spectral_C Output_Out)
+            public void CreateDefault(out global::_VL_Elementa_Component_Common_.Elementa.Component.Taggable_Spectral_C Output_Out)
             {
-                var __local_witness_0 = _VL_Elementa_Component_Common_.Elementa.Component.Taggable.Taggable_Spectral_C.CreateDefault();
+                var __local_witness_0 = _VL_Elementa_Component_Common_.Elementa.Component.Taggable_Spectral_C.CreateDefault();
                 Output_Out = __local_witness_0;
             }
         }

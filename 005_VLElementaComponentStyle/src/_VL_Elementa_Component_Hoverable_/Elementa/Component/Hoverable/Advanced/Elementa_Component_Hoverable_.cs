@@ -110,19 +110,19 @@ namespace _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advance
 		/// Hoverable_C) pair.
 		/// </summary>
 		struct __WITNESS__ : 
-			_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<System.ValueTuple<bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced.Hoverable_C>>, 
-			_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced.Hoverable_C>, 
+			_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<System.ValueTuple<bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>>, 
+			_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, 
 			_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<bool>
 		{
-			public void CreateDefault(out System.ValueTuple<bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced.Hoverable_C> CreateDefaultResult )
+			public void CreateDefault(out System.ValueTuple<bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C> CreateDefaultResult )
 			{
-				CreateDefaultResult = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<System.Boolean, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced.Hoverable_C, __WITNESS__>();
+				CreateDefaultResult = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<System.Boolean, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, __WITNESS__>();
 				return ;
 			}
 			
-			public void CreateDefault(out _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced.Hoverable_C CreateDefaultResult )
+			public void CreateDefault(out _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C CreateDefaultResult )
 			{
-				CreateDefaultResult = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced.Hoverable_C.CreateDefault();
+				CreateDefaultResult = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
 				return ;
 			}
 			
@@ -137,9 +137,9 @@ namespace _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advance
 	[VL.Core.ElementAttribute(TracingId = 204418u, DocumentId = "JXGyX6dyLqrP9OPKsLBRCH")]
 	public static class _Operations_
 	{
-		public static void GetHoverableComponent(System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Elementa_Core_.Elementa.Component.IComponent_I> Input_In, [System.Runtime.InteropServices.OutAttribute()] out _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced.Hoverable_C Output_Out, [System.Runtime.InteropServices.OutAttribute()] out System.Boolean Found_Out)
+		public static void GetHoverableComponent(System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Elementa_Core_.Elementa.Component.IComponent_I> Input_In, [System.Runtime.InteropServices.OutAttribute()] out _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C Output_Out, [System.Runtime.InteropServices.OutAttribute()] out System.Boolean Found_Out)
 		{
-			_VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced.Hoverable_C, _Operations_.__WITNESS__>(Input_In, out _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced.Hoverable_C Output_OutResult, out System.Boolean Found_OutResult);
+			_VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, _Operations_.__WITNESS__>(Input_In, out _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C Output_OutResult, out System.Boolean Found_OutResult);
 			Output_Out = Output_OutResult;
 			Found_Out = Found_OutResult;
 			return ;
@@ -147,7 +147,7 @@ namespace _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advance
 		
 		public static void GetHoverableComponentValue(System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Elementa_Core_.Elementa.Component.IComponent_I> Components_In, [System.Runtime.InteropServices.OutAttribute()] out System.Boolean Hovered_Out, [System.Runtime.InteropServices.OutAttribute()] out System.Boolean Found_Out)
 		{
-			_VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced.Hoverable_C, _Operations_.__WITNESS__>(Components_In, out _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced.Hoverable_C HoverableComponent, out System.Boolean Found);
+			_VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, _Operations_.__WITNESS__>(Components_In, out _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C HoverableComponent, out System.Boolean Found);
 			// GetHovered is called whether or not the component was found, so a missing
 			// component's Hovered is read from whatever the lookup returns in Output.
 			HoverableComponent.GetHovered(out System.Boolean Hovered);
@@ -158,7 +158,7 @@ namespace _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advance
 		
 		public static void SetHoverableComponentValue(System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Elementa_Core_.Elementa.Component.IComponent_I> Components_In, System.Boolean Hovered_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("True", false)] System.Boolean Apply_In, [System.Runtime.InteropServices.OutAttribute()] out System.Boolean Found_Out)
 		{
-			_VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced.Hoverable_C, _Operations_.__WITNESS__>(Components_In, out _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced.Hoverable_C HoverableComponent, out System.Boolean Found);
+			_VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, _Operations_.__WITNESS__>(Components_In, out _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C HoverableComponent, out System.Boolean Found);
 			// When Apply is false nothing is written and only Found is reported; Apply defaults to
 			// true.
 			if ((Apply_In))
@@ -171,9 +171,9 @@ namespace _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advance
 			return ;
 		}
 		
-		public static void GetHoverableComponent_IElementum(_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Input_In, [System.Runtime.InteropServices.OutAttribute()] out _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced.Hoverable_C Output_Out, [System.Runtime.InteropServices.OutAttribute()] out System.Boolean Found_Out)
+		public static void GetHoverableComponent_IElementum(_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Input_In, [System.Runtime.InteropServices.OutAttribute()] out _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C Output_Out, [System.Runtime.InteropServices.OutAttribute()] out System.Boolean Found_Out)
 		{
-			_VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent_Elementum<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced.Hoverable_C, _Operations_.__WITNESS__>(Input_In, out _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced.Hoverable_C Output_OutResult, out System.Boolean Found_OutResult);
+			_VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent_Elementum<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, _Operations_.__WITNESS__>(Input_In, out _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C Output_OutResult, out System.Boolean Found_OutResult);
 			Output_Out = Output_OutResult;
 			Found_Out = Found_OutResult;
 			return ;
@@ -182,11 +182,11 @@ namespace _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advance
 		/// Tells the shared GetComponent operations to use Hoverable_C.CreateDefault as the default
 		/// component.
 		/// </summary>
-		struct __WITNESS__ : _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced.Hoverable_C>
+		struct __WITNESS__ : _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>
 		{
-			public void CreateDefault(out _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced.Hoverable_C CreateDefaultResult )
+			public void CreateDefault(out _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C CreateDefaultResult )
 			{
-				CreateDefaultResult = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced.Hoverable_C.CreateDefault();
+				CreateDefaultResult = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
 				return ;
 			}
 		}

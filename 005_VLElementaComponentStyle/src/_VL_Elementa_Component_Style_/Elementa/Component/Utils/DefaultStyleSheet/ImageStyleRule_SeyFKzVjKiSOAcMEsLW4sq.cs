@@ -26,7 +26,7 @@ using _VL_Skia_.Graphics.Skia.View;
 using _VL_Skia_.Graphics.Skia.SkiaPaint.Advanced;
 using _VL_Skia_.Graphics.Skia.Skottie;
 using _VL_Skia_.Graphics.Skia.SkSL;
-using static VL.Core.Import;
+using VL.Core.Import;
 
 #pragma warning disable 219, 162
 

@@ -54,7 +54,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
 		/// GetSnappers produced.
 		/// </summary>
 		[VL.Core.ElementAttribute(TracingId = 293622u, DocumentId = "Ghs4TvOSLMELMlUPeJII2H", PersistentId = "Mr9sBRiplkHLESDQsm9ohs")]
-		public System.Collections.Generic.IEnumerable<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Snapper_C> Snappers;
+		public System.Collections.Generic.IEnumerable<_VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced.Snapper_C> Snappers;
 
 		/// <summary>
 		/// Guides processor from the last Update. It is only asked for guides when
@@ -101,7 +101,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
 		, _VL_Elementa_Component_Selectable_.Elementa.Component.Processor.SelectableComponentProcessor_C __slot_GGRsu5laZERQHd9ot4eFix = default(_VL_Elementa_Component_Selectable_.Elementa.Component.Processor.SelectableComponentProcessor_C)
 		, bool __slot_Ak113pttxpIMdIwRe06WDp = default(bool)
 		, bool __slot_NYsdly0JG8vNeytRPrl3b3 = default(bool)
-		, System.Collections.Generic.IEnumerable<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Snapper_C> Snappers = default(System.Collections.Generic.IEnumerable<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Snapper_C>)
+		, System.Collections.Generic.IEnumerable<_VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced.Snapper_C> Snappers = default(System.Collections.Generic.IEnumerable<_VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced.Snapper_C>)
 		, _VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesComponentProcessor_C GuidesProcessor = default(_VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesComponentProcessor_C)
 		, bool GuidesProcessor_Found = default(bool)
 		, SnapperProvider_C.If_1 __if_ShRaIvJ3LhiLzswJZxIaLP = default(SnapperProvider_C.If_1)
@@ -132,7 +132,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
 		/// </summary>
 		protected override global::VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
 		{
-			return __WITH__(global::VL.Core.CompilationHelper.GetValueOrExisting<float>(values, "__slot_IMsgNo6Aiw8MByFlo0x5GM", ref this.__slot_IMsgNo6Aiw8MByFlo0x5GM), global::VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "__slot_TspSDMh2vxGQEl5yLLqWoo", ref this.__slot_TspSDMh2vxGQEl5yLLqWoo), global::VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Selectable_.Elementa.Component.Processor.SelectableComponentProcessor_C>(values, "__slot_GGRsu5laZERQHd9ot4eFix", ref this.__slot_GGRsu5laZERQHd9ot4eFix), global::VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "__slot_Ak113pttxpIMdIwRe06WDp", ref this.__slot_Ak113pttxpIMdIwRe06WDp), global::VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "__slot_NYsdly0JG8vNeytRPrl3b3", ref this.__slot_NYsdly0JG8vNeytRPrl3b3), global::VL.Core.CompilationHelper.GetValueOrExisting<System.Collections.Generic.IEnumerable<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Snapper_C>>(values, "Snappers", ref this.Snappers), global::VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesComponentProcessor_C>(values, "GuidesProcessor", ref this.GuidesProcessor), global::VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "GuidesProcessor_Found", ref this.GuidesProcessor_Found), global::VL.Core.CompilationHelper.GetValueOrExisting<SnapperProvider_C.If_1>(values, "__if_ShRaIvJ3LhiLzswJZxIaLP", ref this.__if_ShRaIvJ3LhiLzswJZxIaLP), global::VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.GetTransformationComponent_IElementum_Q8rHYViBFZxP2je6mkoBJp>(values, "GetTransformationComponent__IElementum__IgzlVNU0nqiDjkb2QavtME", ref this.GetTransformationComponent__IElementum__IgnqBRF2ngmNlge8RmwfZW), global::VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Runtime.ImmutableLifetimeManager>(values, "__loop_TrI2YEwe41HMlDwSnCv7iN", ref this.__loop_TrI2YEwe41HMlDwSnCv7iN), global::VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<VL.Skia.ILayer>>(values, "__splicer_TZlvCWLZAyDM7zeoq4FgoY", ref this.__splicer_TZlvCWLZAyDM7zeoq4FgoY), global::VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Group_Spectral_R3dTESX62CMMHp8R1KPp2g>(values, "Group__Spectral__Lzt1XDzQXBGRhxA0JhkNvA", ref this.Group__Spectral__Lzu8HRxXEJONbmV1PriUfN));
+			return __WITH__(global::VL.Core.CompilationHelper.GetValueOrExisting<float>(values, "__slot_IMsgNo6Aiw8MByFlo0x5GM", ref this.__slot_IMsgNo6Aiw8MByFlo0x5GM), global::VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "__slot_TspSDMh2vxGQEl5yLLqWoo", ref this.__slot_TspSDMh2vxGQEl5yLLqWoo), global::VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Selectable_.Elementa.Component.Processor.SelectableComponentProcessor_C>(values, "__slot_GGRsu5laZERQHd9ot4eFix", ref this.__slot_GGRsu5laZERQHd9ot4eFix), global::VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "__slot_Ak113pttxpIMdIwRe06WDp", ref this.__slot_Ak113pttxpIMdIwRe06WDp), global::VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "__slot_NYsdly0JG8vNeytRPrl3b3", ref this.__slot_NYsdly0JG8vNeytRPrl3b3), global::VL.Core.CompilationHelper.GetValueOrExisting<System.Collections.Generic.IEnumerable<_VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced.Snapper_C>>(values, "Snappers", ref this.Snappers), global::VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesComponentProcessor_C>(values, "GuidesProcessor", ref this.GuidesProcessor), global::VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "GuidesProcessor_Found", ref this.GuidesProcessor_Found), global::VL.Core.CompilationHelper.GetValueOrExisting<SnapperProvider_C.If_1>(values, "__if_ShRaIvJ3LhiLzswJZxIaLP", ref this.__if_ShRaIvJ3LhiLzswJZxIaLP), global::VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.GetTransformationComponent_IElementum_Q8rHYViBFZxP2je6mkoBJp>(values, "GetTransformationComponent__IElementum__IgzlVNU0nqiDjkb2QavtME", ref this.GetTransformationComponent__IElementum__IgnqBRF2ngmNlge8RmwfZW), global::VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Runtime.ImmutableLifetimeManager>(values, "__loop_TrI2YEwe41HMlDwSnCv7iN", ref this.__loop_TrI2YEwe41HMlDwSnCv7iN), global::VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<VL.Skia.ILayer>>(values, "__splicer_TZlvCWLZAyDM7zeoq4FgoY", ref this.__splicer_TZlvCWLZAyDM7zeoq4FgoY), global::VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Group_Spectral_R3dTESX62CMMHp8R1KPp2g>(values, "Group__Spectral__Lzt1XDzQXBGRhxA0JhkNvA", ref this.Group__Spectral__Lzu8HRxXEJONbmV1PriUfN));
 		}
 		
 		/// <summary>
@@ -140,7 +140,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
 		/// or value, and otherwise returns this. A NaN snap distance always compares unequal, so it
 		/// always yields a new instance. In a mutable context, overwrites the fields in place.
 		/// </summary>
-		internal SnapperProvider_C __WITH__(float __slot_IMsgNo6Aiw8MByFlo0x5GM, bool __slot_TspSDMh2vxGQEl5yLLqWoo, _VL_Elementa_Component_Selectable_.Elementa.Component.Processor.SelectableComponentProcessor_C __slot_GGRsu5laZERQHd9ot4eFix, bool __slot_Ak113pttxpIMdIwRe06WDp, bool __slot_NYsdly0JG8vNeytRPrl3b3, System.Collections.Generic.IEnumerable<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Snapper_C> Snappers, _VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesComponentProcessor_C GuidesProcessor, bool GuidesProcessor_Found, SnapperProvider_C.If_1 __if_ShRaIvJ3LhiLzswJZxIaLP, _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.GetTransformationComponent_IElementum_Q8rHYViBFZxP2je6mkoBJp GetTransformationComponent__IElementum__IgnqBRF2ngmNlge8RmwfZW, VL.Lib.Runtime.ImmutableLifetimeManager __loop_TrI2YEwe41HMlDwSnCv7iN, VL.Lib.Collections.Spread<VL.Skia.ILayer> __splicer_TZlvCWLZAyDM7zeoq4FgoY, _VL_Skia_.Graphics.Skia.Group_Spectral_R3dTESX62CMMHp8R1KPp2g Group__Spectral__Lzu8HRxXEJONbmV1PriUfN)
+		internal SnapperProvider_C __WITH__(float __slot_IMsgNo6Aiw8MByFlo0x5GM, bool __slot_TspSDMh2vxGQEl5yLLqWoo, _VL_Elementa_Component_Selectable_.Elementa.Component.Processor.SelectableComponentProcessor_C __slot_GGRsu5laZERQHd9ot4eFix, bool __slot_Ak113pttxpIMdIwRe06WDp, bool __slot_NYsdly0JG8vNeytRPrl3b3, System.Collections.Generic.IEnumerable<_VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced.Snapper_C> Snappers, _VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesComponentProcessor_C GuidesProcessor, bool GuidesProcessor_Found, SnapperProvider_C.If_1 __if_ShRaIvJ3LhiLzswJZxIaLP, _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.GetTransformationComponent_IElementum_Q8rHYViBFZxP2je6mkoBJp GetTransformationComponent__IElementum__IgnqBRF2ngmNlge8RmwfZW, VL.Lib.Runtime.ImmutableLifetimeManager __loop_TrI2YEwe41HMlDwSnCv7iN, VL.Lib.Collections.Spread<VL.Skia.ILayer> __splicer_TZlvCWLZAyDM7zeoq4FgoY, _VL_Skia_.Graphics.Skia.Group_Spectral_R3dTESX62CMMHp8R1KPp2g Group__Spectral__Lzu8HRxXEJONbmV1PriUfN)
 		{
 			if (base.__GetContext__().IsImmutable)
 			{
@@ -197,7 +197,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
 			this.__slot_GGRsu5laZERQHd9ot4eFix = default(_VL_Elementa_Component_Selectable_.Elementa.Component.Processor.SelectableComponentProcessor_C);
 			this.__slot_Ak113pttxpIMdIwRe06WDp = default(bool);
 			this.__slot_NYsdly0JG8vNeytRPrl3b3 = default(bool);
-			this.Snappers = _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Snapper_C>();
+			this.Snappers = _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<_VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced.Snapper_C>();
 			this.GuidesProcessor = default(_VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesComponentProcessor_C);
 			this.GuidesProcessor_Found = default(bool);
 			this.__if_ShRaIvJ3LhiLzswJZxIaLP = default(SnapperProvider_C.If_1);
@@ -244,7 +244,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
 		/// is produced and passed to the active-snapper choice. When snapping is off, returns an
 		/// empty sequence.
 		/// </summary>
-		public SnapperProvider_C GetSnappers([global::VL.Core.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Start_Transformation_In, [global::VL.Core.CompilerServices.SerializedDefaultValueAttribute("False", false)] bool TranslatingDScaling_In, [global::VL.Core.CompilerServices.SerializedDefaultValueAttribute("False, False, False, False", false)] VL.Lib.Collections.Spread<bool> Active_Handlers_In, _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum_In, global::System.Func<Stride.Core.Mathematics.RectangleF, Stride.Core.Mathematics.RectangleF> Transformed_Rectangle_Before_Snapping_In, out System.Collections.Generic.IEnumerable<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Snapper_C> Snappers_Out)
+		public SnapperProvider_C GetSnappers([global::VL.Core.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Start_Transformation_In, [global::VL.Core.CompilerServices.SerializedDefaultValueAttribute("False", false)] bool TranslatingDScaling_In, [global::VL.Core.CompilerServices.SerializedDefaultValueAttribute("False, False, False, False", false)] VL.Lib.Collections.Spread<bool> Active_Handlers_In, _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum_In, global::System.Func<Stride.Core.Mathematics.RectangleF, Stride.Core.Mathematics.RectangleF> Transformed_Rectangle_Before_Snapping_In, out System.Collections.Generic.IEnumerable<_VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced.Snapper_C> Snappers_Out)
 		{
 			var _bool = __slot_TspSDMh2vxGQEl5yLLqWoo;
 			var _float = __slot_IMsgNo6Aiw8MByFlo0x5GM;
@@ -289,12 +289,12 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
 					// The active-snapper chooser is created once with the branch state and then
 					// kept across calls, because it holds state between frames.
 					var __SomeSnappers = ActiveSnapperFromMultiple_SMAyfN5VT5kP2ectmaq7YU.Create(base.__GetContext__().CreateSubContext("Ghs4TvOSLMELMlUPeJII2H", "DUXaj4M0TPWCr02YHbxtTg", 291035u, typeof(__WITNESS__)));
-					__if_ShRaIvJ3LhiLzswJZxIaLP = new SnapperProvider_C.If_1(base.__GetContext__(), global::VL.Core.VLObject.NewIdentity(), _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.CreateDefault<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C>(), __SomeSnappers, null, _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R>(), null);
+					__if_ShRaIvJ3LhiLzswJZxIaLP = new SnapperProvider_C.If_1(base.__GetContext__(), global::VL.Core.VLObject.NewIdentity(), _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.CreateDefault<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C>(), __SomeSnappers, null, _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R>(), null);
 				}
 				
 				// The previous frame's entries are dropped first, so the list only ever holds
 				// entries from this call.
-				_VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.Clear<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C>(__if_ShRaIvJ3LhiLzswJZxIaLP.Snappers, out var Cleared_Snappers);
+				_VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.Clear<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C>(__if_ShRaIvJ3LhiLzswJZxIaLP.Snappers, out var Cleared_Snappers);
 				// Starts the source set with just the transformed element. A HashSet means an
 				// element that is also selected is counted once after the union.
 				_VL_Collections_.Collections.HashSet._Operations_.FromValue<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>(Elementum_In, out var Filtered_Elements);
@@ -457,10 +457,10 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
 						// list was cleared above.
 						if (_Transformation_Changed_Out_1_1)
 						{
-							_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.ComputeSnappers_NHoqL44vlxQNJe7BqlLw5o ComputeSnappers_LFoQiRVW0m9MNRCZw7jcz9;
+							_VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced.ComputeSnappers_NHoqL44vlxQNJe7BqlLw5o ComputeSnappers_LFoQiRVW0m9MNRCZw7jcz9;
 							if (__if_H9467IlVDkgPdGAiqzAfWf == null)
 							{
-								var __ComputeSnappers_LFoQiRVW0m9MNRCZw7jcz9 = _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.ComputeSnappers_NHoqL44vlxQNJe7BqlLw5o.Create(base.__GetContext__().CreateSubContext("Ghs4TvOSLMELMlUPeJII2H", "LFsFmFPU3m4NDUMHb3nqq7", 291293u, typeof(__WITNESS__)));
+								var __ComputeSnappers_LFoQiRVW0m9MNRCZw7jcz9 = _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced.ComputeSnappers_NHoqL44vlxQNJe7BqlLw5o.Create(base.__GetContext__().CreateSubContext("Ghs4TvOSLMELMlUPeJII2H", "LFsFmFPU3m4NDUMHb3nqq7", 291293u, typeof(__WITNESS__)));
 								__if_H9467IlVDkgPdGAiqzAfWf = new SnapperProvider_C.If_3(base.__GetContext__(), global::VL.Core.VLObject.NewIdentity(), __ComputeSnappers_LFoQiRVW0m9MNRCZw7jcz9);
 							}
 							
@@ -473,7 +473,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
 							ComputeSnappers_LFoQiRVW0m9MNRCZw7jcz9 = __if_H9467IlVDkgPdGAiqzAfWf.ComputeSnappers_LFoQiRVW0m9MNRCZw7jcz9.Update(Transformation_Out_1, Start_Transformation_In, TranslatingDScaling_In, Active_Handlers_In, Transformed_Rectangle_Before_Snapping_In, Filtered_Guides_1_forResult_c, Filtered_Guides_2_forResult_c, _float, Snapper_Filter, __bool_1, out var Transformation_Output, out var Filtered_Snapper_List_Out, out var Available_Snapper_List_Out);
 							__if_H9467IlVDkgPdGAiqzAfWf.ComputeSnappers_LFoQiRVW0m9MNRCZw7jcz9 = ComputeSnappers_LFoQiRVW0m9MNRCZw7jcz9;
 							
-							_VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.Add<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C>(builder_c, Transformation_Output, out var Snappers_1);
+							_VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.Add<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C>(builder_c, Transformation_Output, out var Snappers_1);
 							builder_c = Snappers_1;
 							
 							__forEach_I7GSbdShS40O0VeEs81Hz2.__if_H9467IlVDkgPdGAiqzAfWf = __if_H9467IlVDkgPdGAiqzAfWf;
@@ -492,7 +492,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
 					__if_ShRaIvJ3LhiLzswJZxIaLP.__loop_I7GSbdShS40O0VeEs81Hz2 = _result;
 				}
 				__if_ShRaIvJ3LhiLzswJZxIaLP.Snappers = builder_c;
-				System.Collections.Generic.IEnumerable<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C> _result__ = builder_c;
+				System.Collections.Generic.IEnumerable<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C> _result__ = builder_c;
 				
 				// Picks the active snapper from all entries. Its output is then concatenated ahead
 				// of the available ones below.
@@ -501,7 +501,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
 				
 				// Output order is the active snapper first and then the available snappers.
 				// Consumers that take the first item get the active one.
-				_VL_Collections_.Collections.Sequence._Operations_.Concat<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Snapper_C>(Output_Out, Available_Out, out var __Snappers);
+				_VL_Collections_.Collections.Sequence._Operations_.Concat<_VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced.Snapper_C>(Output_Out, Available_Out, out var __Snappers);
 				
 				this.__if_ShRaIvJ3LhiLzswJZxIaLP = __if_ShRaIvJ3LhiLzswJZxIaLP;
 				Snappers_Out = __Snappers;
@@ -512,7 +512,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
 				
 				// Snapping off gives an empty sequence, and that empty sequence also becomes what
 				// GetLayer draws.
-				Snappers_Out = _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Snapper_C>();
+				Snappers_Out = _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<_VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced.Snapper_C>();
 			}
 			
 			this.Snappers = Snappers_Out;
@@ -595,7 +595,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
 			this.__slot_GGRsu5laZERQHd9ot4eFix = default(_VL_Elementa_Component_Selectable_.Elementa.Component.Processor.SelectableComponentProcessor_C);
 			this.__slot_Ak113pttxpIMdIwRe06WDp = default(bool);
 			this.__slot_NYsdly0JG8vNeytRPrl3b3 = default(bool);
-			this.Snappers = _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Snapper_C>();
+			this.Snappers = _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<_VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced.Snapper_C>();
 			this.GuidesProcessor = default(_VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesComponentProcessor_C);
 			this.GuidesProcessor_Found = default(bool);
 			this.__if_ShRaIvJ3LhiLzswJZxIaLP = default(SnapperProvider_C.If_1);
@@ -643,7 +643,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
 			/// it holds the last frame's entries.
 			/// </summary>
 			[global::VL.Core.ElementAttribute(TracingId = 291030u, DocumentId = "Ghs4TvOSLMELMlUPeJII2H", PersistentId = "RI5SJVJCBAjNbMiTlnIGij")]
-			public global::VL.Lib.Collections.SpreadBuilder<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C> Snappers;
+			public global::VL.Lib.Collections.SpreadBuilder<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C> Snappers;
 
 			[global::VL.Core.ElementAttribute(TracingId = 291035u, DocumentId = "Ghs4TvOSLMELMlUPeJII2H", PersistentId = "DUXaj4M0TPWCr02YHbxtTg", IsManaged = true, IsAutoGenerated = true)]
 			public ActiveSnapperFromMultiple_SMAyfN5VT5kP2ectmaq7YU ActiveSnapperFromMultiple_DUAzp3R7ARWPc19NPspmLj;
@@ -662,7 +662,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
 			
 			
 			public If_1(global::VL.Core.NodeContext __context__, uint __identity__
-			, global::VL.Lib.Collections.SpreadBuilder<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C> Snappers = default(global::VL.Lib.Collections.SpreadBuilder<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C>)
+			, global::VL.Lib.Collections.SpreadBuilder<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C> Snappers = default(global::VL.Lib.Collections.SpreadBuilder<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C>)
 			, ActiveSnapperFromMultiple_SMAyfN5VT5kP2ectmaq7YU ActiveSnapperFromMultiple_DUAzp3R7ARWPc19NPspmLj = default(ActiveSnapperFromMultiple_SMAyfN5VT5kP2ectmaq7YU)
 			, global::VL.Lib.Runtime.ImmutableLifetimeManager __loop_I7GSbdShS40O0VeEs81Hz2 = default(global::VL.Lib.Runtime.ImmutableLifetimeManager)
 			, VL.Lib.Collections.Spread<_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R> __splicer_PZMytSGGcsAQLUVDasYZ8C = default(VL.Lib.Collections.Spread<_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R>)
@@ -680,14 +680,14 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
 			
 			protected override global::VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
 			{
-				return __WITH__(global::VL.Core.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.SpreadBuilder<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C>>(values, "Snappers", ref this.Snappers), global::VL.Core.CompilationHelper.GetValueOrExisting<ActiveSnapperFromMultiple_SMAyfN5VT5kP2ectmaq7YU>(values, "ActiveSnapperFromMultiple_DUXaj4M0TPWCr02YHbxtTg", ref this.ActiveSnapperFromMultiple_DUAzp3R7ARWPc19NPspmLj), global::VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Runtime.ImmutableLifetimeManager>(values, "__loop_I7GSbdShS40O0VeEs81Hz2", ref this.__loop_I7GSbdShS40O0VeEs81Hz2), global::VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R>>(values, "__splicer_PZMytSGGcsAQLUVDasYZ8C", ref this.__splicer_PZMytSGGcsAQLUVDasYZ8C), global::VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R>>(values, "__splicer_UJEZ8ToH4c9O5QeWkiHeiT", ref this.__splicer_UJEZ8ToH4c9O5QeWkiHeiT), global::VL.Core.CompilationHelper.GetValueOrExisting<SnapperProvider_C.If_4>(values, "__if_L4HaantMHyAMz9AOMjwkyl", ref this.__if_L4HaantMHyAMz9AOMjwkyl));
+				return __WITH__(global::VL.Core.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.SpreadBuilder<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C>>(values, "Snappers", ref this.Snappers), global::VL.Core.CompilationHelper.GetValueOrExisting<ActiveSnapperFromMultiple_SMAyfN5VT5kP2ectmaq7YU>(values, "ActiveSnapperFromMultiple_DUXaj4M0TPWCr02YHbxtTg", ref this.ActiveSnapperFromMultiple_DUAzp3R7ARWPc19NPspmLj), global::VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Runtime.ImmutableLifetimeManager>(values, "__loop_I7GSbdShS40O0VeEs81Hz2", ref this.__loop_I7GSbdShS40O0VeEs81Hz2), global::VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R>>(values, "__splicer_PZMytSGGcsAQLUVDasYZ8C", ref this.__splicer_PZMytSGGcsAQLUVDasYZ8C), global::VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R>>(values, "__splicer_UJEZ8ToH4c9O5QeWkiHeiT", ref this.__splicer_UJEZ8ToH4c9O5QeWkiHeiT), global::VL.Core.CompilationHelper.GetValueOrExisting<SnapperProvider_C.If_4>(values, "__if_L4HaantMHyAMz9AOMjwkyl", ref this.__if_L4HaantMHyAMz9AOMjwkyl));
 			}
 			
 			/// <summary>
 			/// Same rule as the outer __WITH__: in an immutable context a copy is made only on a
 			/// reference change, and otherwise the fields are set in place.
 			/// </summary>
-			internal SnapperProvider_C.If_1 __WITH__(global::VL.Lib.Collections.SpreadBuilder<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C> Snappers, ActiveSnapperFromMultiple_SMAyfN5VT5kP2ectmaq7YU ActiveSnapperFromMultiple_DUAzp3R7ARWPc19NPspmLj, VL.Lib.Runtime.ImmutableLifetimeManager __loop_I7GSbdShS40O0VeEs81Hz2, VL.Lib.Collections.Spread<_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R> __splicer_PZMytSGGcsAQLUVDasYZ8C, VL.Lib.Collections.Spread<_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R> __splicer_UJEZ8ToH4c9O5QeWkiHeiT, SnapperProvider_C.If_4 __if_L4HaantMHyAMz9AOMjwkyl)
+			internal SnapperProvider_C.If_1 __WITH__(global::VL.Lib.Collections.SpreadBuilder<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C> Snappers, ActiveSnapperFromMultiple_SMAyfN5VT5kP2ectmaq7YU ActiveSnapperFromMultiple_DUAzp3R7ARWPc19NPspmLj, VL.Lib.Runtime.ImmutableLifetimeManager __loop_I7GSbdShS40O0VeEs81Hz2, VL.Lib.Collections.Spread<_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R> __splicer_PZMytSGGcsAQLUVDasYZ8C, VL.Lib.Collections.Spread<_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R> __splicer_UJEZ8ToH4c9O5QeWkiHeiT, SnapperProvider_C.If_4 __if_L4HaantMHyAMz9AOMjwkyl)
 			{
 				if (base.__GetContext__().IsImmutable)
 				{
@@ -801,11 +801,11 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
 		public class If_3 : global::VL.Core.VLObject, IDisposable
 		{
 			[global::VL.Core.ElementAttribute(TracingId = 291293u, DocumentId = "Ghs4TvOSLMELMlUPeJII2H", PersistentId = "LFsFmFPU3m4NDUMHb3nqq7", IsManaged = true, IsAutoGenerated = true)]
-			public _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.ComputeSnappers_NHoqL44vlxQNJe7BqlLw5o ComputeSnappers_LFoQiRVW0m9MNRCZw7jcz9;
+			public _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced.ComputeSnappers_NHoqL44vlxQNJe7BqlLw5o ComputeSnappers_LFoQiRVW0m9MNRCZw7jcz9;
 			
 			
 			public If_3(global::VL.Core.NodeContext __context__, uint __identity__
-			, _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.ComputeSnappers_NHoqL44vlxQNJe7BqlLw5o ComputeSnappers_LFoQiRVW0m9MNRCZw7jcz9 = default(_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.ComputeSnappers_NHoqL44vlxQNJe7BqlLw5o)
+			, _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced.ComputeSnappers_NHoqL44vlxQNJe7BqlLw5o ComputeSnappers_LFoQiRVW0m9MNRCZw7jcz9 = default(_VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced.ComputeSnappers_NHoqL44vlxQNJe7BqlLw5o)
 			) : base(__context__, __identity__) 
 			{
 				this.ComputeSnappers_LFoQiRVW0m9MNRCZw7jcz9 = ComputeSnappers_LFoQiRVW0m9MNRCZw7jcz9;
@@ -813,10 +813,10 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
 			
 			protected override global::VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
 			{
-				return __WITH__(global::VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.ComputeSnappers_NHoqL44vlxQNJe7BqlLw5o>(values, "ComputeSnappers_LFsFmFPU3m4NDUMHb3nqq7", ref this.ComputeSnappers_LFoQiRVW0m9MNRCZw7jcz9));
+				return __WITH__(global::VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced.ComputeSnappers_NHoqL44vlxQNJe7BqlLw5o>(values, "ComputeSnappers_LFsFmFPU3m4NDUMHb3nqq7", ref this.ComputeSnappers_LFoQiRVW0m9MNRCZw7jcz9));
 			}
 			
-			internal SnapperProvider_C.If_3 __WITH__(_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.ComputeSnappers_NHoqL44vlxQNJe7BqlLw5o ComputeSnappers_LFoQiRVW0m9MNRCZw7jcz9)
+			internal SnapperProvider_C.If_3 __WITH__(_VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced.ComputeSnappers_NHoqL44vlxQNJe7BqlLw5o ComputeSnappers_LFoQiRVW0m9MNRCZw7jcz9)
 			{
 				if (base.__GetContext__().IsImmutable)
 				{

@@ -204,7 +204,7 @@ public class GetElementaTransformation_Context_IhpmiPrEU84L95mGoSxGYJ : VL.Core.
     /// <summary>
     /// Update the Element every frame.
     /// </summary>
-    public _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.GetElementaTransformation_Context_IhpmiPrEU84L95mGoSxGYJ Update(_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C Input_In, out VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> Elementa_Out, out VL.Lib.Collections.Spread<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C> Transformable_Component_Out, out VL.Lib.Collections.Spread<bool> Is_Transforming_Out)
+    public _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.GetElementaTransformation_Context_IhpmiPrEU84L95mGoSxGYJ Update(_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C Input_In, out VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> Elementa_Out, out VL.Lib.Collections.Spread<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C> Transformable_Component_Out, out VL.Lib.Collections.Spread<bool> Is_Transforming_Out)
     {
         _VL_Elementa_Core_.Elementa.Core.Advanced.Manager_C @Manager;
         
@@ -218,7 +218,7 @@ public class GetElementaTransformation_Context_IhpmiPrEU84L95mGoSxGYJ : VL.Core.
         var @__state_Ar8dN465OrKMrmwKglxxwi___1 = VL.Core.CompilationHelper.Restore<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.GetElementaTransformation_Context_IhpmiPrEU84L95mGoSxGYJ.If_1>((object)this.__if_Ar8dN465OrKMrmwKglxxwi,this.__GetContext__(), typeof(@_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.GetElementaTransformation_Context_IhpmiPrEU84L95mGoSxGYJ.@__WITNESS__));
         VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> Elementa;
         VL.Lib.Collections.Spread<bool> Is_Transforming;
-        VL.Lib.Collections.Spread<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C> Transformable_Component;
+        VL.Lib.Collections.Spread<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C> Transformable_Component;
         if (_)
         {
             // The cache is created on the first frame that has a manager and is then reused across
@@ -284,7 +284,7 @@ public class GetElementaTransformation_Context_IhpmiPrEU84L95mGoSxGYJ : VL.Core.
             if (@__value__.Item2)
             {
                 VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> @Elementa_____12;
-                VL.Lib.Collections.Spread<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C> @Transformable_Component_____12;
+                VL.Lib.Collections.Spread<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C> @Transformable_Component_____12;
                 VL.Lib.Collections.Spread<bool> @Is_Transforming_____12;
                 bool @IsPreOptional_____12;
                 
@@ -300,7 +300,7 @@ public class GetElementaTransformation_Context_IhpmiPrEU84L95mGoSxGYJ : VL.Core.
             {
                 Elementa = @_VL_Collections_.Collections.Spread.@_Operations_.@CreateDefault<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>();
                 Is_Transforming = @_VL_Collections_.Collections.Spread.@_Operations_.@CreateDefault<bool>();
-                Transformable_Component = @_VL_Collections_.Collections.Spread.@_Operations_.@CreateDefault<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C>();
+                Transformable_Component = @_VL_Collections_.Collections.Spread.@_Operations_.@CreateDefault<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C>();
             }
             // Writes the updated cache back, which yields a copy in an immutable context.
             @__state_Ar8dN465OrKMrmwKglxxwi___1 = @__state_Ar8dN465OrKMrmwKglxxwi___1.__WITH__(@__current__);
@@ -310,7 +310,7 @@ public class GetElementaTransformation_Context_IhpmiPrEU84L95mGoSxGYJ : VL.Core.
         {
             Elementa = @_VL_Collections_.Collections.Spread.@_Operations_.@CreateDefault<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>();
             Is_Transforming = @_VL_Collections_.Collections.Spread.@_Operations_.@CreateDefault<bool>();
-            Transformable_Component = @_VL_Collections_.Collections.Spread.@_Operations_.@CreateDefault<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C>();
+            Transformable_Component = @_VL_Collections_.Collections.Spread.@_Operations_.@CreateDefault<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C>();
         }
         {
         Elementa_Out = Elementa;
@@ -425,32 +425,32 @@ public static class _Operations_
     /// Looks up the transformation component in a component dictionary. When it is absent, Found is
     /// false and Output is the default component from the witness.
     /// </summary>
-    public static void GetTransformationComponent(System.Collections.Immutable.ImmutableDictionary<string,_VL_Elementa_Core_.Elementa.Component.IComponent_I> Input_In, out _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C Output_Out, out bool Found_Out)
+    public static void GetTransformationComponent(System.Collections.Immutable.ImmutableDictionary<string,_VL_Elementa_Core_.Elementa.Component.IComponent_I> Input_In, out _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C Output_Out, out bool Found_Out)
     {
-        _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C @Output;
+        _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C @Output;
         bool @Found;
         
-        @_VL_Elementa_Core_.Elementa.Component._Operations_.@GetComponent<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C, @_Operations_.@__WITNESS__>(Input_In, out @Output, out @Found);
+        @_VL_Elementa_Core_.Elementa.Component._Operations_.@GetComponent<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C, @_Operations_.@__WITNESS__>(Input_In, out @Output, out @Found);
         Output_Out = @Output;
         Found_Out = @Found;
     }
     /// <summary>
     /// Same lookup as above, but applied to an element's own components.
     /// </summary>
-    public static void GetTransformationComponent_IElementum(_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Input_In, out _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C Output_Out, out bool Found_Out)
+    public static void GetTransformationComponent_IElementum(_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Input_In, out _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C Output_Out, out bool Found_Out)
     {
-        _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C @Output;
+        _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C @Output;
         bool @Found;
         
-        @_VL_Elementa_Core_.Elementa.Component._Operations_.@GetComponent_Elementum<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C, @_Operations_.@__WITNESS__>(Input_In, out @Output, out @Found);
+        @_VL_Elementa_Core_.Elementa.Component._Operations_.@GetComponent_Elementum<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C, @_Operations_.@__WITNESS__>(Input_In, out @Output, out @Found);
         Output_Out = @Output;
         Found_Out = @Found;
     }
-    struct @__WITNESS__ :  @_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C>
+    struct @__WITNESS__ :  @_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C>
     {
-        public void CreateDefault(out _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C Output_Out)
+        public void CreateDefault(out _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C Output_Out)
         {
-            _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C @Output_ = _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced.Transformation_C.CreateDefault();
+            _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C @Output_ = _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C.CreateDefault();
             Output_Out = @Output_;
         }
     }

@@ -567,7 +567,7 @@ public class FocusedValuePolarState_C : VL.Core.VLObject,_VL_Elementa_Core_.Elem
                 // If the text does not parse (empty, a lone "-", stray characters), the current
                 // property value is written back unchanged instead of zero. Whether "," or "." is
                 // accepted depends on how TryParse handles culture.
-                if (VL.Lib.Primitive.StringExtensions.TryParse(__local_State1_10__100,out var __local_Result_63__100))
+                if (VL.Lib.Primitive.StringExtensions.TryParse(__local_State1_10__100,out float __local_Result_63__100))
                 {
                     __local_Result1_9__100 = __local_Result_63__100;
                 }

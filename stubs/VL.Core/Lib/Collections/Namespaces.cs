@@ -1,0 +1,30 @@
+// Stand-in for namespaces of VL.Lib that the code imports with `using` but takes no type from: one internal marker class
+// each, so that the namespace exists.
+namespace VL.Lib.Collections.Autopool { internal static class NamespaceMarker { } }
+namespace VL.Lib.Collections.Dataflow { internal static class NamespaceMarker { } }
+namespace VL.Lib.Collections.Dictionary { internal static class NamespaceMarker { } }
+namespace VL.Lib.Collections.Dicts { internal static class NamespaceMarker { } }
+namespace VL.Lib.Collections.Generic { internal static class NamespaceMarker { } }
+namespace VL.Lib.Collections.Immutable { internal static class NamespaceMarker { } }
+namespace VL.Lib.Collections.Interop { internal static class NamespaceMarker { } }
+namespace VL.Lib.Collections.Observable { internal static class NamespaceMarker { } }
+namespace VL.Lib.Collections.Reactive { internal static class NamespaceMarker { } }
+namespace VL.Lib.Collections.Stack { internal static class NamespaceMarker { } }
+namespace VL.Lib.Collections.TensorOperators { internal static class NamespaceMarker { } }
+namespace VL.Lib.Collections.TimeSeries { internal static class NamespaceMarker { } }
+namespace VL.Lib.Basics.Collections { internal static class NamespaceMarker { } }
+namespace VL.Lib.Basics.Fuid { internal static class NamespaceMarker { } }
+namespace VL.Lib.Basics.Runtime { internal static class NamespaceMarker { } }
+namespace VL.Lib.Basics.Resources.Providers { internal static class NamespaceMarker { } }
+namespace VL.Lib.Primitive.Cache { internal static class NamespaceMarker { } }
+namespace VL.Lib.Primitive.Tuple { internal static class NamespaceMarker { } }
+namespace VL.Lib.Caches { internal static class NamespaceMarker { } }
+namespace VL.Lib.Create.Advanced { internal static class NamespaceMarker { } }
+namespace VL.Lib.Create.Cache { internal static class NamespaceMarker { } }
+namespace VL.Lib.Create.Value { internal static class NamespaceMarker { } }
+namespace VL.Lib.Model { internal static class NamespaceMarker { } }
+namespace VL.Lib.Reflection { internal static class NamespaceMarker { } }
+namespace VL.Lib.Region { internal static class NamespaceMarker { } }
+namespace VL.Lib.Serialization { internal static class NamespaceMarker { } }
+namespace VL.Lib.Threading { internal static class NamespaceMarker { } }
+namespace VL.Lib.TreeData { internal static class NamespaceMarker { } }
