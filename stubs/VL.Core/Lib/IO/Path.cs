@@ -45,7 +45,7 @@ namespace VL.Lib.IO
 
         public bool IsEmpty => path.Length == 0;
 
-        public bool IsFile => File.Exists(path);
+        public bool IsFile => global::System.IO.File.Exists(path);
 
         public bool IsDirectory => Directory.Exists(path);
 
@@ -80,7 +80,7 @@ namespace VL.Lib.IO
             if (IsDirectory)
                 CopyDirectory(path, newPath.path, replaceExisting);
             else
-                File.Copy(path, newPath.path, replaceExisting);
+                global::System.IO.File.Copy(path, newPath.path, replaceExisting);
             copy = newPath;
             return this;
         }
@@ -89,7 +89,7 @@ namespace VL.Lib.IO
         {
             Directory.CreateDirectory(target);
             foreach (var file in Directory.GetFiles(source))
-                File.Copy(file, IOPath.Combine(target, IOPath.GetFileName(file)), replaceExisting);
+                global::System.IO.File.Copy(file, IOPath.Combine(target, IOPath.GetFileName(file)), replaceExisting);
             foreach (var dir in Directory.GetDirectories(source))
                 CopyDirectory(dir, IOPath.Combine(target, IOPath.GetFileName(dir)), replaceExisting);
         }
@@ -116,7 +116,7 @@ namespace VL.Lib.IO
             if (!doDelete) return;
             try
             {
-                if (IsFile) File.Delete(path);
+                if (IsFile) global::System.IO.File.Delete(path);
                 else if (IsDirectory) Directory.Delete(path, true);
                 success = !Exists;
             }
@@ -126,7 +126,7 @@ namespace VL.Lib.IO
 
         public void GetAttributes(out bool isReadOnly, out bool isHidden, out bool isSystem)
         {
-            var attributes = Exists ? File.GetAttributes(path) : 0;
+            var attributes = Exists ? global::System.IO.File.GetAttributes(path) : 0;
             isReadOnly = (attributes & FileAttributes.ReadOnly) != 0;
             isHidden = (attributes & FileAttributes.Hidden) != 0 || IOPath.GetFileName(path.TrimEnd('/', '\\')).StartsWith(".");
             isSystem = (attributes & FileAttributes.System) != 0;
@@ -134,11 +134,11 @@ namespace VL.Lib.IO
 
         public void SetAttributes(bool isReadOnly, bool isHidden, bool isSystem)
         {
-            var attributes = File.GetAttributes(path) & ~(FileAttributes.ReadOnly | FileAttributes.Hidden | FileAttributes.System);
+            var attributes = global::System.IO.File.GetAttributes(path) & ~(FileAttributes.ReadOnly | FileAttributes.Hidden | FileAttributes.System);
             if (isReadOnly) attributes |= FileAttributes.ReadOnly;
             if (isHidden) attributes |= FileAttributes.Hidden;
             if (isSystem) attributes |= FileAttributes.System;
-            File.SetAttributes(path, attributes);
+            global::System.IO.File.SetAttributes(path, attributes);
         }
 
         public Spread<Path> GetFiles(string searchPattern, bool includeSubdirectories, bool includeHidden)
@@ -169,9 +169,9 @@ namespace VL.Lib.IO
 
         public void Modified(out DateTime creationTime, out DateTime lastWriteTime, out DateTime lastAccessTime)
         {
-            creationTime = File.GetCreationTime(path);
-            lastWriteTime = File.GetLastWriteTime(path);
-            lastAccessTime = File.GetLastAccessTime(path);
+            creationTime = global::System.IO.File.GetCreationTime(path);
+            lastWriteTime = global::System.IO.File.GetLastWriteTime(path);
+            lastAccessTime = global::System.IO.File.GetLastAccessTime(path);
         }
 
         public Path Move(Path newPath, bool replaceExisting)
@@ -180,8 +180,8 @@ namespace VL.Lib.IO
                 Directory.Move(path, newPath.path);
             else
             {
-                if (replaceExisting && File.Exists(newPath.path)) File.Delete(newPath.path);
-                File.Move(path, newPath.path);
+                if (replaceExisting && global::System.IO.File.Exists(newPath.path)) global::System.IO.File.Delete(newPath.path);
+                global::System.IO.File.Move(path, newPath.path);
             }
             return newPath;
         }

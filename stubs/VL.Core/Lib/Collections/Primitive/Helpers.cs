@@ -86,6 +86,8 @@ namespace VL.Lib.Primitive
         public static string ToHexString(sbyte value, bool leadingZeroes) => IntegerConversions.ToHexString(value, leadingZeroes);
 
         public static bool TryParseHex(string text, out byte value) => IntegerConversions.TryParseHex(text, out value);
+
+        public static bool TryParseHex(string text, out sbyte value) => IntegerConversions.TryParseHex(text, out value);
     }
 
     public static class IDisposableUtils

@@ -213,6 +213,14 @@ namespace VL.Lib.Primitive
             return ok;
         }
 
+        /// <summary>The character whose code the hex digits give ("0D" is the carriage return).</summary>
+        public static bool TryParseHex(string text, out char value)
+        {
+            var ok = TryParseDigits(text, 16, 16, out var bits);
+            value = unchecked((char)(ushort)bits);
+            return ok;
+        }
+
         public static bool TryParseBin(string text, out ulong value)
         {
             var ok = TryParseDigits(text, 2, 64, out var bits);
