@@ -176,6 +176,7 @@ namespace _MergeUtils_.MergeUtils
     [VL.Core.ElementAttribute(TracingId = 144902u, DocumentId = "ErWs1NOFlJvO9KMYlhsFwC", PersistentId = "C3kkFRyPyoPPWT2TVjmHhG")]
     public partial class ToObservableRegion<T> : VL.Core.VLObject, global::System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// One subject for the lifetime of the region. Subscribers attach to it once and receive
         /// every pushed value.

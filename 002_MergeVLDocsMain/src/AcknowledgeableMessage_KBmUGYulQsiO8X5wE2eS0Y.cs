@@ -23,6 +23,7 @@ namespace _MergeVLDocs_.Main
     [VL.Core.Element(TracingId=108457,DocumentId="K3MYD2tiWZeQCBNPSJr7xR",PersistentId="KBmUGYulQsiO8X5wE2eS0Y")]
     public partial class AcknowledgeableMessage_KBmUGYulQsiO8X5wE2eS0Y : VL.Core.VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// A message widget: a text label with one taskable component attached, reported as always
         /// shown.

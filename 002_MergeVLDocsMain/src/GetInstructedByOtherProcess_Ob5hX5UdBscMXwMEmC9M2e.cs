@@ -11,6 +11,7 @@ namespace _MergeVLDocs_.Main
     [VL.Core.ElementAttribute(TracingId = 25342, DocumentId = "K3MYD2tiWZeQCBNPSJr7xR", PersistentId = "Ob5hX5UdBscMXwMEmC9M2e")]
     public partial class GetInstructedByOtherProcess_Ob5hX5UdBscMXwMEmC9M2e : VL.Core.VLObject, System.IDisposable
     {
+        private struct __WITNESS__ { }
         [VL.Core.ElementAttribute(TracingId = 25411, DocumentId = "K3MYD2tiWZeQCBNPSJr7xR", PersistentId = "NKqkGwj1VkyP9lN9PyF5aj")]
         public static string __slot_NKqkGwj1VkyP9lN9PyF5aj;
 

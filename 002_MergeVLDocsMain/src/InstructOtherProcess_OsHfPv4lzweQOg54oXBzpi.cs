@@ -4,6 +4,7 @@ namespace _MergeVLDocs_.Main
     [System.Serializable]
     public partial class InstructOtherProcess_OsHfPv4lzweQOg54oXBzpi : VL.Core.VLObject, System.IDisposable
     {
+        private struct __WITNESS__ { }
 
 #pragma warning disable CS0414
         /// <summary>

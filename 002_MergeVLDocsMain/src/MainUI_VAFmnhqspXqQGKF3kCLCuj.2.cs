@@ -7,8 +7,6 @@ namespace _MergeVLDocs_.Main
     using VL.Lib.Collections;
     using VL.Lib.Reactive;
 
-    [System.Serializable()]
-    [VL.Core.ElementAttribute(TracingId = 26561u, DocumentId = "K3MYD2tiWZeQCBNPSJr7xR", PersistentId = "VAFmnhqspXqQGKF3kCLCuj")]
     public partial class MainUI_VAFmnhqspXqQGKF3kCLCuj : VL.Core.VLObject, System.IDisposable
     {
         /// <summary>

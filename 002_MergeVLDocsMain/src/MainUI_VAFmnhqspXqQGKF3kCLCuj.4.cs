@@ -56,11 +56,11 @@ namespace _MergeVLDocs_.Main
             // The merge button is only clickable for a VL file; the P4 Merge button below has no
             // such gate.
             mergeButton = mergeButton.SetEnableInteraction(isVLFile);
-            var mergeButtonOut = mergeButton.GetOutput(ref mergeElement).GetValueStream(out Subject<bool> mergeBangs);
+            var mergeButtonOut = mergeButton.GetOutput(out mergeElement).GetValueStream(out Subject<bool> mergeBangs);
 
             var p4MergeButton = Bang_PBIhZSaYTz6MdPyAZr1QLu.SetPositionSize(Vector2Ops.CreateDefault(), __Size113, AnchorOps.CreateDefault());
             p4MergeButton = p4MergeButton.SetDisplayText("P4 Merge");
-            var p4MergeButtonOut = p4MergeButton.GetOutput(ref p4MergeElement).GetValueStream(out Subject<bool> p4MergeBangs);
+            var p4MergeButtonOut = p4MergeButton.GetOutput(out p4MergeElement).GetValueStream(out Subject<bool> p4MergeBangs);
 
             // Each bang creates one P4 merge job under its own subcontext; the jobs come out as a
             // spread and are handed to the return value, not run here.
@@ -96,7 +96,7 @@ namespace _MergeVLDocs_.Main
             // The two false arguments pass the configured path to the dialog without pushing it
             // back out as a user change, so setting it here does not loop into SetFile below.
             fileDialog = fileDialog.SetValue(file, false, false);
-            var fileDialogOut = fileDialog.GetWidget(ref fileDialogElement).GetValueStream(out Subject<string> fileChanges);
+            var fileDialogOut = fileDialog.GetWidget(out fileDialogElement).GetValueStream(out Subject<string> fileChanges);
 
             // The same check gates all four open buttons, so BASE, LOCAL, REMOTE and MERGED are
             // enabled or disabled together.
@@ -105,22 +105,22 @@ namespace _MergeVLDocs_.Main
             var openBaseButton = Bang_AErym97zsr7NfjvyoCXJVw.SetPositionSize(Vector2Ops.CreateDefault(), openButtonSize, AnchorOps.CreateDefault());
             openBaseButton = openBaseButton.SetDisplayText("BASE");
             openBaseButton = openBaseButton.SetEnableInteraction(canOpenBranches);
-            var openBaseButtonOut = openBaseButton.GetOutput(ref openBaseElement).GetValueStream(out Subject<bool> openBaseBangs);
+            var openBaseButtonOut = openBaseButton.GetOutput(out openBaseElement).GetValueStream(out Subject<bool> openBaseBangs);
 
             var openLocalButton = Bang_DXl93RvPqhROt2fu25jIaB.SetPositionSize(Vector2Ops.CreateDefault(), openButtonSize, AnchorOps.CreateDefault());
             openLocalButton = openLocalButton.SetDisplayText("LOCAL");
             openLocalButton = openLocalButton.SetEnableInteraction(canOpenBranches);
-            var openLocalButtonOut = openLocalButton.GetOutput(ref openLocalElement).GetValueStream(out Subject<bool> openLocalBangs);
+            var openLocalButtonOut = openLocalButton.GetOutput(out openLocalElement).GetValueStream(out Subject<bool> openLocalBangs);
 
             var openRemoteButton = Bang_Ekxy9Whri3zMBD2krM9Ixf.SetPositionSize(Vector2Ops.CreateDefault(), openButtonSize, AnchorOps.CreateDefault());
             openRemoteButton = openRemoteButton.SetDisplayText("REMOTE");
             openRemoteButton = openRemoteButton.SetEnableInteraction(canOpenBranches);
-            var openRemoteButtonOut = openRemoteButton.GetOutput(ref openRemoteElement).GetValueStream(out Subject<bool> openRemoteBangs);
+            var openRemoteButtonOut = openRemoteButton.GetOutput(out openRemoteElement).GetValueStream(out Subject<bool> openRemoteBangs);
 
             var openMergedButton = Bang_KYE99DofvnqOJIcT3mhDb0.SetPositionSize(Vector2Ops.CreateDefault(), openButtonSize, AnchorOps.CreateDefault());
             openMergedButton = openMergedButton.SetDisplayText("MERGED");
             openMergedButton = openMergedButton.SetEnableInteraction(canOpenBranches);
-            var openMergedButtonOut = openMergedButton.GetOutput(ref openMergedElement).GetValueStream(out Subject<bool> openMergedBangs);
+            var openMergedButtonOut = openMergedButton.GetOutput(out openMergedElement).GetValueStream(out Subject<bool> openMergedBangs);
 
             ForEachOps.Update_H<object, bool, OpenVLFileJob_R>(ForEach_CA0r5pm4WfwMuXI8f0nXSn, openLocalBangs, false, () =>
             {
@@ -217,7 +217,7 @@ namespace _MergeVLDocs_.Main
             _CoreLibBasics_.Control._Operations_.Switch<string, __WITNESS__>(executionLabelIndex, executionLabels, out string executionLabel);
             executionToggle = executionToggle.SetDisplayText(executionLabel);
             executionToggle = executionToggle.SetValue(localExecution, false, false);
-            var executionToggleOut = executionToggle.GetOutput(ref executionElement).GetValueStream(out Subject<bool> executionChanges);
+            var executionToggleOut = executionToggle.GetOutput(out executionElement).GetValueStream(out Subject<bool> executionChanges);
 
             Config_In.OpenNewVL(out bool openNewVL);
             // false (0) shows "Open in running VL", true (1) shows "Open new VL per File".
@@ -236,7 +236,7 @@ namespace _MergeVLDocs_.Main
             var newVLToggle = Toggle_DdiA3C1VAt0Lx1GlOQ4m0W.SetPositionSize(Vector2Ops.CreateDefault(), __Size115, AnchorOps.CreateDefault());
             newVLToggle = newVLToggle.SetDisplayText(newVLLabel);
             newVLToggle = newVLToggle.SetValue(openNewVL, false, false);
-            var newVLToggleOut = newVLToggle.GetOutput(ref newVLElement).GetValueStream(out Subject<bool> newVLChanges);
+            var newVLToggleOut = newVLToggle.GetOutput(out newVLElement).GetValueStream(out Subject<bool> newVLChanges);
 
             // Toggle changes go straight into the config; the echoed bool is ignored, so only the
             // side effect on Config_In matters.
@@ -268,7 +268,7 @@ namespace _MergeVLDocs_.Main
 
             var baseLocalButton = Bang_QW7cy2FpCGHP6trRfp71YS.SetPositionSize(Vector2Ops.CreateDefault(), baseDiffButtonSize, AnchorOps.CreateDefault());
             baseLocalButton = baseLocalButton.SetDisplayText("LOCAL");
-            var baseLocalButtonOut = baseLocalButton.GetOutput(ref baseLocalElement).GetValueStream(out Subject<bool> baseLocalBangs);
+            var baseLocalButtonOut = baseLocalButton.GetOutput(out baseLocalElement).GetValueStream(out Subject<bool> baseLocalBangs);
 
             // Each diff button pairs two branches in a fixed order, first then second; swapping
             // them swaps the sides of the diff.
@@ -291,7 +291,7 @@ namespace _MergeVLDocs_.Main
 
             var baseMergedButton = Bang_KYC6TqIFVVJQMkIpAz03Bt.SetPositionSize(Vector2Ops.CreateDefault(), baseDiffButtonSize, AnchorOps.CreateDefault());
             baseMergedButton = baseMergedButton.SetDisplayText("MERGED");
-            var baseMergedButtonOut = baseMergedButton.GetOutput(ref baseMergedElement).GetValueStream(out Subject<bool> baseMergedBangs);
+            var baseMergedButtonOut = baseMergedButton.GetOutput(out baseMergedElement).GetValueStream(out Subject<bool> baseMergedBangs);
 
             ForEachOps.Update_H<object, bool, P4DiffJob_R>(ForEach_MR5Eh6MpTCINwnLAkNgb7e, baseMergedBangs, false, () =>
             {
@@ -312,7 +312,7 @@ namespace _MergeVLDocs_.Main
 
             var baseRemoteButton = Bang_TD6kYzom9aYPgJasViU6Gp.SetPositionSize(Vector2Ops.CreateDefault(), baseDiffButtonSize, AnchorOps.CreateDefault());
             baseRemoteButton = baseRemoteButton.SetDisplayText("REMOTE");
-            var baseRemoteButtonOut = baseRemoteButton.GetOutput(ref baseRemoteElement).GetValueStream(out Subject<bool> baseRemoteBangs);
+            var baseRemoteButtonOut = baseRemoteButton.GetOutput(out baseRemoteElement).GetValueStream(out Subject<bool> baseRemoteBangs);
 
             ForEachOps.Update_H<object, bool, P4DiffJob_R>(ForEach_Vb4jJA3D8eDLoa7n93H9FY, baseRemoteBangs, false, () =>
             {
@@ -339,7 +339,7 @@ namespace _MergeVLDocs_.Main
             var vlPathDefault = (string)vlExecutablePath;
             vlPathDialog = vlPathDialog.SetDefault(vlPathDefault);
             vlPathDialog = vlPathDialog.SetValue(vlExecutablePath, false, false);
-            var vlPathDialogOut = vlPathDialog.GetWidget(ref vlPathElement).GetValueStream(out Subject<string> vlPathChanges);
+            var vlPathDialogOut = vlPathDialog.GetWidget(out vlPathElement).GetValueStream(out Subject<string> vlPathChanges);
 
             ForEachOps.Update_H<object, string, Config_C>(ForEach_ObuXrfTnGw2PP9olYReoE8, vlPathChanges, false, () =>
             {
@@ -365,7 +365,7 @@ namespace _MergeVLDocs_.Main
             localMergedComponentsBuilder.Add(toggleDrawer);
             var localMergedComponents = localMergedComponentsBuilder.Commit();
             localMergedButton = localMergedButton.SetExternalComponents(localMergedComponents);
-            var localMergedButtonOut = localMergedButton.GetOutput(ref localMergedElement).GetValueStream(out Subject<bool> localMergedBangs);
+            var localMergedButtonOut = localMergedButton.GetOutput(out localMergedElement).GetValueStream(out Subject<bool> localMergedBangs);
 
             ForEachOps.Update_H<object, bool, P4DiffJob_R>(ForEach_FLUxtdP7bjkLWQ8eY5P66J, localMergedBangs, false, () =>
             {
@@ -386,7 +386,7 @@ namespace _MergeVLDocs_.Main
 
             var localRemoteButton = Bang_MQZa3BILVRLNs1YRehXTRp.SetPositionSize(Vector2Ops.CreateDefault(), localDiffButtonSize, AnchorOps.CreateDefault());
             localRemoteButton = localRemoteButton.SetDisplayText("REMOTE");
-            var localRemoteButtonOut = localRemoteButton.GetOutput(ref localRemoteElement).GetValueStream(out Subject<bool> localRemoteBangs);
+            var localRemoteButtonOut = localRemoteButton.GetOutput(out localRemoteElement).GetValueStream(out Subject<bool> localRemoteBangs);
 
             ForEachOps.Update_H<object, bool, P4DiffJob_R>(ForEach_NYrD84kzvFmPc1qpndsQdO, localRemoteBangs, false, () =>
             {
@@ -407,7 +407,7 @@ namespace _MergeVLDocs_.Main
 
             var remoteMergedButton = Bang_HpulfWlzo7nPofo982m2yF.SetPositionSize(Vector2Ops.CreateDefault(), remoteDiffButtonSize, AnchorOps.CreateDefault());
             remoteMergedButton = remoteMergedButton.SetDisplayText("MERGED");
-            var remoteMergedButtonOut = remoteMergedButton.GetOutput(ref remoteMergedElement).GetValueStream(out Subject<bool> remoteMergedBangs);
+            var remoteMergedButtonOut = remoteMergedButton.GetOutput(out remoteMergedElement).GetValueStream(out Subject<bool> remoteMergedBangs);
 
             ForEachOps.Update_H<object, bool, P4DiffJob_R>(ForEach_GnBdTyYNi4eMXWXUNJYvJg, remoteMergedBangs, false, () =>
             {
@@ -491,7 +491,7 @@ namespace _MergeVLDocs_.Main
                 toolStack = toolStack.SetMargin(0.06f);
                 toolStack = toolStack.SetPadding(toolPadding);
                 toolStack = toolStack.SetExternalComponents(toolComponents);
-                var toolStackOut = toolStack.GetElementum(ref toolStackElement);
+                var toolStackOut = toolStack.GetElementum(out toolStackElement);
                 toolStackOutput = toolStackElement;
                 // Storing the committed elements and stack output back into the If state is what
                 // lets the next frame reuse them; without it the restore above would hand back the
@@ -580,7 +580,7 @@ namespace _MergeVLDocs_.Main
             var rootComponentsInput = rootComponentsBuilder.Commit();
             SpreadOps.Cons<IComponent_I>(rootComponentsInput, out Spread<IComponent_I> rootComponents);
             rootStack = rootStack.SetExternalComponents(rootComponents);
-            var rootStackOut = rootStack.GetElementum(ref rootElement);
+            var rootStackOut = rootStack.GetElementum(out rootElement);
 
             var clientRenderer = Renderer_Cna9xeQdAVVO9JrUeocMgp.ClientBounds(out RectangleF clientBounds);
             var elementa = Elementa_NecKz2dHip3L4XNsCY7t4Z.SetInput(rootElement);

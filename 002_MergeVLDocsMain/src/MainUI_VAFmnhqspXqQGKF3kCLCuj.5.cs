@@ -1,5 +1,3 @@
-using MergeUtils;
-using MergeUtils.Unsafe;
 using System;
 
 #pragma warning disable 109
@@ -118,6 +116,13 @@ namespace _MergeVLDocs_.Main
         		MERGED_Out = this.__slot_DuPxyxWRyDIN7cdxO62enV;
         		return this;
         	}
+        }
+        
+        [VL.Core.CompilerServices.CreateNewAttribute]
+        public static MainUI_VAFmnhqspXqQGKF3kCLCuj Create(VL.Core.NodeContext Node_Context)
+        {
+        	var instance = new MainUI_VAFmnhqspXqQGKF3kCLCuj(Node_Context, VL.Core.VLObject.NewIdentity());
+        	return instance.__Create__(Node_Context);
         }
         
         [VL.Core.CompilerServices.CreateDefaultAttribute]

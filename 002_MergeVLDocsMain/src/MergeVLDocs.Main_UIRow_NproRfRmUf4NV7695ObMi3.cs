@@ -17,6 +17,7 @@ namespace _MergeVLDocs_.Main
     [ElementAttribute(TracingId = 50630u, DocumentId = "K3MYD2tiWZeQCBNPSJr7xR", PersistentId = "NproRfRmUf4NV7695ObMi3")]
     public partial class UIRow_NproRfRmUf4NV7695ObMi3 : VL.Core.VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// The prefix slot is static, so it is shared by every row and set once before any instance
         /// is made.
@@ -194,7 +195,7 @@ namespace _MergeVLDocs_.Main
             // attaches the row identifier to the stacked element returned as Output_Out.
             var _o5 = _c6 != 0 ? _o5_in.SetExternalComponents(_14) : _o5_in;
             IElementum_I _15 = default(IElementum_I);
-            var _16 = _o5.GetElementum(ref _15);
+            var _16 = _o5.GetElementum(out _15);
             Output_Out = _15;
             // The committed builder results, not the Cons outputs, are stored back into the
             // pin-group fields so the next Update can compare against them and reuse them.

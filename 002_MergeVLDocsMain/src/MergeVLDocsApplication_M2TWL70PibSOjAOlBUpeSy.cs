@@ -466,7 +466,7 @@ namespace _MergeVLDocs_.Main
             bool uiJobsMergedFlag = default;
             // uiJobsMerged starts as default and is filled by the merge. uiJobsMergedFlag is not
             // read afterwards.
-            _VL_Reactive_.Reactive.Merge_Spectral_RTNrLc5G9FBOoD4FfaDw7M<Spread<IObservable<IFileBasedJob_I>>, IFileBasedJob_I> mergeUIJobs = Merge__Spectral__O9arAhxkCtFMlSRpyvc2BO.Update<__WITNESS__>(uiJobsCons, ref uiJobsMerged, ref uiJobsMergedFlag);
+            _VL_Reactive_.Reactive.Merge_Spectral_RTNrLc5G9FBOoD4FfaDw7M<Spread<IObservable<IFileBasedJob_I>>, IFileBasedJob_I> mergeUIJobs = Merge__Spectral__O9arAhxkCtFMlSRpyvc2BO.Update<__WITNESS__>(uiJobsCons, out uiJobsMerged, out uiJobsMergedFlag);
             // The trigger read here is the value stored by SetValue in the previous Update. On the
             // first frame it is the false the FrameDelay was created with, so no config is emitted
             // yet.

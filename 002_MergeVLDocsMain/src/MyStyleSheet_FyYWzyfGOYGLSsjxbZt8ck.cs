@@ -435,7 +435,7 @@ namespace _MergeVLDocs_.Main
             // Filled by the StyleRule update through ref. This value, not the returned node, is
             // what goes into the rule list.
             global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R __StyleRule_Spectral_R__1 = default;
-            var __StyleRule_Iqgv58SkzJTPWQk77UIqZQ = StyleRule_Iqgv58SkzJTPWQk77UIqZQ.Update(__Selector_Iqgv58SkzJTPWQk77UIqZQ, __Property_Setter_Iqgv58SkzJTPWQk77UIqZQ, ref __StyleRule_Spectral_R__1);
+            var __StyleRule_Iqgv58SkzJTPWQk77UIqZQ = StyleRule_Iqgv58SkzJTPWQk77UIqZQ.Update(__Selector_Iqgv58SkzJTPWQk77UIqZQ, __Property_Setter_Iqgv58SkzJTPWQk77UIqZQ, out __StyleRule_Spectral_R__1);
             
             var __Selector_VwpBA0qb84CNlccbhgaNpR = global::_CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1.Advanced._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I, global::_VL_Elementa_Query_.Elementa.Query.Validation.Validation_R, __WITNESS__>();
             // Text defaults: Normal style, size 0.1, colour 0.8 grey, line spacing 1.5, left and
@@ -450,7 +450,7 @@ namespace _MergeVLDocs_.Main
             var __Vertical_Alignment = __Vertical_Alignment50;
             var __Text_Padding = __Text_Padding51;
             global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R __StyleRule_Spectral_R__K4u3gLmfWm2Q294fqFJ5XC = default;
-            var __TextPropertySetters_VwpBA0qb84CNlccbhgaNpR = TextPropertySetters_VwpBA0qb84CNlccbhgaNpR.Update(__Selector_VwpBA0qb84CNlccbhgaNpR, __TextProperties_Enabled, __TextFamilyName_FamilyName__K1vU0ACyNJKLTkRzXUi3bW, __TextFamilyName_Style, __TextProperties_Size, __Color, __TextProperties_Vertical_Space, __Horizontal_Alignment, __Vertical_Alignment, __Text_Padding, ref __StyleRule_Spectral_R__K4u3gLmfWm2Q294fqFJ5XC);
+            var __TextPropertySetters_VwpBA0qb84CNlccbhgaNpR = TextPropertySetters_VwpBA0qb84CNlccbhgaNpR.Update(__Selector_VwpBA0qb84CNlccbhgaNpR, __TextProperties_Enabled, __TextFamilyName_FamilyName__K1vU0ACyNJKLTkRzXUi3bW, __TextFamilyName_Style, __TextProperties_Size, __Color, __TextProperties_Vertical_Space, __Horizontal_Alignment, __Vertical_Alignment, __Text_Padding, out __StyleRule_Spectral_R__K4u3gLmfWm2Q294fqFJ5XC);
             
             var __Property_Name_PQk6l9N77oMN5NhyNBZshH = __Property_Name52;
             var __SetStylePropertyValue__Enum__PQk6l9N77oMN5NhyNBZshH = SetStylePropertyValue__Enum__PQk6l9N77oMN5NhyNBZshH.Update(__Property_Name_PQk6l9N77oMN5NhyNBZshH, __H27TLJH6TBEOu1y2CPt1Yt);
@@ -486,7 +486,7 @@ namespace _MergeVLDocs_.Main
                     _VL_Elementa_Query_.Elementa.Query.Validation._Operations_.AND(__Conditions.Commit(), out var __Result);
                     return __Result;
                 }
-            }, __Property_Setter_D0NBMCv1K4CQQvs0ixWxR2, ref __StyleRule_Spectral_R__PErmz2e4qOLSXo4pZWHtVd);
+            }, __Property_Setter_D0NBMCv1K4CQQvs0ixWxR2, out __StyleRule_Spectral_R__PErmz2e4qOLSXo4pZWHtVd);
             
             var __Property_Name_KLMUA0x90HeLQGxdnt2b0y = __Property_Name53;
             var __SetStylePropertyValue__Enum__KLMUA0x90HeLQGxdnt2b0y = SetStylePropertyValue__Enum__KLMUA0x90HeLQGxdnt2b0y.Update(__Property_Name_KLMUA0x90HeLQGxdnt2b0y, __Ostc7mmOZIJLFMV91m7zuR);
@@ -518,7 +518,7 @@ namespace _MergeVLDocs_.Main
                     _VL_Elementa_Query_.Elementa.Query.Validation._Operations_.AND(__Conditions.Commit(), out var __Result);
                     return __Result;
                 }
-            }, __Property_Setter_EZYtekDL2MwOdRaMnvzrdu, ref __StyleRule_Spectral_R__sangYnBQaOz9cbRx8iXegx);
+            }, __Property_Setter_EZYtekDL2MwOdRaMnvzrdu, out __StyleRule_Spectral_R__sangYnBQaOz9cbRx8iXegx);
             
             // Bang and Toggle share these two setters, which turn off the foreground fill and the
             // foreground stroke.
@@ -539,7 +539,7 @@ namespace _MergeVLDocs_.Main
                     _VL_Elementa_Query_.Elementa.Query.Validation._Operations_.IsElement(Input_In_98, __Element, out var __IsElement);
                     return __IsElement;
                 }
-            }, __Property_Setter_UtaM7ZZV4UENlgYpvXqLux, ref __StyleRule_Spectral_R__TgIesFathLOO5NFb5cuPAr);
+            }, __Property_Setter_UtaM7ZZV4UENlgYpvXqLux, out __StyleRule_Spectral_R__TgIesFathLOO5NFb5cuPAr);
             
             var __Builder_FTzhOCwqRv3PHeeSQ37p1X = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>(__pin_group_Property_Setter_FTzhOCwqRv3PHeeSQ37p1X, 3);
             __Builder_FTzhOCwqRv3PHeeSQ37p1X.Add(__SetStylePropertyValue__Enum__UyHleq39hnCPKy54JKa6dN);
@@ -556,7 +556,7 @@ namespace _MergeVLDocs_.Main
                     _VL_Elementa_Query_.Elementa.Query.Validation._Operations_.IsElement(Input_In_109, __Element, out var __IsElement);
                     return __IsElement;
                 }
-            }, __Property_Setter_FTzhOCwqRv3PHeeSQ37p1X, ref __StyleRule_Spectral_R__FTzhOCwqRv3PHeeSQ37p1X);
+            }, __Property_Setter_FTzhOCwqRv3PHeeSQ37p1X, out __StyleRule_Spectral_R__FTzhOCwqRv3PHeeSQ37p1X);
             
             // Hover rule setters: background 0.25, foreground 0.52 and white text.
             var __SetStylePropertyValue__Enum__RbTedb1RnUkQO7ffwBkApo = SetStylePropertyValue__Enum__RbTedb1RnUkQO7ffwBkApo.Update(__JBUb4uXhMg1LPuRZ2bpVTC, __PmalOdEbwTmOlUSjsOKPPA);
@@ -577,7 +577,7 @@ namespace _MergeVLDocs_.Main
                     _VL_Elementa_Query_.Elementa.Query.Validation._Operations_.InState(Input_In_126, __Hovered, out var __InState);
                     return __InState;
                 }
-            }, __Property_Setter_DJyc26rP8YSObHiGsaRNaS, ref __StyleRule_Spectral_R__O4pfsITRXLyLrxhoRlJijE);
+            }, __Property_Setter_DJyc26rP8YSObHiGsaRNaS, out __StyleRule_Spectral_R__O4pfsITRXLyLrxhoRlJijE);
             
             // An empty default rule sits at position six, between the Bang rule and the Toggle
             // rule.

@@ -208,7 +208,7 @@ namespace _MergeVLDocs_.Main
             bool boundsFlag = default;
             // Bounds are computed once per call and shared by the background, text and padding
             // steps so all three sub-layers line up.
-            GlobalBounds = GlobalBounds.Update(elementum, ref bounds, ref boundsFlag);
+            GlobalBounds = GlobalBounds.Update(elementum, out bounds, out boundsFlag);
 
             elementum.GetComponents(out ImmutableDictionary<string, IComponent_I> components);
 
@@ -246,7 +246,7 @@ namespace _MergeVLDocs_.Main
                 bool fillEnabled = default;
                 VaryingSKPaint borderPaint = default;
                 bool borderEnabled = default;
-                backgroundCache.BackgroundStyle = backgroundCache.BackgroundStyle.Update(properties, ref backgroundVector, ref fillPaint, ref fillEnabled, ref borderPaint, ref borderEnabled);
+                backgroundCache.BackgroundStyle = backgroundCache.BackgroundStyle.Update(properties, out backgroundVector, out fillPaint, out fillEnabled, out borderPaint, out borderEnabled);
 
                 backgroundCache.BackgroundRectangle = backgroundCache.BackgroundRectangle.Update(bounds, fillPaint, fillEnabled, out ILayer fillLayer);
                 // The border rectangle is always drawn with its enabled flag false, so
@@ -276,7 +276,7 @@ namespace _MergeVLDocs_.Main
             Attributable_Spectral_C attributable = default;
             bool hasAttributable = default;
             // Attributes are read after the background step since only the text layer needs them.
-            AttributableComponent = AttributableComponent.Update<Witness>(elementum, ref attributable, ref hasAttributable);
+            AttributableComponent = AttributableComponent.Update<Witness>(elementum, out attributable, out hasAttributable);
             attributable.GetAttributes(out ImmutableDictionary<string, object> attributes);
 
             TextRegionManager textRegion = TextRegion;
@@ -297,7 +297,7 @@ namespace _MergeVLDocs_.Main
                 VaryingSKPaint textPaint = default;
                 bool textEnabled = default;
                 Vector4 padding = default;
-                textCache.TextStyle = textCache.TextStyle.Update(properties, ref textPaint, ref textEnabled, ref padding);
+                textCache.TextStyle = textCache.TextStyle.Update(properties, out textPaint, out textEnabled, out padding);
 
                 // The label is laid out inside the element bounds shrunk by the padding from the
                 // text style, so it never uses the raw bounds.
@@ -334,7 +334,7 @@ namespace _MergeVLDocs_.Main
             bool hasValueProperty = default;
             // The boolean value property is looked up among the element's components; when none is
             // found, Output receives the default from the lookup.
-            ValuePropertyComponent = ValuePropertyComponent.Update<Witness>(components, ref valueProperty, ref hasValueProperty);
+            ValuePropertyComponent = ValuePropertyComponent.Update<Witness>(components, out valueProperty, out hasValueProperty);
 
             Output = valueProperty;
             Layer_Out = layer;

@@ -10,6 +10,7 @@ namespace _MergeVLDocs_.Main
     [VL.Core.ElementAttribute(TracingId = 1618u, DocumentId = "K3MYD2tiWZeQCBNPSJr7xR", PersistentId = "MFjYjGuu6D4Ozj558Tlphx")]
     public partial class P4MergeTool_C : VLObject, ITool_I, IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// The relative install path is stored in a static slot so all instances resolve the same
         /// location under Program Files.

@@ -654,7 +654,7 @@ namespace _MergeVLDocs_.Main
             bool Hover_Changed = default;
             // Merges the hover observables of all arcs into one stream, so whichever arc is
             // hovered feeds the messages panel.
-            var Merge = Merge__Spectral__Egz9r0rR4GTOlF4MvDdUVB.Update<__WITNESS__>(Arc_Hovers, ref Hovered, ref Hover_Changed);
+            var Merge = Merge__Spectral__Egz9r0rR4GTOlF4MvDdUVB.Update<__WITNESS__>(Arc_Hovers, out Hovered, out Hover_Changed);
             // The messages panel receives the whole merge result together with the merged hover
             // stream.
             var Messages_UI = MessagesUI_QBzlIpnM91OQLCSG2kPGgp.Update(Result, Hovered, out VL.Skia.ILayer Messages_Layer);

@@ -7,6 +7,7 @@ namespace _MergeVLDocs_.Main {
     [System.SerializableAttribute()]
     [VL.Core.ElementAttribute(TracingId = 5181u, DocumentId = "K3MYD2tiWZeQCBNPSJr7xR", PersistentId = "C7TlwkbeGnEMKSEC1PaDCd")]
     public partial class VLMergeTool_C : VL.Core.VLObject, ITool_I, VL.Core.IVLObject, System.IDisposable {
+        private struct __WITNESS__ { }
         
         [VL.Core.ElementAttribute(TracingId = 10438u, DocumentId = "K3MYD2tiWZeQCBNPSJr7xR", PersistentId = "LEjC78gy0X8MJElqDytb6c")]
         public static string __slot_LEjC78gy0X8MJElqDytb6c = @"startup ^^";

@@ -392,7 +392,7 @@ namespace _MergeVLDocs_.Main
    		,_CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault()
    		);
    		this.Bang_KUBG3LlTQ9qMh6tbgtSb3b = Bang_KUBG3LlTQ9qMh6tbgtSb3b.SetDisplayText(Run_Text);
-   		this.Bang_KUBG3LlTQ9qMh6tbgtSb3b = Bang_KUBG3LlTQ9qMh6tbgtSb3b.GetOutput(ref Run_Element);
+   		this.Bang_KUBG3LlTQ9qMh6tbgtSb3b = Bang_KUBG3LlTQ9qMh6tbgtSb3b.GetOutput(out Run_Element);
    		// Run_Pressed is read after the label is set. It becomes RUN_Out unchanged.
    		this.Bang_KUBG3LlTQ9qMh6tbgtSb3b = Bang_KUBG3LlTQ9qMh6tbgtSb3b.GetValue(out Run_Pressed);
    		
@@ -508,7 +508,7 @@ namespace _MergeVLDocs_.Main
    		_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R Style_Rule_Out = default;
    		// The rule is rebuilt from the one-element setter spread every frame, so a colour change
    		// shows up in the same frame.
-   		this.StyleRule_SScHGU4bB6ULUAxhoRdnpB = StyleRule_SScHGU4bB6ULUAxhoRdnpB.Update(Validation_Selector, __pin_group_Property_Setter_SScHGU4bB6ULUAxhoRdnpB, ref Style_Rule_Out);
+   		this.StyleRule_SScHGU4bB6ULUAxhoRdnpB = StyleRule_SScHGU4bB6ULUAxhoRdnpB.Update(Validation_Selector, __pin_group_Property_Setter_SScHGU4bB6ULUAxhoRdnpB, out Style_Rule_Out);
    		
    		{
    			VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> _VL_Elementa_Component_Style_Elementa_Component_StyleRule_Spectral_R__inputArray_80 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(__pin_group_Style_Rule_Da8oAhJFT8mMA6V5RvuvQ4, 1);
@@ -528,7 +528,7 @@ namespace _MergeVLDocs_.Main
    		}
    		this.Bang_QlXYfBqZXrRLjlYrEmWvqX = Bang_QlXYfBqZXrRLjlYrEmWvqX.SetExternalComponents(__pin_group_Component_QlXYfBqZXrRLjlYrEmWvqX);
    		_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I GetOutput_7YBGTYRdthjMKxGb2P1o6J_out1 = default;
-   		this.Bang_QlXYfBqZXrRLjlYrEmWvqX = Bang_QlXYfBqZXrRLjlYrEmWvqX.GetOutput(ref GetOutput_7YBGTYRdthjMKxGb2P1o6J_out1);
+   		this.Bang_QlXYfBqZXrRLjlYrEmWvqX = Bang_QlXYfBqZXrRLjlYrEmWvqX.GetOutput(out GetOutput_7YBGTYRdthjMKxGb2P1o6J_out1);
    		bool IsActive_VbiTU0RyJfw7KIUCW8tRqW_out1;
    		// SAVE_Out is the value of the save button read after the style is applied.
    		this.Bang_QlXYfBqZXrRLjlYrEmWvqX = Bang_QlXYfBqZXrRLjlYrEmWvqX.GetValue(out IsActive_VbiTU0RyJfw7KIUCW8tRqW_out1);
@@ -567,7 +567,7 @@ namespace _MergeVLDocs_.Main
    		);
    		this.Bang_Tu48pLqp7t3LA4iE0iyQDa = Bang_Tu48pLqp7t3LA4iE0iyQDa.SetDisplayText(@"CLOSE");
    		_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I GetOutput_Sc6cm5cpCdcOJ9QHZINdZ1_out1 = default;
-   		this.Bang_Tu48pLqp7t3LA4iE0iyQDa = Bang_Tu48pLqp7t3LA4iE0iyQDa.GetOutput(ref GetOutput_Sc6cm5cpCdcOJ9QHZINdZ1_out1);
+   		this.Bang_Tu48pLqp7t3LA4iE0iyQDa = Bang_Tu48pLqp7t3LA4iE0iyQDa.GetOutput(out GetOutput_Sc6cm5cpCdcOJ9QHZINdZ1_out1);
    		System.Reactive.Subjects.Subject<System.Boolean> Output_out2;
    		this.Bang_Tu48pLqp7t3LA4iE0iyQDa = Bang_Tu48pLqp7t3LA4iE0iyQDa.GetValueStream(out Output_out2);
    		
@@ -599,7 +599,7 @@ namespace _MergeVLDocs_.Main
    		);
    		this.Toggle_R6MCCB5wqJEMpZZ9hy868Q = Toggle_R6MCCB5wqJEMpZZ9hy868Q.SetDisplayText(@"DEBUG");
    		_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I GetOutput_fXNhnDBRhoF9FU17kD4hJh_out1 = default;
-   		this.Toggle_R6MCCB5wqJEMpZZ9hy868Q = Toggle_R6MCCB5wqJEMpZZ9hy868Q.GetOutput(ref GetOutput_fXNhnDBRhoF9FU17kD4hJh_out1);
+   		this.Toggle_R6MCCB5wqJEMpZZ9hy868Q = Toggle_R6MCCB5wqJEMpZZ9hy868Q.GetOutput(out GetOutput_fXNhnDBRhoF9FU17kD4hJh_out1);
    		bool Toggle_State;
    		this.Toggle_R6MCCB5wqJEMpZZ9hy868Q = Toggle_R6MCCB5wqJEMpZZ9hy868Q.GetValue(out Toggle_State);
    		// The assignment keeps the instance returned by SetValue, which replaces the one from

@@ -2,6 +2,7 @@ using VL.Core;
 namespace _MergeVLDocs_.Main.BaseBranch {
     [VL.Core.ElementAttribute(TracingId = 5u, DocumentId = "K3MYD2tiWZeQCBNPSJr7xR")]
     public static partial class _Operations_ {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Returns one shared base-branch instance. reset is always false, so the factory runs only
         /// on first use and later calls get the same object.

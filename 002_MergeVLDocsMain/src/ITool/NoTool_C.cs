@@ -104,6 +104,7 @@ namespace _MergeVLDocs_.Main.ITool
     [VL.Core.ElementAttribute(TracingId = 5u, DocumentId = "K3MYD2tiWZeQCBNPSJr7xR")]
     public static partial class _Operations_
     {
+        private struct __WITNESS__ { }
         [VL.Core.CompilerServices.CreateDefaultAttribute()]
         public static ITool_I CreateDefault()
         {

@@ -5,6 +5,7 @@ using VL.Lib.Collections;
 namespace _MergeVLDocs_.Main.MergedItem {
     [VL.Core.ElementAttribute(TracingId = 5u, DocumentId = "K3MYD2tiWZeQCBNPSJr7xR")]
     public static partial class _Operations_ {
+        private struct __WITNESS__ { }
         /// <summary>
         /// True when the item itself or any of its descendents carries at least one message at or
         /// above the given severity. An item with no messages and no descendents yields false.

@@ -274,7 +274,7 @@ namespace _MergeVLDocs_.Main.Segment
             // To, so both end angles are hit exactly. With a count of 1 the range 0 to 0 is
             // degenerate, and a count of 0 or less adds no points.
             __temp_out__6 = VL.Lib.Primitive.Integer32Extensions.Dec(Count_In);
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<Stride.Core.Mathematics.Vector2> __temp_builder__1 = global::VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Vector2>(null, 16);
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<Stride.Core.Mathematics.Vector2> __temp_builder__1 = global::VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Vector2>(default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>), 16);
             global::VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> __temp_out__7;
             try
             {

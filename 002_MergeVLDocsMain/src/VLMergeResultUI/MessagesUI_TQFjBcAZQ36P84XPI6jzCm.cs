@@ -4,6 +4,7 @@ namespace _MergeVLDocs_.Main.VLMergeResultUI
     [System.SerializableAttribute()]
     public partial class MessagesUI_TQFjBcAZQ36P84XPI6jzCm : VL.Core.VLObject, System.IDisposable
     {
+        private struct __WITNESS__ { }
         
         [VL.Core.ElementAttribute(TracingId=120511U, DocumentId="K3MYD2tiWZeQCBNPSJr7xR", PersistentId="VmhKQp3VBv7PpvysQs8sRP")]
         public static string __slot_VmhKQp3VBv7PpvysQs8sRP;

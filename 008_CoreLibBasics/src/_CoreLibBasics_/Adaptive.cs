@@ -264,6 +264,11 @@ namespace _CoreLibBasics_.System.Conversion.Adaptive
         void ToFloat32(T Input_In, out float Result_Out);
     }
 
+    public interface IAdaptiveToString<T>
+    {
+        void ToString(T Input_In, out string Result_Out);
+    }
+
     public interface IAdaptiveToString_Format<T>
     {
         void ToString_Format(T Input_In, string Format_In, out string Result_Out);

@@ -14,7 +14,8 @@ namespace VL.Core
     {
         public string DocumentId { get; set; }
         public string PersistentId { get; set; }
-        public uint TracingId { get; set; }
+        // Written as a number (26561u) by most generated files and as text ("287900") by some.
+        public object TracingId { get; set; }
         public string Name { get; set; }
         public string Category { get; set; }
         public string Tags { get; set; }

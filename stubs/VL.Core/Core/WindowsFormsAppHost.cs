@@ -82,7 +82,10 @@ namespace VL.App.WindowsForms
                         try
                         {
                             using (appHost.RootContext.MakeCurrent())
+                            {
+                                ((VL.Lib.Animation.FrameClock)VL.Lib.Animation.Clocks.FrameClock).Advance();
                                 update(application);
+                            }
                         }
                         catch (Exception exception)
                         {

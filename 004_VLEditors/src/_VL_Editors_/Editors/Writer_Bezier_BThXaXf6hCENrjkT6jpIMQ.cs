@@ -6,6 +6,7 @@ namespace _VL_Editors_.Editors
     [global::VL.Core.ElementAttribute(TracingId = 171497u, DocumentId = "RMDMfKmnIrVPStLdWe8u30", PersistentId = "BThXaXf6hCENrjkT6jpIMQ")]
     public partial class Writer_Bezier_BThXaXf6hCENrjkT6jpIMQ<T> : global::VL.Core.VLObject, global::System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Holds the state of the write branch: the last knot spread built when a write was
         /// requested.

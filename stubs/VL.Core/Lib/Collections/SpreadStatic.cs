@@ -1,6 +1,8 @@
-// Stand-in for VL.Lib.Collections.Spread: the static helpers around Spread<T> (ToSpread, GetInternalArray, SpreadGenerators).
+// Stand-in for VL.Lib.Collections.Spread: the static helpers around Spread<T> (ToSpread, GetInternalArray, SpreadGenerators,
+// ValuesToVectorsNodes).
 using System;
 using System.Collections.Generic;
+using Stride.Core.Mathematics;
 
 namespace VL.Lib.Collections
 {
@@ -68,6 +70,49 @@ namespace VL.Lib.Collections
                 var builder = new SpreadBuilder<T>(1);
                 builder.Add(value);
                 return builder;
+            }
+        }
+
+        /// <summary>Groups a sequence of values into vectors, in order (x, y, z, w); values left over at the end are dropped.</summary>
+        public static class ValuesToVectorsNodes
+        {
+            public static Spread<Vector2> ValuesToVectors2D(IEnumerable<float> values) => ValuesToVectors2D(new SpreadBuilder<Vector2>(), values).ToSpread();
+
+            public static Spread<Vector3> ValuesToVectors3D(IEnumerable<float> values) => ValuesToVectors3D(new SpreadBuilder<Vector3>(), values).ToSpread();
+
+            public static Spread<Vector4> ValuesToVectors4D(IEnumerable<float> values) => ValuesToVectors4D(new SpreadBuilder<Vector4>(), values).ToSpread();
+
+            /// <summary>Fills the builder with the vectors (what it held before is cleared) and returns it.</summary>
+            public static SpreadBuilder<Vector2> ValuesToVectors2D(SpreadBuilder<Vector2> builder, IEnumerable<float> values)
+            {
+                var v = Values(builder, values);
+                for (int i = 0; i + 1 < v.Count; i += 2)
+                    builder.Add(new Vector2(v[i], v[i + 1]));
+                return builder;
+            }
+
+            public static SpreadBuilder<Vector3> ValuesToVectors3D(SpreadBuilder<Vector3> builder, IEnumerable<float> values)
+            {
+                var v = Values(builder, values);
+                for (int i = 0; i + 2 < v.Count; i += 3)
+                    builder.Add(new Vector3(v[i], v[i + 1], v[i + 2]));
+                return builder;
+            }
+
+            public static SpreadBuilder<Vector4> ValuesToVectors4D(SpreadBuilder<Vector4> builder, IEnumerable<float> values)
+            {
+                var v = Values(builder, values);
+                for (int i = 0; i + 3 < v.Count; i += 4)
+                    builder.Add(new Vector4(v[i], v[i + 1], v[i + 2], v[i + 3]));
+                return builder;
+            }
+
+            // The values as a list, read before the builder is cleared (the values may come from the builder's own spread).
+            private static IReadOnlyList<float> Values<TVector>(SpreadBuilder<TVector> builder, IEnumerable<float> values)
+            {
+                var list = new List<float>(values ?? Array.Empty<float>());
+                builder.Clear();
+                return list;
             }
         }
     }

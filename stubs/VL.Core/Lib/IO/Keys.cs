@@ -1,7 +1,8 @@
-// Stand-in for VL.Lib.IO.Keys: the key codes of keyboard notifications, with the values of Windows Forms' Keys, so
-// that a key code of a Windows Forms event converts by a cast (key codes not named here keep their value as well).
+// Stand-in for VL.Lib.IO.Keys and MouseButtons: key codes and mouse buttons with the values of Windows Forms' Keys and
+// MouseButtons, so that a value of a Windows Forms event converts by a cast (key codes not named here keep their value too).
 using System;
 using WF = System.Windows.Forms.Keys;
+using WFButtons = System.Windows.Forms.MouseButtons;
 
 namespace VL.Lib.IO
 {
@@ -119,5 +120,16 @@ namespace VL.Lib.IO
         Control = (int)WF.Control,
         Alt = (int)WF.Alt,
         Modifiers = (int)WF.Modifiers
+    }
+
+    [Flags]
+    public enum MouseButtons
+    {
+        None = (int)WFButtons.None,
+        Left = (int)WFButtons.Left,
+        Right = (int)WFButtons.Right,
+        Middle = (int)WFButtons.Middle,
+        XButton1 = (int)WFButtons.XButton1,
+        XButton2 = (int)WFButtons.XButton2
     }
 }

@@ -85,6 +85,13 @@ namespace VL.Lib.IO.Osc
     }
 }
 
+namespace VL.Lib.IO.Serialization
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
 namespace VL.Lib.IO.Serial
 {
     internal static class NamespaceMarker

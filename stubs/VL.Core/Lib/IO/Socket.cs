@@ -242,6 +242,40 @@ namespace VL.Lib.IO.Socket
         }
     }
 
+    /// <summary>
+    /// Hands out a socket of the type and protocol, bound to the local address and port; uses at the same time share it,
+    /// and it closes after the last. New settings give a new provider.
+    /// </summary>
+    public sealed class SocketProvider
+    {
+        readonly VL.Lib.Animation.IFrameClock clock;
+        (SocketType type, ProtocolType protocol, IPAddress address, int port) settings;
+        IResourceProvider<NetSocket> provider;
+
+        public SocketProvider(VL.Lib.Animation.IFrameClock clock)
+        {
+            this.clock = clock;
+        }
+
+        public IResourceProvider<NetSocket> Update(SocketType socketType, ProtocolType protocolType, IPAddress localAddress, int localPort, out bool changed)
+        {
+            var current = (socketType, protocolType, localAddress, localPort);
+            changed = provider == null || !current.Equals(settings);
+            if (changed)
+            {
+                settings = current;
+                var endPoint = new IPEndPoint(localAddress ?? IPAddress.Any, localPort);
+                provider = ResourceProvider.ShareInParallel(ResourceProvider.New(() =>
+                {
+                    var socket = new NetSocket(endPoint.AddressFamily, socketType, protocolType);
+                    socket.Bind(endPoint);
+                    return socket;
+                }));
+            }
+            return provider;
+        }
+    }
+
     /// <summary>Blocking socket calls on the socket of a provider; each returns the provider for the next node.</summary>
     public static class SocketUtils
     {

@@ -1,5 +1,4 @@
-// Stands in for the namespaces of the VL core library that the parts name in a using line but take no type from:
-// one internal marker class each, so that the namespace exists in this assembly.
+// Stands in for the VL core library's namespaces that the parts name in a using line but take no type from: one internal marker class each.
 
 namespace VL.Lib.Animation.Lerp { internal static class NamespaceMarker { } }
 

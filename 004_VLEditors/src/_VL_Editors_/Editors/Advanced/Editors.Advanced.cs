@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
-using Microsoft.FSharp.Core;
 using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Core.CompilerServices;

@@ -10,6 +10,7 @@ namespace _VL_Editors_.Editors.Reader
     [VL.Core.ElementAttribute(TracingId = 37232u, DocumentId = "RMDMfKmnIrVPStLdWe8u30")]
     public static partial class _Operations_
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Upgrades an editor element from the older layout. If it has a "Data" child, the lines in
         /// that child are parsed by the stored "type" attribute, serialized, and wrapped in a new

@@ -234,6 +234,9 @@ namespace _VL_Elementa_Widget_Color_.Elementa.Widget
             this.__GetContext__().MakeCurrent();
             this.Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
     
     /// <summary>
@@ -445,6 +448,9 @@ namespace _VL_Elementa_Widget_Color_.Elementa.Widget
             this.__GetContext__().MakeCurrent();
             this.Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
     
     /// <summary>
@@ -547,7 +553,7 @@ namespace _VL_Elementa_Widget_Color_.Elementa.Widget
             // gives four 0.45-wide columns.
             float split = (split_width / amount);
             // The builder starts with room for 16 items. Only four are ever added.
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<Stride.Core.Mathematics.RectangleF> splits = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.RectangleF>(null, 16);
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<Stride.Core.Mathematics.RectangleF> splits = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.RectangleF>(default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.RectangleF>), 16);
             VL.Lib.Collections.Spread<Stride.Core.Mathematics.RectangleF> Components_Bounds_Out_local;
             Stride.Core.Mathematics.Vector2 Position_out;
             VL.Lib.Mathematics.RectangleAnchor Anchor_out;
@@ -585,7 +591,7 @@ namespace _VL_Elementa_Widget_Color_.Elementa.Widget
         public static void FormatComponentsToString(Stride.Core.Mathematics.Vector4 Input_In, out VL.Lib.Collections.Spread<string> Output_Out)
         {
             VL.Lib.Collections.Spread<float> rectangleToXywhOutput2 = VL.Lib.Mathematics.Vector4Nodes.ToValues(ref Input_In);
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<string> countString = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<string>(null, 16);
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<string> countString = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<string>(default(VL.Lib.Collections.Spread<string>), 16);
             VL.Lib.Collections.Spread<string> Output_Out_local;
             try
             {

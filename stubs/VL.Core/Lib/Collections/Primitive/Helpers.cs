@@ -48,6 +48,22 @@ namespace VL.Lib.Primitive
         public static bool TryParse(string text, out double value) => double.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value);
         public static bool TryParse(string text, out DateTime value) => DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.None, out value);
         public static bool TryParse(string text, out TimeSpan value) => TimeSpan.TryParse(text, CultureInfo.InvariantCulture, out value);
+
+        /// <summary>The text in the bytes of the encoding (without a byte order mark).</summary>
+        public static byte[] ToBytes(string input, VL.Lib.Text.Encodings encoding)
+        {
+            return (encoding ?? new VL.Lib.Text.Encodings(null)).ToEncoding().GetBytes(input ?? "");
+        }
+
+        /// <summary>The text the bytes hold in the encoding; a byte order mark of that encoding at the start is skipped.</summary>
+        public static string FromBytes(IEnumerable<byte> input, VL.Lib.Text.Encodings encoding)
+        {
+            var bytes = input as byte[] ?? (input ?? Array.Empty<byte>()).ToArray();
+            var textEncoding = (encoding ?? new VL.Lib.Text.Encodings(null)).ToEncoding();
+            var preamble = textEncoding.GetPreamble();
+            var start = preamble.Length > 0 && bytes.Length >= preamble.Length && bytes.Take(preamble.Length).SequenceEqual(preamble) ? preamble.Length : 0;
+            return textEncoding.GetString(bytes, start, bytes.Length - start);
+        }
     }
 
     /// <summary>Reads numbers from bytes, in either byte order.</summary>

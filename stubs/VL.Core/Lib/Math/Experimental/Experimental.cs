@@ -1,4 +1,4 @@
-// Stands in for VL.Lib.Experimental and VL.Lib.ManageProcess of the VL core library: single instances, static holders, channels and managed processes.
+// Stands in for VL.Lib.Experimental of the VL core library: single instances, static holders, channels and the process graph test nodes.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -155,47 +155,6 @@ namespace VL.Lib.Experimental.ProcessGraph
         {
             output = input;
             output2 = input2;
-        }
-    }
-}
-
-namespace VL.Lib
-{
-    /// <summary>
-    /// Runs a process: its state is made by Create (again on reset) and moved on by Update, which also gives the
-    /// output. Without advancing, the last output is given again. Disposing disposes the state.
-    /// </summary>
-    public sealed class ManageProcess<TState, TOutput> : IDisposable
-    {
-        private TState state;
-        private bool created;
-        private TOutput output;
-
-        public ManageProcess<TState, TOutput> Update(Func<TState> create, Func<TState, Tuple<TState, TOutput>> update, bool advance, bool reset, out TOutput output)
-        {
-            if (reset || !created)
-            {
-                if (created)
-                    (state as IDisposable)?.Dispose();
-                state = create();
-                created = true;
-            }
-            if (advance)
-            {
-                var result = update(state);
-                state = result.Item1;
-                this.output = result.Item2;
-            }
-            output = this.output;
-            return this;
-        }
-
-        public void Dispose()
-        {
-            if (created)
-                (state as IDisposable)?.Dispose();
-            state = default;
-            created = false;
         }
     }
 }

@@ -14,6 +14,7 @@ namespace _VL_Cameras_.Editors._3D.Experimental
     [Element(TracingId = 25736u, DocumentId = "USVpn2wMsrSLK5oj1XAsi5", PersistentId = "SNtf6GIgOyxLiTq5x6Kk4z")]
     public partial class Camera_Orbit_SNtf6GIgOyxLiTq5x6Kk4z : VLObject, System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Key name for the first modifier. KeyMatch compares it against the pressed keys, so it
         /// must be a name KeyMatch accepts.

@@ -13,6 +13,7 @@ namespace _VL_Cameras_.Editors._3D.Experimental
     [Element(TracingId = 25262u, DocumentId = "USVpn2wMsrSLK5oj1XAsi5", PersistentId = "E9tsLZ1ZljYQQZibZCjHcV")]
     public partial class Camera_Softimage_E9tsLZ1ZljYQQZibZCjHcV : VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         [Element(TracingId = 25365u, DocumentId = "USVpn2wMsrSLK5oj1XAsi5", PersistentId = "KIun6koWmegLoz5ftBhVC1")]
         public static string __slot_KIun6koWmegLoz5ftBhVC1;
 

@@ -67,7 +67,7 @@ namespace _VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget.Utils
             {
                 System.ReadOnlySpan<RectangleAnchor>.Enumerator __ro_anchors = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan<RectangleAnchor>(_anchors).GetEnumerator();
                 System.ReadOnlySpan<Vector2>.Enumerator __ro_origins = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan<Vector2>(_origins).GetEnumerator();
-                var _Builder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<RectangleF>(null, 16);
+                var _Builder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<RectangleF>(default(VL.Lib.Collections.Spread<RectangleF>), 16);
                 try
                 {
                     int _LoopIndex = 0;

@@ -1,0 +1,195 @@
+// Stand-in for VL.Lib.IO.StreamUtils, VL.Lib.IO.WebRequest.Webrequest and VL.Lib.IO.Net.HttpClientExtensions: whole
+// stream reads and writes through resource providers, and web requests, on System.IO and System.Net.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using VL.Lib.Basics.Resources;
+using VL.Lib.Collections;
+using VL.Lib.Text;
+
+namespace VL.Lib.IO
+{
+    public static class StreamUtils
+    {
+        static Stream From(IResourceHandle<Stream> handle, long offset)
+        {
+            var stream = handle.Resource;
+            if (offset > 0 && stream.CanSeek)
+                stream.Seek(offset, SeekOrigin.Begin);
+            return stream;
+        }
+
+        public static void ReadAllString(IResourceProvider<Stream> input, Encodings encoding, out string data)
+        {
+            using (var handle = input.GetHandle())
+            using (var reader = new StreamReader(handle.Resource, encoding?.ToEncoding() ?? new System.Text.UTF8Encoding(false), true, 4096, leaveOpen: true))
+                data = reader.ReadToEnd();
+        }
+
+        public static void ReadAllBytes(IResourceProvider<Stream> input, out Spread<byte> data)
+        {
+            using (var handle = input.GetHandle())
+            using (var memory = new MemoryStream())
+            {
+                handle.Resource.CopyTo(memory);
+                data = memory.ToArray().ToSpread();
+            }
+        }
+
+        /// <summary>Writes the text from <paramref name="offset"/> on; what the stream held after the text is cut off.</summary>
+        public static void WriteString(IResourceProvider<Stream> input, string data, Encodings encoding, long offset)
+        {
+            using (var handle = input.GetHandle())
+            {
+                var stream = From(handle, offset);
+                var bytes = (encoding?.ToEncoding() ?? new System.Text.UTF8Encoding(false)).GetBytes(data ?? "");
+                stream.Write(bytes, 0, bytes.Length);
+                if (stream.CanSeek)
+                    stream.SetLength(stream.Position);
+                stream.Flush();
+            }
+        }
+
+        public static void WriteBytes(IResourceProvider<Stream> input, IEnumerable<byte> data, long offset)
+        {
+            using (var handle = input.GetHandle())
+            {
+                var stream = From(handle, offset);
+                var bytes = (data ?? Enumerable.Empty<byte>()).ToArray();
+                stream.Write(bytes, 0, bytes.Length);
+                stream.Flush();
+            }
+        }
+
+        /// <summary>A provider of streams over the bytes; each handle reads them from the start.</summary>
+        public static IResourceProvider<Stream> ToStream(IEnumerable<byte> data, bool writable)
+        {
+            var bytes = (data ?? Enumerable.Empty<byte>()).ToArray();
+            return ResourceProvider.New<Stream>(() => new MemoryStream(bytes, writable));
+        }
+    }
+}
+
+namespace VL.Lib.IO.WebRequest
+{
+    /// <summary>Steps of a System.Net.WebRequest; responses are handed out by resource providers that close them when released.</summary>
+    public static class Webrequest
+    {
+        /// <summary>Adds headers given as "Name: value" lines.</summary>
+        public static HttpWebRequest AddHeaders(System.Net.WebRequest input, IEnumerable<string> headers)
+        {
+            var request = (HttpWebRequest)input;
+            foreach (var line in headers ?? Enumerable.Empty<string>())
+            {
+                var colon = line.IndexOf(':');
+                if (colon <= 0) continue;
+                var name = line.Substring(0, colon).Trim();
+                var value = line.Substring(colon + 1).Trim();
+                switch (name.ToLowerInvariant())
+                {
+                    case "accept": request.Accept = value; break;
+                    case "content-type": request.ContentType = value; break;
+                    case "user-agent": request.UserAgent = value; break;
+                    case "referer": request.Referer = value; break;
+                    default: request.Headers[name] = value; break;
+                }
+            }
+            return request;
+        }
+
+        public static HttpWebRequest SetProxy(System.Net.WebRequest input, ICredentials credentials, string uri, int port)
+        {
+            var request = (HttpWebRequest)input;
+            request.Proxy = new WebProxy(uri, port) { Credentials = credentials };
+            return request;
+        }
+
+        public static IResourceProvider<Stream> GetRequestStream(System.Net.WebRequest input)
+            => ResourceProvider.New(() => input.GetRequestStream());
+
+        public static IResourceProvider<WebResponse> GetResponse(System.Net.WebRequest input)
+            => ResourceProvider.New(() => input.GetResponse());
+
+        /// <summary>The response, also for error statuses; <paramref name="status"/> is the status code and description.</summary>
+        public static IResourceProvider<HttpWebResponse> GetHttpResponse(System.Net.WebRequest input, out string status)
+        {
+            HttpWebResponse response;
+            try
+            {
+                response = (HttpWebResponse)input.GetResponse();
+            }
+            catch (WebException e) when (e.Response is HttpWebResponse error)
+            {
+                response = error;
+            }
+            status = $"{(int)response.StatusCode} {response.StatusDescription}";
+            return ResourceProvider.Return(response);
+        }
+
+        public static IResourceProvider<WebResponse> GetHeaders(IResourceProvider<WebResponse> input, out Spread<string> headers)
+        {
+            using (var handle = input.GetHandle())
+            {
+                var collection = handle.Resource.Headers;
+                headers = collection.AllKeys.Select(key => key + ": " + collection[key]).ToSpread();
+            }
+            return input;
+        }
+
+        public static IResourceProvider<Stream> GetResponseStream(IResourceProvider<WebResponse> input)
+            => ResourceProvider.BindNew(input, response => response.GetResponseStream());
+
+        public static IResourceProvider<WebResponse> Split(IResourceProvider<WebResponse> input, out bool isFromCache, out bool isMutuallyAuthenticated,
+            out long contentLength, out string contentType, out string responseUri, out WebHeaderCollection headers, out bool supportsHeaders)
+        {
+            using (var handle = input.GetHandle())
+            {
+                var response = handle.Resource;
+                isFromCache = response.IsFromCache;
+                isMutuallyAuthenticated = response.IsMutuallyAuthenticated;
+                contentLength = response.ContentLength;
+                contentType = response.ContentType;
+                responseUri = response.ResponseUri?.ToString();
+                headers = response.Headers;
+                supportsHeaders = response.SupportsHeaders;
+            }
+            return input;
+        }
+    }
+}
+
+namespace VL.Lib.IO.Net
+{
+    public static class HttpClientExtensions
+    {
+        /// <summary>Downloads the resource to the file, reporting the share done (0 to 1) when the size is known.</summary>
+        public static async Task DownloadFile(HttpClient client, string url, string filePath, IProgress<float> progress, CancellationToken cancellationToken)
+        {
+            using (var response = await client.GetAsync(url, HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false))
+            {
+                response.EnsureSuccessStatusCode();
+                var total = response.Content.Headers.ContentLength;
+                using (var source = await response.Content.ReadAsStreamAsync().ConfigureAwait(false))
+                using (var target = new FileStream(filePath, FileMode.Create, FileAccess.Write, FileShare.None))
+                {
+                    var buffer = new byte[81920];
+                    long done = 0;
+                    int count;
+                    while ((count = await source.ReadAsync(buffer, 0, buffer.Length, cancellationToken).ConfigureAwait(false)) > 0)
+                    {
+                        await target.WriteAsync(buffer, 0, count, cancellationToken).ConfigureAwait(false);
+                        done += count;
+                        if (total > 0)
+                            progress?.Report((float)done / total.Value);
+                    }
+                }
+            }
+            progress?.Report(1f);
+        }
+    }
+}
