@@ -80,8 +80,8 @@ namespace _MergeUtils_.MergeUtils
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 
             Mutex = null;
-            // The turn flag reported to callers is the static StartLocalExecution value, not the
-            // createdNew result of the mutex lookup.
+            // It is our turn (start with Local Execution) only when StartLocalExecution is set and
+            // the mutex lookup below created the mutex, i.e. no other copy is running.
             bool our_turn = StartLocalExecution;
             string name = AppMutexName;
             bool takeOwnership = true;
@@ -90,7 +90,7 @@ namespace _MergeUtils_.MergeUtils
             // two checks would look at different mutexes.
             Mutex = VL.Core.SingleAppInstanceUtils.GetOrAddAppMutex(name, out bool createdNew, takeOwnership);
 
-            Our_Turn_Out = our_turn;
+            Our_Turn_Out = our_turn && createdNew;
             return this;
         }
 
