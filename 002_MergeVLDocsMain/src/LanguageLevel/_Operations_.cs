@@ -24,7 +24,7 @@ namespace _MergeVLDocs_.Main.LanguageLevel
 			}
 			protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
 			{
-				return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_RhwPpbd6R4YO8ixF3fHuak", ref this.__pin_group_Input_RhwPpbd6R4YO8ixF3fHuak));
+				return __WITH__(values.GetValueOrExisting("__pin_group_Input_RhwPpbd6R4YO8ixF3fHuak", ref this.__pin_group_Input_RhwPpbd6R4YO8ixF3fHuak));
 			}
 			internal If_1_1 __WITH__(VL.Lib.Collections.Spread<string> __pin_group_Input_RhwPpbd6R4YO8ixF3fHuak)
 			{

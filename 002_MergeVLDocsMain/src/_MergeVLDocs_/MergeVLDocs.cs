@@ -34,7 +34,7 @@ namespace _MergeVLDocs_
             VL.Core.CompilerServices.AssemblyInitializer<_MergeUtils_.MergeUtilsInitializer>.Default.Init(factory);
             VL.Core.CompilerServices.AssemblyInitializer<_VL_CoreLib_Windows_.HylXxkKPeF0O6LWz4fSQKoInitializer>.Default.Init(factory);
             VL.Core.CompilerServices.AssemblyInitializer<_VL_Elementa_.RFpVcPNN2izOKCgwQWWU6QInitializer>.Default.Init(factory);
-            VL.Core.CompilerServices.AssemblyInitializer<_VL_FileTypeAssociation_.DvMD56XcVH4NxGAthM6kNLInitializer>.Default.Init(factory);
+            VL.Core.CompilerServices.AssemblyInitializer<_VL_FileTypeAssociation_.FileTypeAssociationInitializer>.Default.Init(factory);
         }
     }
 }

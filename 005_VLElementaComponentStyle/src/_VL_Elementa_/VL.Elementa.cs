@@ -14,7 +14,7 @@ namespace _VL_Elementa_
             // on their services.
             VL.Core.CompilerServices.AssemblyInitializer<_VL_Xml_.Q2iWAXgl3GDPCvxD5IfFJHInitializer>.Default.Init(factory);
             VL.Core.CompilerServices.AssemblyInitializer<_VL_Skia_.TTuiw20kKkCQVOiomg84XZInitializer>.Default.Init(factory);
-            VL.Core.CompilerServices.AssemblyInitializer<_VL_IO_OSC_.Bx9aFHFOZjuOHfIbMh6cIZInitializer>.Default.Init(factory);
+            VL.Core.CompilerServices.AssemblyInitializer<global::VL.IO.OSC.OscAppInitializer>.Default.Init(factory);
             VL.Core.CompilerServices.AssemblyInitializer<_VL_Lang_.AMsJsrrhltMMjgtUbICS42Initializer>.Default.Init(factory);
             _VL_Elementa_Component_ScrollableValue_.Elementa.Component._Operations_.RegisterServices_H(factory);
             _VL_Elementa_Component_Style_.Elementa.Component._Operations_.RegisterServices_H(factory);
@@ -371,6 +371,9 @@ namespace _VL_Elementa_.Elementa
         {
             base.__GetContext__().MakeCurrent();
             Dispose();
+        }
+        private struct __WITNESS__
+        {
         }
     }
 }

@@ -246,7 +246,7 @@ namespace _VL_Skia_.Graphics.Skia.Behaviors
                 // Button is a flags value; the press counts if any chosen button is in the
                 // notification. With Button still at its default of no buttons, the result is 0
                 // and only the space bar can press the control until Update has set Button.
-                var matchingButtons = button & MouseButtonNotification.Buttons;
+                var matchingButtons = button & (MouseButtons)MouseButtonNotification.Buttons;
                 _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater((int)matchingButtons, 0, out var OperatorGreater);
                 _CoreLibBasics_.Primitive.Boolean._Operations_.AND(NotificationHelpers.IsMouseUp(MouseButtonNotification), OperatorGreater, out ButtonUp);
                 _CoreLibBasics_.Primitive.Boolean._Operations_.AND(NotificationHelpers.IsMouseDown(MouseButtonNotification), OperatorGreater, out ButtonDown);

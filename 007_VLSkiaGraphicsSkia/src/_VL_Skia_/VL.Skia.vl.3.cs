@@ -4,7 +4,7 @@ namespace _VL_Skia_
     /// Entry point the runtime uses to set up this library. The base class is generic over this
     /// type, which gives the static Default instance that dependent libraries pass to Init.
     /// </summary>
-    public sealed class M1XXME8bUtmNxzMxVHhNawInitializer : VL.Core.CompilerServices.AssemblyInitializer<M1XXME8bUtmNxzMxVHhNawInitializer>
+    public sealed class TTuiw20kKkCQVOiomg84XZInitializer : VL.Core.CompilerServices.AssemblyInitializer<TTuiw20kKkCQVOiomg84XZInitializer>
     {
         protected sealed override void RegisterServices(VL.Core.IVLFactory factory)
         {

@@ -267,7 +267,7 @@ namespace _VL_Skia_.Graphics.Skia.Behaviors.Experimental
                     }
                     // Only the trigger key (Space, parsed in the static constructor) drives the
                     // space flip-flop; other keys keep the previous SpaceDown.
-                    var isTriggerKey = __temp__3.KeyCode == __Input_214;
+                    var isTriggerKey = (System.Windows.Forms.Keys)__temp__3.KeyCode == __Input_214;
                     var triggerKeyRegion = VL.Core.CompilationHelper.Restore<ButtonBehavior_C.If_2>(keyRegion.__if_EnsygcJtXZwPlfMjXtdgwN, base.__GetContext__(), typeof(__WITNESS__));
                     bool keyState;
                     if (isTriggerKey)

@@ -52,13 +52,13 @@ namespace VL.Skia
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
-            Send(new MouseDownNotification(Position(e), ClientArea, (VL.Lib.IO.MouseButtons)e.Button, this, ModifierKeys));
+            Send(new MouseDownNotification(Position(e), ClientArea, e.Button, this, ModifierKeys));
         }
 
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
-            Send(new MouseUpNotification(Position(e), ClientArea, (VL.Lib.IO.MouseButtons)e.Button, this, ModifierKeys));
+            Send(new MouseUpNotification(Position(e), ClientArea, e.Button, this, ModifierKeys));
         }
 
         protected override void OnMouseMove(MouseEventArgs e)
@@ -76,13 +76,13 @@ namespace VL.Skia
         protected override void OnMouseClick(MouseEventArgs e)
         {
             base.OnMouseClick(e);
-            Send(new MouseClickNotification(Position(e), ClientArea, (VL.Lib.IO.MouseButtons)e.Button, 1, this, ModifierKeys));
+            Send(new MouseClickNotification(Position(e), ClientArea, e.Button, 1, this, ModifierKeys));
         }
 
         protected override void OnMouseDoubleClick(MouseEventArgs e)
         {
             base.OnMouseDoubleClick(e);
-            Send(new MouseClickNotification(Position(e), ClientArea, (VL.Lib.IO.MouseButtons)e.Button, 2, this, ModifierKeys));
+            Send(new MouseClickNotification(Position(e), ClientArea, e.Button, 2, this, ModifierKeys));
         }
 
         protected override void OnMouseLeave(EventArgs e)

@@ -17,8 +17,8 @@ namespace VL.Lib
     }
 
     /// <summary>
-    /// Each operation returns a new bitmap; with disposeInput the input is disposed afterwards and must not be used
-    /// again.
+    /// Resizing, converting and copying give a new bitmap; with disposeInput the input is disposed afterwards and must
+    /// not be used again.
     /// </summary>
     public static class BitmapNodes
     {
@@ -29,7 +29,7 @@ namespace VL.Lib
 
         public static Bitmap ResizeAndConvert(Bitmap input, int width, int height, InterpolationMode interpolationMode, PixelFormat pixelFormat, bool disposeInput)
         {
-            var result = ToFormat(Draw(input, width, height, interpolationMode), pixelFormat);
+            var result = Draw(input, width, height, interpolationMode, pixelFormat);
             Release(input, disposeInput);
             return result;
         }
@@ -43,9 +43,7 @@ namespace VL.Lib
 
         public static Bitmap Convert(Bitmap input, PixelFormat pixelFormat, bool disposeInput)
         {
-            var result = input.Clone(new Rectangle(0, 0, input.Width, input.Height), pixelFormat);
-            Release(input, disposeInput);
-            return result;
+            return ResizeAndConvert(input, input.Width, input.Height, InterpolationMode.NearestNeighbor, pixelFormat, disposeInput);
         }
 
         public static Bitmap Copy(Bitmap input, bool disposeInput) => Convert(input, input.PixelFormat, disposeInput);
@@ -76,13 +74,14 @@ namespace VL.Lib
             }
         }
 
-        // The input drawn into a new 32 bit ARGB bitmap of the size (at least 1x1).
-        private static Bitmap Draw(Bitmap input, int width, int height, InterpolationMode interpolationMode)
+        // The input drawn into a new bitmap of the size (at least 1x1) and format. An indexed format can't be drawn
+        // into: the drawing is made in 32 bit ARGB and then cloned into that format.
+        private static Bitmap Draw(Bitmap input, int width, int height, InterpolationMode interpolationMode, PixelFormat pixelFormat)
         {
             width = global::System.Math.Max(1, width);
             height = global::System.Math.Max(1, height);
-            var result = new Bitmap(width, height, PixelFormat.Format32bppArgb);
-            result.SetResolution(input.HorizontalResolution, input.VerticalResolution);
+            var indexed = (pixelFormat & PixelFormat.Indexed) != 0;
+            var result = new Bitmap(width, height, indexed ? PixelFormat.Format32bppArgb : pixelFormat);
             using (var graphics = global::System.Drawing.Graphics.FromImage(result))
             using (var attributes = new ImageAttributes())
             {
@@ -93,16 +92,11 @@ namespace VL.Lib
                 graphics.CompositingMode = CompositingMode.SourceCopy;
                 graphics.DrawImage(input, new Rectangle(0, 0, width, height), 0, 0, input.Width, input.Height, GraphicsUnit.Pixel, attributes);
             }
-            return result;
-        }
-
-        private static Bitmap ToFormat(Bitmap bitmap, PixelFormat pixelFormat)
-        {
-            if (bitmap.PixelFormat == pixelFormat)
-                return bitmap;
-            var result = bitmap.Clone(new Rectangle(0, 0, bitmap.Width, bitmap.Height), pixelFormat);
-            bitmap.Dispose();
-            return result;
+            if (!indexed)
+                return result;
+            var converted = result.Clone(new Rectangle(0, 0, width, height), pixelFormat);
+            result.Dispose();
+            return converted;
         }
 
         private static void Release(Bitmap input, bool disposeInput)

@@ -2,7 +2,7 @@
 // from the events of its window and the widgets read, with their kinds and the helpers that classify them.
 using System;
 using Stride.Core.Mathematics;
-using MouseButtons = System.Windows.Forms.MouseButtons;
+using WFMouseButtons = System.Windows.Forms.MouseButtons;
 using WFKeys = System.Windows.Forms.Keys;
 
 namespace VL.Lib.IO.Notifications
@@ -130,31 +130,31 @@ namespace VL.Lib.IO.Notifications
 
     public abstract class MouseButtonNotification : MouseNotification
     {
-        protected MouseButtonNotification(MouseNotificationKind kind, Vector2 position, Vector2 clientArea, MouseButtons buttons, object sender, WFKeys modifierKeys)
+        protected MouseButtonNotification(MouseNotificationKind kind, Vector2 position, Vector2 clientArea, WFMouseButtons buttons, object sender, WFKeys modifierKeys)
             : base(kind, position, clientArea, sender, modifierKeys)
         {
             Buttons = buttons;
         }
 
         /// <summary>The button that went down, up or was clicked.</summary>
-        public MouseButtons Buttons { get; }
+        public WFMouseButtons Buttons { get; }
     }
 
     public sealed class MouseDownNotification : MouseButtonNotification
     {
-        public MouseDownNotification(Vector2 position, Vector2 clientArea, MouseButtons buttons, object sender = null, WFKeys modifierKeys = WFKeys.None)
+        public MouseDownNotification(Vector2 position, Vector2 clientArea, WFMouseButtons buttons, object sender = null, WFKeys modifierKeys = WFKeys.None)
             : base(MouseNotificationKind.MouseDown, position, clientArea, buttons, sender, modifierKeys) { }
     }
 
     public sealed class MouseUpNotification : MouseButtonNotification
     {
-        public MouseUpNotification(Vector2 position, Vector2 clientArea, MouseButtons buttons, object sender = null, WFKeys modifierKeys = WFKeys.None)
+        public MouseUpNotification(Vector2 position, Vector2 clientArea, WFMouseButtons buttons, object sender = null, WFKeys modifierKeys = WFKeys.None)
             : base(MouseNotificationKind.MouseUp, position, clientArea, buttons, sender, modifierKeys) { }
     }
 
     public sealed class MouseClickNotification : MouseButtonNotification
     {
-        public MouseClickNotification(Vector2 position, Vector2 clientArea, MouseButtons buttons, int clickCount, object sender = null, WFKeys modifierKeys = WFKeys.None)
+        public MouseClickNotification(Vector2 position, Vector2 clientArea, WFMouseButtons buttons, int clickCount, object sender = null, WFKeys modifierKeys = WFKeys.None)
             : base(MouseNotificationKind.MouseClick, position, clientArea, buttons, sender, modifierKeys)
         {
             ClickCount = clickCount;

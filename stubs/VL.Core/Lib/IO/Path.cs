@@ -18,7 +18,7 @@ namespace VL.Lib.IO
 
     /// <summary>An immutable path to a file or folder. Equal when the path strings are equal.</summary>
     [Serializable]
-    public sealed class Path : IEquatable<Path>, IComparable<Path>
+    public sealed class Path : IEquatable<Path>, IComparable<Path>, IComparable
     {
         public static readonly Path Default = new Path("");
 
@@ -33,7 +33,7 @@ namespace VL.Lib.IO
 
         public static explicit operator Path(string s) => new Path(s);
 
-        /// <summary>Joins the two paths; a rooted second path replaces the first.</summary>
+        /// <summary>Joins the two paths with one separator (separators at the start of the second are dropped); an empty side gives the other.</summary>
         public static Path operator +(Path a, Path b)
         {
             var left = a?.path ?? "";
@@ -222,6 +222,8 @@ namespace VL.Lib.IO
         public override int GetHashCode() => path.GetHashCode();
 
         public int CompareTo(Path other) => string.CompareOrdinal(path, other?.path);
+
+        int IComparable.CompareTo(object obj) => CompareTo(obj as Path);
 
         public static bool operator ==(Path a, Path b) => ReferenceEquals(a, b) || (a is object && a.Equals(b));
 

@@ -90,7 +90,11 @@ namespace VL.Lib.IO.Socket
             try
             {
                 if (bind)
+                {
+                    // Mono turns address reuse on for every socket; off, a port in use cannot be bound twice.
+                    s.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, false);
                     s.Bind(endPoint);
+                }
                 socket = s;
                 provider = ResourceProvider.Return(s);
             }
@@ -268,6 +272,7 @@ namespace VL.Lib.IO.Socket
                 provider = ResourceProvider.ShareInParallel(ResourceProvider.New(() =>
                 {
                     var socket = new NetSocket(endPoint.AddressFamily, socketType, protocolType);
+                    socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, false);
                     socket.Bind(endPoint);
                     return socket;
                 }));

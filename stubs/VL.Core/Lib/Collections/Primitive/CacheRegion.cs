@@ -33,13 +33,13 @@ namespace VL.Lib.Primitive.CacheRegion
         public TOutputs Outputs { get; private set; }
 
         /// <summary>True before the first run and whenever the inputs differ from those of the last run.</summary>
-        public bool InputsChanged(TInputs inputs)
+        public bool InputsChanged(in TInputs inputs)
         {
             return !hasInputs || !EqualityComparer<TInputs>.Default.Equals(this.inputs, inputs);
         }
 
         /// <summary>Records a run of the region: its inputs, the state it built and the outputs it returned.</summary>
-        public Manager<TInputs, TOutputs> Update(TInputs inputs, bool isImmutable, bool forceUpdate, object state, TOutputs outputs)
+        public Manager<TInputs, TOutputs> Update(in TInputs inputs, bool isImmutable, bool forceUpdate, object state, TOutputs outputs)
         {
             if (isImmutable)
                 return new Manager<TInputs, TOutputs>(inputs, state, outputs);
@@ -51,7 +51,7 @@ namespace VL.Lib.Primitive.CacheRegion
         }
 
         /// <summary>Records a call that reused the outputs: the inputs equal those of the last run.</summary>
-        public Manager<TInputs, TOutputs> Update(TInputs inputs, bool isImmutable, bool forceUpdate)
+        public Manager<TInputs, TOutputs> Update(in TInputs inputs, bool isImmutable, bool forceUpdate)
         {
             if (hasInputs && EqualityComparer<TInputs>.Default.Equals(this.inputs, inputs))
                 return this;

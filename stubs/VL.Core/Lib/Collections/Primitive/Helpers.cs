@@ -41,12 +41,10 @@ namespace VL.Lib.Primitive
         public static bool TryParse(string text, out short value) => short.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
         public static bool TryParse(string text, out ushort value) => ushort.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
         public static bool TryParse(string text, out int value) => int.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
-        public static bool TryParse(string text, out uint value) => uint.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
-        public static bool TryParse(string text, out long value) => long.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
         public static bool TryParse(string text, out ulong value) => ulong.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
         public static bool TryParse(string text, out float value) => float.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value);
-        public static bool TryParse(string text, out double value) => double.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value);
         public static bool TryParse(string text, out DateTime value) => DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.None, out value);
+        public static bool TryParse(string text, out DateTimeOffset value) => DateTimeOffset.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.None, out value);
         public static bool TryParse(string text, out TimeSpan value) => TimeSpan.TryParse(text, CultureInfo.InvariantCulture, out value);
 
         /// <summary>The text in the bytes of the encoding (without a byte order mark).</summary>
@@ -102,8 +100,6 @@ namespace VL.Lib.Primitive
         public static string ToHexString(sbyte value, bool leadingZeroes) => IntegerConversions.ToHexString(value, leadingZeroes);
 
         public static bool TryParseHex(string text, out byte value) => IntegerConversions.TryParseHex(text, out value);
-
-        public static bool TryParseHex(string text, out sbyte value) => IntegerConversions.TryParseHex(text, out value);
     }
 
     public static class IDisposableUtils

@@ -120,7 +120,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Device.Advanced
             _CoreLibBasics_.Primitive.Object.Advanced._Operations_.CastAs<VL.Lib.IO.Notifications.KeyCodeNotification>(Notifications_In, s, out outcast, out test);
             if (test)
             {
-                System.Windows.Forms.Keys key = outcast.KeyCode;
+                System.Windows.Forms.Keys key = (System.Windows.Forms.Keys)outcast.KeyCode;
                 bool isDown = outcast.IsKeyDown;
                 // Adding a key already held leaves the set unchanged, so auto-repeat down events
                 // do not duplicate it.

@@ -53,7 +53,7 @@ namespace _CoreLibBasics_.IO.Keyboard.Keys.Advanced
         
         public static void FromKeyName(string Input_In, out Keys Result_Out)
         {
-            var result = VL.Lib.IO.KeyboardNodes.FromKeyName(Input_In);
+            var result = (Keys)VL.Lib.IO.KeyboardNodes.FromKeyName(Input_In);
             Result_Out = result;
         }
 
