@@ -33,7 +33,11 @@ namespace VL.Core.CompilerServices
 
             public int Count => items.Count;
 
-            public void Add(T item) => items.Add(item);
+            public SpreadBuilder<T> Add(T item)
+            {
+                items.Add(item);
+                return this;
+            }
 
             public Spread<T> Commit()
             {

@@ -5,7 +5,6 @@ using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Lib.Collections;
 using VL.Lib.Primitive;
-using CacheRegion = VL.Lib.Primitive.CacheRegion;
 
 #pragma warning disable 169
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Primitive;
-using CacheRegion = VL.Lib.Primitive.CacheRegion;
 using Stride.Core.Mathematics;
 
 #pragma warning disable CS0105

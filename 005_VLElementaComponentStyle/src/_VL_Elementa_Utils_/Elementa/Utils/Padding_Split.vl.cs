@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Primitive;
-using CacheRegion = VL.Lib.Primitive.CacheRegion;
 using VL.Lib.Collections;
 using Stride.Core.Mathematics;
 

@@ -97,7 +97,7 @@ namespace _CoreLibBasics_.Primitive.Integer8.Advanced
 		/// Math.Abs(sbyte) throws OverflowException for -128, because 128 cannot be represented.
 		/// </summary>
 		public static void Abs(sbyte Input_In, out sbyte Output_Out)
-			=> Output_Out = Math.Abs(Input_In);
+			=> Output_Out = global::System.Math.Abs(Input_In);
 
 		public static void BitsToByte(sbyte Input_In, out byte Result_Out)
 			=> Result_Out = IntegerConversions.BitsToByte(Input_In);
@@ -200,7 +200,7 @@ namespace _CoreLibBasics_.Primitive.Integer8.Advanced
 			=> Success_Out = IntegerConversions.TryParseBin(Input_In, out Value_Out);
 
 		public static void TryParse_Hex(string Input_In, out bool Success_Out, out sbyte Value_Out)
-			=> Success_Out = ByteNodes.TryParseHex(Input_In, out Value_Out);
+			=> Success_Out = IntegerConversions.TryParseHex(Input_In, out Value_Out);
 
 		public static void IsEven(sbyte Input_In, out bool Result_Out)
 		{
