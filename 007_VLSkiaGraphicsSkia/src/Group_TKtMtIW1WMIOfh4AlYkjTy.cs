@@ -102,6 +102,9 @@ namespace _VL_Skia_.Graphics.Skia
             base.__GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     } 
 }
 

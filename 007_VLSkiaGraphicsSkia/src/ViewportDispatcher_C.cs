@@ -248,7 +248,7 @@ public sealed class ViewportDispatcher_C : PatchedObject, VL.Skia.IBehavior, Sys
             var position = positionNotification.Position;
             // Bounds are in the caller's units while the pointer position is in pixels; converting
             // the bounds first keeps the containment test in one space.
-            _VL_Skia_.Graphics.Skia.Converters._Operations_.ToPixels(bounds, Caller_In, out Stride.Core.Mathematics.RectangleF pixelBounds, out SkiaSharp.SKRect _);
+            _VL_Skia_.Graphics.Skia.Converters.Internal._Operations_.ToPixels(bounds, Caller_In, out Stride.Core.Mathematics.RectangleF pixelBounds, out SkiaSharp.SKRect _);
             _CoreLibBasics_._2D.Collision._Operations_.RectContainsPoint(pixelBounds, position, out isWithin);
             isMouseUp = NotificationHelpers.IsMouseUp(positionNotification);
             isMouseDown = NotificationHelpers.IsMouseDown(positionNotification);

@@ -20,6 +20,19 @@ namespace Stride.Core.Mathematics
             M31 = M32 = M33 = M34 = M41 = M42 = M43 = M44 = value;
         }
 
+        /// <summary>From the first 16 values in row order, M11 through M44.</summary>
+        public Matrix(float[] values)
+        {
+            if (values == null)
+                throw new ArgumentNullException(nameof(values));
+            if (values.Length < 16)
+                throw new ArgumentOutOfRangeException(nameof(values), "A matrix needs sixteen values.");
+            M11 = values[0]; M12 = values[1]; M13 = values[2]; M14 = values[3];
+            M21 = values[4]; M22 = values[5]; M23 = values[6]; M24 = values[7];
+            M31 = values[8]; M32 = values[9]; M33 = values[10]; M34 = values[11];
+            M41 = values[12]; M42 = values[13]; M43 = values[14]; M44 = values[15];
+        }
+
         public Matrix(float m11, float m12, float m13, float m14, float m21, float m22, float m23, float m24,
             float m31, float m32, float m33, float m34, float m41, float m42, float m43, float m44)
         {

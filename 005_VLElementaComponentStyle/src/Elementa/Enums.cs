@@ -115,6 +115,15 @@ public enum AxisConstraint
     Vertical,
 }
 
+/// <summary>Where the resize handles sit against the element's bounds: inside them, across the
+/// edge, or outside; the declaration order is the index of the overlap (none, half, full).</summary>
+public enum HandlersOffset
+{
+    Internal,
+    Center,
+    External,
+}
+
 /// <summary>Which edge or centre of a rectangle is aligned to a value.</summary>
 public enum RectangleAlign
 {

@@ -54,7 +54,7 @@ namespace _VL_Elementa_Component_Common_
                     {
                         string Key;
                         object Value;
-                        KeyValuePair._Operations_.Split(attribute, out Key, out Value);
+                        _VL_Collections_.Collections.Common.KeyValuePair._Operations_.Split(attribute, out Key, out Value);
                         // Each SetAttribute result is fed into the next call, so every key from B
                         // builds on the result of the previous one, starting from A. If B has no
                         // attributes, the output is A's cast result as it came in.

@@ -21,7 +21,6 @@ using VL.Lib.Primitive;
 using VL.Lib.Reflection;
 using VL.Lib.Text;
 using VL.Skia;
-using VL.Skia.Egl;
 using VL.UI.Core;
 using VL.UI.Core.InteractionProperties;
 using VL.UI.Core.Layouting;

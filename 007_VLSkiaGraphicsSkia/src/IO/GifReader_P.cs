@@ -86,7 +86,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
 			}
 			else
 			{
-				return AppServices.CompilationHelper.ReportRecursive<GifReader_P>(__instanceBeingConstructed__);
+				return VL.AppServices.CompilationHelper.ReportRecursive<GifReader_P>(__instanceBeingConstructed__);
 			}
 		}
 		#line 1 "VL.Skia.vl (96,4)"
@@ -210,7 +210,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
 		protected override VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values)
 		{
 			// Keys absent from values keep the current field value.
-			return __WITH__(AppServices.CompilationHelper.GetValueOrExisting(values, "__cache_VHJRBfAutEnOsIfRhcaFJ9", ref __cache_VHJRBfAutEnOsIfRhcaFJ9));
+			return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__cache_VHJRBfAutEnOsIfRhcaFJ9", ref __cache_VHJRBfAutEnOsIfRhcaFJ9));
 		}
 		internal GifReader_P __WITH__(VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<@VL.Lib.IO.Path>, System.ValueTuple<@Gif_C>> __cache_VHJRBfAutEnOsIfRhcaFJ9)
 		{
@@ -250,7 +250,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
 			{
 				// Placed in finally so the cache and its Gif are released even if the try body
 				// throws.
-				AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_VHJRBfAutEnOsIfRhcaFJ9);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_VHJRBfAutEnOsIfRhcaFJ9);
 			}
 		}
 		

@@ -92,5 +92,6 @@ namespace _VL_Skia_.Graphics.Skia.IO
             nodeContext.MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__ { }
     }
 }

@@ -15,9 +15,6 @@ using VL.Lib.Collections;
 
 using Stride.Core.Mathematics;
 using SkiaSharp;
-using VL.Skia.Egl;
-using VL.Skia.Utils;
-using VL.Skia.MSAA;
 using static System.Runtime.CompilerServices.RuntimeHelpers;
 
 namespace _VL_Skia_.Graphics.Skia.IO
@@ -117,7 +114,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
 					var __local_5__ = ImageWriter_P.__slot_JLjsTh3eakAOa7AYOzsji2;
 					// Encoding runs every frame Write is true, before the path is checked, so a
 					// steady true input re-encodes and rewrites the file each frame.
-					byte[] Output_12; _VL_Skia_.Graphics.Skia.Imaging._Operations_.ImageEncoder(Input_In, Format_In, Quality_In, out Output_12 );
+					byte[] Output_12; _VL_Skia_.Graphics.Skia.Imaging.Advanced._Operations_.ImageEncoder(Input_In, Format_In, Quality_In, out Output_12 );
 					string __0__; _CoreLibBasics_.IO.Path._Operations_.ToString(Path_In, out __0__);
 					int __1__; _CoreLibBasics_.Primitive.String._Operations_.Length(__0__, out __1__);
 					int __2__; _CoreLibBasics_.Primitive.Integer32._Operations_.Dec(__1__, out __2__);

@@ -192,7 +192,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
             RuntimeHelpers.EnsureSufficientExecutionStack();
             var result_29 = _VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault();
             __slot_AFDA5gYkXiJMcYvPmVtcME = result_29;
-            var result_30 = _VL_Skia_.Graphics.Skia.CallerInfo._Operations_.CreateDefault();
+            var result_30 = global::VL.Skia.CallerInfo.Default;
             __slot_D0UTJteVOLRMT4xutVsoEM = result_30;
             // A new node starts with downstream notifications blocked until the first Update sets
             // the flag from its pin.
@@ -204,7 +204,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
         public InjectNotifications_C __CreateDefault__() {
             var result_32 = _VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault();
             __slot_AFDA5gYkXiJMcYvPmVtcME = result_32;
-            var result_33 = _VL_Skia_.Graphics.Skia.CallerInfo._Operations_.CreateDefault();
+            var result_33 = global::VL.Skia.CallerInfo.Default;
             __slot_D0UTJteVOLRMT4xutVsoEM = result_33;
             __slot_UcfTF39mVzeNy9vIkCfPhj = false;
             return this;

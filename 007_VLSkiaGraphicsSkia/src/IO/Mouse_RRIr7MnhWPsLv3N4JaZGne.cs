@@ -137,6 +137,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
             this.__GetContext__().MakeCurrent();
             this.Dispose();
         }
+        private struct __WITNESS__ { }
     }
 }
 #pragma warning restore 1591

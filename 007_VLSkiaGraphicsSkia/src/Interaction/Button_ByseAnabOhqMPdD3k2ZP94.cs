@@ -19,6 +19,8 @@ namespace _VL_Skia_.Graphics.Skia.Interaction
     using Stride.Core.Mathematics;
     using VL.Skia;
     using VL.Lib;
+    using ElementAttribute = VL.Core.ElementAttribute;
+    using SerializedDefaultValueAttribute = VL.Core.CompilerServices.SerializedDefaultValueAttribute;
     
     
     #pragma warning disable 162
@@ -172,12 +174,12 @@ namespace _VL_Skia_.Graphics.Skia.Interaction
             #line 1 "Button.vl"
             // Children are created in a fixed order and only assigned to fields after all of them
             // exist.
-            global::_VL_Skia_.Graphics.Skia.Behaviors.SetBehavior._Operations_.Create_H(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "IHiuetU37siU5x1qpm2aXo", 127210u), out global::VL.Skia.SetBehavior _setBehavior);
+            global::_VL_Skia_.Graphics.Skia.Behaviors.SetBehavior.Experimental._Operations_.Create_H(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "IHiuetU37siU5x1qpm2aXo", 127210u), out global::VL.Skia.SetBehavior _setBehavior);
             var _behavior = 
             #line 1 "Button.vl"
             _VL_Skia_.Graphics.Skia.Behaviors.ButtonBehavior_C.Create(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "P1tL4FDPtFdBSQ9Y99Esgc", 127214u));
             #line 1 "Button.vl"
-            global::_VL_Skia_.Graphics.Skia.Renderings.SetRendering._Operations_.Create_H(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "KBRPJrbWA9vUdUqUYeQ95u", 127221u), out global::VL.Skia.SetRendering _setRendering);
+            global::_VL_Skia_.Graphics.Skia.Renderings.SetRendering.Experimental._Operations_.Create_H(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "KBRPJrbWA9vUdUqUYeQ95u", 127221u), out global::VL.Skia.SetRendering _setRendering);
             var _visual = 
             #line 25 "Graphics\\Skia\\Interaction\\Button.vl"
             _VL_Skia_.Graphics.Skia.Renderings.ButtonRendering_VNh8p146fWuMtJYaruG2kQ.Create(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "OJ6szgoCS6zNGMwieTK7t3", 127225u));

@@ -128,6 +128,9 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         }
         
         #endregion
+        private struct __WITNESS__
+        {
+        }
     }
 
     #pragma warning restore 612, 618

@@ -117,7 +117,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                 var info = Arg_2_In_8;
                 // The path is converted into pixel coordinates using the render info, which
                 // matches the identity matrix set just above.
-                _VL_Skia_.Graphics.Skia.Converters._Operations_.ToPixels(Input_2, info, out var Input_3);
+                _VL_Skia_.Graphics.Skia.Converters.Internal._Operations_.ToPixels(Input_2, info, out var Input_3);
                 var operation = __v_M5J2hhujPVNNT5h88Evrui;
                 // The clip uses the shared Operation value, Intersect, so the new clip can only
                 // shrink the region already clipped by enclosing layers, never widen it.

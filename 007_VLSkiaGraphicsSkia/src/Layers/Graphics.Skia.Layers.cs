@@ -331,5 +331,8 @@ SkiaSharp.SKClipOperation put_GlOIyEaUbHsMosVV0w15Lj_Operation()
             this.__GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

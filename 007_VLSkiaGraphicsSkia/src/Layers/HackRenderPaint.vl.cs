@@ -68,7 +68,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.Import.SmellAttribute(VL.Core.SymbolSmell.Node | VL.Core.SymbolSmell.Generic)]
         [return: VL.Core.Import.PinAttribute(Name = "State Output", IsState = true)]
-        public HackRenderPaint_P<TState> Update([VL.Core.Import.PinAttribute(Name = "Create")] System.Func<TState> Create_In, [VL.Core.Import.PinAttribute(Name = "Render Paint Hack")] System.Func<TState, VL.Skia.SkiaPaint_R, System.Tuple<TState, VL.Skia.SkiaPaint_R>> Render_Paint_Hack_In, [VL.Core.Import.PinAttribute(Name = "Input")] VL.Skia.ILayer Input_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] [VL.Core.Import.PinAttribute(Name = "Enabled")] bool Enabled_In, [VL.Core.Import.PinAttribute(Name = "Output")] out VL.Skia.ILayer Output_Out)
+        public HackRenderPaint_P<TState> Update([VL.Core.Import.PinAttribute(Name = "Create")] System.Func<TState> Create_In, [VL.Core.Import.PinAttribute(Name = "Render Paint Hack")] System.Func<TState, _VL_Skia_.Graphics.Skia.SkiaPaint_R, System.Tuple<TState, _VL_Skia_.Graphics.Skia.SkiaPaint_R>> Render_Paint_Hack_In, [VL.Core.Import.PinAttribute(Name = "Input")] VL.Skia.ILayer Input_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] [VL.Core.Import.PinAttribute(Name = "Enabled")] bool Enabled_In, [VL.Core.Import.PinAttribute(Name = "Output")] out VL.Skia.ILayer Output_Out)
         {
             var create = Create_In;
             var renderPaintHack = Render_Paint_Hack_In;
@@ -183,10 +183,10 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         {
           // Missing keys keep the existing field value, so a partial values dictionary changes
           // only what it names.
-          return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Skia.HackRendering<TState, VL.Skia.SkiaPaint_R>>(values, "__p_CsA5nqwT4XxTw8YjKkamrL", ref __p_CsH3qskW8RsPc4LkBrxfyQ));
+          return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Skia.HackRendering<TState, _VL_Skia_.Graphics.Skia.SkiaPaint_R>>(values, "__p_CsA5nqwT4XxTw8YjKkamrL", ref __p_CsH3qskW8RsPc4LkBrxfyQ));
         }
 
-        internal HackRenderPaint_P<TState> __WITH__(VL.Skia.HackRendering<TState, VL.Skia.SkiaPaint_R> __p_CsH3qskW8RsPc4LkBrxfyQ)
+        internal HackRenderPaint_P<TState> __WITH__(VL.Skia.HackRendering<TState, _VL_Skia_.Graphics.Skia.SkiaPaint_R> __p_CsH3qskW8RsPc4LkBrxfyQ)
         {
             var node = this;
             if (this.__GetContext__().IsImmutable)

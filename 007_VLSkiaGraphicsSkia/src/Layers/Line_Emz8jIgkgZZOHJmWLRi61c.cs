@@ -124,5 +124,8 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             base.__GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

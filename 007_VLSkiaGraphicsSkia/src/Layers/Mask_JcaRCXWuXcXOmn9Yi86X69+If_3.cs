@@ -23,7 +23,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             #line default
             
             #line 151 "F:/live/VL.Skia/Windows.Forms/Graphics/Layers/VL-Skia.Layers.vl"
-            public _VL_Skia_.Graphics.Skia.Paint.ColorFilters.Experimental.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh GetAlpha_T9kwNnHBglKNyGCRN2pz1J;
+            public _VL_Skia_.Graphics.Skia.Paint.ColorFilters.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh GetAlpha_T9kwNnHBglKNyGCRN2pz1J;
             
             #line default
             
@@ -41,7 +41,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             /// <summary>
             /// Both children default to null and are created together in Update.
             /// </summary>
-            public If_3(VL.Core.NodeContext __context__, uint __identity__, _VL_Skia_.Graphics.Skia.Paint.ColorFilters.Experimental.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh GetAlpha_T9kwNnHBglKNyGCRN2pz1J = null, _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_GkX5jJOzcnALvGjb5G8vH7 = null) : 
+            public If_3(VL.Core.NodeContext __context__, uint __identity__, _VL_Skia_.Graphics.Skia.Paint.ColorFilters.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh GetAlpha_T9kwNnHBglKNyGCRN2pz1J = null, _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_GkX5jJOzcnALvGjb5G8vH7 = null) : 
                     base(__context__, __identity__)
             {
                 this.GetAlpha_T9kwNnHBglKNyGCRN2pz1J = GetAlpha_T9kwNnHBglKNyGCRN2pz1J;
@@ -54,7 +54,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
             {
                 return __WITH__(
-                    VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.ColorFilters.Experimental.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh>(values, "GetAlpha_T9yaYiXPfrMAdVXZA8zl7M", ref this.GetAlpha_T9kwNnHBglKNyGCRN2pz1J), 
+                    VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.ColorFilters.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh>(values, "GetAlpha_T9yaYiXPfrMAdVXZA8zl7M", ref this.GetAlpha_T9kwNnHBglKNyGCRN2pz1J), 
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd>(values, "SetColorFilter_GkG3iCMjyhBHsVgx1O7kH2", ref this.SetColorFilter_GkX5jJOzcnALvGjb5G8vH7));
             }
             
@@ -64,7 +64,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             /// <summary>
             /// Copy-on-change. A new instance is made only when either child reference differs.
             /// </summary>
-            internal _VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.If_3 __WITH__(_VL_Skia_.Graphics.Skia.Paint.ColorFilters.Experimental.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh GetAlpha_T9kwNnHBglKNyGCRN2pz1J, _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_GkX5jJOzcnALvGjb5G8vH7)
+            internal _VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.If_3 __WITH__(_VL_Skia_.Graphics.Skia.Paint.ColorFilters.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh GetAlpha_T9kwNnHBglKNyGCRN2pz1J, _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_GkX5jJOzcnALvGjb5G8vH7)
             {
                 if (__GetContext__().IsImmutable)
                 {

@@ -33,7 +33,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             #line default
             
             #line 258 "F:/live/VL.Skia/Windows.Forms/Graphics/Layers/VL-Skia.Layers.vl"
-            public _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_DB7AUA7NLgaLzUDwAf0MNq LumaColor_QYTPa5tuaflPxAmp9FFAmx;
+            public _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_P LumaColor_QYTPa5tuaflPxAmp9FFAmx;
             
             #line default
             
@@ -41,7 +41,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             /// <summary>
             /// Both children default to null and are created on the first luma frame.
             /// </summary>
-            public If_6(VL.Core.NodeContext __context__, uint __identity__, _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_KGEQa8fwQXLNURwuYCl2P3 = null, _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_DB7AUA7NLgaLzUDwAf0MNq LumaColor_QYTPa5tuaflPxAmp9FFAmx = null) : 
+            public If_6(VL.Core.NodeContext __context__, uint __identity__, _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_KGEQa8fwQXLNURwuYCl2P3 = null, _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_P LumaColor_QYTPa5tuaflPxAmp9FFAmx = null) : 
                     base(__context__, __identity__)
             {
                 this.SetColorFilter_KGEQa8fwQXLNURwuYCl2P3 = SetColorFilter_KGEQa8fwQXLNURwuYCl2P3;
@@ -55,7 +55,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             {
                 return __WITH__(
                     VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd>(values, "SetColorFilter_KGYZr1ioOUCMNZmjGXw7Q2", ref this.SetColorFilter_KGEQa8fwQXLNURwuYCl2P3), 
-                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_DB7AUA7NLgaLzUDwAf0MNq>(values, "LumaColor_QYKXv5xybybIkFfl3ETYxr", ref this.LumaColor_QYTPa5tuaflPxAmp9FFAmx));
+                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_P>(values, "LumaColor_QYKXv5xybybIkFfl3ETYxr", ref this.LumaColor_QYTPa5tuaflPxAmp9FFAmx));
             }
             
             #line default
@@ -64,7 +64,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             /// <summary>
             /// Copy-on-change on both children, compared by reference.
             /// </summary>
-            internal _VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.If_6 __WITH__(_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_KGEQa8fwQXLNURwuYCl2P3, _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_DB7AUA7NLgaLzUDwAf0MNq LumaColor_QYTPa5tuaflPxAmp9FFAmx)
+            internal _VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.If_6 __WITH__(_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_KGEQa8fwQXLNURwuYCl2P3, _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_P LumaColor_QYTPa5tuaflPxAmp9FFAmx)
             {
                 if (__GetContext__().IsImmutable)
                 {

@@ -84,11 +84,11 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                 if ((if_GHzdMAcYuhLNIK5hp3x2Kk == null))
                 {
                     var nodeContext_TTuiw20kKkCQVOiomg84XZ_CLiuGQXHo5dMEYGGuc8PYa = generatorContext.CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "CLoxORVYr2yTNQNGfp8KKb", 76391, typeof(__WITNESS__));
-                    var node_TTuiw20kKkCQVOiomg84XZ_CLiuGQXHo5dMEYGGuc8PYa = _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_CLiuGQXHo5dMEYGGuc8PYa);
+                    var node_TTuiw20kKkCQVOiomg84XZ_CLiuGQXHo5dMEYGGuc8PYa = _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_CLiuGQXHo5dMEYGGuc8PYa);
                     var nodeContext_TTuiw20kKkCQVOiomg84XZ_It5n6jvmZStMifLkmkbuqI = generatorContext.CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "It1x0svnHZyXfcFjcjrtiP", 76424, typeof(__WITNESS__));
                     var node_TTuiw20kKkCQVOiomg84XZ_It5n6jvmZStMifLkmkbuqI = _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_It5n6jvmZStMifLkmkbuqI);
                     var nodeContext_TTuiw20kKkCQVOiomg84XZ_ElTyCWND45jMuSSnivkcib = generatorContext.CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "ElUuQYZG06gVwCHitgusfa", 76478, typeof(__WITNESS__));
-                    var node_TTuiw20kKkCQVOiomg84XZ_ElTyCWND45jMuSSnivkcib = _VL_Skia_.Graphics.Skia.Paint.ColorFilters.Experimental.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_ElTyCWND45jMuSSnivkcib);
+                    var node_TTuiw20kKkCQVOiomg84XZ_ElTyCWND45jMuSSnivkcib = _VL_Skia_.Graphics.Skia.Paint.ColorFilters.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_ElTyCWND45jMuSSnivkcib);
                     if_GHzdMAcYuhLNIK5hp3x2Kk = new _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_1(generatorContext, VL.Core.VLObject.NewIdentity(), node_TTuiw20kKkCQVOiomg84XZ_CLiuGQXHo5dMEYGGuc8PYa, node_TTuiw20kKkCQVOiomg84XZ_It5n6jvmZStMifLkmkbuqI, node_TTuiw20kKkCQVOiomg84XZ_ElTyCWND45jMuSSnivkcib);
                 }
                 var node_natts8otwVrIDqq7eTzlPedY = if_GHzdMAcYuhLNIK5hp3x2Kk.GetAlpha_ElTyCWND45jMuSSnivkcib.Update(out var GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh_ColorFilter_out_ElTyCWND45jMuSSnivkcib);
@@ -116,11 +116,11 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                     var nodeContext_TTuiw20kKkCQVOiomg84XZ_T5EDjj2wpgmPde0cQzXrhw = generatorContext.CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "T5VDqj6dvxsLlz1xDmVbph", 76584, typeof(__WITNESS__));
                     var node_TTuiw20kKkCQVOiomg84XZ_T5EDjj2wpgmPde0cQzXrhw = Group_TKtMtIW1WMIOfh4AlYkjTy.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_T5EDjj2wpgmPde0cQzXrhw);
                     var nodeContext_TTuiw20kKkCQVOiomg84XZ_OIBTmEjJQTCLgK4hepBzxx = generatorContext.CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "OIQCkQzKZUFIiQ0qroFnnd", 77225, typeof(__WITNESS__));
-                    var node_TTuiw20kKkCQVOiomg84XZ_OIBTmEjJQTCLgK4hepBzxx = _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_OIBTmEjJQTCLgK4hepBzxx);
+                    var node_TTuiw20kKkCQVOiomg84XZ_OIBTmEjJQTCLgK4hepBzxx = _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_OIBTmEjJQTCLgK4hepBzxx);
                     var nodeContext_TTuiw20kKkCQVOiomg84XZ_MatG8mDXK3WMO7M8lGp0Hv = generatorContext.CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "MalB4sHCM2OVE6P7vQj4Kf", 77265, typeof(__WITNESS__));
                     var node_TTuiw20kKkCQVOiomg84XZ_MatG8mDXK3WMO7M8lGp0Hv = _VL_Skia_.Graphics.Skia.Paint.SetBlendMode_LJKa0rW707FLA7SbthLEaQ.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_MatG8mDXK3WMO7M8lGp0Hv);
                     var nodeContext_TTuiw20kKkCQVOiomg84XZ_DxE77qlCI9fLQLY1kfJVy6 = generatorContext.CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "DxZ39hlGT0oUVZU6lxQDa1", 77321, typeof(__WITNESS__));
-                    var node_TTuiw20kKkCQVOiomg84XZ_DxE77qlCI9fLQLY1kfJVy6 = _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_DxE77qlCI9fLQLY1kfJVy6);
+                    var node_TTuiw20kKkCQVOiomg84XZ_DxE77qlCI9fLQLY1kfJVy6 = _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_DxE77qlCI9fLQLY1kfJVy6);
                     if_NBFzw1Oo9oeNnVlbNx6pZ0 = new _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_2(generatorContext, VL.Core.VLObject.NewIdentity(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>(), node_TTuiw20kKkCQVOiomg84XZ_T5EDjj2wpgmPde0cQzXrhw, null, node_TTuiw20kKkCQVOiomg84XZ_OIBTmEjJQTCLgK4hepBzxx, node_TTuiw20kKkCQVOiomg84XZ_MatG8mDXK3WMO7M8lGp0Hv, node_TTuiw20kKkCQVOiomg84XZ_DxE77qlCI9fLQLY1kfJVy6, null);
                 }
                 // The blend mode read here is the one set in the static constructor, DstIn: the
@@ -142,7 +142,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                         var nodeContext_TTuiw20kKkCQVOiomg84XZ_RPpQeWcRk0qND41fSwPMjT = generatorContext.CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "RPxTzNsLy7xCN16vBrIEqV", 77384, typeof(__WITNESS__));
                         var node_TTuiw20kKkCQVOiomg84XZ_RPpQeWcRk0qND41fSwPMjT = _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_RPpQeWcRk0qND41fSwPMjT);
                         var nodeContext_TTuiw20kKkCQVOiomg84XZ_CBD0LwE3MPpMr6lBaITbMB = generatorContext.CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "CBS7ExZ7RZnKz6wNhGOeSB", 77418, typeof(__WITNESS__));
-                        var node_TTuiw20kKkCQVOiomg84XZ_CBD0LwE3MPpMr6lBaITbMB = _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_DB7AUA7NLgaLzUDwAf0MNq.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_CBD0LwE3MPpMr6lBaITbMB);
+                        var node_TTuiw20kKkCQVOiomg84XZ_CBD0LwE3MPpMr6lBaITbMB = _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_P.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_CBD0LwE3MPpMr6lBaITbMB);
                         if_O8EVzKntwa5Nb7m6BhWfrB = new _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_5(generatorContext, VL.Core.VLObject.NewIdentity(), node_TTuiw20kKkCQVOiomg84XZ_RPpQeWcRk0qND41fSwPMjT, node_TTuiw20kKkCQVOiomg84XZ_CBD0LwE3MPpMr6lBaITbMB);
                     }
                     // The luma filter is created once, kept in the branch state, and refreshed
@@ -179,9 +179,9 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                         var nodeContext_TTuiw20kKkCQVOiomg84XZ_ARLb3rrOTHqLww1M6F8GxM = generatorContext.CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "ARLn9unTFZmTzi3V6Q9LqH", 76700, typeof(__WITNESS__));
                         var node_TTuiw20kKkCQVOiomg84XZ_ARLb3rrOTHqLww1M6F8GxM = _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_ARLb3rrOTHqLww1M6F8GxM);
                         var nodeContext_TTuiw20kKkCQVOiomg84XZ_FB35bJIqF9jNWkjrWpZpEV = generatorContext.CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "FB91uIGmB4qPTpvgWrVxLF", 76758, typeof(__WITNESS__));
-                        var node_TTuiw20kKkCQVOiomg84XZ_FB35bJIqF9jNWkjrWpZpEV = _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_FB35bJIqF9jNWkjrWpZpEV);
+                        var node_TTuiw20kKkCQVOiomg84XZ_FB35bJIqF9jNWkjrWpZpEV = _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_FB35bJIqF9jNWkjrWpZpEV);
                         var nodeContext_TTuiw20kKkCQVOiomg84XZ_DM8Vp3PqdR1MigpHHZ8Nx0 = generatorContext.CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "DM8Xm0PlcX2NwbbYNI5Lo0", 76814, typeof(__WITNESS__));
-                        var node_TTuiw20kKkCQVOiomg84XZ_DM8Vp3PqdR1MigpHHZ8Nx0 = _VL_Skia_.Graphics.Skia.Paint.ColorFilters.Experimental.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_DM8Vp3PqdR1MigpHHZ8Nx0);
+                        var node_TTuiw20kKkCQVOiomg84XZ_DM8Vp3PqdR1MigpHHZ8Nx0 = _VL_Skia_.Graphics.Skia.Paint.ColorFilters.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_DM8Vp3PqdR1MigpHHZ8Nx0);
                         if_MO28Oljg4WAM9SDBtjtkrV = new _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_3(generatorContext, VL.Core.VLObject.NewIdentity(), node_TTuiw20kKkCQVOiomg84XZ_ARLb3rrOTHqLww1M6F8GxM, node_TTuiw20kKkCQVOiomg84XZ_FB35bJIqF9jNWkjrWpZpEV, node_TTuiw20kKkCQVOiomg84XZ_DM8Vp3PqdR1MigpHHZ8Nx0, null);
                     }
                     // This value sets the strength of the red helper overlay, with 0.5 meaning
@@ -201,7 +201,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                             var nodeContext_TTuiw20kKkCQVOiomg84XZ_MtLyDLbwopqM40xyT4xMXY = generatorContext.CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "MtWlIHsvhgtO17iaN1lXPN", 76990, typeof(__WITNESS__));
                             var node_TTuiw20kKkCQVOiomg84XZ_MtLyDLbwopqM40xyT4xMXY = _VL_Skia_.Graphics.Skia.Paint.ColorFilters.Compose_AendIhSjv6SQQCwsnvfOjQ.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_MtLyDLbwopqM40xyT4xMXY);
                             var nodeContext_TTuiw20kKkCQVOiomg84XZ_PwAadknzSmsPdbJNVtk1ZS = generatorContext.CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "PwMsnqqlPhrOxwKIIbh3LY", 77124, typeof(__WITNESS__));
-                            var node_TTuiw20kKkCQVOiomg84XZ_PwAadknzSmsPdbJNVtk1ZS = _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_DB7AUA7NLgaLzUDwAf0MNq.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_PwAadknzSmsPdbJNVtk1ZS);
+                            var node_TTuiw20kKkCQVOiomg84XZ_PwAadknzSmsPdbJNVtk1ZS = _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_P.Create(nodeContext_TTuiw20kKkCQVOiomg84XZ_PwAadknzSmsPdbJNVtk1ZS);
                             if_Sa0k4DfLNkeNl7OHfw3fMb = new _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_4(generatorContext, VL.Core.VLObject.NewIdentity(), node_TTuiw20kKkCQVOiomg84XZ_MtLyDLbwopqM40xyT4xMXY, node_TTuiw20kKkCQVOiomg84XZ_PwAadknzSmsPdbJNVtk1ZS);
                         }
                         var node_LZ0pABDIOO7QVPCJq77Zoq = if_Sa0k4DfLNkeNl7OHfw3fMb.LumaColor_PwAadknzSmsPdbJNVtk1ZS.Update(out var LumaColor_ColorFilter_out_PwAadknzSmsPdbJNVtk1ZS);
@@ -308,12 +308,12 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         public class If_1 : VL.Core.VLObject, System.IDisposable
         {
             [VL.Core.ElementAttribute(TracingId = 76391u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "CLoxORVYr2yTNQNGfp8KKb", IsManaged = true, IsAutoGenerated = true)]
-            public _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_CLiuGQXHo5dMEYGGuc8PYa;
+            public _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_CLiuGQXHo5dMEYGGuc8PYa;
             [VL.Core.ElementAttribute(TracingId = 76424u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "It1x0svnHZyXfcFjcjrtiP", IsManaged = true, IsAutoGenerated = true)]
             public _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_It5n6jvmZStMifLkmkbuqI;
             [VL.Core.ElementAttribute(TracingId = 76478u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "ElUuQYZG06gVwCHitgusfa", IsManaged = true, IsAutoGenerated = true)]
-            public _VL_Skia_.Graphics.Skia.Paint.ColorFilters.Experimental.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh GetAlpha_ElTyCWND45jMuSSnivkcib;
-            public If_1(VL.Core.NodeContext __context__, uint __identity__, _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_CLiuGQXHo5dMEYGGuc8PYa = default(_VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA), _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_It5n6jvmZStMifLkmkbuqI = default(_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd), _VL_Skia_.Graphics.Skia.Paint.ColorFilters.Experimental.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh GetAlpha_ElTyCWND45jMuSSnivkcib = default(_VL_Skia_.Graphics.Skia.Paint.ColorFilters.Experimental.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh))
+            public _VL_Skia_.Graphics.Skia.Paint.ColorFilters.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh GetAlpha_ElTyCWND45jMuSSnivkcib;
+            public If_1(VL.Core.NodeContext __context__, uint __identity__, _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_CLiuGQXHo5dMEYGGuc8PYa = default(_VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA), _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_It5n6jvmZStMifLkmkbuqI = default(_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd), _VL_Skia_.Graphics.Skia.Paint.ColorFilters.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh GetAlpha_ElTyCWND45jMuSSnivkcib = default(_VL_Skia_.Graphics.Skia.Paint.ColorFilters.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh))
                  : base(__context__, __identity__)
             {
                 this.Precompose_CLiuGQXHo5dMEYGGuc8PYa = Precompose_CLiuGQXHo5dMEYGGuc8PYa;
@@ -322,9 +322,9 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             }
             protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
             {
-                return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA>(values, "Precompose_CLoxORVYr2yTNQNGfp8KKb", ref Precompose_CLiuGQXHo5dMEYGGuc8PYa), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd>(values, "SetColorFilter_It1x0svnHZyXfcFjcjrtiP", ref SetColorFilter_It5n6jvmZStMifLkmkbuqI), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.ColorFilters.Experimental.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh>(values, "GetAlpha_ElUuQYZG06gVwCHitgusfa", ref GetAlpha_ElTyCWND45jMuSSnivkcib));
+                return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA>(values, "Precompose_CLoxORVYr2yTNQNGfp8KKb", ref Precompose_CLiuGQXHo5dMEYGGuc8PYa), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd>(values, "SetColorFilter_It1x0svnHZyXfcFjcjrtiP", ref SetColorFilter_It5n6jvmZStMifLkmkbuqI), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.ColorFilters.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh>(values, "GetAlpha_ElUuQYZG06gVwCHitgusfa", ref GetAlpha_ElTyCWND45jMuSSnivkcib));
             }
-            internal _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_1 __WITH__(_VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_CLiuGQXHo5dMEYGGuc8PYa, _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_It5n6jvmZStMifLkmkbuqI, _VL_Skia_.Graphics.Skia.Paint.ColorFilters.Experimental.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh GetAlpha_ElTyCWND45jMuSSnivkcib)
+            internal _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_1 __WITH__(_VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_CLiuGQXHo5dMEYGGuc8PYa, _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_It5n6jvmZStMifLkmkbuqI, _VL_Skia_.Graphics.Skia.Paint.ColorFilters.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh GetAlpha_ElTyCWND45jMuSSnivkcib)
             {
                 if (this.__GetContext__().IsImmutable)
                 {
@@ -365,18 +365,18 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             [VL.Core.ElementAttribute(TracingId = 1698527832u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "T5VDqj6dvxsLlz1xDmVbphCUMYk7lPr6SPbFyVGvF8Cv", IsAutoGenerated = true)]
             public VL.Lib.Collections.Spread<VL.Skia.ILayer> __pin_group_Input_T5EDjj2wpgmPde0cQzXrhw;
             [VL.Core.ElementAttribute(TracingId = 76584u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "T5VDqj6dvxsLlz1xDmVbph", IsManaged = true, IsAutoGenerated = true)]
-            public _VL_Skia_.Graphics.Skia.Layers.Group_TKtMtIW1WMIOfh4AlYkjTy Group_T5EDjj2wpgmPde0cQzXrhw;
+            public _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy Group_T5EDjj2wpgmPde0cQzXrhw;
             [VL.Core.ElementAttribute(TracingId = 76649u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "MO28Oljg4WAM9SDBtjtkrV", IsManaged = true, IsAutoGenerated = true)]
             public _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_3 __if_MO28Oljg4WAM9SDBtjtkrV;
             [VL.Core.ElementAttribute(TracingId = 77225u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "OIQCkQzKZUFIiQ0qroFnnd", IsManaged = true, IsAutoGenerated = true)]
-            public _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_OIBTmEjJQTCLgK4hepBzxx;
+            public _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_OIBTmEjJQTCLgK4hepBzxx;
             [VL.Core.ElementAttribute(TracingId = 77265u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "MalB4sHCM2OVE6P7vQj4Kf", IsManaged = true, IsAutoGenerated = true)]
             public _VL_Skia_.Graphics.Skia.Paint.SetBlendMode_LJKa0rW707FLA7SbthLEaQ SetBlendMode_MatG8mDXK3WMO7M8lGp0Hv;
             [VL.Core.ElementAttribute(TracingId = 77321u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "DxZ39hlGT0oUVZU6lxQDa1", IsManaged = true, IsAutoGenerated = true)]
-            public _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_DxE77qlCI9fLQLY1kfJVy6;
+            public _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_DxE77qlCI9fLQLY1kfJVy6;
             [VL.Core.ElementAttribute(TracingId = 77364u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "O8EVzKntwa5Nb7m6BhWfrB", IsManaged = true, IsAutoGenerated = true)]
             public _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_5 __if_O8EVzKntwa5Nb7m6BhWfrB;
-            public If_2(VL.Core.NodeContext __context__, uint __identity__, VL.Lib.Collections.Spread<VL.Skia.ILayer> __pin_group_Input_T5EDjj2wpgmPde0cQzXrhw = default(VL.Lib.Collections.Spread<VL.Skia.ILayer>), _VL_Skia_.Graphics.Skia.Layers.Group_TKtMtIW1WMIOfh4AlYkjTy Group_T5EDjj2wpgmPde0cQzXrhw = default(_VL_Skia_.Graphics.Skia.Layers.Group_TKtMtIW1WMIOfh4AlYkjTy), _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_3 __if_MO28Oljg4WAM9SDBtjtkrV = default(_VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_3), _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_OIBTmEjJQTCLgK4hepBzxx = default(_VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA), _VL_Skia_.Graphics.Skia.Paint.SetBlendMode_LJKa0rW707FLA7SbthLEaQ SetBlendMode_MatG8mDXK3WMO7M8lGp0Hv = default(_VL_Skia_.Graphics.Skia.Paint.SetBlendMode_LJKa0rW707FLA7SbthLEaQ), _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_DxE77qlCI9fLQLY1kfJVy6 = default(_VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA), _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_5 __if_O8EVzKntwa5Nb7m6BhWfrB = default(_VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_5))
+            public If_2(VL.Core.NodeContext __context__, uint __identity__, VL.Lib.Collections.Spread<VL.Skia.ILayer> __pin_group_Input_T5EDjj2wpgmPde0cQzXrhw = default(VL.Lib.Collections.Spread<VL.Skia.ILayer>), _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy Group_T5EDjj2wpgmPde0cQzXrhw = default(_VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy), _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_3 __if_MO28Oljg4WAM9SDBtjtkrV = default(_VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_3), _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_OIBTmEjJQTCLgK4hepBzxx = default(_VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA), _VL_Skia_.Graphics.Skia.Paint.SetBlendMode_LJKa0rW707FLA7SbthLEaQ SetBlendMode_MatG8mDXK3WMO7M8lGp0Hv = default(_VL_Skia_.Graphics.Skia.Paint.SetBlendMode_LJKa0rW707FLA7SbthLEaQ), _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_DxE77qlCI9fLQLY1kfJVy6 = default(_VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA), _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_5 __if_O8EVzKntwa5Nb7m6BhWfrB = default(_VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_5))
                  : base(__context__, __identity__)
             {
                 this.__pin_group_Input_T5EDjj2wpgmPde0cQzXrhw = __pin_group_Input_T5EDjj2wpgmPde0cQzXrhw;
@@ -389,9 +389,9 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             }
             protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
             {
-                return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<VL.Skia.ILayer>>(values, "__pin_group_Input_T5VDqj6dvxsLlz1xDmVbph", ref __pin_group_Input_T5EDjj2wpgmPde0cQzXrhw), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Group_TKtMtIW1WMIOfh4AlYkjTy>(values, "Group_T5VDqj6dvxsLlz1xDmVbph", ref Group_T5EDjj2wpgmPde0cQzXrhw), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_3>(values, "__if_MO28Oljg4WAM9SDBtjtkrV", ref __if_MO28Oljg4WAM9SDBtjtkrV), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA>(values, "Precompose_OIQCkQzKZUFIiQ0qroFnnd", ref Precompose_OIBTmEjJQTCLgK4hepBzxx), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.SetBlendMode_LJKa0rW707FLA7SbthLEaQ>(values, "SetBlendMode_MalB4sHCM2OVE6P7vQj4Kf", ref SetBlendMode_MatG8mDXK3WMO7M8lGp0Hv), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA>(values, "Precompose_DxZ39hlGT0oUVZU6lxQDa1", ref Precompose_DxE77qlCI9fLQLY1kfJVy6), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_5>(values, "__if_O8EVzKntwa5Nb7m6BhWfrB", ref __if_O8EVzKntwa5Nb7m6BhWfrB));
+                return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<VL.Skia.ILayer>>(values, "__pin_group_Input_T5VDqj6dvxsLlz1xDmVbph", ref __pin_group_Input_T5EDjj2wpgmPde0cQzXrhw), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy>(values, "Group_T5VDqj6dvxsLlz1xDmVbph", ref Group_T5EDjj2wpgmPde0cQzXrhw), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_3>(values, "__if_MO28Oljg4WAM9SDBtjtkrV", ref __if_MO28Oljg4WAM9SDBtjtkrV), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA>(values, "Precompose_OIQCkQzKZUFIiQ0qroFnnd", ref Precompose_OIBTmEjJQTCLgK4hepBzxx), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.SetBlendMode_LJKa0rW707FLA7SbthLEaQ>(values, "SetBlendMode_MalB4sHCM2OVE6P7vQj4Kf", ref SetBlendMode_MatG8mDXK3WMO7M8lGp0Hv), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA>(values, "Precompose_DxZ39hlGT0oUVZU6lxQDa1", ref Precompose_DxE77qlCI9fLQLY1kfJVy6), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_5>(values, "__if_O8EVzKntwa5Nb7m6BhWfrB", ref __if_O8EVzKntwa5Nb7m6BhWfrB));
             }
-            internal _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_2 __WITH__(VL.Lib.Collections.Spread<VL.Skia.ILayer> __pin_group_Input_T5EDjj2wpgmPde0cQzXrhw, _VL_Skia_.Graphics.Skia.Layers.Group_TKtMtIW1WMIOfh4AlYkjTy Group_T5EDjj2wpgmPde0cQzXrhw, _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_3 __if_MO28Oljg4WAM9SDBtjtkrV, _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_OIBTmEjJQTCLgK4hepBzxx, _VL_Skia_.Graphics.Skia.Paint.SetBlendMode_LJKa0rW707FLA7SbthLEaQ SetBlendMode_MatG8mDXK3WMO7M8lGp0Hv, _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_DxE77qlCI9fLQLY1kfJVy6, _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_5 __if_O8EVzKntwa5Nb7m6BhWfrB)
+            internal _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_2 __WITH__(VL.Lib.Collections.Spread<VL.Skia.ILayer> __pin_group_Input_T5EDjj2wpgmPde0cQzXrhw, _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy Group_T5EDjj2wpgmPde0cQzXrhw, _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_3 __if_MO28Oljg4WAM9SDBtjtkrV, _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_OIBTmEjJQTCLgK4hepBzxx, _VL_Skia_.Graphics.Skia.Paint.SetBlendMode_LJKa0rW707FLA7SbthLEaQ SetBlendMode_MatG8mDXK3WMO7M8lGp0Hv, _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_DxE77qlCI9fLQLY1kfJVy6, _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_5 __if_O8EVzKntwa5Nb7m6BhWfrB)
             {
                 if (this.__GetContext__().IsImmutable)
                 {
@@ -447,12 +447,12 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             [VL.Core.ElementAttribute(TracingId = 76700u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "ARLn9unTFZmTzi3V6Q9LqH", IsManaged = true, IsAutoGenerated = true)]
             public _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_ARLb3rrOTHqLww1M6F8GxM;
             [VL.Core.ElementAttribute(TracingId = 76758u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "FB91uIGmB4qPTpvgWrVxLF", IsManaged = true, IsAutoGenerated = true)]
-            public _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_FB35bJIqF9jNWkjrWpZpEV;
+            public _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_FB35bJIqF9jNWkjrWpZpEV;
             [VL.Core.ElementAttribute(TracingId = 76814u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "DM8Xm0PlcX2NwbbYNI5Lo0", IsManaged = true, IsAutoGenerated = true)]
-            public _VL_Skia_.Graphics.Skia.Paint.ColorFilters.Experimental.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX AlphaToRed_DM8Vp3PqdR1MigpHHZ8Nx0;
+            public _VL_Skia_.Graphics.Skia.Paint.ColorFilters.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX AlphaToRed_DM8Vp3PqdR1MigpHHZ8Nx0;
             [VL.Core.ElementAttribute(TracingId = 76896u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "Sa0k4DfLNkeNl7OHfw3fMb", IsManaged = true, IsAutoGenerated = true)]
             public _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_4 __if_Sa0k4DfLNkeNl7OHfw3fMb;
-            public If_3(VL.Core.NodeContext __context__, uint __identity__, _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_ARLb3rrOTHqLww1M6F8GxM = default(_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd), _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_FB35bJIqF9jNWkjrWpZpEV = default(_VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA), _VL_Skia_.Graphics.Skia.Paint.ColorFilters.Experimental.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX AlphaToRed_DM8Vp3PqdR1MigpHHZ8Nx0 = default(_VL_Skia_.Graphics.Skia.Paint.ColorFilters.Experimental.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX), _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_4 __if_Sa0k4DfLNkeNl7OHfw3fMb = default(_VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_4))
+            public If_3(VL.Core.NodeContext __context__, uint __identity__, _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_ARLb3rrOTHqLww1M6F8GxM = default(_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd), _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_FB35bJIqF9jNWkjrWpZpEV = default(_VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA), _VL_Skia_.Graphics.Skia.Paint.ColorFilters.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX AlphaToRed_DM8Vp3PqdR1MigpHHZ8Nx0 = default(_VL_Skia_.Graphics.Skia.Paint.ColorFilters.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX), _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_4 __if_Sa0k4DfLNkeNl7OHfw3fMb = default(_VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_4))
                  : base(__context__, __identity__)
             {
                 this.SetColorFilter_ARLb3rrOTHqLww1M6F8GxM = SetColorFilter_ARLb3rrOTHqLww1M6F8GxM;
@@ -462,9 +462,9 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             }
             protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
             {
-                return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd>(values, "SetColorFilter_ARLn9unTFZmTzi3V6Q9LqH", ref SetColorFilter_ARLb3rrOTHqLww1M6F8GxM), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA>(values, "Precompose_FB91uIGmB4qPTpvgWrVxLF", ref Precompose_FB35bJIqF9jNWkjrWpZpEV), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.ColorFilters.Experimental.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX>(values, "AlphaToRed_DM8Xm0PlcX2NwbbYNI5Lo0", ref AlphaToRed_DM8Vp3PqdR1MigpHHZ8Nx0), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_4>(values, "__if_Sa0k4DfLNkeNl7OHfw3fMb", ref __if_Sa0k4DfLNkeNl7OHfw3fMb));
+                return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd>(values, "SetColorFilter_ARLn9unTFZmTzi3V6Q9LqH", ref SetColorFilter_ARLb3rrOTHqLww1M6F8GxM), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA>(values, "Precompose_FB91uIGmB4qPTpvgWrVxLF", ref Precompose_FB35bJIqF9jNWkjrWpZpEV), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.ColorFilters.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX>(values, "AlphaToRed_DM8Xm0PlcX2NwbbYNI5Lo0", ref AlphaToRed_DM8Vp3PqdR1MigpHHZ8Nx0), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_4>(values, "__if_Sa0k4DfLNkeNl7OHfw3fMb", ref __if_Sa0k4DfLNkeNl7OHfw3fMb));
             }
-            internal _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_3 __WITH__(_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_ARLb3rrOTHqLww1M6F8GxM, _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_FB35bJIqF9jNWkjrWpZpEV, _VL_Skia_.Graphics.Skia.Paint.ColorFilters.Experimental.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX AlphaToRed_DM8Vp3PqdR1MigpHHZ8Nx0, _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_4 __if_Sa0k4DfLNkeNl7OHfw3fMb)
+            internal _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_3 __WITH__(_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_ARLb3rrOTHqLww1M6F8GxM, _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_FB35bJIqF9jNWkjrWpZpEV, _VL_Skia_.Graphics.Skia.Paint.ColorFilters.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX AlphaToRed_DM8Vp3PqdR1MigpHHZ8Nx0, _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_4 __if_Sa0k4DfLNkeNl7OHfw3fMb)
             {
                 if (this.__GetContext__().IsImmutable)
                 {
@@ -509,8 +509,8 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             [VL.Core.ElementAttribute(TracingId = 76990u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "MtWlIHsvhgtO17iaN1lXPN", IsManaged = true, IsAutoGenerated = true)]
             public _VL_Skia_.Graphics.Skia.Paint.ColorFilters.Compose_AendIhSjv6SQQCwsnvfOjQ Compose_MtLyDLbwopqM40xyT4xMXY;
             [VL.Core.ElementAttribute(TracingId = 77124u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "PwMsnqqlPhrOxwKIIbh3LY", IsManaged = true, IsAutoGenerated = true)]
-            public _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_DB7AUA7NLgaLzUDwAf0MNq LumaColor_PwAadknzSmsPdbJNVtk1ZS;
-            public If_4(VL.Core.NodeContext __context__, uint __identity__, _VL_Skia_.Graphics.Skia.Paint.ColorFilters.Compose_AendIhSjv6SQQCwsnvfOjQ Compose_MtLyDLbwopqM40xyT4xMXY = default(_VL_Skia_.Graphics.Skia.Paint.ColorFilters.Compose_AendIhSjv6SQQCwsnvfOjQ), _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_DB7AUA7NLgaLzUDwAf0MNq LumaColor_PwAadknzSmsPdbJNVtk1ZS = default(_VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_DB7AUA7NLgaLzUDwAf0MNq))
+            public _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_P LumaColor_PwAadknzSmsPdbJNVtk1ZS;
+            public If_4(VL.Core.NodeContext __context__, uint __identity__, _VL_Skia_.Graphics.Skia.Paint.ColorFilters.Compose_AendIhSjv6SQQCwsnvfOjQ Compose_MtLyDLbwopqM40xyT4xMXY = default(_VL_Skia_.Graphics.Skia.Paint.ColorFilters.Compose_AendIhSjv6SQQCwsnvfOjQ), _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_P LumaColor_PwAadknzSmsPdbJNVtk1ZS = default(_VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_P))
                  : base(__context__, __identity__)
             {
                 this.Compose_MtLyDLbwopqM40xyT4xMXY = Compose_MtLyDLbwopqM40xyT4xMXY;
@@ -518,9 +518,9 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             }
             protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
             {
-                return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.ColorFilters.Compose_AendIhSjv6SQQCwsnvfOjQ>(values, "Compose_MtWlIHsvhgtO17iaN1lXPN", ref Compose_MtLyDLbwopqM40xyT4xMXY), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_DB7AUA7NLgaLzUDwAf0MNq>(values, "LumaColor_PwMsnqqlPhrOxwKIIbh3LY", ref LumaColor_PwAadknzSmsPdbJNVtk1ZS));
+                return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.ColorFilters.Compose_AendIhSjv6SQQCwsnvfOjQ>(values, "Compose_MtWlIHsvhgtO17iaN1lXPN", ref Compose_MtLyDLbwopqM40xyT4xMXY), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_P>(values, "LumaColor_PwMsnqqlPhrOxwKIIbh3LY", ref LumaColor_PwAadknzSmsPdbJNVtk1ZS));
             }
-            internal _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_4 __WITH__(_VL_Skia_.Graphics.Skia.Paint.ColorFilters.Compose_AendIhSjv6SQQCwsnvfOjQ Compose_MtLyDLbwopqM40xyT4xMXY, _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_DB7AUA7NLgaLzUDwAf0MNq LumaColor_PwAadknzSmsPdbJNVtk1ZS)
+            internal _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_4 __WITH__(_VL_Skia_.Graphics.Skia.Paint.ColorFilters.Compose_AendIhSjv6SQQCwsnvfOjQ Compose_MtLyDLbwopqM40xyT4xMXY, _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_P LumaColor_PwAadknzSmsPdbJNVtk1ZS)
             {
                 if (this.__GetContext__().IsImmutable)
                 {
@@ -556,8 +556,8 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             [VL.Core.ElementAttribute(TracingId = 77384u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "RPxTzNsLy7xCN16vBrIEqV", IsManaged = true, IsAutoGenerated = true)]
             public _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_RPpQeWcRk0qND41fSwPMjT;
             [VL.Core.ElementAttribute(TracingId = 77418u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "CBS7ExZ7RZnKz6wNhGOeSB", IsManaged = true, IsAutoGenerated = true)]
-            public _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_DB7AUA7NLgaLzUDwAf0MNq LumaColor_CBD0LwE3MPpMr6lBaITbMB;
-            public If_5(VL.Core.NodeContext __context__, uint __identity__, _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_RPpQeWcRk0qND41fSwPMjT = default(_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd), _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_DB7AUA7NLgaLzUDwAf0MNq LumaColor_CBD0LwE3MPpMr6lBaITbMB = default(_VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_DB7AUA7NLgaLzUDwAf0MNq))
+            public _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_P LumaColor_CBD0LwE3MPpMr6lBaITbMB;
+            public If_5(VL.Core.NodeContext __context__, uint __identity__, _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_RPpQeWcRk0qND41fSwPMjT = default(_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd), _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_P LumaColor_CBD0LwE3MPpMr6lBaITbMB = default(_VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_P))
                  : base(__context__, __identity__)
             {
                 this.SetColorFilter_RPpQeWcRk0qND41fSwPMjT = SetColorFilter_RPpQeWcRk0qND41fSwPMjT;
@@ -565,9 +565,9 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             }
             protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
             {
-                return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd>(values, "SetColorFilter_RPxTzNsLy7xCN16vBrIEqV", ref SetColorFilter_RPpQeWcRk0qND41fSwPMjT), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_DB7AUA7NLgaLzUDwAf0MNq>(values, "LumaColor_CBS7ExZ7RZnKz6wNhGOeSB", ref LumaColor_CBD0LwE3MPpMr6lBaITbMB));
+                return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd>(values, "SetColorFilter_RPxTzNsLy7xCN16vBrIEqV", ref SetColorFilter_RPpQeWcRk0qND41fSwPMjT), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_P>(values, "LumaColor_CBS7ExZ7RZnKz6wNhGOeSB", ref LumaColor_CBD0LwE3MPpMr6lBaITbMB));
             }
-            internal _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_5 __WITH__(_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_RPpQeWcRk0qND41fSwPMjT, _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_DB7AUA7NLgaLzUDwAf0MNq LumaColor_CBD0LwE3MPpMr6lBaITbMB)
+            internal _VL_Skia_.Graphics.Skia.Layers.Mask_TpN8EtstDWxOH21GfG69gZ.If_5 __WITH__(_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_RPpQeWcRk0qND41fSwPMjT, _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_P LumaColor_CBD0LwE3MPpMr6lBaITbMB)
             {
                 if (this.__GetContext__().IsImmutable)
                 {
@@ -592,6 +592,9 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                 this.__GetContext__().MakeCurrent();
                 Dispose();
             }
+        }
+        private struct __WITNESS__
+        {
         }
     }
 }

@@ -123,7 +123,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
 
         internal Oval_Bounds_P __WITH__(
             VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.RectangleF>, System.ValueTuple<SkiaSharp.SKRect>> __cache_AvfQtQcMHa9QbZm7DTNMn7, 
-            _VL_Skia_.Graphics.Skia.Layers.RenderingNode_C __p_CWXAZEPhhZUMzB1YWszHZy)
+            _VL_Skia_.Graphics.Skia.RenderingNode_C __p_CWXAZEPhhZUMzB1YWszHZy)
         {
             var @this = this;
             // In an immutable context, a changed field yields a new copy and leaves this instance
@@ -248,7 +248,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             var __out1__ = __p_CWXAZEPhhZUMzB1YWszHZy;
             // The child is created in a sub-context keyed by its element id, so that its identity
             // stays stable.
-            __out1__ = _VL_Skia_.Graphics.Skia.Layers.RenderingNode_C.Create(@__context__.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "CWEMCOLsnXZYnC1EJqbODh"));
+            __out1__ = _VL_Skia_.Graphics.Skia.RenderingNode_C.Create(@__context__.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "CWEMCOLsnXZYnC1EJqbODh"));
             var @this = this;
             __p_CWXAZEPhhZUMzB1YWszHZy = __out1__;
             // The cache is left null here and is built lazily on the first Update.
@@ -263,7 +263,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             var __out1__ = this;
             
             __cache_AvfQtQcMHa9QbZm7DTNMn7 = null;
-            __p_CWXAZEPhhZUMzB1YWszHZy = _VL_Skia_.Graphics.Skia.Layers.RenderingNode_C.CreateDefault();
+            __p_CWXAZEPhhZUMzB1YWszHZy = _VL_Skia_.Graphics.Skia.RenderingNode_C.CreateDefault();
             return __out1__;
         
         }

@@ -63,6 +63,9 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             this.Segment__Bounds__UW9shpm5fpsLnCqTbq7FfH = Segment__Bounds__UW9shpm5fpsLnCqTbq7FfH;
             return this;
         }
+        private struct __WITNESS__
+        {
+        }
     }
 
     partial class Segment_GZna11iNZrnOZuKfkW1Equ

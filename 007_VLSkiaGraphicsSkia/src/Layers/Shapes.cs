@@ -385,5 +385,8 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             __GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

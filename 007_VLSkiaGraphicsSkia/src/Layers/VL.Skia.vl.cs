@@ -71,7 +71,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         public DrawImageCore_PKMQdfz6UE6M76NoDuAter __Create__(VL.Core.NodeContext Node_Context)
         {
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var c_LbdZlPVhrB4L2PNtMGCO4q = global::_VL_Skia_.Graphics.Skia.Layers.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(Node_Context.CreateSubContext(id: "TTuiw20kKkCQVOiomg84XZ", name: "LbdZlPVhrB4L2PNtMGCO4q", tracingId: 51864u, witnessType: typeof(__WITNESS__)));
+            var c_LbdZlPVhrB4L2PNtMGCO4q = global::_VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(Node_Context.CreateSubContext(id: "TTuiw20kKkCQVOiomg84XZ", name: "LbdZlPVhrB4L2PNtMGCO4q", tracingId: 51864u, witnessType: typeof(__WITNESS__)));
             // Only the group node is created up front; both branch states stay null and are built
             // lazily the first time their branch runs in Update.
             return this.__WITH__(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>(), default, c_LbdZlPVhrB4L2PNtMGCO4q, default);
@@ -356,6 +356,9 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                 base.__GetContext__().MakeCurrent();
                 Dispose();
             }
+        }
+        private struct __WITNESS__
+        {
         }
     }
 }

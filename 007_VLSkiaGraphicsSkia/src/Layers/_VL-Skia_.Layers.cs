@@ -153,7 +153,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                     {
                         var DrawImage__Bounds__CWJpnJ86xm9ORiFlJKjTxb = _VL_Skia_.Graphics.Skia.Layers.DrawImage_Bounds_M7iAGnKd9YuNklvZm454gH.Create(
                                         __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "CWBgoK94st6NJcVnMTcEbs", 77891u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
-                        var Group_FBDupATqItmLRnJYcIM7hN = _VL_Skia_.Graphics.Skia.Layers.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(
+                        var Group_FBDupATqItmLRnJYcIM7hN = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(
                                         __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "FBJofMOuNolMDoXEuHF9yB", 77927u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
                         var Clear_DroGzXs07u9McaS2gDKuCj = _VL_Skia_.Graphics.Skia.Layers.Clear_B7wcEtJT7QrOw9jTRtBtUK.Create(
                                         __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "DrpNcPa79s5TpwU9fFOzUt", 77944u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
@@ -178,7 +178,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                     {
                         if (__local__2 is null)
                         {
-                            var GetAlpha_T9kwNnHBglKNyGCRN2pz1J = _VL_Skia_.Graphics.Skia.Paint.ColorFilters.Experimental.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh.Create(
+                            var GetAlpha_T9kwNnHBglKNyGCRN2pz1J = _VL_Skia_.Graphics.Skia.Paint.ColorFilters.GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh.Create(
                                             __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "T9yaYiXPfrMAdVXZA8zl7M", 77979u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
                             var SetColorFilter_GkX5jJOzcnALvGjb5G8vH7 = _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd.Create(
                                             __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "GkG3iCMjyhBHsVgx1O7kH2", 77997u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
@@ -246,13 +246,13 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                 {
                     if ((__if_Fbp2SW8Iz2rOtw5Gp39dAk is null))
                     {
-                        var Group_IHXfLNwZ6CINYhHdpEsJJJ = _VL_Skia_.Graphics.Skia.Layers.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(
+                        var Group_IHXfLNwZ6CINYhHdpEsJJJ = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(
                                         __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "IHJbXJbU3DLFYcKkwWlMEH", 78056u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
                         var SetBlendMode_VFTIBHCg01lLzBgWoeFR5Z = _VL_Skia_.Graphics.Skia.Paint.SetBlendMode_LJKa0rW707FLA7SbthLEaQ.Create(
                                         __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "VFKZSQPc03sTzEmEigPS1E", 78138u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
-                        var Precompose_E7LIiKyEevzMADmOhefogP = _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA.Create(
+                        var Precompose_E7LIiKyEevzMADmOhefogP = _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA.Create(
                                         __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "E7LIiKyEevzMADmOhefogP", 78153u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
-                        var Precompose_NiTb4O0oXqCNp1BXUgJMNj = _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA.Create(
+                        var Precompose_NiTb4O0oXqCNp1BXUgJMNj = _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA.Create(
                                         __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "NiWn5O7eAhISi4RZHyVBHl", 78164u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
                         var DrawImage__Bounds__I8QuJUkbdjzObPpkgW1F9F = _VL_Skia_.Graphics.Skia.Layers.DrawImage_Bounds_M7iAGnKd9YuNklvZm454gH.Create(
                                         __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "I8XfTRdefrrTbPmjjT0V0S", 78174u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
@@ -280,7 +280,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                         {
                             var SetColorFilter_KGEQa8fwQXLNURwuYCl2P3 = _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd.Create(
                                             __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "KGYZr1ioOUCMNZmjGXw7Q2", 78213u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
-                            var LumaColor_QYTPa5tuaflPxAmp9FFAmx = _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_DB7AUA7NLgaLzUDwAf0MNq.Create(
+                            var LumaColor_QYTPa5tuaflPxAmp9FFAmx = _VL_Skia_.Graphics.Skia.Paint.ColorFilters.LumaColor_P.Create(
                                             __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "QYKXv5xybybIkFfl3ETYxr", 78226u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
                             __local__4 = new _VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.If_6(__GetContext__(), VL.Core.VLObject.NewIdentity(), 
                                          SetColorFilter_KGEQa8fwQXLNURwuYCl2P3: SetColorFilter_KGEQa8fwQXLNURwuYCl2P3, 
@@ -321,9 +321,9 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                     {
                         if ((__local__5 is null))
                         {
-                            var AlphaToRed_VftuNHKH9W0NbqJpztGlgM = _VL_Skia_.Graphics.Skia.Paint.ColorFilters.Experimental.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX.Create(
+                            var AlphaToRed_VftuNHKH9W0NbqJpztGlgM = _VL_Skia_.Graphics.Skia.Paint.ColorFilters.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX.Create(
                                             __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "VfmxEAYQ5V7TatXgrtOvkU", 78072u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
-                            var Precompose_ThG7WoJ0xOvLUxHHtnKjj1 = _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA.Create(
+                            var Precompose_ThG7WoJ0xOvLUxHHtnKjj1 = _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA.Create(
                                             __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "ThO5CyA7iOrIZsHCjxNpg8", 78087u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
                             var SetColorFilter_VEd37riYaTIPIzknlHoGcY = _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd.Create(
                                             __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "VEl14myOuXJTGmpjaMbEcA", 78103u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
@@ -452,5 +452,8 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         }
         
         #line default
+        private struct __WITNESS__
+        {
+        }
     }
 }

@@ -282,7 +282,7 @@ namespace _VL_Skia_.Graphics.Skia.Paths
                         global::SkiaSharp.SKPath tmp33;
                         _Operations_.MoveTo(p29b31, a18, out tmp33);
                         global::SkiaSharp.SKPath tmp34;
-                        _Operations_.CubicTo(b19, tmp33, c20, d21, out tmp34);
+                        _Operations_.CubicTo(tmp33, b19, c20, d21, out tmp34);
                         p33_ = tmp34;
                     }
                     else

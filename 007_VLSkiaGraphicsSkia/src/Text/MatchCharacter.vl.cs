@@ -152,7 +152,7 @@ namespace _VL_Skia_.Graphics.Skia.Text
             }
             public void CreateDefault(out SkiaSharp.SKTypeface  Output_Out)
             {
-                var Result  = _VL_Skia_.Graphics.Skia.Text.Paint.Typeface.Advanced._Operations_.CreateDefault();
+                var Result  = _VL_Skia_.Graphics.Skia.Text.Paint.Typeface._Operations_.CreateDefault();
                 Output_Out = Result;
             }
         }

@@ -457,7 +457,7 @@ namespace _VL_Skia_.Graphics.Skia.Text
             var preload_2 = true;
             var __cache_LVpxE0pQS1XPx32MSOsgYA = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<SkiaSharp.SKTypefaceStyle>.Create<__WITNESS__>(Node_ContextCreateSubContext_AccqphN3BJncMRX9O1eWl80mafV, preload_2);
             return __WITH__(
-                _VL_Skia_.Graphics.Skia.Text.Paint.Typeface.Advanced._Operations_.CreateDefault(),
+                _VL_Skia_.Graphics.Skia.Text.Paint.Typeface._Operations_.CreateDefault(),
                 __cache_KiIx7NzSpaaMWnI21ICsOV,
                 __cache_LVpxE0pQS1XPx32MSOsgYA
             );
@@ -561,7 +561,7 @@ namespace _VL_Skia_.Graphics.Skia.Text
         public Typeface_FromName_Q6b2DSnKxo3MAnm9n9ZKZo __CreateDefault__()
         {
             return __WITH__(
-                _VL_Skia_.Graphics.Skia.Text.Paint.Typeface.Advanced._Operations_.CreateDefault(),
+                _VL_Skia_.Graphics.Skia.Text.Paint.Typeface._Operations_.CreateDefault(),
                 _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<System.String>.CreateDefault<__WITNESS__>(),
                 _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<SkiaSharp.SKTypefaceStyle>.CreateDefault<__WITNESS__>()
             );

@@ -12,6 +12,7 @@ using VL.Lib.IO.Notifications;
 using VL.Lib.Reactive;
 using Stride.Core.Mathematics;
 using VLObject = VL.Core.IVLObject;
+using CategoryAttribute = VL.Core.Import.CategoryAttribute;
 
 namespace _VL_Skia_ // VL.Skia.vl
 {

@@ -471,12 +471,12 @@ namespace _VL_Skia_
         /// </summary>
         public static void CreateDefault(out VL.Skia.RenderInfo Output)
         {
-            Output = _VL_Skia_.Graphics.Skia.RenderInfo._Operations_.CreateDefault();
+            Output = global::VL.Skia.RenderInfo.Default;
         }
         
         public static void CreateDefault(out VL.Skia.CallerInfo Output)
         {
-            Output = _VL_Skia_.Graphics.Skia.CallerInfo._Operations_.CreateDefault();
+            Output = global::VL.Skia.CallerInfo.Default;
         }
         
         /// <summary>
@@ -669,9 +669,9 @@ namespace _VL_Skia_
             _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
         }
         
-        public static void CreateDefault(out _VL_Skia_.Graphics.Skia.Behaviors.LatestPosition_C Output)
+        public static void CreateDefault(out _VL_Skia_.Graphics.Skia.Behaviors.Experimental.LatestPosition_C Output)
         {
-            Output = _VL_Skia_.Graphics.Skia.Behaviors.LatestPosition_C.CreateDefault();
+            Output = _VL_Skia_.Graphics.Skia.Behaviors.Experimental.LatestPosition_C.CreateDefault();
         }
         
         /// <summary>
@@ -680,7 +680,7 @@ namespace _VL_Skia_
         /// </summary>
         public static void CreateDefault(out VL.Skia.IBehavior Output)
         {
-            Output = _VL_Skia_.Graphics.Skia.Behaviors.IBehavior._Operations_.CreateDefault();
+            Output = _VL_Skia_.Graphics.Skia.Behaviors.IBehavior.Experimental._Operations_.CreateDefault();
         }
         
         public static void CreateDefault(out VL.Skia.TweakCallerInfo Output)
@@ -695,12 +695,12 @@ namespace _VL_Skia_
         
         public static void CreateDefault(out VL.Skia.IRendering Output)
         {
-            Output = _VL_Skia_.Graphics.Skia.Renderings.IRendering._Operations_.CreateDefault();
+            Output = _VL_Skia_.Graphics.Skia.Renderings.IRendering.Experimental._Operations_.CreateDefault();
         }
         
-        public static void CreateDefault(out _VL_Skia_.Graphics.Skia.Renderings.FormBoundsNotification_C Output)
+        public static void CreateDefault(out _VL_Skia_.Graphics.Skia.Renderings.Experimental.FormBoundsNotification_C Output)
         {
-            Output = _VL_Skia_.Graphics.Skia.Renderings.FormBoundsNotification_C.CreateDefault();
+            Output = _VL_Skia_.Graphics.Skia.Renderings.Experimental.FormBoundsNotification_C.CreateDefault();
         }
         
         /// <summary>

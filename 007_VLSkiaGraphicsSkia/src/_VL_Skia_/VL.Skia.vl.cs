@@ -513,6 +513,9 @@ namespace _VL_Skia_
                     Dispose();
                 }
             }
+            private struct __WITNESS__
+            {
+            }
         }
     }
     

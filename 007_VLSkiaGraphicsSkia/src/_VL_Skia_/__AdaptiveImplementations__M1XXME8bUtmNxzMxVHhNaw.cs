@@ -6,79 +6,79 @@ namespace _VL_Skia_
 	/// allocation. Adding a generic use for a new type means adding both the interface and the
 	/// matching method here.
 	/// </summary>
-	public struct __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw : global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<bool>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<object>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::_VL_Skia_.Graphics.Skia.SkiaPaintLessFrequentlyUsed_R>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<SkiaSharp.SKPaintStyle>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::_VL_Skia_.Graphics.Skia.FinePrint_R>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorGreater<float>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::VL.Lib.Mathematics.RectangleAnchor>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorPlus<float>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorMultiply<float>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorDivide<float>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorMinus<float>,
-	 global::_CoreLibBasics_.Math.Ranges.IAdaptiveClamp_UnitRange<float>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorLess<float>,
-	 global::_CoreLibBasics_.Math.IAdaptiveZero<float>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOne<float>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<float>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorMultiply_Scale<float>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::System.Nullable<Stride.Core.Mathematics.RectangleF>>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::VL.Lib.Mathematics.SizeMode>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::SkiaSharp.SKPicture>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Stride.Core.Mathematics.RectangleF>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::SkiaSharp.SKImage>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorLess<int>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorGreater<int>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<string>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::SkiaSharp.SKTypefaceStyle>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Stride.Core.Mathematics.Vector2>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorMinus<Stride.Core.Mathematics.Vector2>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<int>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorMinus<int>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::VL.Lib.Collections.Spread<string>>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::VL.Skia.CallerInfo>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::System.IObservable<bool>>,
-	 global::_CoreLibBasics_.Math.IAdaptiveMin<int>,
-	 global::_CoreLibBasics_.Math.IAdaptiveMax<int>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::_VL_Skia_.Graphics.Skia.IO.ImageReader_Async.ImageLoadTask_C>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::System.Reactive.Concurrency.IScheduler>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::System.IObservable<global::VL.Lib.IO.Path>>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorPlus<int>,
-	 global::_CoreLibBasics_.Math.IAdaptiveZero<int>,
-	 global::_CoreLibBasics_.Math.IAdaptiveZMOD<int>,
-	 global::_CoreLibBasics_.Math.IAdaptiveNE<int>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOne<int>,
-	 global::_CoreLibBasics_.Math.IAdaptiveZMOD<float>,
-	 global::_CoreLibBasics_.Math.IAdaptiveNE<float>,
-	 global::_CoreLibBasics_.System.Conversion.IAdaptiveToInt32<float>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorGreaterThan<float>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<double>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorPlus<double>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorMinus<double>,
-	 global::_CoreLibBasics_.Math.IAdaptiveZero<double>,
-	 global::_CoreLibBasics_.Math.IAdaptiveZMOD<double>,
-	 global::_CoreLibBasics_.Math.IAdaptiveNE<double>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOne<double>,
-	 global::_CoreLibBasics_.Math.IAdaptiveLength<float>,
-	 global::_CoreLibBasics_.Math.IAdaptiveMin<double>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorLess<double>,
-	 global::_CoreLibBasics_.Math.IAdaptiveMax<double>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorGreater<double>,
-	 global::_CoreLibBasics_.Math.IAdaptiveFracSawtooth_Float<float>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::VL.Skia.ILayer>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorEquals<SkiaSharp.SKImage>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::System.IO.Stream>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorLessThan<int>,
-	 global::_CoreLibBasics_.Math.IAdaptiveOperatorGreaterThan<int>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::System.IO.FileStream>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::System.Net.WebClient>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::System.IObservable<global::System.Drawing.Rectangle>>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::System.Windows.Forms.FormClosingEventArgs>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::System.Reactive.Subjects.BehaviorSubject<System.Drawing.Rectangle>>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::System.IObservable<global::VL.Lib.IO.Notifications.KeyNotification>>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::System.IObservable<global::VL.Lib.IO.Notifications.KeyCodeNotification>>,
-	 global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::VL.Lib.Basics.Video.VideoFrame>
+	public struct __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw : global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<bool>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<object>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Skia_.Graphics.Skia.SkiaPaintLessFrequentlyUsed_R>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<SkiaSharp.SKPaintStyle>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Skia_.Graphics.Skia.FinePrint_R>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorGreater<float>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::VL.Lib.Mathematics.RectangleAnchor>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorPlus<float>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMulitply<float>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorDivide<float>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMinus<float>,
+	 global::_CoreLibBasics_.Math.Ranges.Adaptive.IAdaptiveClamp_UnitRange<float>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorLess<float>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveZero<float>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOne<float>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<float>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMulitply_Scale<float>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.Nullable<Stride.Core.Mathematics.RectangleF>>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::VL.Lib.Mathematics.SizeMode>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::SkiaSharp.SKPicture>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<Stride.Core.Mathematics.RectangleF>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::SkiaSharp.SKImage>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorLess<int>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorGreater<int>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<string>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::SkiaSharp.SKTypefaceStyle>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<Stride.Core.Mathematics.Vector2>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMinus<Stride.Core.Mathematics.Vector2>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<int>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMinus<int>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::VL.Lib.Collections.Spread<string>>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::VL.Skia.CallerInfo>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.IObservable<bool>>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveMin<int>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveMax<int>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Skia_.Graphics.Skia.IO.ImageReader_Async.ImageLoadTask_C>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.Reactive.Concurrency.IScheduler>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.IObservable<global::VL.Lib.IO.Path>>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorPlus<int>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveZero<int>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveZMOD<int>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveNE<int>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOne<int>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveZMOD<float>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveNE<float>,
+	 global::_CoreLibBasics_.System.Conversion.Adaptive.IAdaptiveToInt32<float>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorGreaterThan<float>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<double>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorPlus<double>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMinus<double>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveZero<double>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveZMOD<double>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveNE<double>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOne<double>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveLength<float>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveMin<double>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorLess<double>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveMax<double>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorGreater<double>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveFracSawtooth_Float<float>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::VL.Skia.ILayer>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorEquals<SkiaSharp.SKImage>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.IO.Stream>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorLessThan<int>,
+	 global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorGreaterThan<int>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.IO.FileStream>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.Net.WebClient>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.IObservable<global::System.Drawing.Rectangle>>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.Windows.Forms.FormClosingEventArgs>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.Reactive.Subjects.BehaviorSubject<System.Drawing.Rectangle>>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.IObservable<global::VL.Lib.IO.Notifications.KeyNotification>>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.IObservable<global::VL.Lib.IO.Notifications.KeyCodeNotification>>,
+	 global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::VL.Lib.Basics.Video.VideoFrame>
 	{
 		// The bool default is taken from the generic core helper, not written as false here, so it
 		// follows whatever the core library defines.
@@ -145,7 +145,7 @@ namespace _VL_Skia_
 			Output_Out = @as;
 		}
 		
-		public void OperatorMultiply(float Input_In, float Input_2_In, out float Output_Out)
+		public void OperatorMulitply(float Input_In, float Input_2_In, out float Output_Out)
 		{
 			float @as;
 			global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(Input_In, Input_2_In, out @as);
@@ -208,7 +208,7 @@ namespace _VL_Skia_
 		
 		// Scale multiplies a value by a scalar. For float both sides have the same type, so only
 		// the parameter names differ from Multiply.
-		public void OperatorMultiply_Scale(float Input_In, float Scalar_In, out float Output_Out)
+		public void OperatorMulitply_Scale(float Input_In, float Scalar_In, out float Output_Out)
 		{
 			float @as;
 			global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply_Scale(Input_In, Scalar_In, out @as);
@@ -324,7 +324,7 @@ namespace _VL_Skia_
 		
 		public void CreateDefault(out global::VL.Skia.CallerInfo Output_Out)
 		{
-			global::VL.Skia.CallerInfo @as = global::_VL_Skia_.Graphics.Skia.CallerInfo._Operations_.CreateDefault();
+			global::VL.Skia.CallerInfo @as = global::VL.Skia.CallerInfo.Default;
 			Output_Out = @as;
 		}
 		

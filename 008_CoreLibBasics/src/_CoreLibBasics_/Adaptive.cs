@@ -197,6 +197,11 @@ namespace _CoreLibBasics_.Math.Advanced.Adaptive
         void Ln(T Input_In, out T Output_Out);
     }
 
+    public interface IAdaptiveSimplex<T>
+    {
+        void Simplex(T Input_In, out float Output_Out);
+    }
+
     public interface IAdaptiveSin<T>
     {
         void Sin(T Input_In, out T Output_Out);

@@ -1,4 +1,5 @@
 using VL.Core;
+using VL.Core.CompilerServices;
 using System.Collections.Concurrent;
 using System.Collections.Immutable;
 using VL.Lib.Reflection;

@@ -1,4 +1,5 @@
 using VL.Core;
+using VL.Core.CompilerServices;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -22,6 +22,7 @@ namespace _VL_CoreLib_IO_
         [ElementAttribute(TracingId = 69435u, DocumentId = "PcdEIeqrXeZQCL5lc35ctR", PersistentId = "TT8gWSNJDrLPfzy5QjExui")]
         public partial class FileReader_String_TT8gWSNJDrLPfzy5QjExui : VLObject, IDisposable
         {
+            private struct __WITNESS__ { }
             
             /// <summary>
             /// Reads text from the stream that the file node opens.

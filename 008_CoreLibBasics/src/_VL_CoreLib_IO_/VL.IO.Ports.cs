@@ -22,6 +22,7 @@ namespace _VL_CoreLib_IO_
         [ElementAttribute(TracingId = 48713u, DocumentId = "PcdEIeqrXeZQCL5lc35ctR", PersistentId = "AiAKpmuYyUIPIlE9TNeP81")]
         public partial class SerialPort_AiAKpmuYyUIPIlE9TNeP81 : VLObject, IDisposable
         {
+            private struct __WITNESS__ { }
             
             /// <summary>
             /// Owns the port resource; its Update reopens or reconfigures the port from the pins,

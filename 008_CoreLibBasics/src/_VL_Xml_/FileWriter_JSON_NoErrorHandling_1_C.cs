@@ -11,6 +11,7 @@ namespace _VL_Xml_ {
         [Serializable]
         [Element(TracingId = 67106u, DocumentId = "Q2iWAXgl3GDPCvxD5IfFJH", PersistentId = "VTU7hpUilUNL0dKAdefWJv")]
         public partial class FileWriter_JSON_NoErrorHandling_1_C : VLObject, IDisposable {
+            private struct __WITNESS__ { }
             
             [Element(TracingId = 67328u, DocumentId = "Q2iWAXgl3GDPCvxD5IfFJH", PersistentId = "Bk8us6BRmq8NMfaGRbvHbr")]
             public static global::System.IO.FileMode __slot_Bk8us6BRmq8NMfaGRbvHbr = VL.Core.CompilationHelper.DeserializeString<global::System.IO.FileMode>("Create");
@@ -136,9 +137,10 @@ namespace _VL_Xml_ {
                     _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<bool>(HoldLatest_MYZ9jTHNZlGMKNJ9FlHkdf, __slot_HpRveibmo3PMEJgD7jqnlN, false, out global::VL.Lib.Reactive.HoldLatest<bool> __PaddedVar_1__GDKgyzumffdMJTZ94R2ShW);
                     HoldLatest_MYZ9jTHNZlGMKNJ9FlHkdf = __PaddedVar_1__GDKgyzumffdMJTZ94R2ShW;
                 }
+                bool On_Disposed__;
                 {
                     // get HoldLatest
-                    _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<bool>(HoldLatest_MYZ9jTHNZlGMKNJ9FlHkdf, out global::VL.Lib.Reactive.HoldLatest<bool> __HoldLatest__3, out bool __HoldLatest_HoldReferenceEquals_7, out bool On_Disposed__);
+                    _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<bool>(HoldLatest_MYZ9jTHNZlGMKNJ9FlHkdf, out global::VL.Lib.Reactive.HoldLatest<bool> __HoldLatest__3, out bool __HoldLatest_HoldReferenceEquals_7, out On_Disposed__);
                     HoldLatest_MYZ9jTHNZlGMKNJ9FlHkdf = __HoldLatest__3;
                 }
                 _CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC __Flip_Flop__5 = FlipFlop_CoLxJJxyAEsQO58LOQlokW;

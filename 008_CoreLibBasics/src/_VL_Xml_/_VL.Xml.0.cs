@@ -3,6 +3,7 @@ namespace _VL_Xml_ {
         [VL.Core.Element(TracingId = 66150u, DocumentId = "Q2iWAXgl3GDPCvxD5IfFJH", PersistentId = "Ts3XBe8vejRNGRuwDKrwYw")]
         [global::System.Serializable]
         public partial class FileReader_JSON_NoErrorHandling_1_C : VL.Core.VLObject, global::System.IDisposable {
+            private struct __WITNESS__ { }
             [VL.Core.Element(TracingId = 66211u, DocumentId = "Q2iWAXgl3GDPCvxD5IfFJH", PersistentId = "OCE5Iey5b9AOasLdO7jYzx")]
             public static global::System.IO.FileMode __slot_OCE5Iey5b9AOasLdO7jYzx;
             [VL.Core.Element(TracingId = 66227u, DocumentId = "Q2iWAXgl3GDPCvxD5IfFJH", PersistentId = "RFm0w1Em9kwLqA4Mbb9GjV")]
@@ -151,6 +152,7 @@ namespace _VL_Xml_ {
         [VL.Core.Element(TracingId = 66740u, DocumentId = "Q2iWAXgl3GDPCvxD5IfFJH", PersistentId = "VdtL0OO3fo0NNZiuelwvJm")]
         [global::System.Serializable]
         public partial class FileReader_XML_NoErrorHandling_1_C : VL.Core.VLObject, global::System.IDisposable {
+            private struct __WITNESS__ { }
             [VL.Core.Element(TracingId = 66906u, DocumentId = "Q2iWAXgl3GDPCvxD5IfFJH", PersistentId = "KgK8qtoOq4iNmjO4bXgl2m")]
             public global::System.IObservable<global::System.Xml.Linq.XDocument> __slot_KgK8qtoOq4iNmjO4bXgl2m;
             [VL.Core.Element(TracingId = 66982u, DocumentId = "Q2iWAXgl3GDPCvxD5IfFJH", PersistentId = "R9KEKs6QrapPL0dtI3P127")]

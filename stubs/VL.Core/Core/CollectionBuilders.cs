@@ -13,12 +13,12 @@ namespace VL.Core.CompilerServices
         /// <summary>
         /// A builder for a spread; Commit returns the previous spread where it holds the same items.
         /// </summary>
-        public static SpreadBuilder<T> GetBuilder<T>(Spread<T> previous, int capacity) => new SpreadBuilder<T>(previous, capacity);
+        public static SpreadBuilder<T> GetBuilder<T>(this Spread<T> previous, int capacity) => new SpreadBuilder<T>(previous, capacity);
 
         /// <summary>
         /// A builder for an array; Commit returns the previous array where it holds the same items.
         /// </summary>
-        public static ArrayBuilder<T> GetBuilder<T>(T[] previous, int capacity) => new ArrayBuilder<T>(previous, capacity);
+        public static ArrayBuilder<T> GetBuilder<T>(this T[] previous, int capacity) => new ArrayBuilder<T>(previous, capacity);
 
         public sealed class SpreadBuilder<T>
         {
@@ -84,7 +84,7 @@ namespace VL.Core.CompilerServices
 
     public static class CollectionExtensions
     {
-        public static ReadOnlySpan<T> AsSpan<T>(Spread<T> spread) => spread == null ? ReadOnlySpan<T>.Empty : spread.AsSpan();
+        public static ReadOnlySpan<T> AsSpan<T>(this Spread<T> spread) => spread == null ? ReadOnlySpan<T>.Empty : spread.AsSpan();
 
         public static ReadOnlySpan<T> AsSpan<T>(T[] array) => array == null ? ReadOnlySpan<T>.Empty : new ReadOnlySpan<T>(array);
 

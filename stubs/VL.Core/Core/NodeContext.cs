@@ -111,6 +111,11 @@ namespace VL.Core
 
         public bool IsImmutable { get; }
 
+        /// <summary>
+        /// True for a sub context: the node was created by its parent node, not as a root.
+        /// </summary>
+        public bool IsCreatedByParents => Parent != null;
+
         public string DefinitionDocumentId { get; }
 
         public string DefinitionId { get; }

@@ -68,6 +68,11 @@ namespace VL.Core
 
         public ServiceRegistry __GetServiceRegistry__() => __GetContext__().AppHost?.Services ?? ServiceRegistry.CurrentOrGlobal;
 
+        /// <summary>
+        /// The context the object was created in, as the generated classes read it.
+        /// </summary>
+        protected NodeContext Context => __GetContext__();
+
         NodeContext IVLObject.Context => __GetContext__();
 
         AppHost IVLObject.AppHost => __GetAppHost__();
@@ -153,6 +158,10 @@ namespace VL.Core
         }
 
         protected PatchedObject(TSelf other) : base(other)
+        {
+        }
+
+        protected PatchedObject(PatchedObject other) : base(other)
         {
         }
     }

@@ -313,6 +313,9 @@ namespace _VL_Elementa_.Elementa
       __GetContext__().MakeCurrent();
       Dispose();
     }
+      private struct __WITNESS__
+      {
+      }
   }
   #pragma warning restore CS1591
   #nullable restore

@@ -439,5 +439,8 @@ namespace _VL_Elementa_.Elementa
             }
         }
         
+        private struct __WITNESS__
+        {
+        }
     }
 }

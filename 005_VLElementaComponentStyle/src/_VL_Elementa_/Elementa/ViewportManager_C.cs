@@ -536,5 +536,8 @@ namespace _VL_Elementa_.Elementa
 			__Join12 = VL.Core.CompilationHelper.DeserializeString<SkiaSharp.SKStrokeJoin>("Miter");
 			__Cap13 = VL.Core.CompilationHelper.DeserializeString<SkiaSharp.SKStrokeCap>("Butt");
 		}
+		private struct __WITNESS__
+		{
+		}
 	}
 }

@@ -224,5 +224,8 @@ namespace _VL_Elementa_ToSkia_.Main
             this.__GetContext__().MakeCurrent();
             this.Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

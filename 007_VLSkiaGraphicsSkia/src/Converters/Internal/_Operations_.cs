@@ -27,12 +27,12 @@ namespace _VL_Skia_.Graphics.Skia.Converters.Internal
             Result_Out = mapped;
         }
 
-        public static void ToPixels(SKPath Input_In, CallerInfo Caller_In, out SKPath Output_Out)
+        public static void ToPixels(global::SkiaSharp.SKPath Input_In, CallerInfo Caller_In, out global::SkiaSharp.SKPath Output_Out)
         {
             var transformation = Caller_In.Transformation;
             // Transforms a copy so the input path is left unmodified; the caller owns the new
             // path.
-            var path = new SKPath(Input_In);
+            var path = new global::SkiaSharp.SKPath(Input_In);
             path.Transform(transformation);
 
             Output_Out = path;

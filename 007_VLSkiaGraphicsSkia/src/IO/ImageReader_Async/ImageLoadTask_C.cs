@@ -1,6 +1,4 @@
-using _CoreLibBasics_.Compare;
 using _CoreLibBasics_.Control;
-using _CoreLibBasics_.Data;
 using _CoreLibBasics_.IO;
 using _CoreLibBasics_.Primitive;
 using _CoreLibBasics_.System;
@@ -10,7 +8,6 @@ using System;
 using System.Collections.Generic;
 using _VL_Reactive_.Reactive;
 using _VL_Reactive_.Reactive.HoldLatest;
-using _VL_Reactive_.Reactive.ToBackground;
 using _VL_Reactive_.Reactive.ForEach;
 using VL.Lib.Reactive;
 using _VL_Skia_.Graphics.Skia.Unwrapped;

@@ -256,13 +256,13 @@ namespace _VL_Skia_.Graphics.Skia.Layers.Text
         [VL.AppServices.CompilerServices.Element(DocumentId = "M1XXME8bUtmNxzMxVHhNaw", PersistentId = "CDKObsflyzfNZ6wRoebAOL", Name = "Update")]
         [VL.Core.CompilerServices.ShowCategory(true)]
         [return: VL.Core.Import.Pin(Name = "State Output", IsState = true)]
-        public TextOnPath_P Update([VL.Core.Import.Pin(Name = "Text")] string Text_In, [VL.Core.Import.Pin(Name = "Path")] SKPath Path_In, [VL.Core.Import.Pin(Name = "Offset")] Stride.Core.Mathematics.Vector2 Offset_In, [VL.Core.Import.Pin(Name = "Paint")] SkiaPaint_R Paint_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("True", false)] [VL.Core.Import.Pin(Name = "Enabled")] bool Enabled_In, [VL.Core.Import.Pin(Name = "Output")] out RenderingNode_C Output_Out)
+        public TextOnPath_P Update([VL.Core.Import.Pin(Name = "Text")] string Text_In, [VL.Core.Import.Pin(Name = "Path")] global::SkiaSharp.SKPath Path_In, [VL.Core.Import.Pin(Name = "Offset")] Stride.Core.Mathematics.Vector2 Offset_In, [VL.Core.Import.Pin(Name = "Paint")] SkiaPaint_R Paint_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("True", false)] [VL.Core.Import.Pin(Name = "Enabled")] bool Enabled_In, [VL.Core.Import.Pin(Name = "Output")] out RenderingNode_C Output_Out)
         {
             // Inputs are copied into locals so the render callback captures this call's values,
             // not later ones.
             string text = Text_In;
             Stride.Core.Mathematics.Vector2 offset = Offset_In;
-            SKPath path = Path_In;
+            global::SkiaSharp.SKPath path = Path_In;
             RenderingNode_C renderingNode = __p_DE5hO1ZSZGXNHflvOpnmFY;
             // Left as null, so no bounds are passed to the rendering node for this text.
             Stride.Core.Mathematics.RectangleF? bounds = default;

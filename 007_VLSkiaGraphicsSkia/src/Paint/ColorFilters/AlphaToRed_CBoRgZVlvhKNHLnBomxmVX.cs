@@ -10,6 +10,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters
     using VL.Model;
     using global::SkiaSharp;
     using MMA = _VL_Collections_.Collections.Mutable.MutableArray;
+    using ElementAttribute = VL.Core.ElementAttribute;
     
     /// <summary>
     /// Node that builds a 4x5 color matrix filter with an alpha-related coefficient in the red row

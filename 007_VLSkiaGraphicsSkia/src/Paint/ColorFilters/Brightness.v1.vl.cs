@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using VL.Core.CompilerServices;
 using VL.Lib.IO;
 using VL.Lib.Collections;
-using _CoreLibBasics_ = VL.CoreLib.Basics;
 
 namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters
 {

@@ -9,6 +9,8 @@ namespace _VL_Skia_.Graphics.Skia.Paint.PathEffects
     using VL.Core.CompilerServices;
     using VL.Model;
     using global::SkiaSharp;
+    using ElementAttribute = VL.Core.ElementAttribute;
+    using SerializedDefaultValueAttribute = VL.Core.CompilerServices.SerializedDefaultValueAttribute;
     
     /// <summary>
     /// Node that trims drawn paths to a Start/Stop range, caching the SKPathEffect so it is rebuilt

@@ -4,6 +4,7 @@ namespace _VL_Skia_.Graphics.Skia.Text.Paint
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Model;
+    using ElementAttribute = VL.Core.ElementAttribute;
 
     /// <summary>
     /// Each method here is a node that reads one text setting from a SkiaPaint_R and exposes it on

@@ -12,15 +12,21 @@ namespace VL.Skia
     /// </summary>
     public interface ILayer : IRendering, IBehavior
     {
+        new void Render(CallerInfo caller);
+
+        new bool Notify(INotification notification, CallerInfo caller);
+
         /// <summary>
         /// The area the layer draws into, in its own space; null when the layer can't tell.
         /// </summary>
-        RectangleF? Bounds { get; }
+        new RectangleF? Bounds { get; }
     }
 
     public interface IRendering
     {
         void Render(CallerInfo caller);
+
+        RectangleF? Bounds { get; }
     }
 
     public interface IBehavior
@@ -70,6 +76,32 @@ namespace VL.Skia
             return new CallerInfo(context, canvas, SKMatrix.CreateIdentity(), SKRect.Create(width, height), null);
         }
 
+        /// <summary>
+        /// Renders the layer with the canvas set to the caller's transformation, as the layers that
+        /// draw straight onto the caller's canvas expect.
+        /// </summary>
+        public static void RenderWithin(IRendering layer, CallerInfo caller)
+        {
+            if (layer == null)
+                return;
+            var canvas = caller.Canvas;
+            if (canvas == null)
+            {
+                layer.Render(caller);
+                return;
+            }
+            canvas.Save();
+            try
+            {
+                canvas.SetMatrix(caller.Transformation);
+                layer.Render(caller);
+            }
+            finally
+            {
+                canvas.Restore();
+            }
+        }
+
         public CallerInfo WithTransformation(SKMatrix transformation)
             => new CallerInfo(GRContext, Canvas, transformation, ViewportBounds, RenderInfoHack);
 
@@ -117,6 +149,8 @@ namespace VL.Skia
         public readonly SKPaint Paint;
         public readonly SKMatrix Transformation;
         public readonly CallerInfo Caller;
+
+        public static readonly RenderInfo Default = new RenderInfo(null, null, SKMatrix.CreateIdentity(), CallerInfo.Default);
 
         public RenderInfo(SKCanvas canvas, SKPaint paint, SKMatrix transformation, CallerInfo caller)
         {
@@ -276,15 +310,22 @@ namespace VL.Skia
     {
         ILayer FInput;
         Action<ILayer, CallerInfo> FRender;
+        RectangleF? FBounds;
 
-        public void Update(ILayer input, Action<ILayer, CallerInfo> render, out ILayer output)
+        public void Update(ILayer input, Action<ILayer, CallerInfo> render, out ILayer output) => Update(input, render, null, out output);
+
+        /// <summary>
+        /// With bounds given, the layer reports those instead of the input's.
+        /// </summary>
+        public void Update(ILayer input, Action<ILayer, CallerInfo> render, RectangleF? bounds, out ILayer output)
         {
             FInput = input;
             FRender = render;
+            FBounds = bounds;
             output = this;
         }
 
-        public RectangleF? Bounds => FInput?.Bounds;
+        public RectangleF? Bounds => FBounds ?? FInput?.Bounds;
         public void Render(CallerInfo caller)
         {
             if (FRender != null)
@@ -292,6 +333,135 @@ namespace VL.Skia
             else
                 FInput?.Render(caller);
         }
+        public bool Notify(INotification notification, CallerInfo caller) => FInput?.Notify(notification, caller) ?? false;
+    }
+
+    /// <summary>
+    /// Puts a notification handler in place of the input layer's own.
+    /// </summary>
+    public class SetNotify : ILayer
+    {
+        ILayer FInput;
+        Func<INotification, CallerInfo, bool> FNotify;
+
+        public void Update(ILayer input, Func<INotification, CallerInfo, bool> notify, out ILayer output)
+        {
+            FInput = input;
+            FNotify = notify;
+            output = this;
+        }
+
+        public RectangleF? Bounds => FInput?.Bounds;
+        public void Render(CallerInfo caller) => FInput?.Render(caller);
+        public bool Notify(INotification notification, CallerInfo caller) => FNotify != null ? FNotify(notification, caller) : FInput?.Notify(notification, caller) ?? false;
+    }
+
+    /// <summary>
+    /// Hands the input layer a caller changed by a function, for rendering and notifications.
+    /// </summary>
+    public class TweakCallerInfo : ILayer
+    {
+        ILayer FInput;
+        Func<CallerInfo, CallerInfo> FTweak;
+
+        public void Update(ILayer input, Func<CallerInfo, CallerInfo> tweak, out ILayer output)
+        {
+            FInput = input;
+            FTweak = tweak;
+            output = this;
+        }
+
+        CallerInfo Inner(CallerInfo caller) => FTweak?.Invoke(caller) ?? caller;
+
+        public RectangleF? Bounds => FInput?.Bounds;
+        public void Render(CallerInfo caller) => FInput?.Render(Inner(caller));
+        public bool Notify(INotification notification, CallerInfo caller) => FInput?.Notify(notification, Inner(caller)) ?? false;
+    }
+
+    /// <summary>
+    /// Draws the input layer into a part of the caller's viewport (in pixels), clipped to it; the
+    /// input sees that part as its viewport.
+    /// </summary>
+    public class InViewportUpstream : ILayer
+    {
+        ILayer FInput;
+        SKRect FViewport;
+
+        public void Update(ILayer input, RectangleF viewport, out ILayer output)
+        {
+            FInput = input;
+            FViewport = Conversions.ToSKRect(ref viewport);
+            output = this;
+        }
+
+        CallerInfo Inner(CallerInfo caller) => new CallerInfo(caller.GRContext, caller.Canvas, caller.Transformation, FViewport, caller.RenderInfoHack);
+
+        public RectangleF? Bounds => FInput?.Bounds;
+
+        public void Render(CallerInfo caller)
+        {
+            var canvas = caller.Canvas;
+            if (FInput == null || canvas == null)
+                return;
+            canvas.Save();
+            try
+            {
+                canvas.ResetMatrix();
+                canvas.ClipRect(FViewport);
+                FInput.Render(Inner(caller));
+            }
+            finally
+            {
+                canvas.Restore();
+            }
+        }
+
+        public bool Notify(INotification notification, CallerInfo caller) => FInput?.Notify(notification, Inner(caller)) ?? false;
+    }
+
+    /// <summary>
+    /// Lets a function replace the paint that the layers below render with (through the caller's
+    /// RenderInfoHack), carrying a state from one paint to the next.
+    /// </summary>
+    public class HackRendering<TState, TPaint> : ILayer
+        where TPaint : class
+    {
+        ILayer FInput;
+        bool FEnabled;
+        Func<TState> FCreate;
+        Func<TState, TPaint, Tuple<TState, TPaint>> FHack;
+        TState FState;
+        bool FHasState;
+
+        public void Update(Func<TState> create, Func<TState, TPaint, Tuple<TState, TPaint>> hack, ILayer input, bool enabled, out ILayer output)
+        {
+            FCreate = create;
+            FHack = hack;
+            FInput = input;
+            FEnabled = enabled;
+            output = this;
+        }
+
+        object Hack(object paint)
+        {
+            if (!(paint is TPaint p))
+                return paint;
+            if (!FHasState)
+            {
+                FState = FCreate != null ? FCreate() : default;
+                FHasState = true;
+            }
+            var result = FHack(FState, p);
+            if (result == null)
+                return paint;
+            FState = result.Item1;
+            return result.Item2 ?? paint;
+        }
+
+        CallerInfo Inner(CallerInfo caller) => FEnabled && FHack != null ? caller.WithRenderInfoHack(Hack) : caller;
+
+        public RectangleF? Bounds => FInput?.Bounds;
+        public void Render(CallerInfo caller) => FInput?.Render(Inner(caller));
         public bool Notify(INotification notification, CallerInfo caller) => FInput?.Notify(notification, caller) ?? false;
     }
 
@@ -325,7 +495,7 @@ namespace VL.Skia
             }
         }
 
-        public void Render(CallerInfo caller) => FInput?.Render(Inner(caller));
+        public void Render(CallerInfo caller) => CallerInfo.RenderWithin(FInput, Inner(caller));
 
         public bool Notify(INotification notification, CallerInfo caller)
         {
@@ -355,7 +525,7 @@ namespace VL.Skia
         }
 
         public RectangleF? Bounds => null;
-        public void Render(CallerInfo caller) => FInput?.Render(Inner(caller));
+        public void Render(CallerInfo caller) => CallerInfo.RenderWithin(FInput, Inner(caller));
 
         public bool Notify(INotification notification, CallerInfo caller)
         {
@@ -590,6 +760,7 @@ namespace VL.Skia
         public static RectangleF ToRectangleF(ref SKRect r) => new RectangleF(r.Left, r.Top, r.Width, r.Height);
         public static SKPoint AsSKPoint(ref Vector2 v) => new SKPoint(v.X, v.Y);
         public static Vector2 AsVector2(ref SKPoint p) => new Vector2(p.X, p.Y);
+        public static SKPoint3 AsSKPoint3(ref Vector3 v) => new SKPoint3(v.X, v.Y, v.Z);
         public static SKColor ToSKColor(ref Color4 c) => new SKColor(ToByte(c.R), ToByte(c.G), ToByte(c.B), ToByte(c.A));
         static byte ToByte(float f) => (byte)Math.Round(Math.Max(0f, Math.Min(1f, f)) * 255f);
     }

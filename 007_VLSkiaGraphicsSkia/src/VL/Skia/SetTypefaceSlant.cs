@@ -1,6 +1,8 @@
 using System;
 using SkiaSharp;
 using VL.Core;
+using SkiaPaint = _VL_Skia_.Graphics.Skia.SkiaPaint_R;
+using _Operations_ = _VL_Skia_.Graphics.Skia.Text.Paint._Operations_;
 
 namespace VL.Skia
 {

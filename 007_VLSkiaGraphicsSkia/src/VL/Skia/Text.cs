@@ -11,6 +11,11 @@ using VL.Skia;
 using Stride.Core.Mathematics;
 using VL.Lib.Primitive;
 using VL.Lib.Mathematics;
+using Text_Baseline = _VL_Skia_.Graphics.Skia.Layers.Text.Text_Baseline_IXvEnwPDaZ0NcPQgN8GMZQ;
+using Group = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy;
+using AlignTextWithinBounds = _VL_Skia_.Graphics.Skia.Layers.Text.AlignTextWithinBounds_P;
+using Rectangle_Bounds = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_E6ivDQnMS0bN4nb4b4P4xb;
+using DebugStroke = _VL_Skia_.Graphics.Skia.Paint.DebugStroke_Uc68tvlpW3yLEuETdsXJm0;
 
 namespace VL.Skia
 {
@@ -346,6 +351,9 @@ namespace VL.Skia
                 __GetContext__().MakeCurrent();
                 Dispose();
             }
+        }
+        private struct __WITNESS__
+        {
         }
     }
 }

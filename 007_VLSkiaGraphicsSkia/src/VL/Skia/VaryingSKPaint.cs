@@ -106,6 +106,21 @@ namespace VL.Skia
             to.HintingLevel = from.HintingLevel;
         }
 
+        /// <summary>
+        /// Sets the text settings of a setter node's own paint, right after its Update; the values
+        /// left null keep those taken from the input.
+        /// </summary>
+        internal VaryingSKPaint SetTextSettings(float? lineHeight, VerticalTextAlignment? alignment, bool? showHelpers)
+        {
+            if (lineHeight.HasValue)
+                FLineHeight = lineHeight;
+            if (alignment.HasValue)
+                VerticalTextAlignment = alignment.Value;
+            if (showHelpers.HasValue)
+                ShowHelpers = showHelpers.Value;
+            return this;
+        }
+
         public VaryingSKPaint UpdateLineHeight(float lineHeight)
         {
             var result = CopyWith(Paint.Clone());

@@ -9,6 +9,7 @@ namespace _CoreLibBasics_.Control
     [VL.Core.ElementAttribute(TracingId = 263560, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "GeOV3KtNF5BPYMkYFPPAst")]
     public partial class MonoFlop_GeOV3KtNF5BPYMkYFPPAst : VLObject, global::System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Holds whether the switch is on. Update sets it on a trigger, clears it on reset or
         /// expiry, and stores the result back through __WITH__.

@@ -10,6 +10,7 @@ namespace _CoreLibBasics_.Control
     [VL.Core.ElementAttribute(TracingId = 263948, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "RESwCzqU3iTMc4Ig82Av03")]
     public partial class SPH_RESwCzqU3iTMc4Ig82Av03<T> : global::VL.Core.VLObject, global::System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// A counted reference to the held value. The holder disposes it when the holder itself is
         /// disposed.

@@ -63,7 +63,7 @@ namespace _CoreLibBasics_.IO
         /// between calls. A default-created instance has a null Mover, so calling Update on it
         /// throws.
         /// </summary>
-        public Copier_FNW0C0nOSpRMXPPUCLdhqw Update(Path From_In, Path To_In, bool Replace_Existing_In, bool Copy_In, bool Abort_In, out bool In_Progress_Out, out bool Success_Out)
+        public Copier_FNW0C0nOSpRMXPPUCLdhqw Update(global::VL.Lib.IO.Path From_In, global::VL.Lib.IO.Path To_In, bool Replace_Existing_In, bool Copy_In, bool Abort_In, out bool In_Progress_Out, out bool Success_Out)
         {
             Mover.CopyAsync(From_In, To_In, Replace_Existing_In, Copy_In, Abort_In, out var _inProgress, out var _success);
             In_Progress_Out = _inProgress;

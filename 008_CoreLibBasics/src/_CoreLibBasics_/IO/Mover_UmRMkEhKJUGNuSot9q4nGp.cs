@@ -61,7 +61,7 @@ namespace _CoreLibBasics_.IO
         /// Same as the copier but calls MoveAsync; the FileMover keeps the move state across
         /// frames. A default-created instance has a null Mover and throws here.
         /// </summary>
-        public Mover_UmRMkEhKJUGNuSot9q4nGp Update(Path From_In, Path To_In, bool Replace_Existing_In, bool Move_In, bool Abort_In, out bool In_Progress_Out, out bool Success_Out)
+        public Mover_UmRMkEhKJUGNuSot9q4nGp Update(global::VL.Lib.IO.Path From_In, global::VL.Lib.IO.Path To_In, bool Replace_Existing_In, bool Move_In, bool Abort_In, out bool In_Progress_Out, out bool Success_Out)
         {
             Mover.MoveAsync(From_In, To_In, Replace_Existing_In, Move_In, Abort_In, out var _inProgress, out var _success);
             In_Progress_Out = _inProgress;

@@ -13,7 +13,7 @@ namespace _CoreLibBasics_.IO
                 string Directory_In,
                 string Filename_In,
                 string Extension_In,
-                out Path Result_Out
+                out global::VL.Lib.IO.Path Result_Out
             )
         {
             Result_Out = PathExtension.Filename(Directory_In, Filename_In, Extension_In);
@@ -21,7 +21,7 @@ namespace _CoreLibBasics_.IO
 
         public static void IsRooted
             (
-                Path Input_In,
+                global::VL.Lib.IO.Path Input_In,
                 out bool Result_Out
             )
         {
@@ -31,7 +31,7 @@ namespace _CoreLibBasics_.IO
         public static void SystemFolder
             (
                 SpecialFolder Special_Folder_In,
-                out Path Result_Out
+                out global::VL.Lib.IO.Path Result_Out
             )
         {
             Result_Out = PathExtension.SystemFolder(Special_Folder_In);
@@ -40,7 +40,7 @@ namespace _CoreLibBasics_.IO
         public static void ToPath
             (
                 string Input_In,
-                out Path Result_Out
+                out global::VL.Lib.IO.Path Result_Out
             )
         {
 
@@ -51,7 +51,7 @@ namespace _CoreLibBasics_.IO
             (
                 string Input_In,
                 bool Is_Directory_In,
-                out Path Result_Out
+                out global::VL.Lib.IO.Path Result_Out
             )
         {
             Result_Out = PathExtension.ToPathExplicit(Input_In, Is_Directory_In);
@@ -63,9 +63,9 @@ namespace _CoreLibBasics_.IO
         /// </summary>
         public static void MakePath
             (
-                Path Path_In,
+                global::VL.Lib.IO.Path Path_In,
                 Spread<string> Input_In,
-                out Path Output_Out
+                out global::VL.Lib.IO.Path Output_Out
             )
         {
             var _continue = Path_In;

@@ -9,6 +9,7 @@ namespace _VL_Animation_.Animation
     [System.SerializableAttribute()]
     public partial class Sequencer_Gow6VG33IYdQWs58olyP8x<T> : VL.Core.VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Read on every Update as the forceUpdate flag passed to Playhead.Step; it starts true and
         /// nothing shown changes it.

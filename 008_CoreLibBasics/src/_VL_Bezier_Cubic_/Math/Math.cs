@@ -91,7 +91,7 @@ namespace _VL_Bezier_Cubic_.Math
         public BezierSegment_R<T> Join( T Control_1_In,  T Control_2_In,  T Control_3_In,  T Control_4_In)
         {
             // Ties the four inputs to one type T; nothing is computed from them.
-            _Operations_.ConstrainTypes(Control_1_In, Control_2_In, Control_3_In, Control_4_In);
+            _CoreLibBasics_.Primitive.TypeHelpers.Advanced._Operations_.ConstrainTypes(Control_1_In, Control_2_In, Control_3_In, Control_4_In);
             return __WITH__(Control_4_In, Control_3_In, Control_2_In, Control_1_In);
         }
         

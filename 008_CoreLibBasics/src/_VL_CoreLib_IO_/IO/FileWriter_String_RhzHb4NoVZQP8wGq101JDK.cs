@@ -21,6 +21,7 @@ namespace _VL_CoreLib_IO_.IO
     [Element(TracingId = 70293, DocumentId = "PcdEIeqrXeZQCL5lc35ctR", PersistentId = "RhzHb4NoVZQP8wGq101JDK")]
     public partial class FileWriter_String_RhzHb4NoVZQP8wGq101JDK : VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         [Element(TracingId = 70365, DocumentId = "PcdEIeqrXeZQCL5lc35ctR", PersistentId = "A5dwuAsTYudK9miFQnSmk4")]
         public static FileMode __slot_A5dwuAsTYudK9miFQnSmk4;
         [Element(TracingId = 70388, DocumentId = "PcdEIeqrXeZQCL5lc35ctR", PersistentId = "JvPm0VVGgiNL6EebPGO6QE")]

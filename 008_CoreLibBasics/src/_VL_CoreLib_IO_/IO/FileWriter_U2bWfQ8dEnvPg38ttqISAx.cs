@@ -20,6 +20,7 @@ namespace _VL_CoreLib_IO_.IO
     [Element(TracingId = 69988, DocumentId = "PcdEIeqrXeZQCL5lc35ctR", PersistentId = "U2bWfQ8dEnvPg38ttqISAx")]
     public partial class FileWriter_U2bWfQ8dEnvPg38ttqISAx : VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         [Element(TracingId = 70142, DocumentId = "PcdEIeqrXeZQCL5lc35ctR", PersistentId = "IHBXfeKQbdxPtdINYRLd0G")]
         public static FileMode __slot_IHBXfeKQbdxPtdINYRLd0G;
         [Element(TracingId = 70209, DocumentId = "PcdEIeqrXeZQCL5lc35ctR", PersistentId = "T2cueZ7c1VrPyG7tO8qd9w")]

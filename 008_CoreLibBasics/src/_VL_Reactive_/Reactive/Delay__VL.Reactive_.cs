@@ -133,7 +133,7 @@ namespace _VL_Reactive_.Reactive
             
             // The lambda runs only when __anyChanged is true; otherwise the previous delayed
             // stream is returned and events already pending in it are kept.
-            var __renew_ToObservable__Switch_Factory__G0Cp6Z6q9dXMdMOTi5gTSn = ToObservable__Switch_Factory__G0Cp6Z6q9dXMdMOTi5gTSn.Update<System.IObservable<T>, TWitness>(() =>
+            var __renew_ToObservable__Switch_Factory__G0Cp6Z6q9dXMdMOTi5gTSn = this.ToObservable__Switch_Factory__G0Cp6Z6q9dXMdMOTi5gTSn.Update<System.IObservable<T>, TWitness>(() =>
             {
                 // Makes this node's context current while the Delay operator is built.
                 using (__GetContext__().MakeCurrent())

@@ -104,7 +104,7 @@ namespace _VL_Reactive_.Reactive
             
             // The factory lambda runs only when the Changed flag is set. With an unchanged period
             // the previous Interval stream is kept, and its counter is not restarted each frame.
-            var __renew_ToObservable__Switch_Factory__Bmj9D2S6YAYO6zcVwVbTz6 = ToObservable__Switch_Factory__Bmj9D2S6YAYO6zcVwVbTz6.Update<System.IObservable<System.Int64>, __WITNESS__>(() =>
+            var __renew_ToObservable__Switch_Factory__Bmj9D2S6YAYO6zcVwVbTz6 = this.ToObservable__Switch_Factory__Bmj9D2S6YAYO6zcVwVbTz6.Update<System.IObservable<System.Int64>, __WITNESS__>(() =>
             {
                 // The context is made current while the stream is built, so work done during
                 // creation is attributed to this node.

@@ -53,7 +53,7 @@ namespace _VL_Reactive_.Reactive
         {
             // The task pool scheduler is used on every update, so the scheduler the child sees
             // never changes from one update to the next.
-            IScheduler scheduler = Scheduler.TaskPool;
+            IScheduler scheduler = global::System.Reactive.Concurrency.Scheduler.TaskPool;
 
             // The child receives both the input and the scheduler each update; passing a different
             // scheduler here would change which threads downstream observers run on.

@@ -13,6 +13,7 @@ namespace _VL_Tokenizer_.IO
     [VL.Core.ElementAttribute(TracingId = 86327u, DocumentId = @"GwtzrCcDa6uL2tyjBJ0NTO", PersistentId = @"MzjqKVRPaSGPzFUlLZkwS2")]
     public partial class Tokenizer_Postfix_MzjqKVRPaSGPzFUlLZkwS2 : VL.Core.VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Watches the end marker for changes. A change forces the tokenizer to reset, so bytes
         /// buffered under the old marker are not cut with the new one.

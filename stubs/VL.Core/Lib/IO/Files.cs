@@ -1,5 +1,5 @@
 // Stand-in for VL.Lib.IO's file nodes: FileNode, Obsolete.ObsoleteFile and ObsoleteFileNoSharing (streams of a file,
-// handed out by a resource provider), Watcher (FileSystemWatcher), and the XDocument readers and writers.
+// handed out by a resource provider), Watcher (FileSystemWatcher) and RenamedEventArgsUtils, and the XDocument readers and writers.
 using System;
 using System.IO;
 using System.Reactive.Linq;
@@ -36,15 +36,24 @@ namespace VL.Lib.IO
             => ResourceProvider.New<Stream>(() => new FileStream((string)path, mode, access, share));
     }
 
-    /// <summary>Watches one folder for changes of the files that match the filter.</summary>
+    /// <summary>Watches one folder for the files that match the filter: created, changed, deleted and renamed.</summary>
     public sealed class Watcher : IDisposable
     {
+        readonly Subject<Path> created = new Subject<Path>();
         readonly Subject<Path> changed = new Subject<Path>();
+        readonly Subject<Path> deleted = new Subject<Path>();
+        readonly Subject<RenamedEventArgs> renamed = new Subject<RenamedEventArgs>();
         FileSystemWatcher watcher;
         (string directory, string filter, bool subdirectories) inputs;
 
-        /// <summary>The file that was created, changed, renamed or deleted.</summary>
+        public IObservable<Path> Created => created;
+
+        /// <summary>The file whose content or attributes changed.</summary>
         public IObservable<Path> Changed => changed;
+
+        public IObservable<Path> Deleted => deleted;
+
+        public IObservable<RenamedEventArgs> Renamed => renamed;
 
         public void Update(string directory, string filter, bool includeSubdirectories)
         {
@@ -61,11 +70,10 @@ namespace VL.Lib.IO
                 IncludeSubdirectories = includeSubdirectories,
                 NotifyFilter = NotifyFilters.LastWrite | NotifyFilters.FileName | NotifyFilters.Size | NotifyFilters.CreationTime,
             };
-            FileSystemEventHandler onChange = (s, e) => changed.OnNext(new Path(e.FullPath));
-            watcher.Changed += onChange;
-            watcher.Created += onChange;
-            watcher.Deleted += onChange;
-            watcher.Renamed += (s, e) => changed.OnNext(new Path(e.FullPath));
+            watcher.Created += (s, e) => created.OnNext(new Path(e.FullPath));
+            watcher.Changed += (s, e) => changed.OnNext(new Path(e.FullPath));
+            watcher.Deleted += (s, e) => deleted.OnNext(new Path(e.FullPath));
+            watcher.Renamed += (s, e) => renamed.OnNext(e);
             watcher.EnableRaisingEvents = true;
         }
 
@@ -74,6 +82,14 @@ namespace VL.Lib.IO
             watcher?.Dispose();
             watcher = null;
         }
+    }
+
+    /// <summary>The paths of a rename the Watcher reports.</summary>
+    public static class RenamedEventArgsUtils
+    {
+        public static Path NewPath(RenamedEventArgs input) => new Path(input.FullPath);
+
+        public static Path OldPath(RenamedEventArgs input) => new Path(input.OldFullPath);
     }
 
     /// <summary>Reads an XML document from the stream in frames in which Read is set, and keeps the latest one.</summary>

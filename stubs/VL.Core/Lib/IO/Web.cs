@@ -16,6 +16,9 @@ namespace VL.Lib.IO
 {
     public static class StreamUtils
     {
+        /// <summary>A provider of the empty stream: reads yield nothing, writes are dropped.</summary>
+        public static readonly IResourceProvider<Stream> DefaultProvider = ResourceProvider.New<Stream>(() => Stream.Null);
+
         static Stream From(IResourceHandle<Stream> handle, long offset)
         {
             var stream = handle.Resource;
@@ -24,14 +27,64 @@ namespace VL.Lib.IO
             return stream;
         }
 
-        public static void ReadAllString(IResourceProvider<Stream> input, Encodings encoding, out string data)
+        static System.Text.Encoding ToEncoding(Encodings encoding) => encoding?.ToEncoding() ?? new System.Text.UTF8Encoding(false);
+
+        // Each step hands the provider on, so that steps can be chained in order.
+
+        public static IResourceProvider<Stream> GetPosition(IResourceProvider<Stream> input, out long position)
         {
             using (var handle = input.GetHandle())
-            using (var reader = new StreamReader(handle.Resource, encoding?.ToEncoding() ?? new System.Text.UTF8Encoding(false), true, 4096, leaveOpen: true))
-                data = reader.ReadToEnd();
+                position = handle.Resource.CanSeek ? handle.Resource.Position : 0;
+            return input;
         }
 
-        public static void ReadAllBytes(IResourceProvider<Stream> input, out Spread<byte> data)
+        public static IResourceProvider<Stream> Length(IResourceProvider<Stream> input, out long length)
+        {
+            using (var handle = input.GetHandle())
+                length = handle.Resource.CanSeek ? handle.Resource.Length : 0;
+            return input;
+        }
+
+        /// <summary>Reads up to <paramref name="count"/> bytes from <paramref name="offset"/> on (all the rest where count is negative).</summary>
+        public static IResourceProvider<Stream> ReadBytes(IResourceProvider<Stream> input, long offset, long count, out Spread<byte> data)
+        {
+            using (var handle = input.GetHandle())
+                data = ReadRange(From(handle, offset), count).ToSpread();
+            return input;
+        }
+
+        public static IResourceProvider<Stream> ReadString(IResourceProvider<Stream> input, Encodings encoding, long offset, long count, out string data)
+        {
+            using (var handle = input.GetHandle())
+                data = ToEncoding(encoding).GetString(ReadRange(From(handle, offset), count));
+            return input;
+        }
+
+        static byte[] ReadRange(Stream stream, long count)
+        {
+            using (var memory = new MemoryStream())
+            {
+                var buffer = new byte[81920];
+                long left = count < 0 ? long.MaxValue : count;
+                int read;
+                while (left > 0 && (read = stream.Read(buffer, 0, (int)Math.Min(buffer.Length, left))) > 0)
+                {
+                    memory.Write(buffer, 0, read);
+                    left -= read;
+                }
+                return memory.ToArray();
+            }
+        }
+
+        public static IResourceProvider<Stream> ReadAllString(IResourceProvider<Stream> input, Encodings encoding, out string data)
+        {
+            using (var handle = input.GetHandle())
+            using (var reader = new StreamReader(handle.Resource, ToEncoding(encoding), true, 4096, leaveOpen: true))
+                data = reader.ReadToEnd();
+            return input;
+        }
+
+        public static IResourceProvider<Stream> ReadAllBytes(IResourceProvider<Stream> input, out Spread<byte> data)
         {
             using (var handle = input.GetHandle())
             using (var memory = new MemoryStream())
@@ -39,23 +92,25 @@ namespace VL.Lib.IO
                 handle.Resource.CopyTo(memory);
                 data = memory.ToArray().ToSpread();
             }
+            return input;
         }
 
         /// <summary>Writes the text from <paramref name="offset"/> on; what the stream held after the text is cut off.</summary>
-        public static void WriteString(IResourceProvider<Stream> input, string data, Encodings encoding, long offset)
+        public static IResourceProvider<Stream> WriteString(IResourceProvider<Stream> input, string data, Encodings encoding, long offset)
         {
             using (var handle = input.GetHandle())
             {
                 var stream = From(handle, offset);
-                var bytes = (encoding?.ToEncoding() ?? new System.Text.UTF8Encoding(false)).GetBytes(data ?? "");
+                var bytes = ToEncoding(encoding).GetBytes(data ?? "");
                 stream.Write(bytes, 0, bytes.Length);
                 if (stream.CanSeek)
                     stream.SetLength(stream.Position);
                 stream.Flush();
             }
+            return input;
         }
 
-        public static void WriteBytes(IResourceProvider<Stream> input, IEnumerable<byte> data, long offset)
+        public static IResourceProvider<Stream> WriteBytes(IResourceProvider<Stream> input, IEnumerable<byte> data, long offset)
         {
             using (var handle = input.GetHandle())
             {
@@ -64,6 +119,7 @@ namespace VL.Lib.IO
                 stream.Write(bytes, 0, bytes.Length);
                 stream.Flush();
             }
+            return input;
         }
 
         /// <summary>A provider of streams over the bytes; each handle reads them from the start.</summary>

@@ -409,5 +409,8 @@ namespace _VL_Elementa_.Elementa.Overlay
             // which keeps the element at its natural size.
             __Scaling7= CompilationHelper.DeserializeString<Stride.Core.Mathematics.Vector2>("1, 1");
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

@@ -5,7 +5,6 @@ using _CoreLibBasics_;
 using _CoreLibBasics_.Primitive;
 using _CoreLibBasics_.Primitive.Advanced;
 using _CoreLibBasics_.Primitive.Advanced.Adaptive;
-using _CoreLibBasics_.Primitive.Enum.Assembler;
 using _CoreLibBasics_.Primitive.Object.Advanced;
 using _VL_Collections_.Collections;
 using _VL_Elementa_Component_Behaviour_.Elementa.Component.Behaviour.Advanced;

@@ -2,7 +2,6 @@ using System;
 using Float = System.Single;
 using Double = System.Double;
 using VL.Skia;
-using _VL_CommonHeader_;
 using VL.Lib.Collections;
 using _VL_Elementa_Core_;
 using _VL_Skia_.Graphics.Skia.Layer.Advanced;
@@ -13,13 +12,13 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component
     /// handles no notifications and draws an empty layer.
     /// </summary>
     [Serializable]
-    [VL.Core.ElementAttribute(DocumentId: "BVi7VB7VelzMOyn3KqIBel", PersistentId: "TUnNQBIL4DsNpZDgNzoUJT", TracingId: 204280u)]
+    [VL.Core.ElementAttribute(DocumentId = "BVi7VB7VelzMOyn3KqIBel", PersistentId = "TUnNQBIL4DsNpZDgNzoUJT", TracingId = 204280u)]
     public class Cycleable_C : VL.Core.VLObject, _VL_Elementa_Core_.Elementa.Component.IComponent_I, System.IDisposable
     {
-        [VL.Core.ElementAttribute(DocumentId: "BVi7VB7VelzMOyn3KqIBel", PersistentId: "TAugjISrn2WLfbEJLdtjnS", TracingId: 204287u)]
+        [VL.Core.ElementAttribute(DocumentId = "BVi7VB7VelzMOyn3KqIBel", PersistentId = "TAugjISrn2WLfbEJLdtjnS", TracingId = 204287u)]
         public static string __slot_TAugjISrn2WLfbEJLdtjnS = "Cycleable";
 
-        [VL.Core.ElementAttribute(DocumentId: "BVi7VB7VelzMOyn3KqIBel", PersistentId: "JZP3Gf4X5WmQG4YaQzU4rT", TracingId: 204307u)]
+        [VL.Core.ElementAttribute(DocumentId = "BVi7VB7VelzMOyn3KqIBel", PersistentId = "JZP3Gf4X5WmQG4YaQzU4rT", TracingId = 204307u)]
         public _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum;
 
         public Cycleable_C(global::VL.Core.NodeContext __context__, uint __identity__, _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum = default) : base(__context__, __identity__)

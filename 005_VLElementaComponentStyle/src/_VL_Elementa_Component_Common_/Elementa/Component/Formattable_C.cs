@@ -2,7 +2,6 @@ using System;
 using Float = System.Single;
 using Double = System.Double;
 using VL.Skia;
-using _VL_CommonHeader_;
 using VL.Lib.Collections;
 using _VL_Elementa_Core_;
 using _VL_Skia_.Graphics.Skia.Layer.Advanced;
@@ -13,22 +12,22 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component
     /// Internal comes from a static slot that starts true.
     /// </summary>
     [Serializable]
-    [VL.Core.ElementAttribute(DocumentId: "BVi7VB7VelzMOyn3KqIBel", PersistentId: "Rru4m0N6eDXMWsDw9ySt0D", TracingId: 205097u)]
+    [VL.Core.ElementAttribute(DocumentId = "BVi7VB7VelzMOyn3KqIBel", PersistentId = "Rru4m0N6eDXMWsDw9ySt0D", TracingId = 205097u)]
     public class Formattable_C : VL.Core.VLObject, _VL_Elementa_Core_.Elementa.Component.IComponent_I, System.IDisposable
     {
-        [VL.Core.ElementAttribute(DocumentId: "BVi7VB7VelzMOyn3KqIBel", PersistentId: "SKjqIVa4W8lPDT8PyUXpPS", TracingId: 205113u)]
+        [VL.Core.ElementAttribute(DocumentId = "BVi7VB7VelzMOyn3KqIBel", PersistentId = "SKjqIVa4W8lPDT8PyUXpPS", TracingId = 205113u)]
         public static string __slot_SKjqIVa4W8lPDT8PyUXpPS = "Formattable";
 
         /// <summary>
         /// Static, so the flag is shared by every Formattable instance.
         /// </summary>
-        [VL.Core.ElementAttribute(DocumentId: "BVi7VB7VelzMOyn3KqIBel", PersistentId: "PgfbUKlBHn4O3QRtTCIhPw", TracingId: 205165u)]
+        [VL.Core.ElementAttribute(DocumentId = "BVi7VB7VelzMOyn3KqIBel", PersistentId = "PgfbUKlBHn4O3QRtTCIhPw", TracingId = 205165u)]
         public static Boolean __slot_PgfbUKlBHn4O3QRtTCIhPw = true;
 
-        [VL.Core.ElementAttribute(DocumentId: "BVi7VB7VelzMOyn3KqIBel", PersistentId: "NDJIzjkMCINNPnuPov1siF", TracingId: 205128u)]
+        [VL.Core.ElementAttribute(DocumentId = "BVi7VB7VelzMOyn3KqIBel", PersistentId = "NDJIzjkMCINNPnuPov1siF", TracingId = 205128u)]
         public _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum;
 
-        [VL.Core.ElementAttribute(DocumentId: "BVi7VB7VelzMOyn3KqIBel", Name: "Value Formats", PersistentId: "Uz3OhNWMch3LnaqUQGT3ae", TracingId: 205143u)]
+        [VL.Core.ElementAttribute(DocumentId = "BVi7VB7VelzMOyn3KqIBel", Name = "Value Formats", PersistentId = "Uz3OhNWMch3LnaqUQGT3ae", TracingId = 205143u)]
         public Spread<ValueFormat_M_R> Value_Formats;
 
         public Formattable_C(global::VL.Core.NodeContext __context__, uint __identity__, _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum = default, Spread<ValueFormat_M_R> Value_Formats = default) : base(__context__, __identity__)

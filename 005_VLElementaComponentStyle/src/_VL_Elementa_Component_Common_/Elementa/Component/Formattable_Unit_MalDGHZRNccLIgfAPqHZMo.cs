@@ -9,6 +9,7 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component
 	[Serializable, Element(TracingId = 205889, DocumentId = "BVi7VB7VelzMOyn3KqIBel", PersistentId= "MalDGHZRNccLIgfAPqHZMo")]
 	public partial class Formattable_Unit_MalDGHZRNccLIgfAPqHZMo : VL.Core.VLObject, System.IDisposable
 	{
+	    private struct __WITNESS__ { }
 	    /// <summary>
 	    /// Shared static template for every instance of this type; changing it changes the layout
 	    /// of every unit display.

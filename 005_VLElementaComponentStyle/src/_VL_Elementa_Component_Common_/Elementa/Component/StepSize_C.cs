@@ -2,7 +2,6 @@ using System;
 using Float = System.Single;
 using Double = System.Double;
 using VL.Skia;
-using _VL_CommonHeader_;
 using VL.Lib.Collections;
 using _VL_Elementa_Core_;
 using _VL_Skia_.Graphics.Skia.Layer.Advanced;
@@ -13,22 +12,22 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component
     /// through a static slot.
     /// </summary>
     [Serializable]
-    [VL.Core.ElementAttribute(DocumentId: "BVi7VB7VelzMOyn3KqIBel", PersistentId: "VAq8hz4bCHELrVYrHpkKJU", TracingId: 204675u)]
+    [VL.Core.ElementAttribute(DocumentId = "BVi7VB7VelzMOyn3KqIBel", PersistentId = "VAq8hz4bCHELrVYrHpkKJU", TracingId = 204675u)]
     public class StepSize_C : VL.Core.VLObject, _VL_Elementa_Core_.Elementa.Component.IComponent_I, System.IDisposable
     {
-        [VL.Core.ElementAttribute(DocumentId: "BVi7VB7VelzMOyn3KqIBel", PersistentId: "VMkP31BXOASO85kFrpfUqW", TracingId: 204691u)]
+        [VL.Core.ElementAttribute(DocumentId = "BVi7VB7VelzMOyn3KqIBel", PersistentId = "VMkP31BXOASO85kFrpfUqW", TracingId = 204691u)]
         public static string __slot_VMkP31BXOASO85kFrpfUqW = "StepSize";
 
         /// <summary>
         /// Static, so it is shared by all instances; changing it affects every StepSize component.
         /// </summary>
-        [VL.Core.ElementAttribute(DocumentId: "BVi7VB7VelzMOyn3KqIBel", PersistentId: "OwpiYJ7mlRvP2edTK4u12a", TracingId: 204740u)]
+        [VL.Core.ElementAttribute(DocumentId = "BVi7VB7VelzMOyn3KqIBel", PersistentId = "OwpiYJ7mlRvP2edTK4u12a", TracingId = 204740u)]
         public static Boolean __slot_OwpiYJ7mlRvP2edTK4u12a = true;
 
-        [VL.Core.ElementAttribute(DocumentId: "BVi7VB7VelzMOyn3KqIBel", PersistentId: "ALsUXDCkB9aNl81wyhbOzN", TracingId: 204712u)]
+        [VL.Core.ElementAttribute(DocumentId = "BVi7VB7VelzMOyn3KqIBel", PersistentId = "ALsUXDCkB9aNl81wyhbOzN", TracingId = 204712u)]
         public _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum;
 
-        [VL.Core.ElementAttribute(DocumentId: "BVi7VB7VelzMOyn3KqIBel", Name: "Step Size", PersistentId: "R8VN788WXAVPK6bpJGfyCZ", TracingId: 204725u)]
+        [VL.Core.ElementAttribute(DocumentId = "BVi7VB7VelzMOyn3KqIBel", Name = "Step Size", PersistentId = "R8VN788WXAVPK6bpJGfyCZ", TracingId = 204725u)]
         public Float Step_Size;
 
         public StepSize_C(global::VL.Core.NodeContext __context__, uint __identity__, _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum = default, Float Step_Size = default) : base(__context__, __identity__)

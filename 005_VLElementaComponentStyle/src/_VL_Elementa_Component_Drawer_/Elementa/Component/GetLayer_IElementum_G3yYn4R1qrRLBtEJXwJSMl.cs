@@ -21,6 +21,7 @@ namespace _VL_Elementa_Component_Drawer_.Elementa.Component
         [VL.Core.Element(TracingId = 231524u, DocumentId = "Mgl2jHn0ArwNCp1epCa2o0", PersistentId = "G3yYn4R1qrRLBtEJXwJSMl")]
         public partial class GetLayer_IElementum_G3yYn4R1qrRLBtEJXwJSMl : VL.Core.VLObject, IDisposable
         {
+            private struct __WITNESS__ { }
             /// <summary>
             /// Child node that performs the cached drawer lookup for this entity.
             /// </summary>

@@ -100,6 +100,7 @@ namespace _VL_Elementa_Component_Focus_.Elementa.Component
     , IComponent_I, IStateComponent_I
     , IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Static slots are shared by every instance and set once in the static constructor, so
         /// assigning one affects all Focusable components.

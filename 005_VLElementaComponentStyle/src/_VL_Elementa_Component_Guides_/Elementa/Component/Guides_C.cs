@@ -21,7 +21,7 @@ namespace _VL_Elementa_Component_Guides_.Elementa.Component {
     
     [Serializable()]
     [VL.Core.ElementAttribute(TracingId=260546U, DocumentId="GXUFAAtZM4AOk2CInLEzvy", PersistentId="AoTddYnlKZJOBxjtalnqGA")]
-    public class Guides_C : VL.Core.VLObject, IComponent_I {
+    public class Guides_C : VL.Core.VLObject, IComponent_I, System.IDisposable {
         
         [VL.Core.ElementAttribute(TracingId=260551U, DocumentId="GXUFAAtZM4AOk2CInLEzvy", PersistentId="DmTPncF5HgdMfJlhiegHKZ")]
         public static string __slot_DmTPncF5HgdMfJlhiegHKZ;

@@ -32,7 +32,6 @@ using _VL_Elementa_Core_.Elementa.Core.IElementum.Advanced;
 using _VL_Collections_.Collections.HashSet;
 using static _VL_Elementa_Component_Style_.Elementa.Component.ComputeStyle.Internal._Operations_;
 using _VL_Elementa_Component_Style_.Elementa.Component;
-using _VL_Elementa_Component_Style_.Elementa.Component.Property._Operations_;
 using _VL_Collections_.Collections.Dictionary;
 using _VL_Collections_.Collections.SortedDictionary.Advanced;
 using _VL_Collections_.Collections.Spread;

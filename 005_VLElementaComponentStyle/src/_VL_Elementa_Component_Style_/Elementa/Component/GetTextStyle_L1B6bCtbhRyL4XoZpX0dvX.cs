@@ -12,6 +12,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component
         [Element(TracingId = 262893u, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "L1B6bCtbhRyL4XoZpX0dvX")]
         public partial class GetTextStyle_L1B6bCtbhRyL4XoZpX0dvX : VL.Core.VLObject, IDisposable
         {
+            private struct __WITNESS__ { }
             /// <summary>
             /// Style keys are built once from their names via DeserializeString. Each string must
             /// match a StyleProperties member exactly, or the static initialiser of this class

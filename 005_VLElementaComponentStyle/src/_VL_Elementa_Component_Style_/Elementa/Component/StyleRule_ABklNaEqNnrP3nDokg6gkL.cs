@@ -25,6 +25,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component
     [VL.Core.ElementAttribute(TracingId = 326542u, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "ABklNaEqNnrP3nDokg6gkL")]
     public partial class StyleRule_ABklNaEqNnrP3nDokg6gkL : VL.Core.VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// The owned rule instance; replaced on each Update and disposed with this wrapper.
         /// </summary>

@@ -17,8 +17,6 @@ using _VL_Elementa_Component_Style_.Elementa.Component;
 using _VL_Elementa_Query_.Elementa.Query.Validation;
 using VL.Core.CompilerServices;
 using _VL_Elementa_Component_Style_.Elementa.Component.Property;
-using _VL_Elementa_Query_.Elementa.Query.Inspectable;
-using _VL_Elementa_Document_Model_.Elementa.Document.Model;
 using _VL_Elementa_Core_.Elementa.Core.Advanced;
 #pragma warning disable 219, 162
 

@@ -22,6 +22,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component
     [VL.Core.ElementAttribute(TracingId = 326715u, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "SvgxTJZ3lXsOTfneTNceji")]
     public partial class StyleSheet_SvgxTJZ3lXsOTfneTNceji : VL.Core.VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// The owned style sheet; replaced on each Update and disposed with this wrapper.
         /// </summary>

@@ -20,6 +20,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component
     [VL.Core.ElementAttribute(TracingId = 240902u, DocumentId = "P6lMUGGLKYMNL8awB8aFok")]
     public static partial class _Operations_
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Registers style services on the Elementa factory; Input_In is not read.
         /// </summary>

@@ -156,7 +156,7 @@ namespace _VL_Elementa_Component_Subdividable_.Elementa.Component
             
             this.Rectangles = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
             this.Interacting_Element_Index = default(Int32);
-            this.Func = Delegate__1_MG_1.Advanced._Operations_.CreateDefault<RectangleF, Spread<RectangleF>, __WITNESS__>();
+            this.Func = _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1.Advanced._Operations_.CreateDefault<RectangleF, Spread<RectangleF>, __WITNESS__>();
             this.Elementum = _VL_Elementa_Core_.Elementa.Core.IElementum.Advanced._Operations_.CreateDefault();
             this.Layoutable = _VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent.Advanced._Operations_.CreateDefault();
             this.Version = default(Int32);
@@ -185,7 +185,7 @@ namespace _VL_Elementa_Component_Subdividable_.Elementa.Component
         {
             this.Rectangles = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
             this.Interacting_Element_Index = default(Int32);
-            this.Func = Delegate__1_MG_1.Advanced._Operations_.CreateDefault<RectangleF, Spread<RectangleF>, __WITNESS__>();
+            this.Func = _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1.Advanced._Operations_.CreateDefault<RectangleF, Spread<RectangleF>, __WITNESS__>();
             this.Elementum = _VL_Elementa_Core_.Elementa.Core.IElementum.Advanced._Operations_.CreateDefault();
             this.Layoutable = _VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent.Advanced._Operations_.CreateDefault();
             this.Version = default(Int32);

@@ -14,6 +14,7 @@ namespace _VL_Elementa_Component_Taskable_.Elementa.Component
     [Element(TracingId = 264143u, DocumentId = "VvZhqfSzNevP8edZKzFDRF", PersistentId = "EIF9jYmcs5HLHpLCWuxYis")]
     public partial class Task_C<TState> : VLObject, ITask_I, IVLObject, IDisposable where TState : class
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Holds the element produced by the most recent UpdateTask_ call; starts as the default
         /// element from creation, and SetElementum_ never writes it.

@@ -12,6 +12,7 @@ using System.Reactive.Subjects;
 using _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced;
 using _VL_Elementa_Core_.Elementa.Core.Advanced;
 using _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced;
+using _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation;
 #endregion usings
 
 #pragma warning disable 108

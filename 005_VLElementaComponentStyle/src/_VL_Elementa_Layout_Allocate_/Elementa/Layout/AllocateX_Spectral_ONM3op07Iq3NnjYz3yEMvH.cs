@@ -2,17 +2,13 @@ using System;
 using System.Collections.Generic;
 using _CoreLibBasics_._2D;
 using _VL_Collections_.Collections;
-using _VL_Collections_.Collections.Register;
 using _VL_Elementa_Component_Common_.Elementa.Component;
 using _VL_Elementa_Component_Layout_.Elementa.Component.Layout;
 using _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced;
 using _VL_Elementa_Core_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Core.Advanced;
 using _VL_Elementa_Layout_.Elementa.Layout;
-using _VL_Elementa_Render_.Elementa.Render;
-using _VL_Lang_.VL.Lang;
 using Elementa;
-using RuntimeExtensions;
 using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Core.CompilerServices;
@@ -185,7 +181,7 @@ namespace _VL_Elementa_Layout_Allocate_.Elementa.Layout
 			// Cons splits off the first component as head and keeps only the tail; the tail is
 			// what reaches the layout, so the component at index 0 is left out of the layout's
 			// component list.
-			var __7a5dc658c0c7485b819f0913dcd3ad07__ = _VL_Collections_.Collections.Spread._Operations_.Cons<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(__56605372656740ddb7b10cdbf23e8fba__, out var __caeb52f3fe514924a47fe1658c817b27__);
+			_VL_Collections_.Collections.Spread._Operations_.Cons<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(__56605372656740ddb7b10cdbf23e8fba__, out var __caeb52f3fe514924a47fe1658c817b27__);
 			var __b4aa9e5f9739419a99bbbcffcebb2e91__ = __caeb52f3fe514924a47fe1658c817b27__;
 			var __66f51a5ce9bb40f2ba00709da2567960__ = _VL_Elementa_Layout_.Elementa.Layout.Layout_C.Create(Node_Context.CreateSubContext("OXyR0OhsYOYPdDpIkF34gB", "BfHMwo9bCinO780N03wJLR", 191188U, typeof(AllocateX_Spectral_ONM3op07Iq3NnjYz3yEMvH.__WITNESS__)), __b4aa9e5f9739419a99bbbcffcebb2e91__);
 			var __04deb3693ce840e8b1ed7b44b3592178__ = __9a7a1b1b2a93400fa59f7001b137ff37__;
@@ -394,6 +390,9 @@ namespace _VL_Elementa_Layout_Allocate_.Elementa.Layout
 			this.Dispose();
 		}
 		#endregion
+		private struct __WITNESS__
+		{
+		}
 	}
 	#endregion
 }

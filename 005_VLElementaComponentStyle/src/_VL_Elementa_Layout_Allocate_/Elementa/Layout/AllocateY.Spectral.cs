@@ -663,5 +663,8 @@ namespace _VL_Elementa_Layout_Allocate_.Elementa.Layout
             base.__GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

@@ -305,5 +305,8 @@ namespace _VL_Elementa_Layout_Allocate_.Elementa.Layout
             __GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

@@ -118,7 +118,7 @@ namespace _VL_Elementa_Layout_ColumnsRows_.Elementa.Layout{
             #region Pin if Changed
             if (true)
             {
-                _Columns__Spectral__QOBodJmvLtzPi05lq4cxzX = Columns__Spectral__QOBodJmvLtzPi05lq4cxzX.Update(Widget_Margin_In: Widget_Margin_In, Widget_Vertical_Alignment_In: Widget_Vertical_Alignment_In, Alignment_Within_Column_Enabled_In: Alignment_Within_Column_Enabled_In, Alignment_Within_Column_In: Alignment_Within_Column_In, Widget_Clipping_In: Widget_Clipping_In, Column_Width_In: Column_Width_In, Column_Flexibility_In: Column_Flexibility_In, Bounds_Component_In: Bounds_Component_In, Columns_Padding_In: Columns_Padding_In, Columns_Auto_Size_In: Columns_Auto_Size_In);
+                _Columns__Spectral__QOBodJmvLtzPi05lq4cxzX = Columns__Spectral__QOBodJmvLtzPi05lq4cxzX.Update(Widget_Margin_In: Widget_Margin_In, Widget_Vertical_Alignment_In: Widget_Vertical_Alignment_In, Alignment_Within_Column_Enabled_In: Alignment_Within_Column_Enabled_In, Alignment_Within_Column_In: Alignment_Within_Column_In, Widget_Clipping_In: Widget_Clipping_In, Column_Width_In: Column_Width_In, Column_Flexibility_In: Column_Flexibility_In, Bounds_Components_In: Bounds_Component_In, Columns_Padding_In: Columns_Padding_In, Columns_Auto_Size_In: Columns_Auto_Size_In);
             }
             #endregion
             return __WITH__(_Columns__Spectral__QOBodJmvLtzPi05lq4cxzX);
@@ -273,6 +273,9 @@ namespace _VL_Elementa_Layout_ColumnsRows_.Elementa.Layout{
             Dispose();
         }
         #endregion
+        private struct __WITNESS__
+        {
+        }
     }
     #endregion
     
@@ -363,7 +366,7 @@ namespace _VL_Elementa_Layout_ColumnsRows_.Elementa.Layout{
         #region Update
         public Rows_VTtk3GMfOFXMBdsb6zcZnm Update([SerializedDefaultValue("0.05", false)] float Widget_Margin_In, [SerializedDefaultValue("Top", false)] global::Elementa.HorizontalAlignment Widget_Horizontal_Alignment_In, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I> Bounds_Component_In, [SerializedDefaultValue("False", false)] bool Widget_Clipping_In, [SerializedDefaultValue("1", false)] float Row_Height_In, [SerializedDefaultValue("False", false)] bool Row_Inherits_Size_from_children_In, [SerializedDefaultValue("0", false)] VL.Lib.Collections.Spread<float> Rows_Padding_In, VL.Lib.Mathematics.RectangleAnchor Alignment_Within_Row_In, Stride.Core.Mathematics.Vector2 Row_Flexibility_In, out global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Output_Out)
         {
-            var _Rows__Spectral__TrBsbiQiiqdO7jMIuOhFHL = Rows__Spectral__TrBsbiQiiqdO7jMIuOhFHL.Update(Widget_Margin_In: Widget_Margin_In, Widget_Horizontal_Alignment_In: Widget_Horizontal_Alignment_In, Widget_Clipping_In: Widget_Clipping_In, Row_Height_In: Row_Height_In, Row_Inherits_Size_from_children_In: Row_Inherits_Size_from_children_In, true, Alignment_Within_Row_In: Alignment_Within_Row_In, Row_Flexibility_In: Row_Flexibility_In, Bounds_Component_In: Bounds_Component_In, Rows_Padding_In: Rows_Padding_In, Output_Out: out global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Output__Out);
+            var _Rows__Spectral__TrBsbiQiiqdO7jMIuOhFHL = Rows__Spectral__TrBsbiQiiqdO7jMIuOhFHL.Update(Widget_Margin_In: Widget_Margin_In, Widget_Horizontal_Alignment_In: Widget_Horizontal_Alignment_In, Widget_Clipping_In: Widget_Clipping_In, Row_Height_In: Row_Height_In, Row_Inherits_Size_from_children_In: Row_Inherits_Size_from_children_In, true, Alignment_Within_Row_In: Alignment_Within_Row_In, Row_Flexibility_In: Row_Flexibility_In, Bounds_Components_In: Bounds_Component_In, Rows_Padding_In: Rows_Padding_In, Output_Out: out global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Output__Out);
             Output_Out = Output__Out;
             return __WITH__(_Rows__Spectral__TrBsbiQiiqdO7jMIuOhFHL);
         }
@@ -509,6 +512,9 @@ namespace _VL_Elementa_Layout_ColumnsRows_.Elementa.Layout{
             Dispose();
         }
         #endregion
+        private struct __WITNESS__
+        {
+        }
     }
     #endregion
     #region VL.Elementa.Layout.ColumnsRowsApplication

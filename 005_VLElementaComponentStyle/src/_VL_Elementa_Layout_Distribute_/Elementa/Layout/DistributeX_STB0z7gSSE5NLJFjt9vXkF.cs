@@ -297,5 +297,8 @@ namespace _VL_Elementa_Layout_Distribute_.Elementa.Layout {
             this.__GetContext__().MakeCurrent();
             this.Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

@@ -452,5 +452,8 @@ namespace _VL_Elementa_Layout_Distribute_.Elementa.Layout
             __slot_L9hB0x1gh2FQM3CEPNfF57 = true;
             __Init_Slot_Sizes12 = VL.Core.CompilationHelper.DeserializeString<VL.Lib.Collections.Spread<float>>("1");
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

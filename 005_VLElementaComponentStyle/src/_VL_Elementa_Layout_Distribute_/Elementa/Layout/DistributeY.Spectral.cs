@@ -483,6 +483,9 @@ namespace _VL_Elementa_Layout_Distribute_.Elementa.Layout
         /// Shared by every instance. It is read once per __Create__ and passed to the editor.
         /// </summary>
         static VL.Lib.Collections.Spread<float> __Init_Slot_Sizes12 = VL.Core.CompilationHelper.DeserializeString<VL.Lib.Collections.Spread<float>>("1");
+        private struct __WITNESS__
+        {
+        }
     }
     
 }

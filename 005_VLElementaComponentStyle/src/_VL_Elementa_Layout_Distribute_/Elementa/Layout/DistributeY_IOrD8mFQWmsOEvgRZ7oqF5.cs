@@ -230,6 +230,9 @@ namespace _VL_Elementa_Layout_Distribute_.Elementa.Layout
             base.__GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 
 

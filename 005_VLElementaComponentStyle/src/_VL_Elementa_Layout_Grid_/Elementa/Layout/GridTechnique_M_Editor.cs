@@ -1,25 +1,11 @@
 namespace _VL_Elementa_Layout_Grid_.Elementa.Layout;
 using _VL_Elementa_Component_Layout_.Elementa.Component.Layout;
 using _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Advanced;
-using _VL_Elementa_Component_Layout_.Elementa.Component.Layout.GridTechnique;
-using _VL_Elementa_Component_Layout_.Elementa.Component.Layout.GridTechnique.Advanced;
-using _VL_Elementa_Component_Layout_.Elementa.Component.Layout.LinearTechnique;
-using _VL_Elementa_Component_Layout_.Elementa.Component.Layout.LinearTechnique.Advanced;
-using _VL_Elementa_Component_Layout_.Elementa.Component.Layout.RadialTechnique;
-using _VL_Elementa_Component_Layout_.Elementa.Component.Layout.RadialTechnique.Advanced;
-using _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Advanced.StaticMembers;
 using _VL_Elementa_Core_.Elementa.Core;
 using _VL_Elementa_Core_.Elementa.Core.Advanced;
-using _VL_Elementa_Core_.Elementa.Core.Advanced.StaticMembers;
-using _VL_Elementa_Core_.Elementa.Core.Types;
 using _CoreLibBasics_.Primitive;
 using _CoreLibBasics_.Primitive.Advanced.Adaptive;
-using _CoreLibBasics_.Polymorphic;
-using _CoreLibBasics_.Polymorphic.Advanced.Generic;
-using _CoreLibBasics_.Polymorphic.Advanced.Virtual;
-using _CoreLibBasics_.Primitive.Managed.Class;
 using _CoreLibBasics_;
-using _CoreLibBasics_.Advanced.Trackers;
 using VL.Lib.Basics.Resources;
 using System;using System.Collections.Generic;using System.Linq;using System.Runtime.CompilerServices;using System.Reflection;[System.Serializable][VL.Core.ElementAttribute(TracingId = 316668u, DocumentId = "Oef7ekGgo0oOrkUAabrKPI", PersistentId = "GEJQLsrlGWTPQJ90xh66Tj")]public class GridTechnique_M_Editor_C : VL.Core.VLObject, _VL_Elementa_Component_Layout_.Elementa.Component.Layout.ILayoutTechniqueEditor_I, VL.Core.IVLObject, System.IDisposable
 {

@@ -418,6 +418,9 @@ namespace _VL_Elementa_Layout_Grid_.Elementa.Layout
 			Dispose();
 		}
 		
+		private struct __WITNESS__
+		{
+		}
 	}
 	
 	#pragma warning restore 108

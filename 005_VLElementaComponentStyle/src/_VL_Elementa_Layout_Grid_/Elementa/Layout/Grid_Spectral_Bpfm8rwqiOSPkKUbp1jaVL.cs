@@ -454,5 +454,8 @@ namespace _VL_Elementa_Layout_Grid_.Elementa.Layout
             this.__GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

@@ -366,6 +366,9 @@ namespace _VL_Elementa_Layout_Group_.Elementa.Layout
             // Parsed once and shared by every instance as the editor's starting sizes.
             __Init_Slot_Sizes11 = VL.Core.CompilationHelper.DeserializeString<VL.Lib.Collections.Spread<float>>("1");
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }
 #pragma warning restore VL9997 // Type is for evaluation purposes only and is subject to change or removal in future updates.

@@ -274,6 +274,9 @@ namespace _VL_Elementa_Layout_Group_.Elementa.Layout
             base.__GetContext__().MakeCurrent();
             this.Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
     
     

@@ -491,5 +491,8 @@ namespace _VL_Elementa_Layout_Group_.Elementa.Layout
             // The sizes default is a spread with the single value 1.
             __Init_Slot_Sizes11 = VL.Core.CompilationHelper.DeserializeString<VL.Lib.Collections.Spread<float>>("1");
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

@@ -336,5 +336,8 @@ public partial class Group_RNx7GPthkwsOsUCmsv4BZu : global::VL.Core.VLObject, gl
         this.__GetContext__().MakeCurrent();
         this.Dispose();
     }
+    private struct __WITNESS__
+    {
+    }
 }
 }

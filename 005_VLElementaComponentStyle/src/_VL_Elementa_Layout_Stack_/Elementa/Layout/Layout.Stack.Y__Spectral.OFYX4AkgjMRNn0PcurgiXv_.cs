@@ -407,5 +407,8 @@ namespace _VL_Elementa_Layout_Stack_.Elementa.Layout
       // Parsed from the text "1", giving a one-element size spread that is passed to the editor.
       StackY_Spectral_OFYX4AkgjMRNn0PcurgiXv.__Init_Slot_Sizes13 = VL.Core.CompilationHelper.DeserializeString<VL.Lib.Collections.Spread<float>>("1");
     }
+      private struct __WITNESS__
+      {
+      }
   }
 }

@@ -383,5 +383,8 @@ namespace _VL_Elementa_Layout_Stack_.Elementa.Layout
             Dispose();
         }
         #endregion
+        private struct __WITNESS__
+        {
+        }
     }
 }

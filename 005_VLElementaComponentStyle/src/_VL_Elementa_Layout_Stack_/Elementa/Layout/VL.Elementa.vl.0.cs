@@ -518,6 +518,9 @@ namespace _VL_Elementa_Layout_Stack_.Elementa.Layout
             base.__GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
     #nullable restore
 }

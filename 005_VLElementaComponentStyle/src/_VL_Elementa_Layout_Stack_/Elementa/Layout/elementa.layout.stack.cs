@@ -213,5 +213,8 @@ namespace _VL_Elementa_Layout_Stack_.Elementa.Layout
             base.__GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

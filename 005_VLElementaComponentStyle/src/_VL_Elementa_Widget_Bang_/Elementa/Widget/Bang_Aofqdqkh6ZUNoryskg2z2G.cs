@@ -190,5 +190,8 @@ namespace _VL_Elementa_Widget_Bang_.Elementa.Widget
             this.__GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

@@ -294,5 +294,8 @@ namespace _VL_Elementa_Widget_DropdownGrid_.Elementa.Widget
             this.__GetContext__().MakeCurrent();
             this.Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

@@ -8,7 +8,6 @@ using _VL_Collections_.Collections.Spread;
 using _VL_Elementa_Core_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Core.Advanced;
 using _VL_Elementa_Core_.Elementa.Core;
-using _VL_Elementa_Core_.Elementa.Widget;
 using Stride.Core.Mathematics;
 using System.Collections;
 using System;

@@ -227,5 +227,8 @@ namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
             __GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

@@ -281,6 +281,9 @@ namespace _VL_Elementa_Widget_IntegerPolarUpDown_.Elementa.Widget
             Dispose();
         }
 
+        private struct __WITNESS__
+        {
+        }
     }
 }
 namespace _VL_Elementa_Widget_IntegerPolarUpDown_.Elementa.Widget

@@ -182,5 +182,8 @@ namespace _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget
 			base.__GetContext__().MakeCurrent();
 			this.Dispose();
 		}
+		private struct __WITNESS__
+		{
+		}
 	}
 }

@@ -249,6 +249,9 @@ namespace _VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget
             this.__GetContext__().MakeCurrent();  
             this.Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 
     /// <summary>

@@ -7,25 +7,8 @@ using System.Runtime.CompilerServices;
 using VL.Lib.Collections;
 
 using _VL_Elementa_Core_; //Namespace Dependency 
-using _VL_Elementa_Component_; //Namespace Dependency 
-using _VL_Elementa_Component_Text_; //Namespace Dependency 
-using _VL_Elementa_Constraints_; //Namespace Dependency 
-using _VL_Elementa_Dsl_; //Namespace Dependency 
-using _VL_Elementa_Effect_; //Namespace Dependency 
-using _VL_Elementa_Effect_ScissorV2_; //Namespace Dependency 
-using _VL_Elementa_Effect_ScissorV3_; //Namespace Dependency 
-using _VL_Elementa_Effects_; //Namespace Dependency 
-using _VL_Elementa_Elements_; //Namespace Dependency 
-using _VL_Elementa_Elements_ComponentKt_; //Namespace Dependency 
-using _VL_Elementa_Elements_ExtensionsKt_; //Namespace Dependency 
-using _VL_Elementa_Events_; //Namespace Dependency 
-using _VL_Elementa_Provider_; //Namespace Dependency 
-using _VL_Elementa_State_; //Namespace Dependency 
-using _VL_Elementa_Util_; //Namespace Dependency 
-using _VL_Elementa_Util_CommonType_; //Namespace Dependency 
 using VL.Lib.Collections.Interop;
 using System.Runtime;
-using _VL_Elementa_Widget_;
 using _VL_Elementa_Widget_Slider_;
 using VL.Lib.Animation;
 
@@ -213,6 +196,9 @@ namespace _VL_Elementa_Widget_Integer_.Elementa.Widget
         {
             base.__GetContext__().MakeCurrent();
             Dispose();
+        }
+        private struct __WITNESS__
+        {
         }
     }
     

@@ -130,6 +130,9 @@ namespace _VL_Elementa_Widget_Label_.Elementa.Widget
             base.__GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
     
 #nullable restore

@@ -166,6 +166,9 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
             __GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 
     [Serializable]
@@ -283,6 +286,9 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
         {
             __GetContext__().MakeCurrent();
             Dispose();
+        }
+        private struct __WITNESS__
+        {
         }
     }
 
@@ -430,6 +436,9 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
         {
             __slot_Hbf81HXa8ihL2RTdTmjZmL = true;
         }
+        private struct __WITNESS__
+        {
+        }
     }
 
     [Serializable]
@@ -547,6 +556,9 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
         {
             __GetContext__().MakeCurrent();
             Dispose();
+        }
+        private struct __WITNESS__
+        {
         }
     }
 }

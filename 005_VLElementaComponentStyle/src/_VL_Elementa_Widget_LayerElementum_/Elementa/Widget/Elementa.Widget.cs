@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using VL.Lib.Collections;
-using VL.Reactive;
 
 namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
 {

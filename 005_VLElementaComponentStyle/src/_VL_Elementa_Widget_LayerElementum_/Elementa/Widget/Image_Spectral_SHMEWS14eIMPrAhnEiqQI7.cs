@@ -15,6 +15,7 @@ using _VL_Elementa_Core_.Elementa.Core.Advanced;
 using _CoreLibBasics_.Primitive;
 using _CoreLibBasics_.Primitive.Advanced.Adaptive;
 using _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.Advanced;
+using _VL_Elementa_Component_Style_.Elementa.Component;
 using _VL_Elementa_Component_Style_.Elementa.Component.Property;
 using _VL_Elementa_Component_Style_.Elementa.Component.Utils;
 using _VL_Skia_.Graphics.Skia;

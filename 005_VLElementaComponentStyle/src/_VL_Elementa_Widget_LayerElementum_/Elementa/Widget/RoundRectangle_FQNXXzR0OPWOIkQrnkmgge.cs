@@ -144,5 +144,8 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
             base.__GetContext__().MakeCurrent();
             this.Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

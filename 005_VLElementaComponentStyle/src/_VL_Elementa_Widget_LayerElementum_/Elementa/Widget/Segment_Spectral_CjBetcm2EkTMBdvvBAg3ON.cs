@@ -1,50 +1,15 @@
 using _CoreLibBasics_.Primitive;
-using _CoreLibBasics_.Text;
-using _VL_Canvas_.VL.Canvas;
 using _VL_Collections_.Collections;
-using _VL_Elementa_.Elementa.Core;
-using _VL_Elementa_.Elementa.Core.Advanced;
-using _VL_Elementa_.Elementa.Utils;
-using _VL_Elementa_Component_.Elementa.Component;
-using _VL_Elementa_Component_.Elementa.Component.Hierarchical;
-using _VL_Elementa_Component_.Elementa.Component.Hierarchical.Utils;
-using _VL_Elementa_Component_.Elementa.Component.Styleable;
-using _VL_Elementa_Component_.Elementa.Component.Utils;
 using _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable;
 using _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.Advanced;
 using _VL_Elementa_Component_Style_.Elementa.Component;
 using _VL_Elementa_Component_Style_.Elementa.Component.Property;
 using _VL_Elementa_Component_Style_.Elementa.Component.Utils;
-using _VL_Elementa_Constraints_.Elementa.Constraint;
 using _VL_Elementa_Core_.Elementa.Component;
-using _VL_Elementa_States_.Elementa.State;
 using _VL_Elementa_Utils_.Elementa.Utils;
 using _VL_Elementa_Utils_.Elementa.Utils.Skia;
-using _VL_Elementa_Utils_.Elementa.Utils.Units;
-using _VL_Elementa_Widget_.Elementa.Component.Widget;
-using _VL_Elementa_Widget_.Elementa.Component.Widget.Advanced;
-using _VL_Fundamental_.Primitive.Fundamental;
-using _VL_Fundamental_.Primitive.Fundamental.Advanced;
-using _VL_IOObject_.VL.IO.StringProcessor;
-using _VL_Image_.VL.Image;
-using _VL_Interaction_Event_.VL.Interaction.Event;
-using _VL_Interaction_Event_.VL.Interaction.Event.Advanced;
-using _VL_Interaction_EventHandler_.VL.Interaction.EventHandler;
-using _VL_Linq_.Linq;
-using _VL_Log_Guard_.VL.Log.Guard;
-using _VL_Lovely_Resource_.Lovely.Resource;
-using _VL_Lovely_Resource_.Lovely.Resource.Advanced;
-using _VL_Lovely_Sequence_.Lovely.Sequence;
-using _VL_Primitive_Cache_.VL.Primitive.Cache;
-using _VL_Primitive_Cache_.VL.Primitive.Cache.Advanced;
-using _VL_Primitive_CacheRegion_.VL.Primitive.CacheRegion;
 using _VL_Reactive_.Reactive;
 using _VL_Skia_.Graphics.Skia;
-using _VL_Tooling_.VL.Tooling;
-using _VL_Update_.Animate;
-using _VL_Update_.Animate.Advanced;
-using _VL_Update_.Animate.Curve;
-using _VL_Update_.Camera;
 using Stride.Core.Mathematics;
 using System;
 using System.Collections.Generic;
@@ -399,12 +364,12 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
                                 // Foreground keys come first and background keys second. The
                                 // concatenation below keeps that order.
                                 _VL_Elementa_Component_Style_.Elementa.Component.Utils._Operations_.ForegroundPropertyKeys(
-                                    Keys_Out: out GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_StaticConstant_0);
+                                    out GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_StaticConstant_0);
                                 
                                 var
                                     GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_StaticConstant_1 = default(VL.Lib.Collections.Spread<String>);
                                 _VL_Elementa_Component_Style_.Elementa.Component.Utils._Operations_.BackgroundPropertyKeys(
-                                    Keys_Out: out GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_StaticConstant_1);
+                                    out GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_StaticConstant_1);
                                 
                                 // The builder starts from an empty default with capacity 2, one
                                 // entry per key list.
@@ -419,7 +384,7 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
                                     GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_ToCollectionConstant_0 = default(VL.Lib.Collections.Spread<System.String>);
                                 // Flattens the two key lists into one list of property names used
                                 // as the selection filter.
-                                _VL_Collections_.Collections.Spread._Operations_.Concat(Collections_In: GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_AggregateConstant_0, Collection_Out: out GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_ToCollectionConstant_0);
+                                _VL_Collections_.Collections.Spread._Operations_.Concat(GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_AggregateConstant_0, out GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_ToCollectionConstant_0);
                                 
                                 var
                                     GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_SelectProperties_ImmutDict_0 = default(ImmutableDictionary<global::System.String, global::_VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R>);
@@ -429,16 +394,16 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
                                 // keys. The "unwanted but important" output is not used by this
                                 // widget.
                                 _VL_Elementa_Component_Style_.Elementa.Component.Utils._Operations_.SelectProperties(
-                                    Properties_In: GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_ImmutDict_0, 
-                                    Keys_In: GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_ToCollectionConstant_0, 
-                                    SelectedProperties_Out: out GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_SelectProperties_ImmutDict_0, 
-                                    IsUnwantedButImportantProperty_Out: out GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_SelectProperties_Spread_0);
+                                    GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_ImmutDict_0, 
+                                    GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_ToCollectionConstant_0, 
+                                    out GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_SelectProperties_ImmutDict_0, 
+                                    out GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_SelectProperties_Spread_0);
                                 
                                 // Reader that turns the element's components into a property
                                 // dictionary limited to the selected paint properties.
                                 var
                                     GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_Instance_0 = _VL_Elementa_Component_Style_.Elementa.Component.Utils.GetWidgetProperties_IJrdb4eqJ7NMElJ9vlpfZG.Create(this.__GetContext__().CreateSubContext("HmafHoaZSoxL3t6dzzAHRG", "OKswUg61nfxEy30XceOzDg", 247571u, typeof(__WITNESS__)),
-                                        Properties_In: GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_SelectProperties_ImmutDict_0
+                                        GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_SelectProperties_ImmutDict_0
                                    );
                                 
                                 var
@@ -487,7 +452,7 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
                             // that padding is applied to. BoundsChanged is not used because the
                             // cache compares bounds itself.
                             var
-                                GetGlobalBounds_PlCDxBV8IEeMhpKjtYbcge_Update_0 = GetGlobalBounds_PlCDxBV8IEeMhpKjtYbcge_Restore.Update(Input_In: Input_1_In, Bounds_Out: out GetGlobalBounds_PlCDxBV8IEeMhpKjtYbcge_Bounds_Out_0, BoundsChanged_Out: out GetGlobalBounds_PlCDxBV8IEeMhpKjtYbcge_BoundsChanged_Out_0);
+                                GetGlobalBounds_PlCDxBV8IEeMhpKjtYbcge_Update_0 = GetGlobalBounds_PlCDxBV8IEeMhpKjtYbcge_Restore.Update(Input_1_In, out GetGlobalBounds_PlCDxBV8IEeMhpKjtYbcge_Bounds_Out_0, out GetGlobalBounds_PlCDxBV8IEeMhpKjtYbcge_BoundsChanged_Out_0);
                             
                             var
                                 GetWidgetPaintProperties_OKtkYj56vdnPd56FosJjWt_Components_Out_0 = default(global::System.Collections.Immutable.ImmutableDictionary<System.String, global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>);
@@ -618,9 +583,9 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
                                 // box with padding 10 on every side leaves an 80 by 80 area,
                                 // assuming the four factors are per-side insets.
                                 _VL_Elementa_Utils_.Elementa.Utils._Operations_.ApplyPadding_Rectangle(
-                                    Bounds_In: GetGlobalBounds_PlCDxBV8IEeMhpKjtYbcge_Bounds_Out_0, 
-                                    Paddings_In: GetForegroundStyle_Update_0_Factors_Out_0, 
-                                    NewBounds_Out: out ApplyPadding_Rectangle_ImmutDict_0);
+                                    GetGlobalBounds_PlCDxBV8IEeMhpKjtYbcge_Bounds_Out_0, 
+                                    GetForegroundStyle_Update_0_Factors_Out_0, 
+                                    out ApplyPadding_Rectangle_ImmutDict_0);
                                 
                                 var
                                     GetSegmentBounds_PVSaqp4NDXzMPyqGzQc1hC_Update_0_Path_Out = default(global::SkiaSharp.SKPath);

@@ -34,7 +34,6 @@ using VL.Core.Import;
 using SkiaSharp;
 using VL.Skia;
 using VL.UI.Core.Views;
-using ExCSS;
 using VL.Lang;
 using VL.Lang.PushPin;
 using VL.Lang.Symbols;

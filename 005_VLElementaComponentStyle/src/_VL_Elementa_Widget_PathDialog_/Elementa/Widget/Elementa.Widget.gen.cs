@@ -199,6 +199,9 @@ namespace _VL_Elementa_Widget_PathDialog_.Elementa.Widget
             __GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
     
     

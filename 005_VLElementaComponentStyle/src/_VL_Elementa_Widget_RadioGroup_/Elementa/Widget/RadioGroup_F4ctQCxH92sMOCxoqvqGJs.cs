@@ -307,5 +307,8 @@ namespace _VL_Elementa_Widget_RadioGroup_.Elementa.Widget
             this.__GetContext__().MakeCurrent();
             this.Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

@@ -111,6 +111,9 @@ namespace _VL_Elementa_Widget_Range2DFloat_.Elementa.Widget
             this.__GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 
 }

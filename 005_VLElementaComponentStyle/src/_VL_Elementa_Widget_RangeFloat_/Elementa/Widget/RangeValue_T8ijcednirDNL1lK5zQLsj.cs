@@ -229,5 +229,8 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget
             this.__GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

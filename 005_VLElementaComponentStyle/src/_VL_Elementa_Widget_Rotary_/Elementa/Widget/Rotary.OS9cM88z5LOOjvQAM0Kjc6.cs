@@ -262,6 +262,9 @@ namespace _VL_Elementa_Widget_Rotary_.Elementa.Widget
             __GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }
 #pragma warning restore 109

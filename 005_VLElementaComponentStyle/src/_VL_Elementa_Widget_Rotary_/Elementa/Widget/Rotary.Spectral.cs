@@ -15,8 +15,6 @@ using _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.Advanced;
 using _VL_Elementa_Core_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Core.Advanced;
 using _VL_Elementa_Widget_Slider_.Elementa.Widget;
-using _VL_System_.System;
-using _VL_VL_Lib_.VL.Lib.Mathematics;
 namespace _VL_Elementa_Widget_Rotary_.Elementa.Widget
 {
    [Serializable]
@@ -456,5 +454,8 @@ namespace _VL_Elementa_Widget_Rotary_.Elementa.Widget
         __GetContext__().MakeCurrent();
         Dispose();
       }
+       private struct __WITNESS__
+       {
+       }
    }
 }

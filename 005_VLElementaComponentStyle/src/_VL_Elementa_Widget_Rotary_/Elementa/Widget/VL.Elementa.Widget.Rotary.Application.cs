@@ -3,16 +3,11 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
-using _VL_Model_.VL.Model;
 using _CoreLibBasics_._2D;
 using _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.Advanced;
 using _VL_Elementa_Core_.Elementa.Component;
-using _VL_Elementa_Core_.Elementa.Drawing;
 using _VL_Elementa_Core_.Elementa.Core.Advanced;
-using _VL_Elementa_Core_.Elementa.Util.State;
 using _VL_Elementa_Widget_Slider_.Elementa.Widget;
-using _VL_System_.System;
-using _VL_VL_Lib_.VL.Lib.Mathematics;
 namespace _VL_Elementa_Widget_Rotary_.Elementa.Widget
 {
    /// <summary>

@@ -331,6 +331,9 @@ namespace _VL_Elementa_Widget_Slider2D_.Elementa.Widget
             __GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 
     /// <summary>

@@ -284,6 +284,9 @@ namespace _VL_Elementa_Widget_Slider_.Elementa.Widget
 			this.__GetContext__().MakeCurrent();
 			this.Dispose();
 		}
+		private struct __WITNESS__
+		{
+		}
 	}
 	#endregion
 		

@@ -16,7 +16,6 @@ using _VL_Elementa_Layout_Group_.Elementa.Layout;
 
 using _VL_Elementa_Core_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Core.Advanced;
-using _VL_Elementa_Core_.Elementa.State.Types;
 
 using VL.SkiaAppIsland;
 namespace _VL_Elementa_Widget_Tabs_.Elementa.Layout

@@ -312,12 +312,12 @@ namespace _VL_Elementa_Widget_Textfield_.Elementa.Widget
                 _cache.Rectangle__Bounds__E517dzuPcQqMQr9EPBrHt6 = g_7;
                 bool _tempEnableAntialiasing = true;
                 // The builder is sized for exactly the two layers added below.
-                VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<VL.Skia.ILayer> _spreadBuilder_tempLayers = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(_cache.__pin_group_Input_QY2DxDF2MlkOfnJPM6p3Fq, (2 * 1));
+                VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<VL.Skia.ILayer> _spreadBuilder_tempLayers_1 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(_cache.__pin_group_Input_QY2DxDF2MlkOfnJPM6p3Fq, (2 * 1));
                 // The fill is added before the stroke so the outline is painted on top of the
                 // fill.
-                _spreadBuilder_tempLayers.Add(_tempLayer_1);
-                _spreadBuilder_tempLayers.Add(_tempLayer_2);
-                VL.Lib.Collections.Spread<VL.Skia.ILayer> _tempSpread = _spreadBuilder_tempLayers.Commit();
+                _spreadBuilder_tempLayers_1.Add(_tempLayer_1);
+                _spreadBuilder_tempLayers_1.Add(_tempLayer_2);
+                VL.Lib.Collections.Spread<VL.Skia.ILayer> _tempSpread = _spreadBuilder_tempLayers_1.Commit();
                 _cache.__pin_group_Input_QY2DxDF2MlkOfnJPM6p3Fq = _tempSpread;
                 _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy g_8 = _cache.Group_QY2DxDF2MlkOfnJPM6p3Fq.Update(_tempSpread, _tempEnableAntialiasing, out VL.Skia.ILayer _tempLayer_3);
                 _cache.Group_QY2DxDF2MlkOfnJPM6p3Fq = g_8;
@@ -421,7 +421,7 @@ namespace _VL_Elementa_Widget_Textfield_.Elementa.Widget
                 // Auto-wrap is passed as false, so line breaking is decided only by the rectangle
                 // and the two attribute flags. The breaks string is what gets drawn. The result
                 // string is carried out as leftover text.
-                _VL_Skia_.Graphics.Skia.Text.BreakAtRect_ElCWs4dwpeUQQLkxdw01MI g_10 = _cache.BreakAtRect_NUkEzg7t2OKOqQLVwL0eDI.Update(_tempSelectPinValue, _tempRect1, _tempParsedValue, _tempParsedValue_1, _tempAutoWrap, _tempTextStyle, ref _tempBreaks, ref _tempResult14);
+                _VL_Skia_.Graphics.Skia.Text.BreakAtRect_ElCWs4dwpeUQQLkxdw01MI g_10 = _cache.BreakAtRect_NUkEzg7t2OKOqQLVwL0eDI.Update(_tempSelectPinValue, _tempRect1, _tempParsedValue, _tempParsedValue_1, _tempAutoWrap, _tempTextStyle, out _tempBreaks, out _tempResult14);
                 _cache.BreakAtRect_NUkEzg7t2OKOqQLVwL0eDI = g_10;
                 // The text is laid out in the padded rect with the already-broken string, not the
                 // raw value.

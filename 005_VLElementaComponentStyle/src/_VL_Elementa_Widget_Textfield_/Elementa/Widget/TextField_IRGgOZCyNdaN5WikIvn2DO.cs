@@ -10,7 +10,6 @@ using VL.Core.Import;
 using _VL_Elementa_Core_.Elementa.Core;
 using _VL_Elementa_Core_.Elementa.Core.Advanced;
 
-using VL.Reactive;
 using System.Reactive.Subjects;
 using System.Reactive.Linq;
 
@@ -244,6 +243,9 @@ namespace _VL_Elementa_Widget_Textfield_.Elementa.Widget
 		}
 		
 		#endregion dispose
+		private struct __WITNESS__
+		{
+		}
 	}
 	#endregion TextField
 }

@@ -10,7 +10,6 @@ using VL.Core.Import;
 using _VL_Elementa_Core_.Elementa.Core;
 using _VL_Elementa_Core_.Elementa.Core.Advanced;
 
-using VL.Reactive;
 
 namespace _VL_Elementa_Widget_Textfield_.Elementa.Widget
 {

@@ -249,6 +249,9 @@ namespace _VL_Elementa_Widget_Toggle_.Elementa.Widget
 			// Disposes only the inner toggle, the sole resource this wrapper holds.
 			VL.Core.CompilationHelper.SafeDispose(Toggle__Spectral__GpM3kmKJPEAMmvvkjZbUyg);
 		}
+		private struct __WITNESS__
+		{
+		}
 	}
 	
 }

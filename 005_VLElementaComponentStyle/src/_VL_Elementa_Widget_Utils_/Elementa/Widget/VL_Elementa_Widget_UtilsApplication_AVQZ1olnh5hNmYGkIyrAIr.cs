@@ -675,6 +675,9 @@ namespace _VL_Elementa_Widget_Utils_.Elementa.Widget
             __GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
     
     [System.SerializableAttribute()]

@@ -296,6 +296,9 @@ ValuePolar__Spectral__VVNajojilcTPnBmqJfpBNk
                 __GetContext__().MakeCurrent();
                 Dispose();
             }
+        private struct __WITNESS__
+        {
+        }
     }
     [System.Serializable]
     [VL.Core.ElementAttribute(TracingId = 333758u, DocumentId = "EhBEA6YEItbNdlc2pCD8P4", PersistentId = "A8b4ZCNzpiuQP36hNruQsf")]

@@ -287,5 +287,8 @@ namespace _VL_Elementa_Widget_Value_.Elementa.Widget
             __GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

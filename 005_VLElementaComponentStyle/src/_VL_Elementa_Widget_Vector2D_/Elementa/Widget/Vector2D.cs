@@ -197,6 +197,9 @@ namespace _VL_Elementa_Widget_Vector2D_.Elementa.Widget
 			this.__GetContext__().MakeCurrent();
 			this.Dispose();
 		}
+		private struct __WITNESS__
+		{
+		}
 	}
 
 	/// <summary>

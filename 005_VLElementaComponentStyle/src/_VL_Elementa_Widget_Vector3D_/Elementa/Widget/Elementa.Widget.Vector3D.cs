@@ -283,6 +283,9 @@ namespace _VL_Elementa_Widget_Vector3D_.Elementa.Widget
             this.__GetContext__().MakeCurrent();
             Dispose();
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }
 namespace _VL_Elementa_Widget_Vector3D_.Elementa.Widget

@@ -1,4 +1,3 @@
-using _VL_Skia_.Graphics.Skia.Internal;
 using System.IO;
 using System.Reactive;
 using System.Reactive.Linq;
@@ -26,11 +25,12 @@ namespace _VL_Skia_.Graphics.Skia.Behaviors.IBehavior.Experimental
         /// Supplies the behaviour used when no IBehavior is connected.
         /// </summary>
         [VL.Core.CompilerServices.CreateDefaultAttribute]
-        public static _VL_Skia_.Graphics.Skia.Internal.DefaultBehavior_C CreateDefault()
+        public static _VL_Skia_.Graphics.Skia.DefaultBehavior_C CreateDefault()
         {
             // A sub-context keyed to this element's document and persistent ids gives the default
             // behaviour a stable identity of its own under the current node.
-            return _VL_Skia_.Graphics.Skia.Internal.DefaultBehavior_C.Create(VL.Core.NodeContext.Current.CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "H7Z7kGkCeByDBL25HGt8kD", 154957u, typeof(_Operations_.__WITNESS__)));
+            return _VL_Skia_.Graphics.Skia.DefaultBehavior_C.Create(VL.Core.NodeContext.Current.CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "H7Z7kGkCeByDBL25HGt8kD", 154957u, typeof(_Operations_.__WITNESS__)));
         }
+        private struct __WITNESS__ { }
     }
 }

@@ -10,16 +10,17 @@ namespace _VL_Skia_.Graphics.Skia.Renderings.IRendering.Experimental
         /// own sub-context under the current node context.
         /// </summary>
         [VL.Core.CompilerServices.CreateDefaultAttribute]
-        public static _VL_Skia_.Graphics.Skia.Internal.DefaultRendering_C CreateDefault()
+        public static _VL_Skia_.Graphics.Skia.DefaultRendering_C CreateDefault()
         {
             var nodeContext = VL.Core.NodeContext.Current
             .CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "F8ztQQgPy8zCLTP53SGdCY", 155955u, typeof(_Operations_.__WITNESS__))
             ;
             
-            return _VL_Skia_.Graphics.Skia.Internal.DefaultRendering_C.Create(
+            return _VL_Skia_.Graphics.Skia.DefaultRendering_C.Create(
             nodeContext
             )
             ;
         }
+        private struct __WITNESS__ { }
     }
 }

@@ -86,7 +86,7 @@ namespace _VL_Skia_.Graphics.Skia.Text.Paint.Advanced
         {
             public void CreateDefault(out SkiaSharp.SKTypeface Output_Out)
             {
-                SkiaSharp.SKTypeface Typeface_NRXEfLHWpHMLzpNJqiswIi = _VL_Skia_.Graphics.Skia.Text.Paint.Typeface.Advanced._Operations_.CreateDefault();
+                SkiaSharp.SKTypeface Typeface_NRXEfLHWpHMLzpNJqiswIi = _VL_Skia_.Graphics.Skia.Text.Paint.Typeface._Operations_.CreateDefault();
 
                 Output_Out = Typeface_NRXEfLHWpHMLzpNJqiswIi;
             }

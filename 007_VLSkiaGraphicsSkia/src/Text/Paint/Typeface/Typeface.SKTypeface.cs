@@ -5,6 +5,7 @@ namespace _VL_Skia_.Graphics.Skia.Text.Paint.Typeface
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Model;
+    using ElementAttribute = VL.Core.ElementAttribute;
 
     /// <summary>
     /// This class holds the default-typeface factory. Its family name and style come from the two

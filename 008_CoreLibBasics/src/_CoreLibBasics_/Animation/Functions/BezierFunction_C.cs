@@ -5,7 +5,7 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Animation;
 using VL.Lib.Mathematics;
-using _Animation_Functions_BezierFunction_Internal_ = _CoreLibBasics_.Animation.Functions.BezierFunction.Internal;
+using _Animation_Functions_BezierFunction_Internal_ = _VL_Bezier_Cubic_.Math;
 using _Animation_Functions_BezierFunction_BezierSegment_Internal_Operations_ = _CoreLibBasics_.Animation.Functions.BezierFunction.BezierSegment.Internal._Operations_;
 using _Math_Adaptive_ = _CoreLibBasics_.Math.Adaptive;
 using _Math_Ranges_Adaptive_ = _CoreLibBasics_.Math.Ranges.Adaptive;

@@ -13,6 +13,7 @@ namespace _CoreLibBasics_.Animation.Obsolete
     [global::VL.Core.ElementAttribute(TracingId = 224209u, DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "SjHVWskSlOcO6P3AsMPQYD")]
     public partial class Damper_Old_SjHVWskSlOcO6P3AsMPQYD : global::VL.Core.VLObject, global::System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Static and never assigned here, so every damper shares it and passes it as the cycles
         /// input, at its default of 0.

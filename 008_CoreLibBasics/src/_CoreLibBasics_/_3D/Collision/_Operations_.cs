@@ -54,19 +54,19 @@ namespace _CoreLibBasics_._3D.Collision
         /// The segment runs from L1_In to L2_In. Both ends go to ContainsLine, so the result covers
         /// the whole segment, not just its end points.
         /// </summary>
-        public static void BoxContainsLineSegment(OrientedBoundingBox Input_In, Vector3 L1_In, Vector3 L2_In, out ContainmentType Result_Out)
+        public static void BoxContainsLineSegment(OrientedBoundingBox Input_In, global::Stride.Core.Mathematics.Vector3 L1_In, global::Stride.Core.Mathematics.Vector3 L2_In, out ContainmentType Result_Out)
         {
             ContainmentType containmentType = Input_In.ContainsLine(ref L1_In, ref L2_In);
             Result_Out = containmentType;
         }
 
-        public static void BoxContainsPoint(OrientedBoundingBox Input_In, Vector3 Point_In, out ContainmentType Result_Out)
+        public static void BoxContainsPoint(OrientedBoundingBox Input_In, global::Stride.Core.Mathematics.Vector3 Point_In, out ContainmentType Result_Out)
         {
             ContainmentType containmentType = Input_In.Contains(ref Point_In);
             Result_Out = containmentType;
         }
 
-        public static void BoxContainsPoint_Aligned(BoundingBox Box_In, Vector3 Point_In, out ContainmentType Result_Out)
+        public static void BoxContainsPoint_Aligned(BoundingBox Box_In, global::Stride.Core.Mathematics.Vector3 Point_In, out ContainmentType Result_Out)
         {
             ContainmentType containmentType = CollisionHelper.BoxContainsPoint(ref Box_In, ref Point_In);
             Result_Out = containmentType;
@@ -76,7 +76,7 @@ namespace _CoreLibBasics_._3D.Collision
         /// All of Points_In is tested in one call, so a single ContainmentType describes the whole
         /// set. The array reference is passed on as it is.
         /// </summary>
-        public static void BoxContainsPoints(OrientedBoundingBox Input_In, Vector3[] Points_In, out ContainmentType Result_Out)
+        public static void BoxContainsPoints(OrientedBoundingBox Input_In, global::Stride.Core.Mathematics.Vector3[] Points_In, out ContainmentType Result_Out)
         {
             ContainmentType containmentType = Input_In.Contains(Points_In);
             Result_Out = containmentType;
@@ -110,9 +110,9 @@ namespace _CoreLibBasics_._3D.Collision
             Result_Out = flag;
         }
 
-        public static void ClosestPointBoxPoint(BoundingBox Box_In, Vector3 Point_In, out Vector3 Result_Out)
+        public static void ClosestPointBoxPoint(BoundingBox Box_In, global::Stride.Core.Mathematics.Vector3 Point_In, out global::Stride.Core.Mathematics.Vector3 Result_Out)
         {
-            Vector3 result;
+            global::Stride.Core.Mathematics.Vector3 result;
             CollisionHelper.ClosestPointBoxPoint(ref Box_In, ref Point_In, out result);
             Result_Out = result;
         }
@@ -120,16 +120,16 @@ namespace _CoreLibBasics_._3D.Collision
         /// <summary>
         /// The point comes back projected onto the plane, so the result never leaves the plane.
         /// </summary>
-        public static void ClosestPointPlanePoint(Plane Plane_In, Vector3 Point_In, out Vector3 Result_Out)
+        public static void ClosestPointPlanePoint(global::Stride.Core.Mathematics.Plane Plane_In, global::Stride.Core.Mathematics.Vector3 Point_In, out global::Stride.Core.Mathematics.Vector3 Result_Out)
         {
-            Vector3 result;
+            global::Stride.Core.Mathematics.Vector3 result;
             CollisionHelper.ClosestPointPlanePoint(ref Plane_In, ref Point_In, out result);
             Result_Out = result;
         }
 
-        public static void ClosestPointSpherePoint(BoundingSphere Sphere_In, Vector3 Point_In, out Vector3 Result_Out)
+        public static void ClosestPointSpherePoint(BoundingSphere Sphere_In, global::Stride.Core.Mathematics.Vector3 Point_In, out global::Stride.Core.Mathematics.Vector3 Result_Out)
         {
-            Vector3 result;
+            global::Stride.Core.Mathematics.Vector3 result;
             CollisionHelper.ClosestPointSpherePoint(ref Sphere_In, ref Point_In, out result);
             Result_Out = result;
         }
@@ -138,9 +138,9 @@ namespace _CoreLibBasics_._3D.Collision
         /// The point lies on Sphere_1_In, in the direction of Sphere_2_In. The result depends on
         /// which sphere is passed first.
         /// </summary>
-        public static void ClosestPointSphereSphere(BoundingSphere Sphere_1_In, BoundingSphere Sphere_2_In, out Vector3 Result_Out)
+        public static void ClosestPointSphereSphere(BoundingSphere Sphere_1_In, BoundingSphere Sphere_2_In, out global::Stride.Core.Mathematics.Vector3 Result_Out)
         {
-            Vector3 result;
+            global::Stride.Core.Mathematics.Vector3 result;
             CollisionHelper.ClosestPointSphereSphere(ref Sphere_1_In, ref Sphere_2_In, out result);
             Result_Out = result;
         }
@@ -151,19 +151,19 @@ namespace _CoreLibBasics_._3D.Collision
             Result_Out = num;
         }
 
-        public static void DistanceBoxPoint(BoundingBox Box_In, Vector3 Point_In, out float Result_Out)
+        public static void DistanceBoxPoint(BoundingBox Box_In, global::Stride.Core.Mathematics.Vector3 Point_In, out float Result_Out)
         {
             float num = CollisionHelper.DistanceBoxPoint(ref Box_In, ref Point_In);
             Result_Out = num;
         }
 
-        public static void DistancePlanePoint(Plane Plane_In, Vector3 Point_In, out float Result_Out)
+        public static void DistancePlanePoint(global::Stride.Core.Mathematics.Plane Plane_In, global::Stride.Core.Mathematics.Vector3 Point_In, out float Result_Out)
         {
             float num = CollisionHelper.DistancePlanePoint(ref Plane_In, ref Point_In);
             Result_Out = num;
         }
 
-        public static void DistanceSpherePoint(BoundingSphere Sphere_In, Vector3 Point_In, out float Result_Out)
+        public static void DistanceSpherePoint(BoundingSphere Sphere_In, global::Stride.Core.Mathematics.Vector3 Point_In, out float Result_Out)
         {
             float num = CollisionHelper.DistanceSpherePoint(ref Sphere_In, ref Point_In);
             Result_Out = num;
@@ -185,7 +185,7 @@ namespace _CoreLibBasics_._3D.Collision
             Result_Out = containmentType;
         }
 
-        public static void FrustumContainsPoint(BoundingFrustum Input_In, Vector3 Point_In, out ContainmentType Result_Out)
+        public static void FrustumContainsPoint(BoundingFrustum Input_In, global::Stride.Core.Mathematics.Vector3 Point_In, out ContainmentType Result_Out)
         {
             ContainmentType containmentType = BoundingFrustumNodes.Contains(ref Input_In, ref Point_In);
             Result_Out = containmentType;
@@ -207,7 +207,7 @@ namespace _CoreLibBasics_._3D.Collision
         /// The result is a PlaneIntersectionType, not a bool, so it can also report which side of
         /// the plane the frustum lies on, not just whether the two cross.
         /// </summary>
-        public static void FrustumIntersectsPlane(BoundingFrustum Input_In, Plane Plane_In, out PlaneIntersectionType Result_Out)
+        public static void FrustumIntersectsPlane(BoundingFrustum Input_In, global::Stride.Core.Mathematics.Plane Plane_In, out PlaneIntersectionType Result_Out)
         {
             PlaneIntersectionType planeIntersectionType = BoundingFrustumNodes.Intersects(ref Input_In, ref Plane_In);
             Result_Out = planeIntersectionType;
@@ -217,7 +217,7 @@ namespace _CoreLibBasics_._3D.Collision
         /// Both distances are nullable floats, so the node can report a missing entry or exit
         /// distance as null. Check Result_Out before using them.
         /// </summary>
-        public static void FrustumIntersectsRay(BoundingFrustum Input_In, Ray Ray_In, out bool Result_Out, out float? In_Distance_Out, out float? Out_Distance_Out)
+        public static void FrustumIntersectsRay(BoundingFrustum Input_In, global::Stride.Core.Mathematics.Ray Ray_In, out bool Result_Out, out float? In_Distance_Out, out float? Out_Distance_Out)
         {
             bool flag = BoundingFrustumNodes.Intersects(ref Input_In, ref Ray_In, out In_Distance_Out, out Out_Distance_Out);
             Result_Out = flag;
@@ -229,13 +229,13 @@ namespace _CoreLibBasics_._3D.Collision
             Result_Out = flag;
         }
 
-        public static void PlaneIntersectsBox(Plane Plane_In, BoundingBox Box_In, out PlaneIntersectionType Result_Out)
+        public static void PlaneIntersectsBox(global::Stride.Core.Mathematics.Plane Plane_In, BoundingBox Box_In, out PlaneIntersectionType Result_Out)
         {
             PlaneIntersectionType planeIntersectionType = CollisionHelper.PlaneIntersectsBox(ref Plane_In, ref Box_In);
             Result_Out = planeIntersectionType;
         }
 
-        public static void PlaneIntersectsPlane(Plane Plane_1_In, Plane Plane_2_In, out bool Result_Out)
+        public static void PlaneIntersectsPlane(global::Stride.Core.Mathematics.Plane Plane_1_In, global::Stride.Core.Mathematics.Plane Plane_2_In, out bool Result_Out)
         {
             bool flag = CollisionHelper.PlaneIntersectsPlane(ref Plane_1_In, ref Plane_2_In);
             Result_Out = flag;
@@ -245,19 +245,19 @@ namespace _CoreLibBasics_._3D.Collision
         /// Same test as PlaneIntersectsPlane, but this overload also returns the line where the
         /// planes cross, as a Ray in Line_Out.
         /// </summary>
-        public static void PlaneIntersectsPlane_IntersectionLine(Plane Plane_1_In, Plane Plane_2_In, out bool Result_Out, out Ray Line_Out)
+        public static void PlaneIntersectsPlane_IntersectionLine(global::Stride.Core.Mathematics.Plane Plane_1_In, global::Stride.Core.Mathematics.Plane Plane_2_In, out bool Result_Out, out global::Stride.Core.Mathematics.Ray Line_Out)
         {
             bool flag = CollisionHelper.PlaneIntersectsPlane(ref Plane_1_In, ref Plane_2_In, out Line_Out);
             Result_Out = flag;
         }
 
-        public static void PlaneIntersectsPoint(Plane Plane_In, Vector3 Point_In, out PlaneIntersectionType Result_Out)
+        public static void PlaneIntersectsPoint(global::Stride.Core.Mathematics.Plane Plane_In, global::Stride.Core.Mathematics.Vector3 Point_In, out PlaneIntersectionType Result_Out)
         {
             PlaneIntersectionType planeIntersectionType = CollisionHelper.PlaneIntersectsPoint(ref Plane_In, ref Point_In);
             Result_Out = planeIntersectionType;
         }
 
-        public static void PlaneIntersectsSphere(Plane Plane_In, BoundingSphere Sphere_In, out PlaneIntersectionType Result_Out)
+        public static void PlaneIntersectsSphere(global::Stride.Core.Mathematics.Plane Plane_In, BoundingSphere Sphere_In, out PlaneIntersectionType Result_Out)
         {
             PlaneIntersectionType planeIntersectionType = CollisionHelper.PlaneIntersectsSphere(ref Plane_In, ref Sphere_In);
             Result_Out = planeIntersectionType;
@@ -267,9 +267,9 @@ namespace _CoreLibBasics_._3D.Collision
         /// For the oriented box, the box is the receiver and the ray is the argument. The aligned
         /// variants below put the ray first instead.
         /// </summary>
-        public static void RayIntersectsBox(OrientedBoundingBox Input_In, Ray Ray_In, out bool Result_Out, out Vector3 Point_Out)
+        public static void RayIntersectsBox(OrientedBoundingBox Input_In, global::Stride.Core.Mathematics.Ray Ray_In, out bool Result_Out, out global::Stride.Core.Mathematics.Vector3 Point_Out)
         {
-            Vector3 vector;
+            global::Stride.Core.Mathematics.Vector3 vector;
             bool flag = Input_In.Intersects(ref Ray_In, out vector);
             Result_Out = flag;
             Point_Out = vector;
@@ -279,7 +279,7 @@ namespace _CoreLibBasics_._3D.Collision
         /// This node and RayIntersectsBox_Aligned call the same helper name. The type of the out
         /// argument, float or Vector3, decides whether a distance or a point comes back.
         /// </summary>
-        public static void RayIntersectsBox_Aligned_Distance(Ray Ray_In, BoundingBox Box_In, out bool Result_Out, out float Distance_Out)
+        public static void RayIntersectsBox_Aligned_Distance(global::Stride.Core.Mathematics.Ray Ray_In, BoundingBox Box_In, out bool Result_Out, out float Distance_Out)
         {
             // Written by the helper through out. Read it only together with Result_Out.
             float num;
@@ -288,18 +288,18 @@ namespace _CoreLibBasics_._3D.Collision
             Distance_Out = num;
         }
 
-        public static void RayIntersectsBox_Aligned(Ray Ray_In, BoundingBox Box_In, out bool Result_Out, out Vector3 Point_Out)
+        public static void RayIntersectsBox_Aligned(global::Stride.Core.Mathematics.Ray Ray_In, BoundingBox Box_In, out bool Result_Out, out global::Stride.Core.Mathematics.Vector3 Point_Out)
         {
             // Holds the hit point from the helper. Only meaningful when Result_Out is true.
-            Vector3 vector;
+            global::Stride.Core.Mathematics.Vector3 vector;
             bool flag = CollisionHelper.RayIntersectsBox(ref Ray_In, ref Box_In, out vector);
             Result_Out = flag;
             Point_Out = vector;
         }
 
-        public static void RayIntersectsPlane(Ray Ray_In, Plane Plane_In, out bool Result_Out, out Vector3 Point_Out)
+        public static void RayIntersectsPlane(global::Stride.Core.Mathematics.Ray Ray_In, global::Stride.Core.Mathematics.Plane Plane_In, out bool Result_Out, out global::Stride.Core.Mathematics.Vector3 Point_Out)
         {
-            Vector3 vector;
+            global::Stride.Core.Mathematics.Vector3 vector;
             bool flag = CollisionHelper.RayIntersectsPlane(ref Ray_In, ref Plane_In, out vector);
             Result_Out = flag;
             Point_Out = vector;
@@ -309,7 +309,7 @@ namespace _CoreLibBasics_._3D.Collision
         /// Distance variant of RayIntersectsPlane. As with the box, the float out argument selects
         /// the overload.
         /// </summary>
-        public static void RayIntersectsPlane_Distance(Ray Ray_In, Plane Plane_In, out bool Result_Out, out float Distance_Out)
+        public static void RayIntersectsPlane_Distance(global::Stride.Core.Mathematics.Ray Ray_In, global::Stride.Core.Mathematics.Plane Plane_In, out bool Result_Out, out float Distance_Out)
         {
             float num;
             bool flag = CollisionHelper.RayIntersectsPlane(ref Ray_In, ref Plane_In, out num);
@@ -317,23 +317,23 @@ namespace _CoreLibBasics_._3D.Collision
             Distance_Out = num;
         }
 
-        public static void RayIntersectsPoint(Ray Ray_In, Vector3 Point_In, out bool Result_Out)
+        public static void RayIntersectsPoint(global::Stride.Core.Mathematics.Ray Ray_In, global::Stride.Core.Mathematics.Vector3 Point_In, out bool Result_Out)
         {
             bool flag = CollisionHelper.RayIntersectsPoint(ref Ray_In, ref Point_In);
             Result_Out = flag;
         }
 
-        public static void RayIntersectsRay(Ray Ray_1_In, Ray Ray_2_In, out bool Result_Out, out Vector3 Point_Out)
+        public static void RayIntersectsRay(global::Stride.Core.Mathematics.Ray Ray_1_In, global::Stride.Core.Mathematics.Ray Ray_2_In, out bool Result_Out, out global::Stride.Core.Mathematics.Vector3 Point_Out)
         {
-            Vector3 vector;
+            global::Stride.Core.Mathematics.Vector3 vector;
             bool flag = CollisionHelper.RayIntersectsRay(ref Ray_1_In, ref Ray_2_In, out vector);
             Result_Out = flag;
             Point_Out = vector;
         }
 
-        public static void RayIntersectsSphere(Ray Ray_In, BoundingSphere Sphere_In, out bool Result_Out, out Vector3 Point_Out)
+        public static void RayIntersectsSphere(global::Stride.Core.Mathematics.Ray Ray_In, BoundingSphere Sphere_In, out bool Result_Out, out global::Stride.Core.Mathematics.Vector3 Point_Out)
         {
-            Vector3 vector;
+            global::Stride.Core.Mathematics.Vector3 vector;
             bool flag = CollisionHelper.RayIntersectsSphere(ref Ray_In, ref Sphere_In, out vector);
             Result_Out = flag;
             Point_Out = vector;
@@ -342,7 +342,7 @@ namespace _CoreLibBasics_._3D.Collision
         /// <summary>
         /// Distance variant of RayIntersectsSphere. The float out argument selects the overload.
         /// </summary>
-        public static void RayIntersectsSphere_Distance(Ray Ray_In, BoundingSphere Sphere_In, out bool Result_Out, out float Distance_Out)
+        public static void RayIntersectsSphere_Distance(global::Stride.Core.Mathematics.Ray Ray_In, BoundingSphere Sphere_In, out bool Result_Out, out float Distance_Out)
         {
             float num;
             bool flag = CollisionHelper.RayIntersectsSphere(ref Ray_In, ref Sphere_In, out num);
@@ -359,7 +359,7 @@ namespace _CoreLibBasics_._3D.Collision
             Result_Out = containmentType;
         }
 
-        public static void SphereContainsPoint(BoundingSphere Sphere_In, Vector3 Point_In, out ContainmentType Result_Out)
+        public static void SphereContainsPoint(BoundingSphere Sphere_In, global::Stride.Core.Mathematics.Vector3 Point_In, out ContainmentType Result_Out)
         {
             ContainmentType containmentType = CollisionHelper.SphereContainsPoint(ref Sphere_In, ref Point_In);
             Result_Out = containmentType;

@@ -108,7 +108,7 @@ namespace _VL_Bezier_Cubic_.Math.Advanced
             var __witness__ = new TWitness();
             T _adaptive41;
             __witness__.CreateDefault(out _adaptive41);
-            _Operations_.ConstrainTypes(Point_In, Control1_In, Control2_In, _adaptive41);
+            _CoreLibBasics_.Primitive.TypeHelpers.Advanced._Operations_.ConstrainTypes(Point_In, Control1_In, Control2_In, _adaptive41);
             return __WITH__(Point_In, Control1_In, Control2_In, Mode_In);
         }
         

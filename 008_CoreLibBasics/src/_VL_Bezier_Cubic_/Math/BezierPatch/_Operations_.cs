@@ -20,7 +20,7 @@ namespace _VL_Bezier_Cubic_.Math.BezierPatch
         /// Slicing therefore happens on that outer curve, and the inner curves are only carried
         /// along.
         /// </summary>
-        public static void Slice<T, TWitness>(global::_VL_Bezier_Cubic_.Math.BezierPatch.BezierPatch_R<T> Input_In, float Scalar_In, out global::VL.Lib.Collections.Spread<global::_VL_Bezier_Cubic_.Math.BezierPatch.BezierPatch_R<T>> Output_Out) where TWitness : struct, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T>>, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveLerp<global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T>>
+        public static void Slice<T, TWitness>(global::_VL_Bezier_Cubic_.Math.BezierPatch_R<T> Input_In, float Scalar_In, out global::VL.Lib.Collections.Spread<global::_VL_Bezier_Cubic_.Math.BezierPatch_R<T>> Output_Out) where TWitness : struct, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveLerp<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>
         {
             BezierSegment_R<BezierSegment_R<T> >  _local_curves;
             Input_In.GetCurves(out _local_curves);
@@ -31,7 +31,7 @@ namespace _VL_Bezier_Cubic_.Math.BezierPatch
             
             // The builder is committed in the finally block, so Output_Out is assigned even when
             // building a patch throws.
-            global::VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<global::_VL_Bezier_Cubic_.Math.BezierPatch.BezierPatch_R<T>> _local_output = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::_VL_Bezier_Cubic_.Math.BezierPatch.BezierPatch_R<T>>((VL.Lib.Collections.Spread<global::_VL_Bezier_Cubic_.Math.BezierPatch.BezierPatch_R<T>>)null, 16);
+            global::VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<global::_VL_Bezier_Cubic_.Math.BezierPatch_R<T>> _local_output = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::_VL_Bezier_Cubic_.Math.BezierPatch_R<T>>((VL.Lib.Collections.Spread<global::_VL_Bezier_Cubic_.Math.BezierPatch_R<T>>)null, 16);
             try
             {
                 int _localI = 0;
@@ -42,7 +42,7 @@ namespace _VL_Bezier_Cubic_.Math.BezierPatch
                     // Each slice is a curve-of-curves again. It is wrapped back into a patch by
                     // starting from a default patch and replacing its curves, which is why
                     // TWitness also needs IAdaptiveCreateDefault.
-                    BezierPatch_R<T>  _local_patch = global::_VL_Bezier_Cubic_.Math.BezierPatch.BezierPatch_R<T> .CreateDefault<TWitness>().SetCurves(element);
+                    BezierPatch_R<T>  _local_patch = global::_VL_Bezier_Cubic_.Math.BezierPatch_R<T> .CreateDefault<TWitness>().SetCurves(element);
                     _local_output.Add(_local_patch);
                     _localI++;
                 }
@@ -58,7 +58,7 @@ namespace _VL_Bezier_Cubic_.Math.BezierPatch
         /// Samples only the outer direction. The result is one whole inner curve at Scalar_In, not
         /// a point. SamplePoint narrows that curve down to a single T.
         /// </summary>
-        public static void Sample<T, TWitness>(global::_VL_Bezier_Cubic_.Math.BezierPatch.BezierPatch_R<T> Input_In, float Scalar_In, out global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T> Output_Out) where TWitness : struct, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveLerp<global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T>>
+        public static void Sample<T, TWitness>(global::_VL_Bezier_Cubic_.Math.BezierPatch_R<T> Input_In, float Scalar_In, out global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T> Output_Out) where TWitness : struct, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveLerp<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>
         {
             BezierSegment_R<BezierSegment_R<T> >  _local_curves;
             Input_In.GetCurves(out _local_curves);
@@ -72,7 +72,7 @@ namespace _VL_Bezier_Cubic_.Math.BezierPatch
         /// curve-of-curves, not a BezierPatch_R, so callers must wrap it again if they need a
         /// patch.
         /// </summary>
-        public static void Append<T, TWitness>(global::_VL_Bezier_Cubic_.Math.BezierPatch.BezierPatch_R<T> Input_In, global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T> Control_3_In, global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T> Control_4_In, out global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T>> Output_Out) where TWitness : struct, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T>>, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorPlus<global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T>>, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMinus<global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T>>
+        public static void Append<T, TWitness>(global::_VL_Bezier_Cubic_.Math.BezierPatch_R<T> Input_In, global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T> Control_3_In, global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T> Control_4_In, out global::_VL_Bezier_Cubic_.Math.BezierSegment_R<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>> Output_Out) where TWitness : struct, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorPlus<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMinus<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>
         {
             BezierSegment_R<BezierSegment_R<T> >  _local_curves;
             Input_In.GetCurves(out _local_curves);
@@ -86,7 +86,7 @@ namespace _VL_Bezier_Cubic_.Math.BezierPatch
         /// direction. The argument order (Control_1, Control_2, then the patch) matches that
         /// position.
         /// </summary>
-        public static void Prepend<T, TWitness>(global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T> Control_1_In, global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T> Control_2_In, global::_VL_Bezier_Cubic_.Math.BezierPatch.BezierPatch_R<T> Input_In, out global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T>> Output_Out) where TWitness : struct, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T>>, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorPlus<global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T>>, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMinus<global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T>>
+        public static void Prepend<T, TWitness>(global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T> Control_1_In, global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T> Control_2_In, global::_VL_Bezier_Cubic_.Math.BezierPatch_R<T> Input_In, out global::_VL_Bezier_Cubic_.Math.BezierSegment_R<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>> Output_Out) where TWitness : struct, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorPlus<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMinus<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>
         {
             BezierSegment_R<BezierSegment_R<T> >  _local_curves;
             Input_In.GetCurves(out _local_curves);
@@ -99,7 +99,7 @@ namespace _VL_Bezier_Cubic_.Math.BezierPatch
         /// Joins two patches along the outer direction through the segment-level Connect. Like
         /// Append, it returns the curve-of-curves rather than a patch.
         /// </summary>
-        public static void Connect<T, TWitness>(global::_VL_Bezier_Cubic_.Math.BezierPatch.BezierPatch_R<T> Input_In, global::_VL_Bezier_Cubic_.Math.BezierPatch.BezierPatch_R<T> Input_2_In, out global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T>> Output_Out) where TWitness : struct, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T>>, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorPlus<global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T>>, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMinus<global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T>>
+        public static void Connect<T, TWitness>(global::_VL_Bezier_Cubic_.Math.BezierPatch_R<T> Input_In, global::_VL_Bezier_Cubic_.Math.BezierPatch_R<T> Input_2_In, out global::_VL_Bezier_Cubic_.Math.BezierSegment_R<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>> Output_Out) where TWitness : struct, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorPlus<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMinus<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>
         {
             BezierSegment_R<BezierSegment_R<T> >  _local_curves;
             Input_In.GetCurves(out _local_curves);
@@ -115,7 +115,7 @@ namespace _VL_Bezier_Cubic_.Math.BezierPatch
         /// Two-step evaluation: Outer_In picks an inner curve on the outer curve, then Inner_In
         /// picks a point on that curve. Swapping the two parameters samples the transposed surface.
         /// </summary>
-        public static void SamplePoint<T, TWitness>(global::_VL_Bezier_Cubic_.Math.BezierPatch.BezierPatch_R<T> Input_In, float Outer_In, float Inner_In, out T Output_Out) where TWitness : struct, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveLerp<global::_VL_Bezier_Cubic_.Math.BezierSegment.BezierSegment_R<T>>, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveLerp<T>
+        public static void SamplePoint<T, TWitness>(global::_VL_Bezier_Cubic_.Math.BezierPatch_R<T> Input_In, float Outer_In, float Inner_In, out T Output_Out) where TWitness : struct, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveLerp<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>, global::_CoreLibBasics_.Math.Adaptive.IAdaptiveLerp<T>
         {
             BezierSegment_R<BezierSegment_R<T> >  _local_curves;
             Input_In.GetCurves(out _local_curves);
@@ -134,7 +134,7 @@ namespace _VL_Bezier_Cubic_.Math.BezierPatch
         /// flattened positions row by row and one normal per position, so both outputs have
         /// Outer_In * Inner_In entries.
         /// </summary>
-        public static void BezierPatchSpread(global::_VL_Bezier_Cubic_.Math.BezierPatch.BezierPatch_R<global::Stride.Core.Mathematics.Vector3> Bezier_In, int Outer_In, int Inner_In, out global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> Positions_Out, out global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> Normals_Out)
+        public static void BezierPatchSpread(global::_VL_Bezier_Cubic_.Math.BezierPatch_R<global::Stride.Core.Mathematics.Vector3> Bezier_In, int Outer_In, int Inner_In, out global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> Positions_Out, out global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> Normals_Out)
         {
             // one extra row is sampled so that every row has a successor for the normals
             int _local_outer_size = Outer_In + 1;

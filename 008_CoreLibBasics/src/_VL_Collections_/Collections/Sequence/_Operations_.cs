@@ -14,6 +14,7 @@ namespace _VL_Collections_.Collections.Sequence
     [Element(TracingId = 364275u, DocumentId = "CsYvmiCXzFgMbCg5YvFjkW")]
     public static partial class _Operations_
     {
+        private struct __WITNESS__ { }
         public static void All<T>(IEnumerable<T> Input_In, Func<T, bool> Predicate_In, out bool Result_Out) => Result_Out = EnumerableNodes.All(Input_In, Predicate_In);
         public static void AND_Spectral(IEnumerable<bool> Input_In, out bool Result_Out) => Result_Out = EnumerableNodes.AND(Input_In);
         public static void Any<T>(IEnumerable<T> Input_In, out bool Result_Out) => Result_Out = EnumerableNodes.Any(Input_In);

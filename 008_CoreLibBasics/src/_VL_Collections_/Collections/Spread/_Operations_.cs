@@ -19,7 +19,6 @@ namespace _VL_Collections_.Collections.Spread
         public static void Clear<T>(Spread<T> Input_In, out Spread<T> Output_Out) => Output_Out = Spread<T>.Empty;
         public static void Cons<T>(Spread<T> Input_In, out Spread<T> Output_Out) => Output_Out = Input_In ?? Spread<T>.Empty;
         public static void Decons<T>(Spread<T> Input_In, out Spread<T> Output_Out) => Output_Out = Input_In ?? Spread<T>.Empty;
-        public static void FromValue<T>(T Input_In, out Spread<T> Result_Out) => Result_Out = new[] { Input_In }.ToSpread();
         public static void FromValue<T>(Spread<T> Input_In, out Spread<T> Result_Out) => Result_Out = Input_In ?? Spread<T>.Empty;
         public static void FromSequence<T>(IEnumerable<T> Input_In, out Spread<T> Result_Out) => Result_Out = Input_In as Spread<T> ?? Input_In.ToSpread();
         public static void Repeat<T>(T Input_In, int Count_In, out Spread<T> Output_Out) => Output_Out = Enumerable.Repeat(Input_In, global::System.Math.Max(Count_In, 0)).ToSpread();
@@ -71,8 +70,8 @@ namespace _VL_Collections_.Collections.Spread
             => Output_Out = Input_In.Concat(Items_In ?? Enumerable.Empty<T>()).ToSpread();
 
         /// <summary>Joins the sequences of the pin group, in order, into one spread.</summary>
-        public static void Concat<T>(IEnumerable<IEnumerable<T>> Input_In, out Spread<T> Output_Out)
-            => Output_Out = Input_In.SelectMany(s => s ?? Enumerable.Empty<T>()).ToSpread();
+        public static void Concat<T>(IEnumerable<IEnumerable<T>> Collections_In, out Spread<T> Output_Out)
+            => Output_Out = Collections_In.SelectMany(s => s ?? Enumerable.Empty<T>()).ToSpread();
 
         public static void Flatten<T>(IEnumerable<IEnumerable<T>> Input_In, out Spread<T> Output_Out)
             => Output_Out = Input_In.SelectMany(s => s ?? Enumerable.Empty<T>()).ToSpread();

@@ -6,7 +6,6 @@ using _CoreLibBasics_.Control;
 using _CoreLibBasics_.Primitive.Advanced.Adaptive;
 using _CoreLibBasics_.Primitive.Delegates.Delegate__0_MG_1;
 using _CoreLibBasics_.Primitive.Object;
-using _VL_CoreLib_Experimental_.Collections.Spread.Experimental;
 using JobManagement;
 using VL.Core;
 using VL.Core.CompilerServices;

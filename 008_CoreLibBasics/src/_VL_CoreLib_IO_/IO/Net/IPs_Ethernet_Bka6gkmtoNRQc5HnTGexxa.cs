@@ -7,6 +7,7 @@ namespace _VL_CoreLib_IO_.IO.Net
     [VL.Core.ElementAttribute(TracingId = 73054u, DocumentId = "PcdEIeqrXeZQCL5lc35ctR", PersistentId = "Bka6gkmtoNRQc5HnTGexxa")]
     public partial class IPs_Ethernet_Bka6gkmtoNRQc5HnTGexxa : VL.Core.VLObject, System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Shared by every instance and set once in the static constructor; Update reads it on each
         /// call, so changing it redirects all Ethernet nodes at once.

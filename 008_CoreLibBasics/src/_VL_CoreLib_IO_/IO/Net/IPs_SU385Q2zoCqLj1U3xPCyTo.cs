@@ -141,8 +141,8 @@ namespace _VL_CoreLib_IO_.IO.Net {
                         // its own sub-context and registered with the iterator, so later runs
                         // reuse it.
                         if (!NetworkInterfaces_TzmxkWUnCvaLYoXP8T4P1x_Iterator.MoveNext(typeof(__WITNESS__), out ForEach_2 __cache_EHWhlfp7dEZOYu4rUxtugn)) {
-                            var NetworkInterfaces_TzmxkWUnCvaLYoXP8T4P1x = _VL_CoreLib_IO_.IO.Net.Advanced.NetworkInterfaces_IMxwVok0gkqQG3e3tXC736.Create(this.__GetContext__().CreateSubContext("PcdEIeqrXeZQCL5lc35ctR", "TzimeFPkMomPIhVV3W9P7i", ((uint) (73159)), typeof(__WITNESS__)));
-                            __cache_EHWhlfp7dEZOYu4rUxtugn = new ForEach_2(this.__GetContext__(), VL.Core.VLObject.NewIdentity(), NetworkInterfaces_TzmxkWUnCvaLYoXP8T4P1x);
+                            var newNetworkInterfaces = _VL_CoreLib_IO_.IO.Net.Advanced.NetworkInterfaces_IMxwVok0gkqQG3e3tXC736.Create(this.__GetContext__().CreateSubContext("PcdEIeqrXeZQCL5lc35ctR", "TzimeFPkMomPIhVV3W9P7i", ((uint) (73159)), typeof(__WITNESS__)));
+                            __cache_EHWhlfp7dEZOYu4rUxtugn = new ForEach_2(this.__GetContext__(), VL.Core.VLObject.NewIdentity(), newNetworkInterfaces);
                             NetworkInterfaces_TzmxkWUnCvaLYoXP8T4P1x_Iterator.Add(__cache_EHWhlfp7dEZOYu4rUxtugn);
                         }
                         var __cache_ENtit8XpgFLPuj6AZuJh9r_RestoredObject = __cache_EHWhlfp7dEZOYu4rUxtugn;

@@ -7,6 +7,7 @@ namespace _VL_CoreLib_IO_.IO.Net
     [VL.Core.ElementAttribute(TracingId = 72974u, DocumentId = "PcdEIeqrXeZQCL5lc35ctR", PersistentId = "MOfJFeomvygPhh7bpt6VEW")]
     public partial class IPs_Wifi_MOfJFeomvygPhh7bpt6VEW : VL.Core.VLObject, System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Shared by every instance and set once in the static constructor; Update reads it on each
         /// call, so changing it redirects all Wifi nodes at once.

@@ -6,6 +6,7 @@ namespace _VL_CoreLib_IO_.IO.Obsolete
     [VL.Core.ElementAttribute(TracingId = 50631U, DocumentId = "PcdEIeqrXeZQCL5lc35ctR", PersistentId = "J7vmTTktovMOYBUQelwW3O")]
     public partial class FileWriter__1_J7vmTTktovMOYBUQelwW3O : VL.Core.VLObject, System.IDisposable
     {
+        private struct __WITNESS__ { }
         [VL.Core.ElementAttribute(TracingId = 50650U, DocumentId = "PcdEIeqrXeZQCL5lc35ctR", PersistentId = "SwxOdQ3MquzL6kX83tIF3J")]
         public static System.IO.FileMode __slot_SwxOdQ3MquzL6kX83tIF3J;
 

@@ -6,6 +6,7 @@ namespace _VL_CoreLib_IO_.IO.Obsolete
     [VL.Core.ElementAttribute(DocumentId="PcdEIeqrXeZQCL5lc35ctR", PersistentId="R7mOvMTuwndMvNCG0IO3Dv", TracingId=49979U)]
     public partial class FileWriter_String_1_R7mOvMTuwndMvNCG0IO3Dv : VL.Core.VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         
         /// <summary>
         /// Runs once per type. It parses the access, both open modes and the share value, so Update

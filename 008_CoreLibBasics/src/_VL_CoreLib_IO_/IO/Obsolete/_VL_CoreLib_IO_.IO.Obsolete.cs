@@ -6,6 +6,7 @@ namespace _VL_CoreLib_IO_.IO.Obsolete
     [VL.Core.ElementAttribute(DocumentId="PcdEIeqrXeZQCL5lc35ctR", PersistentId="FlSWv1BZxAXQcA8WA0GZhK", TracingId=49344U)]
     public partial class FileReader_String_1_FlSWv1BZxAXQcA8WA0GZhK : VL.Core.VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         
         /// <summary>
         /// Runs once per type. It parses the enum names into the static fields, so every Update

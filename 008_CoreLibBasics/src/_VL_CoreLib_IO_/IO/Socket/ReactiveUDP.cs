@@ -14,6 +14,7 @@ namespace _VL_CoreLib_IO_.IO.Socket
     [VL.Core.Element(TracingId = 46769u, DocumentId = "PcdEIeqrXeZQCL5lc35ctR", PersistentId = "KWe4UurP6xMOND9k3h1iMA")]
     public partial class UdpServer_KWe4UurP6xMOND9k3h1iMA : VLObject, System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Inner reactive server that owns the socket and produces the datagram stream; disposed
         /// together with this node.
@@ -169,6 +170,7 @@ namespace _VL_CoreLib_IO_.IO.Socket
     [VL.Core.Element(TracingId = 47549u, DocumentId = "PcdEIeqrXeZQCL5lc35ctR", PersistentId = "GUYRku2XzpsMgeeeoNpw2g")]
     public partial class ToDatagram_GUYRku2XzpsMgeeeoNpw2g : VLObject, System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Cached endpoint builder, reused across frames.
         /// </summary>

@@ -4,6 +4,7 @@ namespace _VL_Reactive_.Reactive.Advanced
 {
     public partial class ToObservable_Switch_Factory_C<T>
     {
+        private struct __WITNESS__ { }
         [VL.Core.CompilerServices.CreateNewAttribute()]
         public static global::_VL_Reactive_.Reactive.Advanced.ToObservable_Switch_Factory_C<T> Create(global::VL.Core.NodeContext Node_Context)
         {

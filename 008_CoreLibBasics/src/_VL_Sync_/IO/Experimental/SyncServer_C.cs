@@ -9,6 +9,7 @@ namespace _VL_Sync_.IO.Experimental
     [VL.Core.ElementAttribute(TracingId = 363178u, DocumentId = "IIXMQwmVKipN4ReHHIGZLy", PersistentId = "LchMaugJjJPLuM5DGpn1gT")]
     public partial class SyncServer_C : VL.Core.VLObject, ITimeSync_I
     {
+        private struct __WITNESS__ { }
         [VL.Core.ElementAttribute(TracingId = 363221u, DocumentId = "IIXMQwmVKipN4ReHHIGZLy", PersistentId = "U7y8MmQqyGZOPhXiqao68X")]
         public double __slot_U7y8MmQqyGZOPhXiqao68X;
 

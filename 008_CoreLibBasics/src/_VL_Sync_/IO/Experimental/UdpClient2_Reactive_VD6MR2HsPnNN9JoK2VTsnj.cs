@@ -5,6 +5,7 @@ namespace _VL_Sync_.IO.Experimental
     [global::VL.Core.ElementAttribute(TracingId = (uint)364022u, DocumentId = "IIXMQwmVKipN4ReHHIGZLy", PersistentId = "VD6MR2HsPnNN9JoK2VTsnj")]
     public partial class UdpClient2_Reactive_VD6MR2HsPnNN9JoK2VTsnj : global::VL.Core.VLObject, global::System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Local endpoint the socket is bound to, set once at creation.
         /// </summary>

@@ -19,6 +19,7 @@ namespace _VL_Xml_.IO.Obsolete
 	[Element(TracingId = 64772u, DocumentId = "Q2iWAXgl3GDPCvxD5IfFJH", PersistentId = "KNjbqVB34ftQTFNbReBMiE")]
 	public partial class FileReader_XML_1_KNjbqVB34ftQTFNbReBMiE : global::VL.Core.VLObject, IDisposable
 	{
+	    private struct __WITNESS__ { }
 		/// <summary>
 		/// Holds the Try region's state across frames; null until Create fills it, so a
 		/// default-built node starts without an inner reader.

@@ -19,6 +19,7 @@ namespace _VL_Xml_.IO.Obsolete
 	[Element(TracingId = 64941u, DocumentId = "Q2iWAXgl3GDPCvxD5IfFJH", PersistentId = "LO29WxGQZ6eMZ1jTmWQ24C")]
 	public partial class FileWriter_JSON_1_LO29WxGQZ6eMZ1jTmWQ24C : global::VL.Core.VLObject, IDisposable
 	{
+	    private struct __WITNESS__ { }
 		/// <summary>
 		/// The six slots hold the inputs from the last Update, in the order Write, path, encoding,
 		/// data, Indent, Omit Root Object.

@@ -42,6 +42,7 @@ namespace _VL_Xml_.IO.Obsolete
     [VL.Core.ElementAttribute(TracingId = 64476u, DocumentId = "Q2iWAXgl3GDPCvxD5IfFJH", PersistentId = "ONznqaraFfTO17wD7cHvB2")]
     public partial class FileReader_JSON_1_ONznqaraFfTO17wD7cHvB2 : VL.Core.VLObject, global::System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Holds the wrapped reader state between frames; the Try recreates it through the create
         /// delegate in Update.

@@ -21,6 +21,7 @@ namespace _VL_Xml_.IO.Obsolete
     [ElementAttribute(TracingId = 65539u, DocumentId = "Q2iWAXgl3GDPCvxD5IfFJH", PersistentId = "Iv8uSC23OROOGCWLfpOrIq")] //Das PersistentId Atrribut wir hier zur Typ-Identität!
     public partial class FileWriter_XML_1_Iv8uSC23OROOGCWLfpOrIq : VLObject, IDisposable
 {
+	private struct __WITNESS__ { }
 	//regular input pins
 	[ElementAttribute(TracingId = 65553u, DocumentId = "Q2iWAXgl3GDPCvxD5IfFJH", PersistentId = "G2xdMLATTKIMApM8o5qHxu")]
 	public XDocument __slot_G2xdMLATTKIMApM8o5qHxu = default;

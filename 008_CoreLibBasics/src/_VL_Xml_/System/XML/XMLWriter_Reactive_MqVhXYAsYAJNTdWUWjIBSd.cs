@@ -20,6 +20,7 @@ namespace _VL_Xml_.System.XML
     [global::VL.Core.ElementAttribute(TracingId=(uint)91451, DocumentId="Q2iWAXgl3GDPCvxD5IfFJH", PersistentId="MqVhXYAsYAJNTdWUWjIBSd")]
     public partial class XMLWriter_Reactive_MqVhXYAsYAJNTdWUWjIBSd : global::VL.Core.VLObject, global::System.IDisposable
     {
+        private struct __WITNESS__ { }
         
         /// <summary>
         /// Per-element stage that turns each incoming XElement into an XDocument. Its state type is

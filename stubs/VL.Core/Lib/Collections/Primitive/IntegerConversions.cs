@@ -7,206 +7,206 @@ namespace VL.Lib.Primitive
     /// <summary>Conversions between the number types. To* converts the value (as a C# cast does); BitsTo* keeps the bit pattern, zero-extended.</summary>
     public static class IntegerConversions
     {
-        public static byte ToByte(bool value) => value ? (byte)1 : (byte)0;
-        public static byte ToByte(byte value) => unchecked((byte)value);
-        public static byte ToByte(sbyte value) => unchecked((byte)value);
-        public static byte ToByte(short value) => unchecked((byte)value);
-        public static byte ToByte(ushort value) => unchecked((byte)value);
-        public static byte ToByte(ulong value) => unchecked((byte)value);
+        public static byte ToByte(this bool value) => value ? (byte)1 : (byte)0;
+        public static byte ToByte(this byte value) => unchecked((byte)value);
+        public static byte ToByte(this sbyte value) => unchecked((byte)value);
+        public static byte ToByte(this short value) => unchecked((byte)value);
+        public static byte ToByte(this ushort value) => unchecked((byte)value);
+        public static byte ToByte(this ulong value) => unchecked((byte)value);
 
-        public static sbyte ToInt8(bool value) => value ? (sbyte)1 : (sbyte)0;
-        public static sbyte ToInt8(byte value) => unchecked((sbyte)value);
-        public static sbyte ToInt8(sbyte value) => unchecked((sbyte)value);
-        public static sbyte ToInt8(short value) => unchecked((sbyte)value);
-        public static sbyte ToInt8(ushort value) => unchecked((sbyte)value);
-        public static sbyte ToInt8(ulong value) => unchecked((sbyte)value);
+        public static sbyte ToInt8(this bool value) => value ? (sbyte)1 : (sbyte)0;
+        public static sbyte ToInt8(this byte value) => unchecked((sbyte)value);
+        public static sbyte ToInt8(this sbyte value) => unchecked((sbyte)value);
+        public static sbyte ToInt8(this short value) => unchecked((sbyte)value);
+        public static sbyte ToInt8(this ushort value) => unchecked((sbyte)value);
+        public static sbyte ToInt8(this ulong value) => unchecked((sbyte)value);
 
-        public static short ToInt16(bool value) => value ? (short)1 : (short)0;
-        public static short ToInt16(byte value) => unchecked((short)value);
-        public static short ToInt16(sbyte value) => unchecked((short)value);
-        public static short ToInt16(short value) => unchecked((short)value);
-        public static short ToInt16(ushort value) => unchecked((short)value);
-        public static short ToInt16(ulong value) => unchecked((short)value);
+        public static short ToInt16(this bool value) => value ? (short)1 : (short)0;
+        public static short ToInt16(this byte value) => unchecked((short)value);
+        public static short ToInt16(this sbyte value) => unchecked((short)value);
+        public static short ToInt16(this short value) => unchecked((short)value);
+        public static short ToInt16(this ushort value) => unchecked((short)value);
+        public static short ToInt16(this ulong value) => unchecked((short)value);
 
-        public static ushort ToUInt16(bool value) => value ? (ushort)1 : (ushort)0;
-        public static ushort ToUInt16(byte value) => unchecked((ushort)value);
-        public static ushort ToUInt16(sbyte value) => unchecked((ushort)value);
-        public static ushort ToUInt16(short value) => unchecked((ushort)value);
-        public static ushort ToUInt16(ushort value) => unchecked((ushort)value);
-        public static ushort ToUInt16(ulong value) => unchecked((ushort)value);
+        public static ushort ToUInt16(this bool value) => value ? (ushort)1 : (ushort)0;
+        public static ushort ToUInt16(this byte value) => unchecked((ushort)value);
+        public static ushort ToUInt16(this sbyte value) => unchecked((ushort)value);
+        public static ushort ToUInt16(this short value) => unchecked((ushort)value);
+        public static ushort ToUInt16(this ushort value) => unchecked((ushort)value);
+        public static ushort ToUInt16(this ulong value) => unchecked((ushort)value);
 
-        public static int ToInt32(bool value) => value ? (int)1 : (int)0;
-        public static int ToInt32(byte value) => unchecked((int)value);
-        public static int ToInt32(sbyte value) => unchecked((int)value);
-        public static int ToInt32(short value) => unchecked((int)value);
-        public static int ToInt32(ushort value) => unchecked((int)value);
-        public static int ToInt32(int value) => unchecked((int)value);
-        public static int ToInt32(ulong value) => unchecked((int)value);
-        public static int ToInt32(float value) => unchecked((int)value);
+        public static int ToInt32(this bool value) => value ? (int)1 : (int)0;
+        public static int ToInt32(this byte value) => unchecked((int)value);
+        public static int ToInt32(this sbyte value) => unchecked((int)value);
+        public static int ToInt32(this short value) => unchecked((int)value);
+        public static int ToInt32(this ushort value) => unchecked((int)value);
+        public static int ToInt32(this int value) => unchecked((int)value);
+        public static int ToInt32(this ulong value) => unchecked((int)value);
+        public static int ToInt32(this float value) => unchecked((int)value);
 
-        public static uint ToUInt32(bool value) => value ? (uint)1 : (uint)0;
-        public static uint ToUInt32(byte value) => unchecked((uint)value);
-        public static uint ToUInt32(sbyte value) => unchecked((uint)value);
-        public static uint ToUInt32(short value) => unchecked((uint)value);
-        public static uint ToUInt32(ushort value) => unchecked((uint)value);
-        public static uint ToUInt32(ulong value) => unchecked((uint)value);
+        public static uint ToUInt32(this bool value) => value ? (uint)1 : (uint)0;
+        public static uint ToUInt32(this byte value) => unchecked((uint)value);
+        public static uint ToUInt32(this sbyte value) => unchecked((uint)value);
+        public static uint ToUInt32(this short value) => unchecked((uint)value);
+        public static uint ToUInt32(this ushort value) => unchecked((uint)value);
+        public static uint ToUInt32(this ulong value) => unchecked((uint)value);
 
-        public static long ToInt64(bool value) => value ? (long)1 : (long)0;
-        public static long ToInt64(byte value) => unchecked((long)value);
-        public static long ToInt64(sbyte value) => unchecked((long)value);
-        public static long ToInt64(short value) => unchecked((long)value);
-        public static long ToInt64(ushort value) => unchecked((long)value);
-        public static long ToInt64(ulong value) => unchecked((long)value);
+        public static long ToInt64(this bool value) => value ? (long)1 : (long)0;
+        public static long ToInt64(this byte value) => unchecked((long)value);
+        public static long ToInt64(this sbyte value) => unchecked((long)value);
+        public static long ToInt64(this short value) => unchecked((long)value);
+        public static long ToInt64(this ushort value) => unchecked((long)value);
+        public static long ToInt64(this ulong value) => unchecked((long)value);
 
-        public static ulong ToUInt64(bool value) => value ? (ulong)1 : (ulong)0;
-        public static ulong ToUInt64(byte value) => unchecked((ulong)value);
-        public static ulong ToUInt64(sbyte value) => unchecked((ulong)value);
-        public static ulong ToUInt64(short value) => unchecked((ulong)value);
-        public static ulong ToUInt64(ushort value) => unchecked((ulong)value);
-        public static ulong ToUInt64(ulong value) => unchecked((ulong)value);
+        public static ulong ToUInt64(this bool value) => value ? (ulong)1 : (ulong)0;
+        public static ulong ToUInt64(this byte value) => unchecked((ulong)value);
+        public static ulong ToUInt64(this sbyte value) => unchecked((ulong)value);
+        public static ulong ToUInt64(this short value) => unchecked((ulong)value);
+        public static ulong ToUInt64(this ushort value) => unchecked((ulong)value);
+        public static ulong ToUInt64(this ulong value) => unchecked((ulong)value);
 
-        public static char ToChar(bool value) => value ? (char)1 : (char)0;
-        public static char ToChar(byte value) => unchecked((char)value);
-        public static char ToChar(sbyte value) => unchecked((char)value);
-        public static char ToChar(short value) => unchecked((char)value);
-        public static char ToChar(ushort value) => unchecked((char)value);
-        public static char ToChar(ulong value) => unchecked((char)value);
+        public static char ToChar(this bool value) => value ? (char)1 : (char)0;
+        public static char ToChar(this byte value) => unchecked((char)value);
+        public static char ToChar(this sbyte value) => unchecked((char)value);
+        public static char ToChar(this short value) => unchecked((char)value);
+        public static char ToChar(this ushort value) => unchecked((char)value);
+        public static char ToChar(this ulong value) => unchecked((char)value);
 
-        public static float ToFloat32(bool value) => value ? (float)1 : (float)0;
-        public static float ToFloat32(byte value) => unchecked((float)value);
-        public static float ToFloat32(sbyte value) => unchecked((float)value);
-        public static float ToFloat32(short value) => unchecked((float)value);
-        public static float ToFloat32(ushort value) => unchecked((float)value);
-        public static float ToFloat32(int value) => unchecked((float)value);
-        public static float ToFloat32(ulong value) => unchecked((float)value);
-        public static float ToFloat32(float value) => unchecked((float)value);
-        public static float ToFloat32(double value) => unchecked((float)value);
+        public static float ToFloat32(this bool value) => value ? (float)1 : (float)0;
+        public static float ToFloat32(this byte value) => unchecked((float)value);
+        public static float ToFloat32(this sbyte value) => unchecked((float)value);
+        public static float ToFloat32(this short value) => unchecked((float)value);
+        public static float ToFloat32(this ushort value) => unchecked((float)value);
+        public static float ToFloat32(this int value) => unchecked((float)value);
+        public static float ToFloat32(this ulong value) => unchecked((float)value);
+        public static float ToFloat32(this float value) => unchecked((float)value);
+        public static float ToFloat32(this double value) => unchecked((float)value);
 
-        public static double ToFloat64(bool value) => value ? (double)1 : (double)0;
-        public static double ToFloat64(byte value) => unchecked((double)value);
-        public static double ToFloat64(sbyte value) => unchecked((double)value);
-        public static double ToFloat64(short value) => unchecked((double)value);
-        public static double ToFloat64(ushort value) => unchecked((double)value);
-        public static double ToFloat64(ulong value) => unchecked((double)value);
-        public static double ToFloat64(float value) => unchecked((double)value);
+        public static double ToFloat64(this bool value) => value ? (double)1 : (double)0;
+        public static double ToFloat64(this byte value) => unchecked((double)value);
+        public static double ToFloat64(this sbyte value) => unchecked((double)value);
+        public static double ToFloat64(this short value) => unchecked((double)value);
+        public static double ToFloat64(this ushort value) => unchecked((double)value);
+        public static double ToFloat64(this ulong value) => unchecked((double)value);
+        public static double ToFloat64(this float value) => unchecked((double)value);
 
-        public static byte BitsToByte(sbyte value) => unchecked((byte)(byte)value);
-        public static byte BitsToByte(short value) => unchecked((byte)(ushort)value);
-        public static byte BitsToByte(ushort value) => unchecked((byte)(ushort)value);
-        public static byte BitsToByte(ulong value) => unchecked((byte)(ulong)value);
+        public static byte BitsToByte(this sbyte value) => unchecked((byte)(byte)value);
+        public static byte BitsToByte(this short value) => unchecked((byte)(ushort)value);
+        public static byte BitsToByte(this ushort value) => unchecked((byte)(ushort)value);
+        public static byte BitsToByte(this ulong value) => unchecked((byte)(ulong)value);
 
-        public static sbyte BitsToInt8(byte value) => unchecked((sbyte)(byte)value);
-        public static sbyte BitsToInt8(short value) => unchecked((sbyte)(ushort)value);
-        public static sbyte BitsToInt8(ushort value) => unchecked((sbyte)(ushort)value);
-        public static sbyte BitsToInt8(ulong value) => unchecked((sbyte)(ulong)value);
+        public static sbyte BitsToInt8(this byte value) => unchecked((sbyte)(byte)value);
+        public static sbyte BitsToInt8(this short value) => unchecked((sbyte)(ushort)value);
+        public static sbyte BitsToInt8(this ushort value) => unchecked((sbyte)(ushort)value);
+        public static sbyte BitsToInt8(this ulong value) => unchecked((sbyte)(ulong)value);
 
-        public static short BitsToInt16(byte value) => unchecked((short)(byte)value);
-        public static short BitsToInt16(sbyte value) => unchecked((short)(byte)value);
-        public static short BitsToInt16(ushort value) => unchecked((short)(ushort)value);
-        public static short BitsToInt16(ulong value) => unchecked((short)(ulong)value);
+        public static short BitsToInt16(this byte value) => unchecked((short)(byte)value);
+        public static short BitsToInt16(this sbyte value) => unchecked((short)(byte)value);
+        public static short BitsToInt16(this ushort value) => unchecked((short)(ushort)value);
+        public static short BitsToInt16(this ulong value) => unchecked((short)(ulong)value);
 
-        public static ushort BitsToUInt16(byte value) => unchecked((ushort)(byte)value);
-        public static ushort BitsToUInt16(sbyte value) => unchecked((ushort)(byte)value);
-        public static ushort BitsToUInt16(short value) => unchecked((ushort)(ushort)value);
-        public static ushort BitsToUInt16(ulong value) => unchecked((ushort)(ulong)value);
+        public static ushort BitsToUInt16(this byte value) => unchecked((ushort)(byte)value);
+        public static ushort BitsToUInt16(this sbyte value) => unchecked((ushort)(byte)value);
+        public static ushort BitsToUInt16(this short value) => unchecked((ushort)(ushort)value);
+        public static ushort BitsToUInt16(this ulong value) => unchecked((ushort)(ulong)value);
 
-        public static int BitsToInt32(byte value) => unchecked((int)(byte)value);
-        public static int BitsToInt32(sbyte value) => unchecked((int)(byte)value);
-        public static int BitsToInt32(short value) => unchecked((int)(ushort)value);
-        public static int BitsToInt32(ushort value) => unchecked((int)(ushort)value);
-        public static int BitsToInt32(ulong value) => unchecked((int)(ulong)value);
+        public static int BitsToInt32(this byte value) => unchecked((int)(byte)value);
+        public static int BitsToInt32(this sbyte value) => unchecked((int)(byte)value);
+        public static int BitsToInt32(this short value) => unchecked((int)(ushort)value);
+        public static int BitsToInt32(this ushort value) => unchecked((int)(ushort)value);
+        public static int BitsToInt32(this ulong value) => unchecked((int)(ulong)value);
 
-        public static uint BitsToUInt32(byte value) => unchecked((uint)(byte)value);
-        public static uint BitsToUInt32(sbyte value) => unchecked((uint)(byte)value);
-        public static uint BitsToUInt32(short value) => unchecked((uint)(ushort)value);
-        public static uint BitsToUInt32(ushort value) => unchecked((uint)(ushort)value);
-        public static uint BitsToUInt32(ulong value) => unchecked((uint)(ulong)value);
+        public static uint BitsToUInt32(this byte value) => unchecked((uint)(byte)value);
+        public static uint BitsToUInt32(this sbyte value) => unchecked((uint)(byte)value);
+        public static uint BitsToUInt32(this short value) => unchecked((uint)(ushort)value);
+        public static uint BitsToUInt32(this ushort value) => unchecked((uint)(ushort)value);
+        public static uint BitsToUInt32(this ulong value) => unchecked((uint)(ulong)value);
 
-        public static long BitsToInt64(byte value) => unchecked((long)(byte)value);
-        public static long BitsToInt64(sbyte value) => unchecked((long)(byte)value);
-        public static long BitsToInt64(short value) => unchecked((long)(ushort)value);
-        public static long BitsToInt64(ushort value) => unchecked((long)(ushort)value);
-        public static long BitsToInt64(ulong value) => unchecked((long)(ulong)value);
+        public static long BitsToInt64(this byte value) => unchecked((long)(byte)value);
+        public static long BitsToInt64(this sbyte value) => unchecked((long)(byte)value);
+        public static long BitsToInt64(this short value) => unchecked((long)(ushort)value);
+        public static long BitsToInt64(this ushort value) => unchecked((long)(ushort)value);
+        public static long BitsToInt64(this ulong value) => unchecked((long)(ulong)value);
 
-        public static ulong BitsToUInt64(byte value) => unchecked((ulong)(byte)value);
-        public static ulong BitsToUInt64(sbyte value) => unchecked((ulong)(byte)value);
-        public static ulong BitsToUInt64(short value) => unchecked((ulong)(ushort)value);
-        public static ulong BitsToUInt64(ushort value) => unchecked((ulong)(ushort)value);
+        public static ulong BitsToUInt64(this byte value) => unchecked((ulong)(byte)value);
+        public static ulong BitsToUInt64(this sbyte value) => unchecked((ulong)(byte)value);
+        public static ulong BitsToUInt64(this short value) => unchecked((ulong)(ushort)value);
+        public static ulong BitsToUInt64(this ushort value) => unchecked((ulong)(ushort)value);
 
-        public static char BitsToChar(byte value) => unchecked((char)(byte)value);
-        public static char BitsToChar(sbyte value) => unchecked((char)(byte)value);
-        public static char BitsToChar(short value) => unchecked((char)(ushort)value);
-        public static char BitsToChar(ushort value) => unchecked((char)(ushort)value);
-        public static char BitsToChar(ulong value) => unchecked((char)(ulong)value);
+        public static char BitsToChar(this byte value) => unchecked((char)(byte)value);
+        public static char BitsToChar(this sbyte value) => unchecked((char)(byte)value);
+        public static char BitsToChar(this short value) => unchecked((char)(ushort)value);
+        public static char BitsToChar(this ushort value) => unchecked((char)(ushort)value);
+        public static char BitsToChar(this ulong value) => unchecked((char)(ulong)value);
 
         /// <summary>The value in binary digits; with leading zeroes all 8 bits are shown.</summary>
-        public static string ToString(byte value, bool leadingZeroes) => Binary((ulong)(byte)value, 8, leadingZeroes);
-        public static string ToHexString(byte value, bool leadingZeroes) => ((ulong)(byte)value).ToString(leadingZeroes ? "X2" : "X", CultureInfo.InvariantCulture);
+        public static string ToString(this byte value, bool leadingZeroes) => Binary((ulong)(byte)value, 8, leadingZeroes);
+        public static string ToHexString(this byte value, bool leadingZeroes) => ((ulong)(byte)value).ToString(leadingZeroes ? "X2" : "X", CultureInfo.InvariantCulture);
         /// <summary>The value in binary digits; with leading zeroes all 8 bits are shown.</summary>
-        public static string ToString(sbyte value, bool leadingZeroes) => Binary((ulong)(byte)value, 8, leadingZeroes);
-        public static string ToHexString(sbyte value, bool leadingZeroes) => ((ulong)(byte)value).ToString(leadingZeroes ? "X2" : "X", CultureInfo.InvariantCulture);
+        public static string ToString(this sbyte value, bool leadingZeroes) => Binary((ulong)(byte)value, 8, leadingZeroes);
+        public static string ToHexString(this sbyte value, bool leadingZeroes) => ((ulong)(byte)value).ToString(leadingZeroes ? "X2" : "X", CultureInfo.InvariantCulture);
         /// <summary>The value in binary digits; with leading zeroes all 16 bits are shown.</summary>
-        public static string ToString(short value, bool leadingZeroes) => Binary((ulong)(ushort)value, 16, leadingZeroes);
-        public static string ToHexString(short value, bool leadingZeroes) => ((ulong)(ushort)value).ToString(leadingZeroes ? "X4" : "X", CultureInfo.InvariantCulture);
+        public static string ToString(this short value, bool leadingZeroes) => Binary((ulong)(ushort)value, 16, leadingZeroes);
+        public static string ToHexString(this short value, bool leadingZeroes) => ((ulong)(ushort)value).ToString(leadingZeroes ? "X4" : "X", CultureInfo.InvariantCulture);
         /// <summary>The value in binary digits; with leading zeroes all 16 bits are shown.</summary>
-        public static string ToString(ushort value, bool leadingZeroes) => Binary((ulong)(ushort)value, 16, leadingZeroes);
-        public static string ToHexString(ushort value, bool leadingZeroes) => ((ulong)(ushort)value).ToString(leadingZeroes ? "X4" : "X", CultureInfo.InvariantCulture);
+        public static string ToString(this ushort value, bool leadingZeroes) => Binary((ulong)(ushort)value, 16, leadingZeroes);
+        public static string ToHexString(this ushort value, bool leadingZeroes) => ((ulong)(ushort)value).ToString(leadingZeroes ? "X4" : "X", CultureInfo.InvariantCulture);
         /// <summary>The value in binary digits; with leading zeroes all 64 bits are shown.</summary>
-        public static string ToString(ulong value, bool leadingZeroes) => Binary((ulong)(ulong)value, 64, leadingZeroes);
-        public static string ToHexString(ulong value, bool leadingZeroes) => ((ulong)(ulong)value).ToString(leadingZeroes ? "X16" : "X", CultureInfo.InvariantCulture);
+        public static string ToString(this ulong value, bool leadingZeroes) => Binary((ulong)(ulong)value, 64, leadingZeroes);
+        public static string ToHexString(this ulong value, bool leadingZeroes) => ((ulong)(ulong)value).ToString(leadingZeroes ? "X16" : "X", CultureInfo.InvariantCulture);
         /// <summary>The value in binary digits; with leading zeroes all 16 bits are shown.</summary>
-        public static string ToString(char value, bool leadingZeroes) => Binary((ulong)(char)value, 16, leadingZeroes);
+        public static string ToString(this char value, bool leadingZeroes) => Binary((ulong)(char)value, 16, leadingZeroes);
 
-        public static bool TryParseBin(string text, out byte value)
+        public static bool TryParseBin(this string text, out byte value)
         {
             var ok = TryParseDigits(text, 2, 8, out var bits);
             value = unchecked((byte)(byte)bits);
             return ok;
         }
 
-        public static bool TryParseHex(string text, out byte value)
+        public static bool TryParseHex(this string text, out byte value)
         {
             var ok = TryParseDigits(text, 16, 8, out var bits);
             value = unchecked((byte)(byte)bits);
             return ok;
         }
 
-        public static bool TryParseBin(string text, out sbyte value)
+        public static bool TryParseBin(this string text, out sbyte value)
         {
             var ok = TryParseDigits(text, 2, 8, out var bits);
             value = unchecked((sbyte)(byte)bits);
             return ok;
         }
 
-        public static bool TryParseHex(string text, out sbyte value)
+        public static bool TryParseHex(this string text, out sbyte value)
         {
             var ok = TryParseDigits(text, 16, 8, out var bits);
             value = unchecked((sbyte)(byte)bits);
             return ok;
         }
 
-        public static bool TryParseBin(string text, out short value)
+        public static bool TryParseBin(this string text, out short value)
         {
             var ok = TryParseDigits(text, 2, 16, out var bits);
             value = unchecked((short)(ushort)bits);
             return ok;
         }
 
-        public static bool TryParseHex(string text, out short value)
+        public static bool TryParseHex(this string text, out short value)
         {
             var ok = TryParseDigits(text, 16, 16, out var bits);
             value = unchecked((short)(ushort)bits);
             return ok;
         }
 
-        public static bool TryParseBin(string text, out ushort value)
+        public static bool TryParseBin(this string text, out ushort value)
         {
             var ok = TryParseDigits(text, 2, 16, out var bits);
             value = unchecked((ushort)(ushort)bits);
             return ok;
         }
 
-        public static bool TryParseHex(string text, out ushort value)
+        public static bool TryParseHex(this string text, out ushort value)
         {
             var ok = TryParseDigits(text, 16, 16, out var bits);
             value = unchecked((ushort)(ushort)bits);
@@ -214,24 +214,66 @@ namespace VL.Lib.Primitive
         }
 
         /// <summary>The character whose code the hex digits give ("0D" is the carriage return).</summary>
-        public static bool TryParseHex(string text, out char value)
+        public static bool TryParseHex(this string text, out char value)
         {
             var ok = TryParseDigits(text, 16, 16, out var bits);
             value = unchecked((char)(ushort)bits);
             return ok;
         }
 
-        public static bool TryParseBin(string text, out ulong value)
+        public static bool TryParseBin(this string text, out ulong value)
         {
             var ok = TryParseDigits(text, 2, 64, out var bits);
             value = unchecked((ulong)(ulong)bits);
             return ok;
         }
 
-        public static bool TryParseHex(string text, out ulong value)
+        public static bool TryParseHex(this string text, out ulong value)
         {
             var ok = TryParseDigits(text, 16, 64, out var bits);
             value = unchecked((ulong)(ulong)bits);
+            return ok;
+        }
+
+
+        // From char: To* and BitsTo* both take the character code (16 bits, zero-extended).
+        public static byte ToByte(this char value) => unchecked((byte)value);
+        public static byte BitsToByte(this char value) => unchecked((byte)value);
+        public static sbyte ToInt8(this char value) => unchecked((sbyte)value);
+        public static sbyte BitsToInt8(this char value) => unchecked((sbyte)value);
+        public static short ToInt16(this char value) => unchecked((short)value);
+        public static short BitsToInt16(this char value) => unchecked((short)value);
+        public static ushort ToUInt16(this char value) => unchecked((ushort)value);
+        public static ushort BitsToUInt16(this char value) => unchecked((ushort)value);
+        public static int ToInt32(this char value) => unchecked((int)value);
+        public static int BitsToInt32(this char value) => unchecked((int)value);
+        public static uint ToUInt32(this char value) => unchecked((uint)value);
+        public static uint BitsToUInt32(this char value) => unchecked((uint)value);
+        public static long ToInt64(this char value) => unchecked((long)value);
+        public static long BitsToInt64(this char value) => unchecked((long)value);
+        public static ulong ToUInt64(this char value) => unchecked((ulong)value);
+        public static ulong BitsToUInt64(this char value) => unchecked((ulong)value);
+        public static char ToChar(this char value) => value;
+        public static float ToFloat32(this char value) => value;
+        public static double ToFloat64(this char value) => value;
+        public static string ToHexString(this char value, bool leadingZeroes) => ((ulong)value).ToString(leadingZeroes ? "X4" : "X", CultureInfo.InvariantCulture);
+
+        // From double: the whole part, as a C# cast takes it.
+        public static byte ToByte(this double value) => unchecked((byte)value);
+        public static sbyte ToInt8(this double value) => unchecked((sbyte)value);
+        public static short ToInt16(this double value) => unchecked((short)value);
+        public static ushort ToUInt16(this double value) => unchecked((ushort)value);
+        public static int ToInt32(this double value) => unchecked((int)value);
+        public static uint ToUInt32(this double value) => unchecked((uint)value);
+        public static long ToInt64(this double value) => unchecked((long)value);
+        public static ulong ToUInt64(this double value) => unchecked((ulong)value);
+        public static char ToChar(this double value) => unchecked((char)value);
+        public static double ToFloat64(this double value) => value;
+
+        public static bool TryParseBin(this string text, out char value)
+        {
+            var ok = TryParseDigits(text, 2, 16, out var bits);
+            value = unchecked((char)(ushort)bits);
             return ok;
         }
 

@@ -46,7 +46,8 @@ namespace VL.Lib.Mathematics
             return new Vector2((i % 3) * 0.5f, (i / 3) * 0.5f);
         }
 
-        public static void Join(ref Vector2 position, ref Vector2 size, RectangleAnchor anchor, out RectangleF rectangle)
+        // The callers pass the position and size as ref or as in.
+        public static void Join(ref readonly Vector2 position, ref readonly Vector2 size, RectangleAnchor anchor, out RectangleF rectangle)
         {
             var f = AnchorFactor(anchor);
             rectangle = new RectangleF(position.X - size.X * f.X, position.Y - size.Y * f.Y, size.X, size.Y);

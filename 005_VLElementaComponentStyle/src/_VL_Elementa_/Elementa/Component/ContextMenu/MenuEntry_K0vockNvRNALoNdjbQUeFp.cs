@@ -212,7 +212,7 @@ namespace _VL_Elementa_.Elementa.Component.ContextMenu
             Task_C<object> taskC = Task_C<object>.Create(Node_Context.CreateSubContext("RFpVcPNN2izOKCgwQWWU6Q", "AzNMGPvmTviNxV8x59MkVt", 161705U, typeof (__WITNESS__)));
             // The callback starts as the default delegate and the task group starts empty; the
             // close-overlays setting starts from the static slot, which is true.
-            return this.__WITH__(subject_I, Delegate__1_MG_0.Advanced._Operations_.CreateDefault<IElementum_I>(), Qcs_inspectors_Order_Taskable_Evaluation15, _VL_Collections_.Collections.Spread._Operations_.CreateDefault<ITask_I>(), components, group, taskC, taskable_AK3EJvjj3IEQDGWCsLI8Fr1, addComponentsToSpread1, spectral_A83tx0OECmKpWtdKpEqu1c1, taggable_F9iHfcD5tJ2QDsPNCfPe1W1, flexible1_1);
+            return this.__WITH__(subject_I, _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_0.Advanced._Operations_.CreateDefault<IElementum_I>(), Qcs_inspectors_Order_Taskable_Evaluation15, _VL_Collections_.Collections.Spread._Operations_.CreateDefault<ITask_I>(), components, group, taskC, taskable_AK3EJvjj3IEQDGWCsLI8Fr1, addComponentsToSpread1, spectral_A83tx0OECmKpWtdKpEqu1c1, taggable_F9iHfcD5tJ2QDsPNCfPe1W1, flexible1_1);
         }
 
         public MenuEntry_K0vockNvRNALoNdjbQUeFp GetEvent(out Subject<IElementum_I> Event_Out)
@@ -323,7 +323,7 @@ namespace _VL_Elementa_.Elementa.Component.ContextMenu
                             // the click before any work the callback does.
                             _VL_Reactive_.Reactive.Subjects.Subject.Advanced._Operations_.OnNext(Event_L20g3yLi5bwPte02l8otL8, Input_Uf1OtvTT0izROu1fXgKqUs, out Subject<IElementum_I> subject_I);
                         }
-                        Delegate__1_MG_0.Advanced._Operations_.Invoke<IElementum_I>(action0, Elementum_C5sz7n3CEoEM6OXMubBR6M);
+                        _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_0.Advanced._Operations_.Invoke<IElementum_I>(action0, Elementum_C5sz7n3CEoEM6OXMubBR6M);
                     }
                     // Closing runs only on a counted click and only when Close_Overlays_On_Event
                     // is set; a click with the flag off still publishes and runs the callback but
@@ -400,7 +400,7 @@ namespace _VL_Elementa_.Elementa.Component.ContextMenu
         {
             // The default has no event subject, so Update on a default instance passes a null
             // subject to the publish step on click; use Create to get a working entry.
-            return this.__WITH__(null, Delegate__1_MG_0.Advanced._Operations_.CreateDefault<IElementum_I>(), false, _VL_Collections_.Collections.Spread._Operations_.CreateDefault<ITask_I>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<IComponent_I>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<object>(), Task_C<object>.CreateDefault(), Taskable_AK3EJvjj3IEQDGWCsLI8Fr.CreateDefault(), AddComponentsToSpread_RKnO8wat1dwP9Rmk6OM082.CreateDefault(), TextWithBackground_Spectral_A83tx0OECmKPWtdKpEqu1c.CreateDefault(), Taggable_F9iHfcD5tJ2QDsPNCfPe1W.CreateDefault(), Flexible_C.CreateDefault());
+            return this.__WITH__(null, _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_0.Advanced._Operations_.CreateDefault<IElementum_I>(), false, _VL_Collections_.Collections.Spread._Operations_.CreateDefault<ITask_I>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<IComponent_I>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<object>(), Task_C<object>.CreateDefault(), Taskable_AK3EJvjj3IEQDGWCsLI8Fr.CreateDefault(), AddComponentsToSpread_RKnO8wat1dwP9Rmk6OM082.CreateDefault(), TextWithBackground_Spectral_A83tx0OECmKPWtdKpEqu1c.CreateDefault(), Taggable_F9iHfcD5tJ2QDsPNCfPe1W.CreateDefault(), Flexible_C.CreateDefault());
         }
 
         /// <summary>
@@ -499,6 +499,9 @@ namespace _VL_Elementa_.Elementa.Component.ContextMenu
                 this.__GetContext__().MakeCurrent();
                 this.Dispose();
             }
+        }
+        private struct __WITNESS__
+        {
         }
     }
 }

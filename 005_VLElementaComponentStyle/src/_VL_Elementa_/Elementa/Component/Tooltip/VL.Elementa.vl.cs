@@ -216,5 +216,8 @@ namespace _VL_Elementa_.Elementa.Component.Tooltip
                 this.Dispose();
             }
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

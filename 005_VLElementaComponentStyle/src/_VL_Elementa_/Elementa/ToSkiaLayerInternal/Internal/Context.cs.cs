@@ -400,5 +400,8 @@ namespace _VL_Elementa_.Elementa.ToSkiaLayerInternal.Internal
                 Dispose();
             }
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

@@ -170,5 +170,8 @@ namespace _VL_Elementa_CSS_.Elementa.CSS.Internal
                 Dispose();
             }
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

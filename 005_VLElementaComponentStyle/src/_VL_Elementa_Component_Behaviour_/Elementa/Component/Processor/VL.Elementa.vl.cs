@@ -14,6 +14,7 @@ namespace _VL_Elementa_Component_Behaviour_.Elementa.Component.Processor
   [VL.Core.ElementAttribute(TracingId = 193217u, DocumentId = "F0hPmVCHlSOQDhubJ2Uilr")]
   public static partial class _Operations_
   {
+    private struct __WITNESS__ { }
     
     public static void RegisterBehaviourComponentProcessor(_VL_Elementa_Core_.Elementa.Core.Advanced.ElementaFactory_C Input_In, out _VL_Elementa_Core_.Elementa.Core.Advanced.ElementaFactory_C Output_Out)
     {

@@ -23,6 +23,7 @@ namespace _VL_Elementa_Component_Common_.Elementa.Query.Validation
 	[VL.Core.ElementAttribute(TracingId = 194448u, DocumentId = "BVi7VB7VelzMOyn3KqIBel")]
 	public static partial class _Operations_
 	{
+		private struct __WITNESS__ { }
 		/// <summary>
 		/// Wraps the condition as an optional validation with priority 10.
 		/// </summary>

@@ -6,7 +6,6 @@ using VL.Lib.Basics.Resources;
 using System.Reactive;
 using _VL_Elementa_Core_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Core.Advanced;
-using _VL_Elementa_Core_.Elementa.Component.Processor;
 
 namespace _VL_Elementa_Component_Drawer_.Elementa.Component.Processor
 {
@@ -23,6 +22,7 @@ namespace _VL_Elementa_Component_Drawer_.Elementa.Component.Processor
 	[VL.Core.ElementAttribute(TracingId = 217017u, DocumentId = "Mgl2jHn0ArwNCp1epCa2o0")]
 	public static partial class _Operations_
 	{
+		private struct __WITNESS__ { }
 		
 		/// <summary>
 		/// Captures the caller's context now, because the constructor delegate runs later when the

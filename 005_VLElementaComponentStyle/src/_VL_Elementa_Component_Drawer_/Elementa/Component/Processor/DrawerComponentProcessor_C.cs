@@ -19,7 +19,6 @@ using VL.Lib.Reactive.IO.FileSystem;
 using VL.Lang;
 using _VL_Elementa_Core_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Core.Advanced;
-using _VL_Elementa_Core_.Elementa.Component.Processor;
 
 namespace _VL_Elementa_Component_Drawer_.Elementa.Component.Processor
 {

@@ -12,6 +12,7 @@ namespace _VL_Elementa_Component_Guides_.Elementa.Component.Processor
 
     public class GuidesProcessorSettings_C : VL.Core.VLObject, _VL_Elementa_Core_.Elementa.Core.Advanced.IProcessorSettings_I, VL.Core.IVLObject, System.IDisposable
     {
+        private struct __WITNESS__ { }
         public GuidesProcessorSettings_C(NodeContext __context__, uint __identity__,
             bool Show_Guides = default(bool),
             VL.Skia.VaryingSKPaint Guides_Paint = default(VL.Skia.VaryingSKPaint),

@@ -7,6 +7,7 @@ namespace _VL_Elementa_Component_Guides_.Elementa.Component.Processor
     [ElementAttribute(TracingId = 260487u, DocumentId = "GXUFAAtZM4AOk2CInLEzvy")]
     public static partial class _Operations_
     {
+        private struct __WITNESS__ { }
         #region _Component GuidesComponentProcessor
         /// <summary>
         /// Adds a factory, not an instance, so each consumer gets a fresh processor built on

@@ -4,6 +4,7 @@ namespace _VL_Elementa_Component_Guides_.Elementa.Component.Processor
 	[VL.Core.ElementAttribute(TracingId = 269528u, DocumentId = "GXUFAAtZM4AOk2CInLEzvy", PersistentId = "No141l71PWULosS6iukpdF")]
 	public partial class GuidesFromRectangle_No141l71PWULosS6iukpdF : VL.Core.VLObject, System.IDisposable
 	{
+		private struct __WITNESS__ { }
 		[VL.Core.ElementAttribute(TracingId = 272971u, DocumentId = "GXUFAAtZM4AOk2CInLEzvy", PersistentId = "Hs0qqpvX3LsLAA8bU7kuXY")]
 		public static string __slot_Hs0qqpvX3LsLAA8bU7kuXY;
 

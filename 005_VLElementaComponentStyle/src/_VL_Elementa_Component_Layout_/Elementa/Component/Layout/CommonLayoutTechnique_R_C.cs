@@ -17,9 +17,7 @@ using _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced;
 using _VL_Collections_.Collections.Sequence;
 using _VL_Collections_.Collections.Spread;
 using VL.Lib.Collections;
-using _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Utils;
 using _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Rectangle.Collection.Advanced;
-using _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Normalizers.Advanced;
 namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout
 {
     /// <summary>

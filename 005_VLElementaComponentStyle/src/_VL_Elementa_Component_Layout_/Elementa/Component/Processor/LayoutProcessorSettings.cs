@@ -145,6 +145,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Processor
     [VL.Core.ElementAttribute(TracingId = 218450u, DocumentId = "RMTR8CMlYASLcOSoOqZ9td")]
     public static partial class _Operations_
     {
+        private struct __WITNESS__ { }
         public static void RegisterLayoutComponentProcessor(_VL_Elementa_Core_.Elementa.Core.Advanced.ElementaFactory_C Input_In, out _VL_Elementa_Core_.Elementa.Core.Advanced.ElementaFactory_C Output_Out)
         {
             // The context is captured now because the factory invokes the constructor later, when

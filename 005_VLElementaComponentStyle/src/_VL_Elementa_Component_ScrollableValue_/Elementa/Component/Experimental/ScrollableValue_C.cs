@@ -3,7 +3,8 @@
 namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Experimental {
     [System.Serializable]
     [global::VL.Core.ElementAttribute(TracingId=271594u, DocumentId="USt4s0m2FAKOj8XieugAiP", PersistentId="QUt0HH3DTLfLgjgmqDon0Q")]
-    public partial class ScrollableValue_C : global::VL.Core.VLObject, _VL_Elementa_Core_.Elementa.Component.IComponent_I {
+    public partial class ScrollableValue_C : global::VL.Core.VLObject, _VL_Elementa_Core_.Elementa.Component.IComponent_I, global::System.IDisposable {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Static name slots that the static constructor fills and every instance shares.
         /// </summary>

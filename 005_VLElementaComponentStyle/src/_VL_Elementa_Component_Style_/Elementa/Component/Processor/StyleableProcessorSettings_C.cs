@@ -206,6 +206,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Processor
     [VL.Core.Element(DocumentId = "P6lMUGGLKYMNL8awB8aFok", TracingId = 240902u)]
     public static partial class _Operations_
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Registers a factory under the name "StyleableComponentProcessor", not an instance, so
         /// each call of the factory builds its own processor.

@@ -6,6 +6,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Property
     [global::VL.Core.ElementAttribute(TracingId = 321146U, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "UUNrlMJtwVJPs9vZCAP63C")]
     public partial class Property_M_Enum_UUNrlMJtwVJPs9vZCAP63C : global::VL.Core.VLObject, global::System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Holds the style-property record this node updates; it is handed back out on every
         /// Update.

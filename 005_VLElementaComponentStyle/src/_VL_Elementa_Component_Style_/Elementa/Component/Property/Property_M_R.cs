@@ -114,7 +114,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Property
 				System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 				// Starts with an empty name, default objects for both values and all three flags
 				// false.
-				return __WITH__ ("", _Operations_.CreateDefault(),false,_Operations_.CreateDefault(),false,false);
+				return __WITH__ ("", _CoreLibBasics_.Primitive.Object.Advanced._Operations_.CreateDefault(),false,_CoreLibBasics_.Primitive.Object.Advanced._Operations_.CreateDefault(),false,false);
 			}
 		}
 		
@@ -162,8 +162,8 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Property
 			{
 				var Value = this.Value;
 				var Initial_Value = this.Initial_Value;
-				var Initial_Value_Out = _Operations_.CreateDefault();
-				var Value_Out = _Operations_.CreateDefault();
+				var Initial_Value_Out = _CoreLibBasics_.Primitive.Object.Advanced._Operations_.CreateDefault();
+				var Value_Out = _CoreLibBasics_.Primitive.Object.Advanced._Operations_.CreateDefault();
 				// The results are written to locals that are discarded and this is returned, so
 				// the call leaves the record unchanged.
 				_CoreLibBasics_.Primitive.TypeHelpers.Advanced._Operations_.ConstrainTypes<object>(Value, Initial_Value, Initial_Value_Out, Value_Out);
@@ -267,7 +267,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Property
 		
 		public Property_M_R __CreateDefault__()
 		{
-			return __WITH__("",_Operations_.CreateDefault(),false,_Operations_.CreateDefault(),false,false);
+			return __WITH__("",_CoreLibBasics_.Primitive.Object.Advanced._Operations_.CreateDefault(),false,_CoreLibBasics_.Primitive.Object.Advanced._Operations_.CreateDefault(),false,false);
 		}
 		
 		#pragma warning restore 1591

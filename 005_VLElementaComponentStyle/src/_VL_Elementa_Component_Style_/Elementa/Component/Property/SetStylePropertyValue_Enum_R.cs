@@ -129,7 +129,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Property
 				bool Success;
 				// The typed value is cast to object; when the cast reports failure, Result carries
 				// the fallback given as the second argument and Success is not checked.
-				_Operations_.CastAs_Generic<T,object>(Value_In, _Operations_.CreateDefault(), out Result, out Success);
+				_CoreLibBasics_.Primitive.Object.Advanced._Operations_.CastAs_Generic<T,object>(Value_In, _CoreLibBasics_.Primitive.Object.Advanced._Operations_.CreateDefault(), out Result, out Success);
 				// Only Value changes; the name and flags of the incoming record are kept, and
 				// Property_Name of this editor is not applied.
 				Output_Out1 = Input_In.SetValue(Result);

@@ -12,6 +12,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Property
 	[Element("P6lMUGGLKYMNL8awB8aFok","AaTUmMkfrIvKXoDU2b1y6K",TracingId=320566U)]
 	public partial class SetStyleProperty_Enum_R: VL.Core.VLObject, IPropertyEditor_I, VL.Core.IVLObject, System.IDisposable
 	{
+		private struct __WITNESS__ { }
 		#pragma warning restore 1591
 		
 		/// <summary>

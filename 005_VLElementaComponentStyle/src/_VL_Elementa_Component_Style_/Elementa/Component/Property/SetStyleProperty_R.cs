@@ -26,6 +26,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Property
     [VL.Core.Element(TracingId = 318186, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "Asxmhcx4sKZM3II1oJcClL")]
     public partial class SetStyleProperty_R : VL.Core.VLObject, global::_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I, VL.Core.IVLObject, System.IDisposable
     {
+        private struct __WITNESS__ { }
         [VL.Core.Element(TracingId = 318207, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "OIZI6Sx6PvkPKnZvZVZx1a", Name = "Property Name")]
         public string Property_Name;
         

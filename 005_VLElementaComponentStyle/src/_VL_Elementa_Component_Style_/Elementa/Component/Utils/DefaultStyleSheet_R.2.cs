@@ -1,17 +1,11 @@
 using System;
 using VL.Core;
 using _VL_Elementa_Component_Style_.Elementa.Component.Style;
-using _VL_Elementa_Component_Style_.Elementa.Component.Style.RuleSet;
-using _VL_Elementa_Component_Style_.Elementa.Component.Style.PropertySelector;
 using _VL_Elementa_Component_Style_.Elementa.Component.Property;
 using VL.Lib.Collections;
-using _VL_Elementa_Component_Style_.Elementa.Skia;
-using _VL_Elementa_Component_Style_.Elementa.Layout;
 using VL.Skia;
-using _VL_Elementa_Component_Style_.Elementa.Component.Util;
 using VL.Lib.Reactive;
 using SkiaSharp;
-using _VL_Elementa_Component_Style_.Elementa.Component.Animation;
 
 #pragma warning disable 219, 162
 

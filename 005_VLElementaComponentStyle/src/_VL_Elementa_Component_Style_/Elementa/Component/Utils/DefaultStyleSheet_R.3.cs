@@ -2,6 +2,10 @@ using System;
 using System.ComponentModel;
 using VL.Lib.Collections;
 using VL.Core;
+using StyleRule_R = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_ABklNaEqNnrP3nDokg6gkL;
+using ForegroundPropertySetters_R = _VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT;
+using TextPropertySetters_R = _VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF;
+using BackgroundPropertySetters_R = _VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb;
 
 namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
 {
@@ -100,9 +104,9 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
             
             // FolderStyleRules and PanelStyleRules are nested nodes of this sheet that supply
             // whole groups of rules, not single setters.
-            var FolderStyleRules_0 = _VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleSheet.FolderStyleRules_R.Create(Node_Context.CreateSubContext(Path_0, "GXTgWT5vXXgPbey5nWL3en", 293374U, typeof(__WITNESS__)));
+            var FolderStyleRules_0 = _VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleSheet.FolderStyleRules_DHFkhxep6sCQbrW9vSQ1ph.Create(Node_Context.CreateSubContext(Path_0, "GXTgWT5vXXgPbey5nWL3en", 293374U, typeof(__WITNESS__)));
             
-            var PanelStyleRules_0 = _VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleSheet.PanelStyleRules_R.Create(Node_Context.CreateSubContext(Path_0, "KJjrgzcLu53P5c31LovTk3", 296758U, typeof(__WITNESS__)));
+            var PanelStyleRules_0 = _VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleSheet.PanelStyleRules_Pnr1wW4K4OQNgLSkmmWWMr.Create(Node_Context.CreateSubContext(Path_0, "KJjrgzcLu53P5c31LovTk3", 296758U, typeof(__WITNESS__)));
             
             var StyleRule_7 = StyleRule_R.Create(Node_Context.CreateSubContext(Path_0, "SxsQUmkvZ9UMO5xFZaUn8c", 296972U, typeof(__WITNESS__)));
             
@@ -179,7 +183,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
             var SetStylePropertyValue_Enum_44 = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>.Create<__WITNESS__>(Node_Context.CreateSubContext(Path_0, "VlzAtXuJiT0QNWgmxJ7uOW", 302813U, typeof(__WITNESS__)));
             
             // ImageStyleRule is a nested node of this sheet that supplies the image rule.
-            var ImageStyleRule_0 = _VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleSheet.ImageStyleRule_R.Create(Node_Context.CreateSubContext(Path_0, "CLzBmquXpLVLh6jUZmZmxq", 303397U, typeof(__WITNESS__)));
+            var ImageStyleRule_0 = _VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleSheet.ImageStyleRule_SeyFKzVjKiSOAcMEsLW4sq.Create(Node_Context.CreateSubContext(Path_0, "CLzBmquXpLVLh6jUZmZmxq", 303397U, typeof(__WITNESS__)));
             
             // The last rule has a single Color4 setter and is passed last to __WITH__.
             var StyleRule_15 = StyleRule_R.Create(Node_Context.CreateSubContext(Path_0, "PmsPXA4D4TsLNVD3huwMGo", 303435U, typeof(__WITNESS__)));

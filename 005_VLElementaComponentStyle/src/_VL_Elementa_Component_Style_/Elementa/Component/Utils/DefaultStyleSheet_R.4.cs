@@ -7,6 +7,7 @@ using VL.Lib.Text;
 using VL.Skia;
 using VL.Core;
 using VL.Core.CompilerServices;
+using _VL_Elementa_Component_Style_.Elementa.Component.Property;
 using IElementum_I = _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I;
 using Validation_R = _VL_Elementa_Query_.Elementa.Query.Validation.Validation_R;
 using ValidationOps = _VL_Elementa_Query_.Elementa.Query.Validation._Operations_;

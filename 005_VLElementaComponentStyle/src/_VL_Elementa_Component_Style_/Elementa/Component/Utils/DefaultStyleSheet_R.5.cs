@@ -14,7 +14,10 @@ using VL.Skia;
 using SkiaSharp;
 using VL.Lib.Basics.Cameras;
 using Elementa;
-using VL.Elementa.Component.Style.Elementa.Utils;
+using StyleRule_ = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_ABklNaEqNnrP3nDokg6gkL;
+using ForegroundPropertySetters_ = _VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT;
+using TextPropertySetters_ = _VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF;
+using BackgroundPropertySetters_ = _VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb;
 using System.Runtime.CompilerServices;
 using _VL_Collections_.Collections.Spread;
 using _VL_Elementa_Component_Style_.Elementa.Component.Property;
@@ -124,8 +127,8 @@ using _VL_Elementa_Component_Style_.Elementa.Component.Property;
 									SetStylePropertyValue_Enum_R<VL.Skia.VerticalTextAlignment>.CreateDefault<DefaultStyleSheet_R.__WITNESS__>(),
 									SetStylePropertyValue_Enum_R<SKTypefaceStyle>.CreateDefault<DefaultStyleSheet_R.__WITNESS__>(),
 									SetStylePropertyValue_Enum_R<VL.Lib.Collections.Spread<float>>.CreateDefault<DefaultStyleSheet_R.__WITNESS__>(),
-									DefaultStyleSheet.FolderStyleRules_.CreateDefault(),
-									DefaultStyleSheet.PanelStyleRules_.CreateDefault(),
+									DefaultStyleSheet.FolderStyleRules_DHFkhxep6sCQbrW9vSQ1ph.CreateDefault(),
+									DefaultStyleSheet.PanelStyleRules_Pnr1wW4K4OQNgLSkmmWWMr.CreateDefault(),
 									_CoreLibBasics_.Primitive.Manager_CacheRegion.Internal._Operations_.CreateDefault<System.ValueTuple<VL.Lib.Collections.Spread<StyleRule_Spectral_R>,VL.Lib.Collections.Spread<StyleRule_Spectral_R>,VL.Lib.Collections.Spread<StyleRule_Spectral_R>,VL.Lib.Collections.Spread<StyleRule_Spectral_R>,VL.Lib.Collections.Spread<StyleRule_Spectral_R>>,System.ValueTuple<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>,DefaultStyleSheet_R.__WITNESS__>(),
 									StyleRule_.CreateDefault(),
 									SetStylePropertyValue_Enum_R<string>.CreateDefault<DefaultStyleSheet_R.__WITNESS__>(),
@@ -163,7 +166,7 @@ using _VL_Elementa_Component_Style_.Elementa.Component.Property;
 									SetStylePropertyValue_Enum_R<VL.Skia.VerticalTextAlignment>.CreateDefault<DefaultStyleSheet_R.__WITNESS__>(),
 									SetStylePropertyValue_Enum_R<string>.CreateDefault<DefaultStyleSheet_R.__WITNESS__>(),
 									SetStylePropertyValue_Enum_R<bool>.CreateDefault<DefaultStyleSheet_R.__WITNESS__>(),
-									DefaultStyleSheet.ImageStyleRule_.CreateDefault(),
+									DefaultStyleSheet.ImageStyleRule_SeyFKzVjKiSOAcMEsLW4sq.CreateDefault(),
 									StyleRule_.CreateDefault(),
 									SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>.CreateDefault<DefaultStyleSheet_R.__WITNESS__>());
 							}

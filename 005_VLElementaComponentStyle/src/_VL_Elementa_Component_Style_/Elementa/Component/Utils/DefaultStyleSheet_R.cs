@@ -20,7 +20,6 @@ using _VL_Elementa_Component_Style_.Elementa.Component.Property;
 using Stride.Core.Mathematics;
 using SkiaSharp;
 using VL.Skia;
-using _VL_Elementa_Component_Style_.Elementa.Component.Utils.Transition;
 namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
 {
     [System.SerializableAttribute()]

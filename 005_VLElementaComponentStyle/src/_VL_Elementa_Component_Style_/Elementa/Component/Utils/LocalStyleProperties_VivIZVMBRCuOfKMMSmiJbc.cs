@@ -12,6 +12,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
     [VL.Core.ElementAttribute(TracingId = 282046u, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "VivIZVMBRCuOfKMMSmiJbc")]
     public partial class LocalStyleProperties_VivIZVMBRCuOfKMMSmiJbc : VLObject, System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Registry key under which the shared style properties are stored; set once by the static
         /// constructor and read on every create.

@@ -7,6 +7,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
     [global::VL.Core.ElementAttribute(TracingId = 279545u, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "DrbpJHBfV50MUoDCltSGIM")]
     public partial class StylePropertiesFactory_R : global::VL.Core.VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         private static StylePropertiesFactory_R __DEFAULT__;
 
         [global::VL.Core.ElementAttribute(TracingId = 279623u, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "Q8MWB2ZmdtKQJIlJGdg8a6")]

@@ -264,7 +264,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
             // The builder starts from the spread made in the previous update with room for nine
             // editors. When the same editors come back, the committed spread can stay the previous
             // one instead of a newly allocated one.
-            SpreadBuilder<IPropertyEditor_I> builder = GetBuilder<IPropertyEditor_I>(this.__pin_group_Property_Setter_QX6ynEWG3hALL1zEO5ELGw, 9);
+            var builder = CollectionBuilders.GetBuilder<IPropertyEditor_I>(this.__pin_group_Property_Setter_QX6ynEWG3hALL1zEO5ELGw, 9);
             // The order of these nine Add calls fixes the order of the editors in the spread that
             // goes to the style rule. Reordering them changes that spread even when no value has
             // changed.

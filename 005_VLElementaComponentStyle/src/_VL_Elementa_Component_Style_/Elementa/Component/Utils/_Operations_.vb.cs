@@ -5,6 +5,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
 	[global::VL.Core.ElementAttribute(TracingId = 240902u, DocumentId = "P6lMUGGLKYMNL8awB8aFok")]
 	public static partial class _Operations_
 	{
+		private struct __WITNESS__ { }
 		/// <summary>
 		/// Resolves every style key once, before first use of the class, by its enum member name.
 		/// Each string must match a member of StyleProperties exactly, or deserialization fails and
@@ -346,9 +347,9 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
 		/// sub-context. Callers that need one shared sheet should cache the result rather than call
 		/// this repeatedly.
 		/// </summary>
-		public static void CreateDefaultStyleSheet(out global::_VL_Elementa_Component_Style_.Elementa.Component.Style.StyleSheet_R Output_Out)
+		public static void CreateDefaultStyleSheet(out global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_R Output_Out)
 		{
-			global::_VL_Elementa_Component_Style_.Elementa.Component.Style.StyleSheet_R styleSheet;
+			global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_R styleSheet;
 			// The sub-context ids tie this instance to its place in the VL document. They must
 			// stay consistent with the ElementAttribute DocumentId above.
 			global::_VL_Elementa_Component_Style_.Elementa.Component.Style.Presets.Wireframe.Default_C.Create(VL.Core.NodeContext.Current.CreateSubContext("P6lMUGGLKYMNL8awB8aFok", "TVOL81nk4RfMQEOCospnOJ", 308650u, typeof(_Operations_.__WITNESS__))).Update(out styleSheet);

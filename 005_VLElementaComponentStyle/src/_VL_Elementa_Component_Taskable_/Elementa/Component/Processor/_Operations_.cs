@@ -9,6 +9,7 @@ namespace _VL_Elementa_Component_Taskable_.Elementa.Component.Processor
 	[VL.Core.ElementAttribute(TracingId = 259336u, DocumentId = "VvZhqfSzNevP8edZKzFDRF")]
 	public static partial class _Operations_
 	{
+		private struct __WITNESS__ { }
 		public static void RegisterTaskableComponentProcessor(_VL_Elementa_Core_.Elementa.Core.Advanced.ElementaFactory_C Input_In, out _VL_Elementa_Core_.Elementa.Core.Advanced.ElementaFactory_C Output_Out)
 		{
 			var componentName_In = "TaskableComponentProcessor";

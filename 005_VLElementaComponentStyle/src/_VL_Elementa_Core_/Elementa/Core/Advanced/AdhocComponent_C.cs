@@ -17,7 +17,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Advanced
     [VL.Core.Element(TracingId = 226737u, DocumentId = "TUt8c8ITGwgMcdDB3xWdFa", PersistentId = "LXNj6gu2lKVM971ERCg0jS")]
     
     public class AdhocComponent_C<T, TState>
-    : global::VL.Core.VLObject, global::_VL_Elementa_Core_.Elementa.Component.IComponent_I
+    : global::VL.Core.VLObject, global::_VL_Elementa_Core_.Elementa.Component.IComponent_I, global::System.IDisposable
     where T : global::VL.Skia.ILayer
     where TState : class
     {

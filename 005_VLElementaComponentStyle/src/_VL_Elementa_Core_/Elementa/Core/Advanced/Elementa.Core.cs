@@ -13,7 +13,6 @@ using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 
 using VL.Lib.Mathematics;
-using VL.Xml;
 
 namespace _VL_Elementa_Core_.Elementa.Core.Advanced
 {

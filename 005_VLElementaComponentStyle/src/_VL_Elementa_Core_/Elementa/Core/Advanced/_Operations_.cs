@@ -10,6 +10,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Advanced
     [VL.Core.ElementAttribute(TracingId = 197112u, DocumentId = "TUt8c8ITGwgMcdDB3xWdFa")]
     public static class _Operations_
     {
+        private struct __WITNESS__ { }
         [VL.Core.ElementAttribute(TracingId = 235219u, DocumentId = "TUt8c8ITGwgMcdDB3xWdFa", PersistentId = "SbsbjpF3ts2MM6wW9855Va")]
         [Serializable]
         public class If_1_1 : VL.Core.VLObject, IDisposable
@@ -30,7 +31,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Advanced
                 return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<IState_I>(values, "__slot_UmpqlRtQR0APz9Jn5ni2z4", ref this.__slot_UmpqlRtQR0APz9Jn5ni2z4));
             }
             
-            internal _Operations_.If_1_1 __WITH__(_VL_Elementa_Core_.Elementa.Core.IState_I __slot_UmpqlRtQR0APz9Jn5ni2z4)
+            internal _Operations_.If_1_1 __WITH__(_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I __slot_UmpqlRtQR0APz9Jn5ni2z4)
             {
                 // In an immutable context the object is never changed in place. The same slot
                 // reference returns this, and a different one returns a copy with the same context
@@ -135,7 +136,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Advanced
             VL.Core.NodeContext __nodeContext___0 = VL.Core.NodeContext.Current;
             // The closure captures the caller's context and makes it current, so the factory and
             // its sub-context are created under that context whenever SingleInstance invokes it.
-            System.Func<_VL_Elementa_Core_.Elementa.Core.ElementaFactory_C> __invocationClosure___0 = ()=>
+            System.Func<_VL_Elementa_Core_.Elementa.Core.Advanced.ElementaFactory_C> __invocationClosure___0 = ()=>
             {
                 using(VL.Core.NodeContext.CurrentSubscription __currentSubscription___0 = __nodeContext___0.MakeCurrent())
                 {
@@ -146,7 +147,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Advanced
             ElementaFactory_C local_parameter_2;
             // Force_New_Instance_In is passed straight to SingleInstance, together with the
             // default stop behaviour.
-            _VL_CoreLib_Experimental_.Primitive.Experimental._Operations_.SingleInstance<_VL_Elementa_Core_.Elementa.Core.ElementaFactory_C>(Force_New_Instance_In, __invocationClosure___0, local_parameter_1, out local_parameter_2);
+            _VL_CoreLib_Experimental_.Primitive.Experimental._Operations_.SingleInstance<_VL_Elementa_Core_.Elementa.Core.Advanced.ElementaFactory_C>(Force_New_Instance_In, __invocationClosure___0, local_parameter_1, out local_parameter_2);
             
             Singleton_Out = local_parameter_2;
         }

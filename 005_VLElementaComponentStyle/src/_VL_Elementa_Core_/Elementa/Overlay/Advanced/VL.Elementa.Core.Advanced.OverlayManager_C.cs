@@ -15,6 +15,7 @@ namespace _VL_Elementa_Core_.Elementa.Overlay.Advanced
     [VL.Core.Element(TracingId = 241733, DocumentId = "TUt8c8ITGwgMcdDB3xWdFa", PersistentId = "NDud9fab9sHMLiN0rVn5Ia")]
     public partial class OverlayManager_C : VL.Core.VLObject, _VL_Elementa_Core_.Elementa.Overlay.Advanced.IOverlayProvider_I, System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// The static slots below hold note text and a flag only. Nothing in this class reads them
         /// after the static constructor sets them.

@@ -271,7 +271,7 @@ namespace _VL_Elementa_Layout_Grid_.Elementa.Layout.GridManager
         public static void NormalizeDimensionSpread([VL.Core.CompilerServices.SerializedDefaultValue("1", false)] VL.Lib.Collections.Spread<float> Input_In, int Count_In, [VL.Core.CompilerServices.SerializedDefaultValue("1", false)] float Target_Size_In, [VL.Core.CompilerServices.SerializedDefaultValue("0", false)] float Margin_In, out VL.Lib.Collections.Spread<float> Output_Out)
         {
             // SpreadBuilder
-            var __3__ = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(default, 0x10);
+            var __3__ = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(default(VL.Lib.Collections.Spread<float>), 0x10);
             
             VL.Lib.Collections.Spread<float> __2__;
             try
@@ -312,7 +312,7 @@ namespace _VL_Elementa_Layout_Grid_.Elementa.Layout.GridManager
                 out var __18__);
             
             // CreateBuilder
-            var __19__ = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(default, 0x10);
+            var __19__ = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(default(VL.Lib.Collections.Spread<float>), 0x10);
             
             VL.Lib.Collections.Spread<float> __22__;
             try
@@ -358,7 +358,7 @@ namespace _VL_Elementa_Layout_Grid_.Elementa.Layout.GridManager
             {
                 // CreateDefault_Generic
                 _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(
-                    out var __1__);
+                    out float __1__);
                 
                 Output_Out = __1__;
             }

@@ -24,8 +24,8 @@ namespace _VL_Elementa_Query_.Elementa.Query.Elementum
             // ObjectHelpers.Eq.
             global::_VL_Elementa_Query_.Elementa.Query.Condition._Operations_.ExceptItem<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>, global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I, global::_VL_Elementa_Query_.Elementa.Query.Elementum._Operations_.__WITNESS__>(
                 Input_In: lv_State_V2_72,
-                RemovedItem_In: Input_In,
-                IEnumerable_Out: out lv_State_V3_73);
+                Item_In: Input_In,
+                Output_Out: out lv_State_V3_73);
             Siblings_Out = lv_State_V3_73;
         }
         
@@ -70,7 +70,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Elementum
                         {
                             bool lv_State_V1_126;
                             bool lv_State_V2_127;
-                            _VL_Elementa_Core_.Elementa.Core.IElementum.Advanced._Operations_.IsNotDefault(Input: Input_1_In_123, Result: out lv_State_V1_126, IsDefault: out lv_State_V2_127);
+                            _VL_Elementa_Core_.Elementa.Core.IElementum.Advanced._Operations_.IsNotDefault(Input_In: Input_1_In_123, Result_Out: out lv_State_V1_126, Is_Default_Out: out lv_State_V2_127);
                             return lv_State_V1_126;
                         }
                     }, out lv_State_V4_120);
@@ -107,7 +107,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Elementum
             
             bool lv_State_V2_63;
             bool lv_State_V3_64;
-            _VL_Elementa_Core_.Elementa.Core.IElementum.Advanced._Operations_.IsNotDefault(Input: lv_State_V1_62, Result: out lv_State_V2_63, IsDefault: out lv_State_V3_64);
+            _VL_Elementa_Core_.Elementa.Core.IElementum.Advanced._Operations_.IsNotDefault(Input_In: lv_State_V1_62, Result_Out: out lv_State_V2_63, Is_Default_Out: out lv_State_V3_64);
             
             // Created only inside the branch that needs it. Its field supplies the default value
             // that the spread builder is given.
@@ -122,7 +122,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Elementum
                 global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> lv_State_V1_71;
                 lv_State_V1_62.GetChildren(Children_Out: out lv_State_V1_71);
                 global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> lv_State_V2_72;
-                _VL_Elementa_Query_.Elementa.Query.Condition._Operations_.ExceptItem<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>, _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I, _Operations_.__WITNESS__>(Input_In: lv_State_V1_71, RemovedItem_In: Input_In, IEnumerable_Out: out lv_State_V2_72);
+                _VL_Elementa_Query_.Elementa.Query.Condition._Operations_.ExceptItem<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>, _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I, _Operations_.__WITNESS__>(Input_In: lv_State_V1_71, Item_In: Input_In, Output_Out: out lv_State_V2_72);
                 // Initial capacity 16 is only a starting size. The builder grows when more
                 // siblings pass the selector.
                 VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> localrefBuilder___3_4 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>(localRefallback___3_0.__splicer_N4d9R9Cu9GUNkYuXR6ktdy, 16);
@@ -137,7 +137,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Elementum
                         bool lv_State_V8_82;
                         // The selector is called exactly once per sibling. Any side effects it has
                         // therefore happen once for each sibling.
-                        _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1.Advanced._Operations_.Invoke<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I, bool>(Input: Sibling_Selector_Func_In, Arg: lv_State_V7_83, Ret: out lv_State_V8_82);
+                        _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1.Advanced._Operations_.Invoke<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I, bool>(Input_In: Sibling_Selector_Func_In, Arg_In: lv_State_V7_83, Result_Out: out lv_State_V8_82);
                         if (lv_State_V8_82)
                         {
                             localrefBuilder___3_4.Add(lv_State_V7_83);
@@ -175,7 +175,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Elementum
             global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> lv_State_V1_161;
             Input_In.GetChildren(Children_Out: out lv_State_V1_161);
             
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> lv_State_V2_213 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>(defaultValue: default(VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>), initialCapacity: 16);
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> lv_State_V2_213 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>(default(VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>), 16);
             
             global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> lv_State_V6_211;
             try
@@ -191,7 +191,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Elementum
                     bool lv_State_V10_215;
                     // Called once per child. A selector that throws stops the loop, and the
                     // exception leaves the method after the commit in finally.
-                    _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1.Advanced._Operations_.Invoke<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I, bool>(Input: Child_Selector_Func_In, Arg: lv_State_V9_234, Ret: out lv_State_V10_215);
+                    _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1.Advanced._Operations_.Invoke<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I, bool>(Input_In: Child_Selector_Func_In, Arg_In: lv_State_V9_234, Result_Out: out lv_State_V10_215);
                     
                     if (lv_State_V10_215)
                     {
@@ -226,7 +226,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Elementum
             // read only at this moment.
             GetDescendents(Input_In: Input_In, Output_Out: out lv_State_V1_393);
             
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> lv_State_V2_320 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>(defaultValue: default(VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>), initialCapacity: 16);
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> lv_State_V2_320 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>(default(VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>), 16);
             
             try
             {
@@ -235,7 +235,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Elementum
                 foreach (_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I lv_State_V10_326 in lv_State_V1_393)
                 {
                     bool lv_State_V11_369;
-                    _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1.Advanced._Operations_.Invoke<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I, bool>(Input: Descendant_Selector_Func_In, Arg: lv_State_V10_326, Ret: out lv_State_V11_369);
+                    _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1.Advanced._Operations_.Invoke<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I, bool>(Input_In: Descendant_Selector_Func_In, Arg_In: lv_State_V10_326, Result_Out: out lv_State_V11_369);
                     
                     if (lv_State_V11_369)
                     {
@@ -272,11 +272,11 @@ namespace _VL_Elementa_Query_.Elementa.Query.Elementum
             
             global::_VL_Elementa_Core_.Elementa.Core.Device.Advanced.MouseState_C lv_State_V2_408;
             lv_State_V1_407.GetMouseState(
-                State_Out: out lv_State_V2_408);
+                Mouse_State_Out: out lv_State_V2_408);
             
             global::_VL_Elementa_Core_.Elementa.Core.Device.Advanced.KeyboardState_C lv_State_V3_409;
             lv_State_V1_407.GetKeyboardState(
-                State_Out: out lv_State_V3_409);
+                Keyboard_State_Out: out lv_State_V3_409);
             
             Mouse_State_Out = lv_State_V2_408;
             Keyboard_State_Out = lv_State_V3_409;
@@ -292,7 +292,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Elementum
         {
             global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I lv_State_V1_994 = Input_In;
             
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> lv_State_V2_1070 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>(defaultValue: default(VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>), initialCapacity: 16);
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> lv_State_V2_1070 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>(default(VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>), 16);
             
             global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> lv_State_V4_1068;
             try
@@ -319,7 +319,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Elementum
         {
             global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I lv_State_V1_1248 = Input_In;
             
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> lv_State_V2_1318 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>(defaultValue: default(VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>), initialCapacity: 16);
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> lv_State_V2_1318 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>(default(VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>), 16);
             
             global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> lv_State_V4_1316;
             try
@@ -360,12 +360,12 @@ namespace _VL_Elementa_Query_.Elementa.Query.Elementum
             int lv_State_V5_1841;
             bool lv_State_V6_1842;
             _VL_Collections_.Collections._Operations_.Search<global::VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>, _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I, _Operations_.__WITNESS__>(
-                IEnumerable_In: lv_State_V2_1835,
-                DefaultValue_In: lv_State_V3_1838,
-                Value_In: Input_In,
-                Item_Out: out lv_State_V4_1840,
+                Input_In: lv_State_V2_1835,
+                Default_Value_In: lv_State_V3_1838,
+                Item_In: Input_In,
+                Result_Out: out lv_State_V4_1840,
                 Index_Out: out lv_State_V5_1841,
-                IsDefault_Out: out lv_State_V6_1842);
+                Success_Out: out lv_State_V6_1842);
             
             Index_Out = lv_State_V5_1841;
         }
@@ -391,7 +391,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Elementum
             /// </summary>
             protected override VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values)
             {
-                return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>>(values, nameof(__splicer_N4d9R9Cu9GUNkYuXR6ktdy), this.__splicer_N4d9R9Cu9GUNkYuXR6ktdy));
+                return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>>(values, nameof(__splicer_N4d9R9Cu9GUNkYuXR6ktdy), ref this.__splicer_N4d9R9Cu9GUNkYuXR6ktdy));
             }
             /// <summary>
             /// In an immutable context, a change produces a new instance with the same context and

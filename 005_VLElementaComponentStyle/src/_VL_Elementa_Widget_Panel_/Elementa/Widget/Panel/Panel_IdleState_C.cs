@@ -273,7 +273,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel
                     // builder's starting point. The result is written back into that state
                     // afterwards, so the same three masks are rebuilt each call without allocating
                     // a new spread when nothing changed.
-                    SpreadBuilder<Stride.Core.Mathematics.Vector2> axisBuilder = GetBuilder<Stride.Core.Mathematics.Vector2>(__if_THsfSqnmF6gP3qfy8aUY9l.__pin_group_Input_Ly16iP6WcqbMH5ijwuy19j, 3);
+                    VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<Stride.Core.Mathematics.Vector2> axisBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Vector2>(__if_THsfSqnmF6gP3qfy8aUY9l.__pin_group_Input_Ly16iP6WcqbMH5ijwuy19j, 3);
                     axisBuilder.Add(bothAxes);
                     axisBuilder.Add(horizontalAxis);
                     axisBuilder.Add(verticalAxis);

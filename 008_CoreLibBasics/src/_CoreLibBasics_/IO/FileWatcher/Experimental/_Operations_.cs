@@ -54,7 +54,7 @@ namespace _CoreLibBasics_.IO.FileWatcher.Experimental
             (
             Watcher Input_In,
             out Watcher Output_Out,
-            out global::System.IObservable<Path> Created_Out
+            out global::System.IObservable<global::VL.Lib.IO.Path> Created_Out
             )
         {
 
@@ -71,7 +71,7 @@ namespace _CoreLibBasics_.IO.FileWatcher.Experimental
             (
             Watcher Input_In,
             out Watcher Output_Out,
-            out global::System.IObservable<Path> Deleted_Out
+            out global::System.IObservable<global::VL.Lib.IO.Path> Deleted_Out
             )
         {
 
@@ -107,7 +107,7 @@ namespace _CoreLibBasics_.IO.FileWatcher.Experimental
         public static void NewPath_H
             (
             global::System.IO.RenamedEventArgs Input_In,
-            out Path Result_Out
+            out global::VL.Lib.IO.Path Result_Out
             )
         {
 
@@ -124,7 +124,7 @@ namespace _CoreLibBasics_.IO.FileWatcher.Experimental
         public static void OldPath_H
             (
             global::System.IO.RenamedEventArgs Input_In,
-            out Path Result_Out
+            out global::VL.Lib.IO.Path Result_Out
             )
         {
 
@@ -139,7 +139,7 @@ namespace _CoreLibBasics_.IO.FileWatcher.Experimental
             (
             Watcher Input_In,
             out Watcher Output_Out,
-            out global::System.IObservable<Path> Changed_Out
+            out global::System.IObservable<global::VL.Lib.IO.Path> Changed_Out
             )
         {
 

@@ -82,6 +82,20 @@ namespace _CoreLibBasics_.Math.Generic.Advanced
         }
 
         /// <summary>
+        /// The difference of two values on a cycle of length one, taken the shorter way round: in -0.5..0.5.
+        /// </summary>
+        public static void SubtractCyclic<T, TWitness>(T Input_In, T Input_2_In, out T Output_Out) where TWitness : struct, IAdaptiveOne<T>, IAdaptiveOperatorPlus<T>, IAdaptiveOperatorMinus<T>, IAdaptiveOperatorMulitply_Scale<T>, IAdaptiveFracSawtooth<T>
+        {
+            TWitness wit = default;
+            wit.One(out var one);
+            wit.OperatorMulitply_Scale(one, 0.5f, out var half);
+            wit.OperatorMinus(Input_In, Input_2_In, out var difference);
+            wit.OperatorPlus(difference, half, out var shifted);
+            wit.FracSawtooth(shifted, out var _, out var wrapped);
+            wit.OperatorMinus(wrapped, half, out Output_Out);
+        }
+
+        /// <summary>
         /// Lerps on a cycle of length one (such as a hue) along the shorter way round, and wraps the result into 0..1:
         /// from 0.9 to 0.1 at half way gives 0.
         /// </summary>

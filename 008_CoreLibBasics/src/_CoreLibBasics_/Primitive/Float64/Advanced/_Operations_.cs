@@ -110,28 +110,28 @@ namespace _CoreLibBasics_.Primitive.Float64.Advanced
         public static void Acos(double Input_In, out double Output_Out)
         {
             double _;
-            _ = Math.Acos(Input_In);
+            _ = global::System.Math.Acos(Input_In);
             Output_Out = _;
         }
 
         public static void Asin(double Input_In, out double Output_Out)
         {
             double _;
-            _ = Math.Asin(Input_In);
+            _ = global::System.Math.Asin(Input_In);
             Output_Out = _;
         }
 
         public static void Atan(double Input_In, out double Output_Out)
         {
             double _;
-            _ = Math.Atan(Input_In);
+            _ = global::System.Math.Atan(Input_In);
             Output_Out = _;
         }
 
         public static void Atan2(double Y_In, double X_In, out double Output_Out)
         {
             double _;
-            _ = Math.Atan2(Y_In, X_In);
+            _ = global::System.Math.Atan2(Y_In, X_In);
             Output_Out = _;
         }
 
@@ -159,7 +159,7 @@ namespace _CoreLibBasics_.Primitive.Float64.Advanced
         public static void Cos(double Input_In, out double Output_Out)
         {
             double _;
-            _ = Math.Cos(Input_In);
+            _ = global::System.Math.Cos(Input_In);
             Output_Out = _;
         }
 
@@ -180,7 +180,7 @@ namespace _CoreLibBasics_.Primitive.Float64.Advanced
         public static void Exp(double Input_In, out double Output_Out)
         {
             double _;
-            _ = Math.Exp(Input_In);
+            _ = global::System.Math.Exp(Input_In);
             Output_Out = _;
         }
 
@@ -256,14 +256,14 @@ namespace _CoreLibBasics_.Primitive.Float64.Advanced
         public static void Ln(double Input_In, out double Output_Out)
         {
             double _;
-            _ = Math.Log(Input_In);
+            _ = global::System.Math.Log(Input_In);
             Output_Out = _;
         }
 
         public static void Log(double Input_In, double New_Base_In, out double Output_Out)
         {
             double _;
-            _ = Math.Log(Input_In, New_Base_In);
+            _ = global::System.Math.Log(Input_In, New_Base_In);
             Output_Out = _;
         }
 
@@ -319,7 +319,7 @@ namespace _CoreLibBasics_.Primitive.Float64.Advanced
         public static void PI(out double Result_Out)
         {
             double _;
-            _ = Math.PI;
+            _ = global::System.Math.PI;
             Result_Out = _;
         }
 
@@ -334,7 +334,7 @@ namespace _CoreLibBasics_.Primitive.Float64.Advanced
         public static void Pow(double Input_In, double Exponent_In, out double Output_Out)
         {
             double _;
-            _ = Math.Pow(Input_In, Exponent_In);
+            _ = global::System.Math.Pow(Input_In, Exponent_In);
             Output_Out = _;
         }
 
@@ -369,7 +369,7 @@ namespace _CoreLibBasics_.Primitive.Float64.Advanced
         public static void Sign(double Input_In, out int Result_Out)
         {
             int _;
-            _ = Math.Sign(Input_In);
+            _ = global::System.Math.Sign(Input_In);
             Result_Out = _;
         }
 
@@ -390,21 +390,21 @@ namespace _CoreLibBasics_.Primitive.Float64.Advanced
         public static void Sin(double Input_In, out double Output_Out)
         {
             double _;
-            _ = Math.Sin(Input_In);
+            _ = global::System.Math.Sin(Input_In);
             Output_Out = _;
         }
 
         public static void Sqrt(double Input_In, out double Output_Out)
         {
             double _;
-            _ = Math.Sqrt(Input_In);
+            _ = global::System.Math.Sqrt(Input_In);
             Output_Out = _;
         }
 
         public static void Tan(double Input_In, out double Output_Out)
         {
             double _;
-            _ = Math.Tan(Input_In);
+            _ = global::System.Math.Tan(Input_In);
             Output_Out = _;
         }
 
@@ -511,7 +511,7 @@ namespace _CoreLibBasics_.Primitive.Float64.Advanced
         public static void TwoPI(out double Result_Out)
         {
             double _;
-            _ = (Math.PI * 2);
+            _ = (global::System.Math.PI * 2);
             Result_Out = _;
         }
 
@@ -533,7 +533,7 @@ namespace _CoreLibBasics_.Primitive.Float64.Advanced
         public static void Round_Digits(double Input_In, int Digits_In, out double Output_Out)
         {
             double _;
-            _ = Math.Round(Input_In, Digits_In);
+            _ = global::System.Math.Round(Input_In, Digits_In);
             Output_Out = _;
         }
 

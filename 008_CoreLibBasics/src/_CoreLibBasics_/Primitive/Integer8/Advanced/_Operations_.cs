@@ -231,7 +231,7 @@ namespace _CoreLibBasics_.Primitive.Integer8.Advanced
 			/// out of sbyte range.
 			/// </summary>
 			public void One(out sbyte One_Out)
-				=> One_Out = Convert.ToSByte(BooleanExtensions.One);
+				=> One_Out = global::System.Convert.ToSByte(BooleanExtensions.One);
 		}
     }
 }

@@ -1,6 +1,6 @@
 namespace _CoreLibBasics_.Primitive.Tuple__5_Items.Advanced
 {
-    using System;
+    using global::System;
 
 	/// <summary>
 	/// Node operations for five-item System.Tuple values; the same DocumentId is shared by every
@@ -61,7 +61,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__5_Items.Advanced
 }
 namespace _CoreLibBasics_.Primitive.Tuple__4_Items.Advanced
 {
-    using System;
+    using global::System;
 
 	/// <summary>
 	/// Four-item variant of the tuple operations; same layout and ordering rules as the five-item
@@ -111,7 +111,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__4_Items.Advanced
 }
 namespace _CoreLibBasics_.Primitive.Tuple__3_Items.Advanced
 {
-    using System;
+    using global::System;
 
 	[VL.Core.Element(DocumentId=@"Of1O6bGyfkeP2GcHemIYTM")]
 	public static class _Operations_
@@ -156,7 +156,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__3_Items.Advanced
 }
 namespace _CoreLibBasics_.Primitive.Tuple__2_Items.Advanced
 {
-    using System;
+    using global::System;
 
 	[VL.Core.Element(DocumentId=@"Of1O6bGyfkeP2GcHemIYTM")]
 	public static class _Operations_

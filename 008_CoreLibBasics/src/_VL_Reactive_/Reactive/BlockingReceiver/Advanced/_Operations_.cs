@@ -36,7 +36,7 @@ namespace _VL_Reactive_.Reactive.BlockingReceiver.Advanced
 		/// Blocks until a value arrives or the token is cancelled. On failure it returns the
 		/// default value and Success is false.
 		/// </summary>
-		public static void Receive<T>(BlockingReceiver<T> Input__this__In, IObservable<T> Input_In, T Default_Value_In, CancellationToken Cancellation_Token_In, out BlockingReceiver<T> Output_Out, out T Result_Out, out Boolean Success_Out)
+		public static void Receive<T>(BlockingReceiver<T> Input__this__In, IObservable<T> Input_In, T Default_Value_In, global::System.Threading.CancellationToken Cancellation_Token_In, out BlockingReceiver<T> Output_Out, out T Result_Out, out Boolean Success_Out)
 		{var c = Input__this__In.Receive(
 					Input_In, Default_Value_In, Cancellation_Token_In, out var successOut);
 			Output_Out = Input__this__In;

@@ -23,7 +23,7 @@ namespace _VL_Reactive_.Reactive.Observable.Advanced
         public static void DistinctUntilChanged<T>(IObservable<T> Input_In, out IObservable<T> Result_Out) => Result_Out = Input_In.DistinctUntilChanged();
         public static void Take<T>(IObservable<T> Input_In, int Count_In, out IObservable<T> Result_Out) => Result_Out = Input_In.Take(Count_In);
         public static void Skip<T>(IObservable<T> Input_In, int Count_In, out IObservable<T> Result_Out) => Result_Out = Input_In.Skip(Count_In);
-        public static void StartWith<T>(IObservable<T> Input_In, T Value_In, out IObservable<T> Result_Out) => Result_Out = Input_In.StartWith(Value_In);
+        public static void StartWith<T>(IObservable<T> Input_In, IEnumerable<T> Values_In, out IObservable<T> Result_Out) => Result_Out = Input_In.StartWith(Values_In);
         public static void Delay<T>(IObservable<T> Input_In, TimeSpan Due_Time_In, out IObservable<T> Result_Out) => Result_Out = Input_In.Delay(Due_Time_In);
         public static void DelaySubscription<T>(IObservable<T> Input_In, TimeSpan Due_Time_In, out IObservable<T> Result_Out) => Result_Out = Input_In.DelaySubscription(Due_Time_In);
         public static void Delay_Selector<T, T2>(IObservable<T> Input_In, Func<T, IObservable<T2>> Delay_Duration_Selector_In, out IObservable<T> Result_Out) => Result_Out = Input_In.Delay(Delay_Duration_Selector_In);

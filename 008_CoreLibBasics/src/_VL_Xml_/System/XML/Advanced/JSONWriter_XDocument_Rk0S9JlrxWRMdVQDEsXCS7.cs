@@ -24,6 +24,7 @@ namespace _VL_Xml_.System.XML.Advanced
                      TracingId=85245u)]
     public partial class JSONWriter_XDocument_Rk0S9JlrxWRMdVQDEsXCS7 : VLObject, global::System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Owned file writer; disposed with this node.
         /// </summary>

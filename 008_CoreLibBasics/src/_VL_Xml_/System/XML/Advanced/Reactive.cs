@@ -7,6 +7,7 @@ namespace _VL_Xml_.System.XML.Advanced
     [VL.Core.ElementAttribute(TracingId=83329u, DocumentId="Q2iWAXgl3GDPCvxD5IfFJH", PersistentId="SYtLNqgLVojLPTlgG6zowT")]
     public partial class XMLReader_XDocument_Reactive_SYtLNqgLVojLPTlgG6zowT : VL.Core.VLObject, global::System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// This static note text is set once in the static constructor.
         /// </summary>
@@ -208,6 +209,7 @@ namespace _VL_Xml_.System.XML.Advanced
     [VL.Core.ElementAttribute(TracingId=84082u, DocumentId="Q2iWAXgl3GDPCvxD5IfFJH", PersistentId="Jn58QSZGMUmNfBVEabutgv")]
     public partial class XMLWriter_XDocument_Reactive_Jn58QSZGMUmNfBVEabutgv : VL.Core.VLObject, global::System.IDisposable
     {
+        private struct __WITNESS__ { }
         [VL.Core.ElementAttribute(TracingId=84299u, DocumentId="Q2iWAXgl3GDPCvxD5IfFJH", PersistentId="KbTZ57zKQgBPK3qDiRyDi7")]
         public static string __slot_KbTZ57zKQgBPK3qDiRyDi7;
         [VL.Core.ElementAttribute(TracingId=84345u, DocumentId="Q2iWAXgl3GDPCvxD5IfFJH", PersistentId="Ofazlx4r1beLfc1C5TKBrP")]

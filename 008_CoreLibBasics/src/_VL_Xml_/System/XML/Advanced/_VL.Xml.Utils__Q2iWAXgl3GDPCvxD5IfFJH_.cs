@@ -15,6 +15,7 @@ namespace _VL_Xml_.System.XML.Advanced
 
         public partial class XMLReader_XDocument_OPrbd3hV1yTQAohaXbZTAZ : VL.Core.VLObject, global::System.IDisposable
         {
+            private struct __WITNESS__ { }
             [VL.Core.ElementAttribute(TracingId = 82646, DocumentId = "Q2iWAXgl3GDPCvxD5IfFJH", PersistentId = "HIbBGpKGNoSLpit5WX7dJ8")]
             public static string __slot_HIbBGpKGNoSLpit5WX7dJ8;
 
@@ -161,6 +162,7 @@ namespace _VL_Xml_.System.XML.Advanced
 
         public partial class XMLWriter_XDocument_PVpTLN2ieLzPuDrY7SZ3Tv : VL.Core.VLObject, global::System.IDisposable
         {
+            private struct __WITNESS__ { }
             [VL.Core.ElementAttribute(TracingId = 83073, DocumentId = "Q2iWAXgl3GDPCvxD5IfFJH", PersistentId = "LrFd0NWOWpqL5lvwQnqCjr")]
             public static string __slot_LrFd0NWOWpqL5lvwQnqCjr;
 

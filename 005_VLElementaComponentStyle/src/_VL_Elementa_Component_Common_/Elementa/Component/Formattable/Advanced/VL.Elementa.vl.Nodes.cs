@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 #pragma warning disable 465
+using VL.Core;
+
 namespace _VL_Elementa_Component_Common_.Elementa.Component.Formattable.Advanced
 {
     [System.Serializable()]

@@ -21,6 +21,7 @@ namespace _VL_Elementa_Component_Drawer_.Elementa.Component.IDrawerComponent.Adv
 	[VL.Core.ElementAttribute(TracingId = 217017u, DocumentId = "Mgl2jHn0ArwNCp1epCa2o0")]
 	public static partial class _Operations_
 	{
+		private struct __WITNESS__ { }
 		
 		/// <summary>
 		/// Each call creates a new default drawer in a fresh sub-context, so instances are never

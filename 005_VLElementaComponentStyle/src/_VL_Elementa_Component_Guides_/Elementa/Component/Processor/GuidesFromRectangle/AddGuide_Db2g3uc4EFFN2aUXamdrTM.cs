@@ -12,6 +12,7 @@ namespace _VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesFrom
     : VLObject
     , IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Persistent guide state, rebuilt through Update on every frame and replaced through
         /// __WITH__.

@@ -8,15 +8,16 @@ namespace _VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesProc
     [ElementAttribute(TracingId = 260487u, DocumentId = "GXUFAAtZM4AOk2CInLEzvy")]
     public static partial class _Operations_
     {
+        private struct __WITNESS__ { }
         #region _Element GuidesProcessorSettings
         /// <summary>
         /// Every call is served by SingleInstance, so the settings object is shared rather than
         /// newly built each time.
         /// </summary>
         [CreateDefault()]
-        public static _VL_Elementa_Component_Guides_.Elementa.Component.GuidesProcessorSettings_C CreateDefault()
+        public static _VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesProcessorSettings_C CreateDefault()
         {
-            var result = default(_VL_Elementa_Component_Guides_.Elementa.Component.GuidesProcessorSettings_C);
+            var result = default(_VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesProcessorSettings_C);
             var isDisposed = false;
             var behaviorOnStop = default(VL.Lib.Experimental.SingleInstanceBehaviorOnStop);
             
@@ -24,7 +25,7 @@ namespace _VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesProc
                 // Captured so the lazily run creator builds the settings under this caller's
                 // context.
                 var nodeContext = NodeContext.Current;
-                System.Func<_VL_Elementa_Component_Guides_.Elementa.Component.GuidesProcessorSettings_C> creator = () =>
+                System.Func<_VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesProcessorSettings_C> creator = () =>
                 {
                     using (var temporaryContext = nodeContext.MakeCurrent()) 
                     {

@@ -12,7 +12,7 @@ namespace _VL_Elementa_Component_Hoverable_.Elementa.Component.Processor.Advance
     
     [Serializable()]
     [VL.Core.ElementAttribute(TracingId=212829U, DocumentId="JXGyX6dyLqrP9OPKsLBRCH", PersistentId="IYomc5umWN4PODD4rhA7rd")]
-    public class HoverableProcessorSettings_C : VL.Core.VLObject, IProcessorSettings_I {
+    public class HoverableProcessorSettings_C : VL.Core.VLObject, IProcessorSettings_I, System.IDisposable {
         
         [VL.Core.ElementAttribute(TracingId=212843U, DocumentId="JXGyX6dyLqrP9OPKsLBRCH", PersistentId="Qt9AuWqehutNAN1FWxgUku", Name="First Occludes")]
         public bool First_Occludes;

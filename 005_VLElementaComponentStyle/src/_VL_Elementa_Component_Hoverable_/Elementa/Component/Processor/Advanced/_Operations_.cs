@@ -14,6 +14,7 @@ namespace _VL_Elementa_Component_Hoverable_.Elementa.Component.Processor.Advance
     #pragma warning disable 1591
     [VL.Core.ElementAttribute(TracingId=204418U, DocumentId="JXGyX6dyLqrP9OPKsLBRCH")]
     public static partial class _Operations_ {
+        private struct __WITNESS__ { }
         
         public static void RegisterHoverableComponentProcessor(ElementaFactory_C Input_In, out ElementaFactory_C Output_Out) {
             string processorName = "HoverableComponentProcessor";

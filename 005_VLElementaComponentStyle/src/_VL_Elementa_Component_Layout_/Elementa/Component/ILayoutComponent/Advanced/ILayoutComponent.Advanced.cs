@@ -9,6 +9,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent.Adv
     [VL.Core.ElementAttribute(TracingId = 218450u, DocumentId = "RMTR8CMlYASLcOSoOqZ9td")]
     public static partial class _Operations_
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// This default layout component is created once and shared through SingleInstance, so
         /// callers must not treat it as their own private instance.

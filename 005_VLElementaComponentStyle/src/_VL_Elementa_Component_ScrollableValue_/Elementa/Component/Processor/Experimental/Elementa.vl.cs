@@ -49,7 +49,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.E
 			_VL_Elementa_Core_.Elementa.Core.Advanced.Manager_C Manager = default(_VL_Elementa_Core_.Elementa.Core.Advanced.Manager_C), 
 			float Notification_Priority = default(float), 
 			_VL_Elementa_Component_Hoverable_.Elementa.Component.Processor.Advanced.HoverableComponentProcessor_C HoverableComponentProcessor = default(_VL_Elementa_Component_Hoverable_.Elementa.Component.Processor.Advanced.HoverableComponentProcessor_C), 
-			_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C Processor_Settings = default(_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C), 
+			_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.Experimental.ScrollableValueProcessorSettings_C Processor_Settings = default(_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.Experimental.ScrollableValueProcessorSettings_C), 
 			VL.Lib.Collections.Spread<_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Experimental.ScrollableValue_C> Scrollables = default(VL.Lib.Collections.Spread<_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Experimental.ScrollableValue_C>), 
 			VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> Elementa = default(VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>), 
 			_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Root_Elementum = default(_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I), 
@@ -82,7 +82,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.E
 				(_VL_Elementa_Core_.Elementa.Core.Advanced.Manager_C)(values.GetValueOrExisting("Manager", ref this.Manager)), 
 				(float)(values.GetValueOrExisting("Notification_Priority", ref this.Notification_Priority)), 
 				(_VL_Elementa_Component_Hoverable_.Elementa.Component.Processor.Advanced.HoverableComponentProcessor_C)(values.GetValueOrExisting("HoverableComponentProcessor", ref this.HoverableComponentProcessor)), 
-				(_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C)(values.GetValueOrExisting("Processor_Settings", ref this.Processor_Settings)), 
+				(_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.Experimental.ScrollableValueProcessorSettings_C)(values.GetValueOrExisting("Processor_Settings", ref this.Processor_Settings)), 
 				(VL.Lib.Collections.Spread<_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Experimental.ScrollableValue_C>)(values.GetValueOrExisting("Scrollables", ref this.Scrollables)), 
 				(VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>)(values.GetValueOrExisting("Elementa", ref this.Elementa)), 
 				(_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I)(values.GetValueOrExisting("Root_Elementum", ref this.Root_Elementum)), 
@@ -95,7 +95,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.E
 				(VL.Lib.Primitive.CacheRegion.Manager<System.ValueTuple, System.ValueTuple>)(values.GetValueOrExisting("__cache_LusGezTLQhQOuAEMl8hSTW", ref this.__cache_LusGezTLQhQOuAEMl8hSTW)));
 		}
 		
-		internal ScrollableValueComponentProcessor_C __WITH__(bool __slot_EsRfgxa6VTiOhhH04AqyvA, float Layer_Priority, _VL_Elementa_Core_.Elementa.Core.Advanced.Manager_C Manager, float Notification_Priority, _VL_Elementa_Component_Hoverable_.Elementa.Component.Processor.Advanced.HoverableComponentProcessor_C HoverableComponentProcessor, _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C Processor_Settings, VL.Lib.Collections.Spread<_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Experimental.ScrollableValue_C> Scrollables, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> Elementa, _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Root_Elementum, System.Collections.Immutable.ImmutableDictionary<VL.Lib.Collections.Spread<string>, System.Action<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I,_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C>> Modifiers, VL.Lib.Collections.Spread<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C> Hoverables, VL.Lib.Collections.Spread<System.Collections.Generic.KeyValuePair<VL.Lib.Collections.Spread<string>,System.Action<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I,_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C>>> __pin_group_Input_L5tWxoxrN6IPkDA6vJdgwC, VL.Lib.Collections.Spread<_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Experimental.ScrollableValue_C> __splicer_D8EpkDhibTnMHEBFgmgTno, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> __splicer_Va8aaWbgsEqMQBiJO7lwOi, VL.Lib.Collections.Spread<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C> __splicer_LY9nZzRmJkmNfwzHIe8gMu, VL.Lib.Primitive.CacheRegion.Manager<System.ValueTuple, System.ValueTuple> __cache_LusGezTLQhQOuAEMl8hSTW)
+		internal ScrollableValueComponentProcessor_C __WITH__(bool __slot_EsRfgxa6VTiOhhH04AqyvA, float Layer_Priority, _VL_Elementa_Core_.Elementa.Core.Advanced.Manager_C Manager, float Notification_Priority, _VL_Elementa_Component_Hoverable_.Elementa.Component.Processor.Advanced.HoverableComponentProcessor_C HoverableComponentProcessor, _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.Experimental.ScrollableValueProcessorSettings_C Processor_Settings, VL.Lib.Collections.Spread<_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Experimental.ScrollableValue_C> Scrollables, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> Elementa, _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Root_Elementum, System.Collections.Immutable.ImmutableDictionary<VL.Lib.Collections.Spread<string>, System.Action<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I,_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C>> Modifiers, VL.Lib.Collections.Spread<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C> Hoverables, VL.Lib.Collections.Spread<System.Collections.Generic.KeyValuePair<VL.Lib.Collections.Spread<string>,System.Action<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I,_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C>>> __pin_group_Input_L5tWxoxrN6IPkDA6vJdgwC, VL.Lib.Collections.Spread<_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Experimental.ScrollableValue_C> __splicer_D8EpkDhibTnMHEBFgmgTno, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> __splicer_Va8aaWbgsEqMQBiJO7lwOi, VL.Lib.Collections.Spread<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C> __splicer_LY9nZzRmJkmNfwzHIe8gMu, VL.Lib.Primitive.CacheRegion.Manager<System.ValueTuple, System.ValueTuple> __cache_LusGezTLQhQOuAEMl8hSTW)
 		{
 			if (__GetContext__().IsImmutable)
 			{
@@ -502,16 +502,16 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.E
 		public ScrollableValueComponentProcessor_C SetRootComponents_(
 			VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IProcessorSettings_I> Root_Components_In)
 		{
-			_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C _S6 = _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings.Advanced.Experimental._Operations_.CreateDefault();
+			_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.Experimental.ScrollableValueProcessorSettings_C _S6 = _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings.Advanced.Experimental._Operations_.CreateDefault();
 			int __Slice_Index_2__ = 0;
 			System.ReadOnlySpan<_VL_Elementa_Core_.Elementa.Core.Advanced.IProcessorSettings_I> _S11 = VL.Core.CompilerServices.CollectionExtensions.AsSpan<_VL_Elementa_Core_.Elementa.Core.Advanced.IProcessorSettings_I>(Root_Components_In);
 			for (int _S19 = 0; _S19 < _S11.Length; _S19++)
 			{
 				_VL_Elementa_Core_.Elementa.Core.Advanced.IProcessorSettings_I Element_3 = _S11[_S19];
-				_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C _S12 = _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings.Advanced.Experimental._Operations_.CreateDefault();
-				_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C _S13;
+				_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.Experimental.ScrollableValueProcessorSettings_C _S12 = _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings.Advanced.Experimental._Operations_.CreateDefault();
+				_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.Experimental.ScrollableValueProcessorSettings_C _S13;
 				bool _S14;
-				_CoreLibBasics_.Primitive.Object.Advanced._Operations_.CastAs<_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C>((object)Element_3, _S12, out _S13, out _S14);
+				_CoreLibBasics_.Primitive.Object.Advanced._Operations_.CastAs<_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.Experimental.ScrollableValueProcessorSettings_C>((object)Element_3, _S12, out _S13, out _S14);
 				_S6 = _S13;
 				if (_S14)
 				{
@@ -603,7 +603,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.E
 			VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> _S107 = this.Elementa;
 			VL.Lib.Collections.Spread<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C> _S108 = Hoverables;
 			System.Collections.Immutable.ImmutableDictionary<VL.Lib.Collections.Spread<string>, System.Action<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I,_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C>> _S109 = Modifiers;
-			_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C _S110 = Processor_Settings;
+			_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.Experimental.ScrollableValueProcessorSettings_C _S110 = Processor_Settings;
 			_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C _S111;
 			_S1.GetContext(out _S111);
 			System.Func<_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C,bool> _S112;
@@ -817,7 +817,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.E
 		public static float __slot_D0QPFy8rXYuOaVAaPuSCOt;
 		
 		[VL.Core.ElementAttribute(TracingId = 272510u, DocumentId = "USt4s0m2FAKOj8XieugAiP", PersistentId = "Mop0VkaXtxTQcdcukxDYBp", Name = "Processor Settings")]
-		public _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C Processor_Settings;
+		public _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.Experimental.ScrollableValueProcessorSettings_C Processor_Settings;
 		
 		[VL.Core.ElementAttribute(TracingId = 272141u, DocumentId = "USt4s0m2FAKOj8XieugAiP", PersistentId = "HtaljnmDSBXLW8HQMp5EtD")]
 		public static string __slot_HtaljnmDSBXLW8HQMp5EtD;

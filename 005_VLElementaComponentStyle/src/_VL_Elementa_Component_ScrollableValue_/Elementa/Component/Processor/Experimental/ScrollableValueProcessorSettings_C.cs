@@ -7,7 +7,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.E
     /// </summary>
     [System.Serializable]
     [global::VL.Core.ElementAttribute(TracingId=279242u, DocumentId="USt4s0m2FAKOj8XieugAiP", PersistentId="Mu4bVxNuMMzLW59G8K5TBk")]
-    public class ScrollableValueProcessorSettings_C : global::VL.Core.VLObject, global::_VL_Elementa_Core_.Elementa.Core.Advanced.IProcessorSettings_I {
+    public class ScrollableValueProcessorSettings_C : global::VL.Core.VLObject, global::_VL_Elementa_Core_.Elementa.Core.Advanced.IProcessorSettings_I, global::System.IDisposable {
         /// <summary>
         /// Called with the current toolkit context; returning true activates the processor.
         /// </summary>

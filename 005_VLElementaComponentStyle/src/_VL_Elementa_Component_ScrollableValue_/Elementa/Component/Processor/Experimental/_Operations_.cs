@@ -3,6 +3,7 @@
 namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.Experimental {
     [global::VL.Core.ElementAttribute(TracingId=271577u, DocumentId="USt4s0m2FAKOj8XieugAiP")]
     public static partial class _Operations_ {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Registers the factory under the name that ScrollableValue_C reports as its required
         /// processor, so both strings must stay identical. It returns the same factory instance it

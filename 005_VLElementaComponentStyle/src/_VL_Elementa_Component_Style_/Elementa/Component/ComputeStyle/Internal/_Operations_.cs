@@ -4,12 +4,9 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.ComputeStyle.Internal
     using _VL_Collections_.Collections.Sequence;
     using _VL_Collections_.Collections.SortedDictionary.Advanced;
     using _VL_Collections_.Collections.Spread;
-    using _VL_Collections_.Collections.System;
-    using _VL_Core_System_.VL.Core.System;
     using _VL_Elementa_Component_Style_.Elementa.Component.ComputeStyle;
     using _VL_Elementa_Component_Style_.Elementa.Component.ComputeStyle.Internal;
     using _VL_Elementa_Core_.Elementa.Core.Advanced;
-    using _VL_Elementa_Core_.Elementa.Core.Treenity;
     using System;
     using System.Collections.Generic;
     using System.Collections.Immutable;
@@ -40,6 +37,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.ComputeStyle.Internal
     [global::VL.Core.ElementAttribute(TracingId = 240902u, DocumentId = "P6lMUGGLKYMNL8awB8aFok")]
     public static partial class _Operations_
     {
+        private struct __WITNESS__ { }
         
         public static void SeparateStaticFromDynamic(Spread<StyleRule_Spectral_R> Rules_In, 
                     @_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Node_In, 

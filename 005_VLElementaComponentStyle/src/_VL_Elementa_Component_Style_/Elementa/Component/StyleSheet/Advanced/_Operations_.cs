@@ -36,7 +36,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.Advanced
         /// unchanged.
         /// </summary>
         [System.Reflection.ObfuscationAttribute(Exclude = false, Feature = "renaming")]
-        public static void AddRulesRange(VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.StyleRule_Spectral_R> Input_In, VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.StyleRule_Spectral_R> Input_2_In, out VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.StyleRule_Spectral_R> Output_Out)
+        public static void AddRulesRange(VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> Input_In, VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> Input_2_In, out VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> Output_Out)
         {
             // Starts from the first input, so its rules keep their place ahead of the appended
             // ones.
@@ -44,7 +44,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.Advanced
             var Index_Counter = (int)0;
             foreach (var item in Input_2_In.AsSpan())
             {
-                VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.StyleRule_Spectral_R> NewCollection_14;
+                VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> NewCollection_14;
                 AddRule(NewCollection, item, out NewCollection_14);
                 NewCollection = NewCollection_14;
                 Index_Counter++;
@@ -79,13 +79,13 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.Advanced
         /// and the second sheet's rules are appended after the first's.
         /// </summary>
         [System.Reflection.ObfuscationAttribute(Exclude = false, Feature = "renaming")]
-        public static void MergeStyleSheet(global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.StyleSheet_R Input_In, global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.StyleSheet_R Input_2_In, out global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.StyleSheet_R Output_Out)
+        public static void MergeStyleSheet(global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_R Input_In, global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_R Input_2_In, out global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_R Output_Out)
         {
             global::System.Collections.Immutable.ImmutableDictionary<string, global::_VL_Elementa_Component_Style_.Elementa.Component.Property.Property_R_C> Styles_1_Out;
-            VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.StyleRule_Spectral_R> Rules_2_Out;
+            VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> Rules_2_Out;
             Input_2_In.Split(out Styles_1_Out, out Rules_2_Out);
             System.Collections.Immutable.ImmutableDictionary<string, global::_VL_Elementa_Component_Style_.Elementa.Component.Property.Property_R_C> Styles_1_Out_3;
-            VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.StyleRule_Spectral_R> Rules_2_Out_1;
+            VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> Rules_2_Out_1;
             // The split result of the first sheet is kept so the merged parts are joined back onto
             // it, not onto the second sheet.
             var splitResult = Input_In.Split(out Styles_1_Out_3, out Rules_2_Out_1);
@@ -93,7 +93,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.Advanced
             // Argument order matters: the first sheet's styles are the base and the second sheet's
             // override them.
             MergeStyleDictionaries(Styles_1_Out_3, Styles_1_Out, out Output_Out_1);
-            VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.StyleRule_Spectral_R> Output_Out_2;
+            VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> Output_Out_2;
             AddRulesRange(Rules_2_Out_1, Rules_2_Out, out Output_Out_2);
             var result = splitResult.Join(Output_Out_1, Output_Out_2);
             Output_Out = result;
@@ -104,12 +104,12 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.Advanced
         /// as it was.
         /// </summary>
         [System.Reflection.ObfuscationAttribute(Exclude = false, Feature = "renaming")]
-        public static void AddRule(VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.StyleRule_Spectral_R> Input_In, global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.StyleRule_Spectral_R Input_2_In, out VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.StyleRule_Spectral_R> Output_Out)
+        public static void AddRule(VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> Input_In, global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R Input_2_In, out VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> Output_Out)
         {
             bool IsEmpty_Out;
             Input_2_In.GetEmptyPropertySetters(out IsEmpty_Out);
             var Not_23_Out = !(IsEmpty_Out);
-            VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.StyleRule_Spectral_R> Then_13_Out;
+            VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> Then_13_Out;
             if (Not_23_Out)
             {
                 _VL_Collections_.Collections.Spread._Operations_.Add(Input_In, Input_2_In, out Then_13_Out);
@@ -127,15 +127,15 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.Advanced
         /// sequence yields the default sheet.
         /// </summary>
         [System.Reflection.ObfuscationAttribute(Exclude = false, Feature = "renaming")]
-        public static void MergeStyleSheet_Spectral(System.Collections.Generic.IEnumerable<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.StyleSheet_R> Input_In, out global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.StyleSheet_R Output_Out)
+        public static void MergeStyleSheet_Spectral(System.Collections.Generic.IEnumerable<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_R> Input_In, out global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_R Output_Out)
         {
             // A fresh default is the seed, so the result never shares its base with the first
             // input sheet.
-            var NewCollection = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.StyleSheet_R.CreateDefault();
+            var NewCollection = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_R.CreateDefault();
             var Index_Counter = (int)0;
             foreach (var item in Input_In)
             {
-                global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet.StyleSheet_R Output_Out_1;
+                global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_R Output_Out_1;
                 MergeStyleSheet(NewCollection, item, out Output_Out_1);
                 NewCollection = Output_Out_1;
                 Index_Counter++;

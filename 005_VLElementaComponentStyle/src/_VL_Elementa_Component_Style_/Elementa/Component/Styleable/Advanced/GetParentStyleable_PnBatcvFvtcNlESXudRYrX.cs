@@ -19,6 +19,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Styleable.Advanced
     [VL.Core.ElementAttribute(TracingId = 262708u, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "PnBatcvFvtcNlESXudRYrX")]
     public partial class GetParentStyleable_PnBatcvFvtcNlESXudRYrX : VL.Core.VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Inner node that reads the styleable component from an element; this node feeds it the
         /// parent element.
@@ -73,13 +74,13 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Styleable.Advanced
             );
             return __WITH__(@GetStyleableComponent__IElementum_0);
         }
-        public GetParentStyleable_PnBatcvFvtcNlESXudRYrX Update(_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Input_In, out _VL_Elementa_Component_Style_.Elementa.Component.Styleable.Styleable_C Output_Out, out bool Found_Out)
+        public GetParentStyleable_PnBatcvFvtcNlESXudRYrX Update(_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Input_In, out _VL_Elementa_Component_Style_.Elementa.Component.Styleable_C Output_Out, out bool Found_Out)
         {
             _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Unnamed_0;
             // The lookup runs on the parent, not on the input itself, so Found reports whether the
             // parent carries a styleable component.
             Input_In.GetParent(out Unnamed_0);
-            _VL_Elementa_Component_Style_.Elementa.Component.Styleable.Styleable_C Attribute_5;
+            _VL_Elementa_Component_Style_.Elementa.Component.Styleable_C Attribute_5;
             bool Attribute_6;
             // The inner node's returned instance is kept through __WITH__, so a rebuilt inner node
             // replaces the stored one.

@@ -98,9 +98,9 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Styleable.Advanced
         /// Supplies the default Styleable_C to the generic component lookups, whose witness type
         /// parameter is given this struct.
         /// </summary>
-        private readonly struct __WITNESS__ : _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<_VL_Elementa_Component_Style_.Elementa.Component.Styleable.Styleable_C>
+        private readonly struct __WITNESS__ : _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<_VL_Elementa_Component_Style_.Elementa.Component.Styleable_C>
         {
-            public void CreateDefault(out _VL_Elementa_Component_Style_.Elementa.Component.Styleable.Styleable_C Output_Out)
+            public void CreateDefault(out _VL_Elementa_Component_Style_.Elementa.Component.Styleable_C Output_Out)
             {
                 Styleable_C result = Styleable_C.CreateDefault();
                 

@@ -11,21 +11,12 @@ using VL.Lib.Basics.Color;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Video;
-using _VL_Core_System_.Conversion;
 using _VL_Collections_.Collections;
-using _VL_Core_System_;
-using _VL_Lang__Lang_;
-using _VL_Skia_IO_Svg__View_;
-using _VL_Elementa_Query_.Elementa.Query.EvaluationLog;
 using _VL_Elementa_Core_.Elementa.Core;
 using _VL_Elementa_Core_.Elementa.Core.Advanced;
-using _System_.Runtime.CompilerServices;
 using _VL_Elementa_Query_.Elementa.Query;
 using _VL_Elementa_Query_.Elementa.Query.Validation;
-using _VL_Skia_.Graphics.Skia.View;
 using _VL_Skia_.Graphics.Skia.SkiaPaint.Advanced;
-using _VL_Skia_.Graphics.Skia.Skottie;
-using _VL_Skia_.Graphics.Skia.SkSL;
 using VL.Core.Import;
 
 #pragma warning disable 219, 162
@@ -41,6 +32,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleShe
     [VL.Core.ElementAttribute(TracingId = 302914u, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "SeyFKzVjKiSOAcMEsLW4sq")]
     public partial class ImageStyleRule_SeyFKzVjKiSOAcMEsLW4sq : VL.Core.VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         [VL.Core.ElementAttribute(TracingId = 303162u, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "DxV1WJDpSRXOd2kVKVZdJC")]
         public static bool __slot_DxV1WJDpSRXOd2kVKVZdJC;
         

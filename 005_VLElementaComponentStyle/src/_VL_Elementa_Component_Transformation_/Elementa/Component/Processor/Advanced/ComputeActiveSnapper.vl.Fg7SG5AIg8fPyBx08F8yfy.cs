@@ -23,6 +23,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
     [VL.Core.ElementAttribute(TracingId = 281200u, DocumentId = "Ghs4TvOSLMELMlUPeJII2H", PersistentId = "Fg7SG5AIg8fPyBx08F8yfy")]
     public partial class ComputeActiveSnapper_Fg7SG5AIg8fPyBx08F8yfy : VL.Core.VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         [VL.Core.ElementAttribute(TracingId = 281563u, DocumentId = "Ghs4TvOSLMELMlUPeJII2H", PersistentId = "Tc14WJqxKnwLL9fDYub1Ms")]
         public SpreadBuilder<Snapper_C> Snappers;
         

@@ -69,7 +69,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Ad
     /// elementum differs from Elementum_In, that elementum is not transforming, and the snapping
     /// filter returns true.
     /// </summary>
-    public FilterGuides_CfnjfcQjPSCP5zV7h9l3EE Update(global::System.Collections.Generic.IEnumerable<global::_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R> Guides_In, global::_VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced.Snapping_R Snapping_In, global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum_In, out VL.Lib.Collections.SpreadBuilder<global::_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R> Guides_Out)
+    public FilterGuides_CfnjfcQjPSCP5zV7h9l3EE Update(global::System.Collections.Generic.IEnumerable<global::_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R> Guides_In, global::_VL_Elementa_Component_Transformation_.Elementa.Component.Snapping_R Snapping_In, global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum_In, out VL.Lib.Collections.SpreadBuilder<global::_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R> Guides_Out)
     {
       VL.Lib.Collections.SpreadBuilder<global::_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R> __tmp_L4nQ6ZnAmvXNx9RTefi4KQ__out__;
       // Clearing reuses the same builder each call instead of allocating a new one. Guides_Out

@@ -29,7 +29,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Attribute.Advanced
         protected override VL.Core.IVLObject __With__(
             global::System.Collections.Generic.IReadOnlyDictionary<System.String, System.Object> values)
         {
-            var __cache_Ly4nbZ8MF8oMZX1kV1b8ya = VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Primitive.CacheRegion.Manager<global::System.ValueTuple<VL.Core.IVLPropertyInfo>, global::System.ValueTuple<global::System.Collections.Generic.IEnumerable<global::System.Attribute>>>>(values, nameof(__cache_Ly4nbZ8MF8oMZX1kV1b8ya), ref this.__cache_Ly4nbZ8MF8oMZX1kV1b8ya);
+            var __cache_Ly4nbZ8MF8oMZX1kV1b8ya = VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Primitive.CacheRegion.Manager<global::System.ValueTuple<VL.Core.IVLPropertyInfo>, global::System.ValueTuple<global::System.Collections.Generic.IEnumerable<global::System.Attribute>>>>(values, "__cache_Ly4nbZ8MF8oMZX1kV1b8ya", ref this.__cache_Ly4nbZ8MF8oMZX1kV1b8ya);
             return __WITH__(__cache_Ly4nbZ8MF8oMZX1kV1b8ya);
         }
         
@@ -686,6 +686,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.IState.Advanced
     [VL.Core.ElementAttribute(TracingId = 197112, DocumentId = "TUt8c8ITGwgMcdDB3xWdFa")]
     public static partial class _Operations_
     {
+        private struct __WITNESS__ { }
         
         /// <summary>
         /// The default state is created in a sub context of the current node context, so it must be

@@ -5,6 +5,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Device.Advanced
     [VL.Core.ElementAttribute(PersistentId = "KEaZVtF5ppOLBAoRy1tj1Y", DocumentId = "TUt8c8ITGwgMcdDB3xWdFa", TracingId = 197171u)]
     public partial class TypeWriter_Elementa_C : VL.Core.VLObject, System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Holds the editing state across frames; replacing it loses the text and cursor.
         /// </summary>

@@ -12,6 +12,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.ElementaFactory.Advanced
     [VL.Core.ElementAttribute(TracingId = 197112, DocumentId = "TUt8c8ITGwgMcdDB3xWdFa")]
     public static partial class _Operations_
     {
+        private struct __WITNESS__ { }
         
         [VL.Core.CompilerServices.CreateDefaultAttribute()]
         public static _VL_Elementa_Core_.Elementa.Core.Advanced.ElementaFactory_C CreateDefault()

@@ -17,7 +17,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.IElementum.Advanced
     [VL.Core.Element(TracingId = 225720u, DocumentId = "TUt8c8ITGwgMcdDB3xWdFa", PersistentId = "HxJIYGrKqUrLlbDrGYGat5")]
     
     public class DefaultElementum_C
-    : global::VL.Core.VLObject, global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I
+    : global::VL.Core.VLObject, global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I, global::System.IDisposable
     {
 
         
@@ -320,6 +320,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.IElementum.Advanced
     [VL.Core.Element(TracingId = 197112u, DocumentId = "TUt8c8ITGwgMcdDB3xWdFa")]
     public static  partial class _Operations_
     {
+        private struct __WITNESS__ { }
         
         /// <summary>
         /// Collects the state names of every state component whose GetIsActive is true. Components

@@ -26,5 +26,8 @@ namespace _VL_Elementa_Query_.Elementa.Query.Validation.Validation
             // Every call returns the same single instance built by the first call.
             return result;
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

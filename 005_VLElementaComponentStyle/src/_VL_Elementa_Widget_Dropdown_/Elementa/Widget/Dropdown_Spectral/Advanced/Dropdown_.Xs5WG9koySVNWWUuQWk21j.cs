@@ -281,7 +281,7 @@ namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral.Advanc
                     // This is either the fresh group or the cached one from an earlier frame. The
                     // same holds for the text layer read below.
                     var group_bbh2lnEmN5oaXoLERyIxz1 = cacheregion_GetStyleProperties__Process1_outputs.Item1;
-                    var getcomponent__Elementum__UpdateHere = drawable_1.GetComponent__Elementum__T8XC13TPd4lNKpgzbctkuw.Update<DropdownEntryDrawer_OhwQNm2TefIMNypmbCg0h3.__WITNESS__>(components1, out var attributable_out1, out var apply_mask_boolean55);
+                    var getcomponent__Elementum__UpdateHere = drawable_1.GetComponent__Elementum__T8XC13TPd4lNKpgzbctkuw.Update<DropdownEntryDrawer_OhwQNm2TefIMNypmbCg0h3.__WITNESS__>(input_1_in_24, out var attributable_out1, out var apply_mask_boolean55);
                     // Attributes are read every frame, outside any cache. Their dictionary is then
                     // compared as part of the text cache key.
                     attributable_out1.GetAttributes(out var getattributedata_spectral_ImmutableDictionaryobjectstringobject_AttributeData_2);

@@ -148,10 +148,11 @@ namespace _VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget.IntegerUpDown_Spect
             // on the same stack.
             State_Reference = State_Reference_In;
             
+            System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Core_.Elementa.Component.IComponent_I> __acc__;
             {
                 // The component accumulator returned here is used by every lookup that follows in
                 // this method.
-                var __result__ = Elementum_In.GetComponents(out var __acc__);
+                var __result__ = Elementum_In.GetComponents(out __acc__);
                 Elementum = __result__;
             }
             {

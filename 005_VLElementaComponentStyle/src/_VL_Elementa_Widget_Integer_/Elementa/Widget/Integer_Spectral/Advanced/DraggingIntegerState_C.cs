@@ -11,7 +11,7 @@ namespace _VL_Elementa_Widget_Integer_.Elementa.Widget.Integer_Spectral.Advanced
 {
     [VL.Core.ElementAttribute(TracingId = 207918u, DocumentId = "GySySreGYhgPsWhJzBPQJD", PersistentId = "DbfcvL5PGC8NtqaFNHX2cj")]
     [System.Serializable]
-    public class DraggingIntegerState_C : VL.Core.VLObject, _VL_Elementa_Core_.Elementa.Core.Advanced.IState_I
+    public class DraggingIntegerState_C : VL.Core.VLObject, _VL_Elementa_Core_.Elementa.Core.Advanced.IState_I, System.IDisposable
     {
         
         

@@ -6,7 +6,7 @@ namespace _VL_Elementa_Widget_Integer_.Elementa.Widget.Integer_Spectral.Advanced
     /// </summary>
     [System.Serializable()]
     [VL.Core.ElementAttribute(TracingId = 210876u, DocumentId = "GySySreGYhgPsWhJzBPQJD", PersistentId = "Azvk6rpPom5MtVmnkJrNnJ")]
-    public class IdleIntegerState_C : VL.Core.VLObject, _VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I
+    public class IdleIntegerState_C : VL.Core.VLObject, _VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I, System.IDisposable
     {
         [VL.Core.ElementAttribute(TracingId = 212588u, DocumentId = "GySySreGYhgPsWhJzBPQJD", PersistentId = "NzWAqukL6oHQQOGX0mmAcG")]
         

@@ -860,5 +860,8 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.Obsolete
                 __slot_QpbDSoPmPqcNUugy1CCXfv = "Panel_TitleBar_FoldingButton";
             }
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

@@ -1,15 +1,10 @@
 using _CoreLibBasics_.Animation.FrameBased;
 using _CoreLibBasics_.Control;
-using _CoreLibBasics_.Graphics.Colors;
 using _CoreLibBasics_.Math.Adaptive;
-using _CoreLibBasics_.Option;
 using _CoreLibBasics_.Primitive;
 using _CoreLibBasics_.Primitive.Advanced.Adaptive;
-using _CoreLibBasics_.Reactive;
 using _VL_Elementa_Component_Common_.Elementa.Component.Advanced;
 using _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.Advanced;
-using _VL_Elementa_Component_Render_.Elementa.Component.Renderable;
-using _VL_Elementa_Component_Render_.Elementa.Component.Renderable.Colored.Deferred.Advanced;
 using _VL_Elementa_Core_.Elementa.Core;
 using _VL_Elementa_Core_.Elementa.Core.Advanced;
 using _VL_Elementa_Core_.Elementa.Core.Device.Advanced;

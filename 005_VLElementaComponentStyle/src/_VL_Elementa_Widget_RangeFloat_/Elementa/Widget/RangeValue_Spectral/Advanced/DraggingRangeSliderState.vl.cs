@@ -283,7 +283,7 @@ using VL.Lib.IO.Notifications;
             // The state switch depends only on the Released flag. The range update below still
             // runs for the same notification, so the release position is applied once more before
             // the idle state takes over.
-            var State_Out_Pin_190 = _VL_Elementa_Core_.Elementa.Core.Advanced._Operations_.GoToState<_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I>(Released_Out_Pin_171, State_Reference_In_Pin_181, Change_State_Out_Pin_195, State_Ref_Out_Pin_188);
+            _VL_Elementa_Core_.Elementa.Core.Advanced._Operations_.GoToState<_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I>(Released_Out_Pin_171, State_Reference_In_Pin_181, Change_State_Out_Pin_195, State_Ref_Out_Pin_188);
             
             var World_Position_Out_Pin_137 = default(Stride.Core.Mathematics.Vector2);
             var Screen_Position_Out_Pin_138 = default(Stride.Core.Mathematics.Vector2);

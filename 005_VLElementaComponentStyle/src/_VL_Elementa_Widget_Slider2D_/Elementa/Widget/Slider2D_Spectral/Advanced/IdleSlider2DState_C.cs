@@ -8,13 +8,9 @@ using _CoreLibBasics_.Math.Advanced;
 using _CoreLibBasics_.Primitive;
 using _CoreLibBasics_.Primitive.Advanced.Adaptive;
 using _CoreLibBasics_.Math.Adaptive;
-using _CoreLibBasics_.Color.Advanced;
 using _CoreLibBasics_.Color;
-using _CoreLibBasics_.Time;
 using _CoreLibBasics_._2D;
-using _CoreLibBasics_.Image.Advanced.Drawing;
 using _CoreLibBasics_.Math.Ranges.Generic;
-using _CoreLibBasics_.ReactiveProgramming;
 using _CoreLibBasics_._3D;
 
 using System.Collections.Immutable;
@@ -28,35 +24,17 @@ using _VL_Skia_.Graphics.Skia.Layer;
 using _VL_Skia_.Graphics.Skia.Layer.Advanced;
 using _VL_Elementa_Core_.Elementa.Core.Device;
 using _VL_Elementa_Core_.Elementa.Core.Device.Advanced;
-using _VL_Elementa_Core_.Elementa.Core.Measure;
-using _VL_Elementa_Core_.Elementa.Core.Measure.Advanced;
-using _VL_Elementa_Core_.Elementa.Core.Path.Advanced;
-using _VL_Elementa_Core_.Elementa.Core.Path;
 using _VL_Elementa_Component_Focus_.Elementa.Component.Focusable;
 using _VL_Elementa_Component_Focus_.Elementa.Component.Focusable.Advanced;
 using _VL_Elementa_Component_Common_.Elementa.Component;
 using _VL_Elementa_Component_Common_.Elementa.Component.Advanced;
 using _VL_Elementa_Component_Common_.Elementa.Component.ValueProperty;
 using _VL_Elementa_Component_Common_.Elementa.Component.ValueProperty.Advanced;
-using _VL_Elementa_Component_Common_.Elementa.Component.Clock;
-using _VL_Elementa_Component_Common_.Elementa.Component.Clock.Advanced;
-using _VL_Elementa_Element_Node_.Elementa.Element.SignalFlow;
-using _VL_Elementa_Element_Node_.Elementa.Element.SignalFlow.Advanced;
-using _VL_Elementa_Element_Node_.Elementa.Element.Pin;
-using _VL_Elementa_Element_Node_.Elementa.Element.Pin.Advanced;
-using _VL_Elementa_Element_Node_.Elementa.Element.SignalFlow.Collection;
-using _VL_Elementa_Element_Node_.Elementa.Element.SignalFlow.Collection.Advanced;
-using _VL_Elementa_Element_Widget_.Elementa.Element.Widget;
-using _VL_Elementa_Element_Widget_.Elementa.Element.Widget.Advanced;
 using _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable;
 using _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable.Advanced;
-using _VL_Elementa_Component_Interaction_.Elementa.Component.Interaction;
-using _VL_Elementa_Component_Interaction_.Elementa.Component.Interaction.Advanced;
-using _VL_Elementa_Component_Interaction_Flow_.Elementa.Component.Interaction.DragAndDrop;
 
 namespace _VL_Elementa_Widget_Slider2D_.Elementa.Widget.Slider2D_Spectral.Advanced
 {
-    using static __InternalUsings;
     
     /// <summary>
     /// Idle state of the 2D slider. On each notification it arms dragging when the left button goes
@@ -66,7 +44,7 @@ namespace _VL_Elementa_Widget_Slider2D_.Elementa.Widget.Slider2D_Spectral.Advanc
     /// </summary>
     [System.Serializable]
     [VL.Core.ElementAttribute(TracingId = 311691u, DocumentId = "AUfJj4MNO3qOY9u8Otnjs3", PersistentId = "NE4faL1dIhjOp8DvltDogd")]
-    public class IdleSlider2DState_C : VL.Core.VLObject, _VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I
+    public class IdleSlider2DState_C : VL.Core.VLObject, _VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I, System.IDisposable
     {
         /// <summary>
         /// Enables jump-to-position. It starts false, so setFromPosition stays false and the

@@ -32,7 +32,7 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget.ValuePolar_Spectral.Ad
 {
 	[VL.Core.ElementAttribute(TracingId = 319388u, DocumentId = "EhBEA6YEItbNdlc2pCD8P4", PersistentId = "LMn1cURf8eALsa5Km0CH5T")]
 	[System.Serializable]
-	public class IdleValuePolarState_C : VL.Core.VLObject, _VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I
+	public class IdleValuePolarState_C : VL.Core.VLObject, _VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I, System.IDisposable
 	{
 		[VL.Core.ElementAttribute(PersistentId = "Hc8cvy3NvlJNnX5dMtrqgc", TracingId = 320533u, DocumentId = "EhBEA6YEItbNdlc2pCD8P4")]
 		public static string __slot_Hc8cvy3NvlJNnX5dMtrqgc;

@@ -7,7 +7,6 @@ using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Elementa;
-using ExCSS;
 using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Core.CompilerServices;

@@ -10,6 +10,7 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Import;
 using VL.Model;
+using _VL_Skia_.Graphics.Skia;
 #pragma warning restore 1591
 
 namespace VL.Skia.Graphics.Skia.Text

@@ -204,6 +204,9 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.Experimental
             Dispose();
         }
         #endregion Dispose
+        private struct __WITNESS__
+        {
+        }
     }
     
 }

@@ -539,6 +539,9 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.Experimental
             ____slot_DkpRsP1pCnhLMfNzcUTLnz3 = VL.Core.CompilationHelper.DeserializeString<Stride.Core.Mathematics.Color4>(@"1, 0.6599985, 0, 1");
             ____slot_BKLvc8T6GLpNpIQHRn6W2N4 = VL.Core.CompilationHelper.DeserializeString<Stride.Core.Mathematics.Color4>(@"0, 0.5199978, 1, 1");
         }
+        private struct __WITNESS__
+        {
+        }
     }
     
     #pragma warning restore 1591

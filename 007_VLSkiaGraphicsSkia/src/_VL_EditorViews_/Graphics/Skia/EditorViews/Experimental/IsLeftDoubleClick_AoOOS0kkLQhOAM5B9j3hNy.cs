@@ -177,5 +177,8 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.Experimental
 			var subscription = __GetContext__().MakeCurrent();
 			Dispose();
 		}
+	    private struct __WITNESS__
+	    {
+	    }
 	}
 }

@@ -180,4 +180,7 @@ public partial class PointEditorView_NSEPHSiFs4VNPg8X1wMwHN : VLObject, System.I
         __GetContext__().MakeCurrent();
         Dispose();
     }
+    private struct __WITNESS__
+    {
+    }
 }}

@@ -294,6 +294,9 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.Experimental
 			}
 		}
 		
+	    private struct __WITNESS__
+	    {
+	    }
 	}
 	
 }

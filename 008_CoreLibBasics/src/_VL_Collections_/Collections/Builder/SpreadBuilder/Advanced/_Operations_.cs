@@ -3,6 +3,7 @@ namespace _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced
     [global::VL.Core.ElementAttribute(DocumentId = "CsYvmiCXzFgMbCg5YvFjkW", TracingId = 364275U)]
     public static partial class _Operations_
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Every mutating node here changes the builder in place and hands back the very same
         /// instance as Output, so upstream and downstream links share one object. Output exists to

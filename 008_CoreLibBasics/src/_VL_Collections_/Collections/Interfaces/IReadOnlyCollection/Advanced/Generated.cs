@@ -527,7 +527,7 @@ namespace _VL_Bezier_Cubic_.Math
         #region Create
         [CreateNewAttribute]
         public static global::_VL_Bezier_Cubic_.Math.BezierPatch_R<T> Create<TWitness>(NodeContext Node_Context)
-            where TWitness: unmanaged, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>
+            where TWitness: struct, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>
         {
             // Forcing the context immutable here means every patch built through Create behaves
             // copy-on-write in __WITH__, whatever context the caller passed.
@@ -541,7 +541,7 @@ namespace _VL_Bezier_Cubic_.Math
         }
 
         public global::_VL_Bezier_Cubic_.Math.BezierPatch_R<T> __Create__<TWitness>(NodeContext Node_Context)
-            where TWitness: unmanaged, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>
+            where TWitness: struct, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>
         {
             // Throws InsufficientExecutionStackException before recursing further if the stack is
             // nearly exhausted, rather than overflowing the process.
@@ -557,7 +557,7 @@ namespace _VL_Bezier_Cubic_.Math
             global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T> Control_2_In, 
             global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T> Control_3_In, 
             global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T> Control_4_In)
-            where TWitness: unmanaged, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>
+            where TWitness: struct, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>
         {
             // Starts from a default outer segment and joins the four control segments into it;
             // argument order is the order Split hands them back.
@@ -614,7 +614,7 @@ namespace _VL_Bezier_Cubic_.Math
         /// </summary>
         [CreateDefaultAttribute]
         public static global::_VL_Bezier_Cubic_.Math.BezierPatch_R<T> CreateDefault<TWitness>()
-            where TWitness: unmanaged, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>
+            where TWitness: struct, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>
         {
             // Takes the immutable flag on the current node context so the shared default can never
             // be altered in place through __WITH__.
@@ -639,7 +639,7 @@ namespace _VL_Bezier_Cubic_.Math
         /// CreateDefault.
         /// </summary>
         public global::_VL_Bezier_Cubic_.Math.BezierPatch_R<T> __CreateDefault__<TWitness>()
-            where TWitness: unmanaged, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>
+            where TWitness: struct, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>
         {
             global::_VL_Bezier_Cubic_.Math.BezierSegment_R<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>> c = global::_VL_Bezier_Cubic_.Math.BezierSegment_R<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<T>>.CreateDefault<TWitness>();
             return __WITH__(c);

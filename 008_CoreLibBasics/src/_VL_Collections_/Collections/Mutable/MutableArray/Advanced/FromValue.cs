@@ -150,6 +150,7 @@ namespace _VL_Collections_.Collections.Mutable.MutableArray.Advanced
     
     public static partial class _Operations_
     {
+        private struct __WITNESS__ { }
         [CreateNew]
         public static void Create<T>(NodeContext Node_Context, int Length_In, out T[] Result_Out)
         {
@@ -162,12 +163,12 @@ namespace _VL_Collections_.Collections.Mutable.MutableArray.Advanced
         {
             // Array.Empty returns one shared zero-length array per T, so default results compare
             // equal by reference and cost no allocation.
-            return Array.Empty<T>();
+            return global::System.Array.Empty<T>();
         }
         
         public static void Empty<T>(out T[] Result_Out)
         {
-            var __result__ = Array.Empty<T>();
+            var __result__ = global::System.Array.Empty<T>();
             Result_Out = (__result__);
         }
         

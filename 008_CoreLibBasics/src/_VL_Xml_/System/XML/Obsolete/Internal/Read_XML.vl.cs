@@ -28,13 +28,13 @@ using VL.Model.System.IO;
 using VL.Model.System.Drawing;
 using VL.Model.System.SignalsSystemsUnits;
 using System.Xml.Linq;
-using _VL_CoreLib_Basics_;
+using _CoreLibBasics_;
 using _CoreLibBasics_.Control;
 using _VL_CoreLib_IO_;
 using _VL_CoreLib_Experimental_;
 using _VL_Xml_.System.XML.Obsolete.Internal;
 using _VL_Xml_.System.XML;
-using _CoreLibBasics_.System.Conversions;
+using _CoreLibBasics_.System.Conversion;
 
 #pragma warning disable 109
 #pragma warning restore 105
@@ -45,6 +45,7 @@ namespace _VL_Xml_.System.XML.Obsolete.Internal
     [VL.Core.ElementAttribute(TracingId = 67886u, DocumentId = "Q2iWAXgl3GDPCvxD5IfFJH", PersistentId = "KFR7YJtdsuwN4NiitEfp0y")]
     public partial class FileWriter_XML_NoErrorHandling_1_C : VL.Core.VLObject, global::System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Observable of the running save; Write replaces it, and Update feeds it to HoldLatest,
         /// which watches it for completion.

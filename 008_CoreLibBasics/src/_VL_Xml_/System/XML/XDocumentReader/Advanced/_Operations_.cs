@@ -17,7 +17,7 @@ namespace _VL_Xml_.System.XML.XDocumentReader.Advanced
             Output_Out = new VL.Lib.IO.XDocumentReader(Node_Context_In);
         }
 
-        public static void Update(VL.Lib.IO.XDocumentReader Input__this__In, IResourceProvider<Stream> Input_In, bool Read_In, out VL.Lib.IO.XDocumentReader Output_Out, out XDocument Result_Out)
+        public static void Update(VL.Lib.IO.XDocumentReader Input__this__In, IResourceProvider<Stream> Input_In, bool Read_In, out VL.Lib.IO.XDocumentReader Output_Out, out global::System.Xml.Linq.XDocument Result_Out)
         {
             // Read_In is forwarded as is; Result_Out is whatever the reader returns for this call.
             var _Result_Out = Input__this__In.Update(Input_In, Read_In);

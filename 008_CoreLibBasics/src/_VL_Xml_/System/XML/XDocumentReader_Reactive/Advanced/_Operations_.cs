@@ -18,7 +18,7 @@ namespace _VL_Xml_.System.XML.XDocumentReader_Reactive.Advanced
             Output_Out = new AsyncXDocumentReader(Node_Context_In);
         }
 
-        public static void Update_H(AsyncXDocumentReader Input__this__In, IObservable<IResourceProvider<Stream>> Input_In, out AsyncXDocumentReader Output_Out, out IObservable<XDocument> Result_Out, out bool In_Progress_Out, out bool On_Completed_Out)
+        public static void Update_H(AsyncXDocumentReader Input__this__In, IObservable<IResourceProvider<Stream>> Input_In, out AsyncXDocumentReader Output_Out, out IObservable<global::System.Xml.Linq.XDocument> Result_Out, out bool In_Progress_Out, out bool On_Completed_Out)
         {
             // Input is a stream of resource providers; result and both status flags come from this
             // single call, so they describe the same update.

@@ -17,7 +17,7 @@ namespace _VL_Xml_.System.XML.XDocumentWriter.Advanced
             Output_Out = new VL.Lib.IO.XDocumentWriter(Node_Context_In);
         }
 
-        public static void Update(VL.Lib.IO.XDocumentWriter Input__this__In, IResourceProvider<Stream> Input_In, XDocument Data_In, bool Write_In, out VL.Lib.IO.XDocumentWriter Output_Out)
+        public static void Update(VL.Lib.IO.XDocumentWriter Input__this__In, IResourceProvider<Stream> Input_In, global::System.Xml.Linq.XDocument Data_In, bool Write_In, out VL.Lib.IO.XDocumentWriter Output_Out)
         {
             // Data and the write flag go straight to the writer; this node adds no gating of its
             // own.

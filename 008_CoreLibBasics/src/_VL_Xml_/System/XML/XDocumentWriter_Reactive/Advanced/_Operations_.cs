@@ -18,7 +18,7 @@ namespace _VL_Xml_.System.XML.XDocumentWriter_Reactive.Advanced
             Output_Out = new AsyncXDocumentWriter(Node_Context_In);
         }
 
-        public static void Update_H(AsyncXDocumentWriter Input__this__In, IResourceProvider<Stream> Input_In, IObservable<XDocument> Data_In, out AsyncXDocumentWriter Output_Out, out IObservable<XDocument> Result_Out, out bool In_Progress_Out, out bool On_Completed_Out)
+        public static void Update_H(AsyncXDocumentWriter Input__this__In, IResourceProvider<Stream> Input_In, IObservable<global::System.Xml.Linq.XDocument> Data_In, out AsyncXDocumentWriter Output_Out, out IObservable<global::System.Xml.Linq.XDocument> Result_Out, out bool In_Progress_Out, out bool On_Completed_Out)
         {
             // Result stream and both status flags come from one call, so they always describe the
             // same update.

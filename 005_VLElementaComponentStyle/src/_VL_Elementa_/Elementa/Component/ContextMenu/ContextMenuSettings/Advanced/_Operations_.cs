@@ -13,5 +13,8 @@ namespace _VL_Elementa_.Elementa.Component.ContextMenu.ContextMenuSettings.Advan
         {
             return _VL_Elementa_.Elementa.Component.ContextMenu.ContextMenuSettings_R.Create(NodeContext.Current.CreateSubContext("RFpVcPNN2izOKCgwQWWU6Q", "BXHJvDMgak0AR7EV8TsGDT", 164010, typeof(global::_VL_Elementa_.Elementa.Component.ContextMenu.ContextMenuSettings.Advanced._Operations_.__WITNESS__)));
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

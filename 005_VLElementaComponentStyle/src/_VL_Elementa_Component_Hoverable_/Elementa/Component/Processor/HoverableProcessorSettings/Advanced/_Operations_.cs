@@ -3,6 +3,7 @@ namespace _VL_Elementa_Component_Hoverable_.Elementa.Component.Processor.Hoverab
 	[VL.Core.ElementAttribute(TracingId = 204418u, DocumentId = "JXGyX6dyLqrP9OPKsLBRCH")]
 	public static class _Operations_
 	{
+		private struct __WITNESS__ { }
 		/// <summary>
 		/// Returns a single shared settings object for the hover processor, not a new one on each
 		/// call.

@@ -11,7 +11,6 @@ using VL.Lib.Collections;
 using VL.Lib.Mathematics;
 using VL.Lib.Runtime;
 using Stride.Core.Mathematics;
-using ObservableExtensions = System.Reactive.Linq.ObservableExtensions;
 using _CoreLibBasics_._2D;
 using _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.Advanced;
 using _CoreLibBasics_.Math.Adaptive;

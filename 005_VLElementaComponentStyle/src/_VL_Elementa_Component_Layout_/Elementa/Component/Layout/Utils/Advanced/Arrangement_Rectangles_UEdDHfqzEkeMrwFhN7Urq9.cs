@@ -15,6 +15,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
     [global::VL.Core.ElementAttribute(TracingId = 249994u, DocumentId = "RMTR8CMlYASLcOSoOqZ9td", PersistentId = "UEdDHfqzEkeMrwFhN7Urq9")]
     public partial class Arrangement_Rectangles_UEdDHfqzEkeMrwFhN7Urq9 : global::VL.Core.VLObject, global::System.IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Keeps the spread produced by the horizontal-alignment loop between calls, so the next
         /// call's builder can start from it.

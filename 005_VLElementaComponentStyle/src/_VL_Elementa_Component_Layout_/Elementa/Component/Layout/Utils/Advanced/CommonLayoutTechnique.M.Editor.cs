@@ -16,7 +16,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
             PersistentId = "RTDVp3taDaRPqkaABLdSlY", 
             Name = "Model Ref"
         )]
-        public _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R> Model_Ref;
+        public _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R> Model_Ref;
         
         [VL.Core.ElementAttribute(
             TracingId = 262334, 
@@ -116,7 +116,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
         public CommonLayoutTechnique_M_Editor_C(
             VL.Core.NodeContext __context__,
             uint __identity__,
-            _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R> Model_Ref = default,
+            _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R> Model_Ref = default,
             _VL_Elementa_Core_.Elementa.Core.Advanced.Version_C Version = default,
             VL.Lib.Primitive.CacheRegion.Manager<System.ValueTuple<bool>, System.ValueTuple> __cache_Q7SGeN09gzuLPfD4YiAPqx = default,
             VL.Lib.Primitive.CacheRegion.Manager<System.ValueTuple<float>, System.ValueTuple> __cache_IiKM9Xy6ZVdNBD89FgzLRz = default,
@@ -149,7 +149,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
         protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
             return __WITH__(
-                VL.Core.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R>>(values, "Model_Ref", ref this.Model_Ref), 
+                VL.Core.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R>>(values, "Model_Ref", ref this.Model_Ref), 
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Elementa_Core_.Elementa.Core.Advanced.Version_C>(values, "Version", ref this.Version), 
                 VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Primitive.CacheRegion.Manager<System.ValueTuple<bool>, System.ValueTuple>>(values, "__cache_Q7SGeN09gzuLPfD4YiAPqx", ref this.__cache_Q7SGeN09gzuLPfD4YiAPqx), 
                 VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Primitive.CacheRegion.Manager<System.ValueTuple<float>, System.ValueTuple>>(values, "__cache_IiKM9Xy6ZVdNBD89FgzLRz", ref this.__cache_IiKM9Xy6ZVdNBD89FgzLRz), 
@@ -163,7 +163,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
         }
 
         internal CommonLayoutTechnique_M_Editor_C __WITH__(
-            _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R> Model_Ref,
+            _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R> Model_Ref,
             _VL_Elementa_Core_.Elementa.Core.Advanced.Version_C Version,
             VL.Lib.Primitive.CacheRegion.Manager<System.ValueTuple<bool>, System.ValueTuple> __cache_Q7SGeN09gzuLPfD4YiAPqx,
             VL.Lib.Primitive.CacheRegion.Manager<System.ValueTuple<float>, System.ValueTuple> __cache_IiKM9Xy6ZVdNBD89FgzLRz,
@@ -246,7 +246,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
             [VL.Core.CompilerServices.SerializedDefaultValue("True", false)] bool Init_Alignment_Within_Bounds_Enabled_In,
             VL.Lib.Mathematics.RectangleAnchor Init_Alignment_Within_Bounds_In,
             [VL.Core.CompilerServices.SerializedDefaultValue("1", false)] VL.Lib.Collections.Spread<float> Init_Slot_Sizes_In,
-            out _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R> Model_Ref_Out
+            out _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R> Model_Ref_Out
         )
         {
             // The editor always runs with a mutable context. The setters then update fields in
@@ -280,13 +280,13 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
             [VL.Core.CompilerServices.SerializedDefaultValue("True", false)] bool Init_Alignment_Within_Bounds_Enabled_In,
             VL.Lib.Mathematics.RectangleAnchor Init_Alignment_Within_Bounds_In,
             [VL.Core.CompilerServices.SerializedDefaultValue("1", false)] VL.Lib.Collections.Spread<float> Init_Slot_Sizes_In,
-            out _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R> Model_Ref_Out
+            out _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R> Model_Ref_Out
         )
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             // Placeholder values are stored first so no field is null. If creating the model below
             // throws, the object is still in a consistent state.
-            this.Model_Ref = _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R>.CreateDefault<__WITNESS__>();
+            this.Model_Ref = _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R>.CreateDefault<__WITNESS__>();
             this.Version = _VL_Elementa_Core_.Elementa.Core.Advanced.Version_C.CreateDefault();
             this.__cache_Q7SGeN09gzuLPfD4YiAPqx = _CoreLibBasics_.Primitive.Manager_CacheRegion.Internal._Operations_.CreateDefault<System.ValueTuple<bool>, System.ValueTuple, __WITNESS__>();
             this.__cache_IiKM9Xy6ZVdNBD89FgzLRz = _CoreLibBasics_.Primitive.Manager_CacheRegion.Internal._Operations_.CreateDefault<System.ValueTuple<float>, System.ValueTuple, __WITNESS__>();
@@ -300,7 +300,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
 		
             // The model is built once from the initial values. Later changes reach it only through
             // the setters, so the Init inputs have no effect after creation.
-            var __cacheMgr_M37QX5CGJCYLIjDQAIKhcc = _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R.Create(
+            var __cacheMgr_M37QX5CGJCYLIjDQAIKhcc = _VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R.Create(
                 Node_Context.CreateSubContext("RMTR8CMlYASLcOSoOqZ9td", "M37QX5CGJCYLIjDQAIKhcc", 260858, typeof(__WITNESS__)),
                 Init_Auto_Size_In,
                 Init_Margin_In,
@@ -314,7 +314,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
             );
             // The model is wrapped in a reference shared with the caller through Model_Ref_Out.
             // Edits made through this editor are seen by every holder of that reference.
-            var __cacheRef_A4WOyCOMMZNNNGumD02m4n = _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R>.Create(Node_Context.CreateSubContext("RMTR8CMlYASLcOSoOqZ9td", "IkqiMbspxi3QcXSJklPUSU", 260837, typeof(__WITNESS__)), __cacheMgr_M37QX5CGJCYLIjDQAIKhcc);
+            var __cacheRef_A4WOyCOMMZNNNGumD02m4n = _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R>.Create(Node_Context.CreateSubContext("RMTR8CMlYASLcOSoOqZ9td", "IkqiMbspxi3QcXSJklPUSU", 260837, typeof(__WITNESS__)), __cacheMgr_M37QX5CGJCYLIjDQAIKhcc);
             this.Model_Ref = __cacheRef_A4WOyCOMMZNNNGumD02m4n;
             var __cacheRef_IuIBVOTlSlULonWLl9Luqe = _VL_Elementa_Core_.Elementa.Core.Advanced.Version_C.Create(Node_Context.CreateSubContext("RMTR8CMlYASLcOSoOqZ9td", "A6U0eWOpmCPTQLyuzzkdOE", 262293, typeof(__WITNESS__)));
             // Only Version_A6N8bIOytCMMJKlwczklJZ is released in Dispose. Version shares its
@@ -354,7 +354,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
                 // The region needs a non-null state object. On the first change it has none, so a
                 // fresh placeholder is supplied.
                 if (cacheRegionState1 == null) cacheRegionState1 = new object();
-                _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R __VAR_Data_In = default(_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R);
+                _VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R __VAR_Data_In = default(_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R);
                 // Data_ hands back the current model together with a reference to write into. The
                 // model's SetAutoSize returns a new model value, and nothing is stored until
                 // SetData runs below.
@@ -399,7 +399,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
             {
                 var cacheRegionState1 = cacheRegion.State;
                 if (cacheRegionState1 == null) cacheRegionState1 = new object();
-                _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R __VAR_Data_In = default(_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R);
+                _VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R __VAR_Data_In = default(_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R);
                 var __assignref1 = reference.Data_(out __VAR_Data_In);
                 var __assignRef_Data_Out = __VAR_Data_In.SetMargin(Margin_In);
                 __assignref1.SetData(__assignRef_Data_Out);
@@ -435,7 +435,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
             {
                 var cacheRegionState1 = cacheRegion.State;
                 if (cacheRegionState1 == null) cacheRegionState1 = new object();
-                _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R __VAR_Data_In = default(_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R);
+                _VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R __VAR_Data_In = default(_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R);
                 var __assignref1 = reference.Data_(out __VAR_Data_In);
                 var __assignRef_Data_Out = __VAR_Data_In.SetArrangementOrientation(Arrangement_Orientation_In);
                 __assignref1.SetData(__assignRef_Data_Out);
@@ -471,7 +471,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
             {
                 var cacheRegionState1 = cacheRegion.State;
                 if (cacheRegionState1 == null) cacheRegionState1 = new object();
-                _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R __VAR_Data_In = default(_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R);
+                _VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R __VAR_Data_In = default(_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R);
                 var __assignref1 = reference.Data_(out __VAR_Data_In);
                 var __assignRef_Data_Out = __VAR_Data_In.SetArrangementMode(Arrangement_Mode_In);
                 __assignref1.SetData(__assignRef_Data_Out);
@@ -507,7 +507,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
             {
                 var cacheRegionState1 = cacheRegion.State;
                 if (cacheRegionState1 == null) cacheRegionState1 = new object();
-                _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R __VAR_Data_In = default(_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R);
+                _VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R __VAR_Data_In = default(_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R);
                 var __assignref1 = reference.Data_(out __VAR_Data_In);
                 var __assignRef_Data_Out = __VAR_Data_In.SetWidgetHorizontalAlignement(Widget_Horizontal_Alignment_In);
                 __assignref1.SetData(__assignRef_Data_Out);
@@ -543,7 +543,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
             {
                 var cacheRegionState1 = cacheRegion.State;
                 if (cacheRegionState1 == null) cacheRegionState1 = new object();
-                _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R __VAR_Data_In = default(_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R);
+                _VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R __VAR_Data_In = default(_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R);
                 var __assignref1 = reference.Data_(out __VAR_Data_In);
                 var __assignRef_Data_Out = __VAR_Data_In.SetWidgetVerticalAlignment(Widget_Vertical_Alignment_In);
                 __assignref1.SetData(__assignRef_Data_Out);
@@ -584,7 +584,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
             {
                 var cacheRegionState1 = cacheRegion.State;
                 if (cacheRegionState1 == null) cacheRegionState1 = new object();
-                _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R __VAR_Data_In = default(_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R);
+                _VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R __VAR_Data_In = default(_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R);
                 var __assignref1 = reference.Data_(out __VAR_Data_In);
                 // The model call takes the flag first and the anchor second, unlike the cache
                 // tuple above. Keep both orders as they are when editing.
@@ -625,7 +625,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
             {
                 var cacheRegionState1 = cacheRegion.State;
                 if (cacheRegionState1 == null) cacheRegionState1 = new object();
-                _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R __VAR_Data_In = default(_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R);
+                _VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R __VAR_Data_In = default(_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R);
                 var __assignref1 = reference.Data_(out __VAR_Data_In);
                 var __assignRef_Data_Out = __VAR_Data_In.SetSlotSizes(Slot_Sizes_In);
                 __assignref1.SetData(__assignRef_Data_Out);
@@ -669,7 +669,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
 
         public CommonLayoutTechnique_M_Editor_C __CreateDefault__()
         {
-            this.Model_Ref = _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R>.CreateDefault<__WITNESS__>();
+            this.Model_Ref = _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R>.CreateDefault<__WITNESS__>();
             this.Version = _VL_Elementa_Core_.Elementa.Core.Advanced.Version_C.CreateDefault();
             this.__cache_Q7SGeN09gzuLPfD4YiAPqx = _CoreLibBasics_.Primitive.Manager_CacheRegion.Internal._Operations_.CreateDefault<System.ValueTuple<bool>, System.ValueTuple, __WITNESS__>();
             this.__cache_IiKM9Xy6ZVdNBD89FgzLRz = _CoreLibBasics_.Primitive.Manager_CacheRegion.Internal._Operations_.CreateDefault<System.ValueTuple<float>, System.ValueTuple, __WITNESS__>();
@@ -710,7 +710,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
             var @__Pin__CreateObject1_Init_Alignment_Within_Bounds_Enabled_In_QKvW3GLc4CDPSWSx8OOXWl = false;
             var @__Pin__CreateObject1_Init_Alignment_Within_Bounds_In_QcFyCpaXjglNvg3R9PG2tS = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
             var @__Pin__CreateObject1_Init_Slot_Sizes_In_ShAqSQG7wDdPkq36t1Mo3y = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
-            var @__CreateObject1_Model_Ref_Out_wsYsCehiX3cPwuC4DalvSY = default(_CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R>);
+            var @__CreateObject1_Model_Ref_Out_wsYsCehiX3cPwuC4DalvSY = default(_CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R>);
             // This builds a separate editor from the defaults. Its model reference and the
             // returned object are not stored on this instance.
             Create(@__Pin__CreateObject1_Input_Node_Context_GRxJDhZUkNfMJLMjdsh6dR, @__Pin__CreateObject1_Init_Auto_Size_In_FE1ymUpN8yoPZ7t4nLiW9m, @__Pin__CreateObject1_Init_Margin_In_wFRTDUxn0i8MmDQvTUkShY, @__Pin__CreateObject1_Init_Arrangement_Orientation_In_Gpp7c09HOWEMgW7fkRViYI, @__Pin__CreateObject1_Init_Arrangement_Mode_In_zzAJ2Wm4L3ZLyIy2nZfRv6, @__Pin__CreateObject1_Init_Widget_Horizontal_Alignment_In_Qh7RwQLhat1OddZpN0SXLW, @__Pin__CreateObject1_Init_Widget_Vertical_Alignment_In_LXHCqDUVW9ZLYWvoO0LzGN, @__Pin__CreateObject1_Init_Alignment_Within_Bounds_Enabled_In_QKvW3GLc4CDPSWSx8OOXWl, @__Pin__CreateObject1_Init_Alignment_Within_Bounds_In_QcFyCpaXjglNvg3R9PG2tS, @__Pin__CreateObject1_Init_Slot_Sizes_In_ShAqSQG7wDdPkq36t1Mo3y, out @__CreateObject1_Model_Ref_Out_wsYsCehiX3cPwuC4DalvSY);
@@ -740,13 +740,13 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
         /// reference and the cache regions.
         /// </summary>
         private struct __WITNESS__ : 
-                        _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R>, 
+                        _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R>, 
                         _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<System.ValueTuple>
         {
             
-            public void CreateDefault(out _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R Output_Out)
+            public void CreateDefault(out _VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R Output_Out)
             {
-                var Output_Out_m9RWyxEK4s7MYBEQ2CvORz = _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advanced.CommonLayoutTechnique_M_R.CreateDefault();
+                var Output_Out_m9RWyxEK4s7MYBEQ2CvORz = _VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R.CreateDefault();
                 Output_Out = Output_Out_m9RWyxEK4s7MYBEQ2CvORz;
             }
             public void CreateDefault(out System.ValueTuple Output_Out)

@@ -9,6 +9,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Processor.LayoutProc
     [VL.Core.ElementAttribute(TracingId = 218450u, DocumentId = "RMTR8CMlYASLcOSoOqZ9td")]
     public static partial class _Operations_
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// This returns one shared settings instance rather than a new one per call. The lambda
         /// runs only when SingleInstance has to create that instance.

@@ -309,6 +309,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.S
     [VL.Core.ElementAttribute(TracingId = 271577U, DocumentId = "USt4s0m2FAKOj8XieugAiP")]
     public static partial class _Operations_
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Returns one shared settings object instead of a new one per call, so changes to it are
         /// seen by every user.

@@ -7,6 +7,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Processor.StyleablePr
     [VL.Core.Element(DocumentId = "P6lMUGGLKYMNL8awB8aFok", TracingId = 240902u)]
     public static partial class _Operations_
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Returns one shared settings instance set up by SingleInstance rather than a new one on
         /// each call. It is first updated with Force Compute Style off, Start From Base StyleSheet

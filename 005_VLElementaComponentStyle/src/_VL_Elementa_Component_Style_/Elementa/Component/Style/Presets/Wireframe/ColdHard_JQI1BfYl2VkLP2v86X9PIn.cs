@@ -18,6 +18,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Style.Presets.Wirefra
 	[VL.Core.ElementAttribute(TracingId = 328045u, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "JQI1BfYl2VkLP2v86X9PIn")]
 	public partial class ColdHard_JQI1BfYl2VkLP2v86X9PIn : VL.Core.VLObject, System.IDisposable
 	{
+		private struct __WITNESS__ { }
 		#region Fields
 		/// <summary>
 		/// Static colour slots are shared by every instance and set once by the static constructor.

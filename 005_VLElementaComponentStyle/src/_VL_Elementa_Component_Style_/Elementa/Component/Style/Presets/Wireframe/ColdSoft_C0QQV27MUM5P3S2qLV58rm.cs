@@ -18,6 +18,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Style.Presets.Wirefra
 	[VL.Core.ElementAttribute(TracingId = 327490u, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "C0QQV27MUM5P3S2qLV58rm")]
 	public partial class ColdSoft_C0QQV27MUM5P3S2qLV58rm : VL.Core.VLObject, System.IDisposable
 	{
+		private struct __WITNESS__ { }
 		#region Fields
 		/// <summary>
 		/// Static colour slots are shared by every instance and set once by the static constructor.

@@ -15,6 +15,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Style.Presets.Wirefra
     [Element(TracingId = 330019u, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "AgV1LbBfmsXPcykAKn4vTM")]
     public partial class Default_C : VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Static slots hold the preset's default values. They are filled once by the static
         /// constructor before any instance exists, and every instance reads them in __Create__.

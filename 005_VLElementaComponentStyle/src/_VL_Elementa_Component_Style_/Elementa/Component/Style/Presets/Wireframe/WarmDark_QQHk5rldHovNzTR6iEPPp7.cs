@@ -22,6 +22,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Style.Presets.Wirefra
 		: VLObject
 		, IDisposable
 	{
+		private struct __WITNESS__ { }
 		/// <summary>
 		/// Both fields may be null here; CreateDefault and __Create__ replace them through __WITH__
 		/// before the instance is used.
@@ -291,6 +292,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Style.Presets.Wirefra
 		: VLObject
 		, IDisposable
 	{
+		private struct __WITNESS__ { }
 		/// <summary>
 		/// Both fields may be null here; CreateDefault and __Create__ replace them through __WITH__
 		/// before the instance is used.

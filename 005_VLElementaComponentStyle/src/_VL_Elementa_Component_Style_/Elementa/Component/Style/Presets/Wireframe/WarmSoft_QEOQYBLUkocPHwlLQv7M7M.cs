@@ -12,6 +12,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Style.Presets.Wirefra
     
     public partial class WarmSoft_QEOQYBLUkocPHwlLQv7M7M : VL.Core.VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         [VL.Core.ElementAttribute(TracingId = 327382u, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "UpiMTeRIvsZP2r8KP2Aaqo")]
         public StyleSheet_R Output;
         

@@ -12,6 +12,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Style.Presets.Wirefra
     
     public partial class Warm_NfIoXvFppwXPpk9UsChbtV : VL.Core.VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         [VL.Core.ElementAttribute(TracingId = 327069u, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "Ss7XYWsD6D3ONQyq1o7YVP")]
         public StyleSheet_R Output;
         

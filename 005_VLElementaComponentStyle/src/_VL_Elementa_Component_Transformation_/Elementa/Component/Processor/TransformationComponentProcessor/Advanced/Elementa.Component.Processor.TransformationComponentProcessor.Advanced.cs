@@ -8,6 +8,7 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Collections;
 using _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced;
+using _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation;
 using _VL_Elementa_Core_.Elementa.Core.Advanced;
 using VL.Lib.IO.Notifications;
 using _VL_Elementa_Component_Hoverable_.Elementa.Component;
@@ -26,6 +27,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Tr
     [Element(TracingId = 266089, DocumentId = "Ghs4TvOSLMELMlUPeJII2H", PersistentId = "Nwo3MVlNN67PTCRq2bXGmh")]
     public partial class TransformationProcess_C : VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         #region Slots
         [Element(TracingId = 266438, DocumentId = "Ghs4TvOSLMELMlUPeJII2H", PersistentId = "VYinafFdxEGQLFL3McYA28")]
         public bool __slot_VYinafFdxEGQLFL3McYA28;

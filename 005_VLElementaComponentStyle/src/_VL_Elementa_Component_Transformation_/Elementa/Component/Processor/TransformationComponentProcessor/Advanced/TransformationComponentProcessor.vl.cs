@@ -14,6 +14,7 @@ using _VL_Elementa_Component_Layout_.Elementa.Component;
 using _VL_Elementa_Component_Hoverable_.Elementa.Component;
 using _VL_Elementa_Component_Selectable_.Elementa.Component;
 using _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Advanced;
+using _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation;
 using _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Advanced;
 using _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.TransformationComponentProcessor.ScaleProcess.Advanced.Internal;
 using _VL_Skia_.Graphics.Skia;
@@ -28,6 +29,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Tr
     [VL.Core.Element(PersistentId="RlbJ00SC1J4LdEkGn1dhpQ", DocumentId="Ghs4TvOSLMELMlUPeJII2H", TracingId=252638u)]
     public partial class ScaleProcess_C : VLObject, IDisposable
     {
+        private struct __WITNESS__ { }
         /// <summary>
         /// Whether a resize is armed: a handle was pressed and the button is not yet released.
         /// </summary>

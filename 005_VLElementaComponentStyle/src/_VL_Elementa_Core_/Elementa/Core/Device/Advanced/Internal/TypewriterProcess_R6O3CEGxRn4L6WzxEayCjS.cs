@@ -13,6 +13,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Device.Advanced.Internal
     
     public partial class TypewriterProcess_R6O3CEGxRn4L6WzxEayCjS : VL.Core.VLObject, System.IDisposable
     {
+        private struct __WITNESS__ { }
         [VL.Core.ElementAttribute(TracingId = 205887u, DocumentId = "TUt8c8ITGwgMcdDB3xWdFa", PersistentId = "APH3RHhxX73NpoxK1VrZCR")]
         
         public _VL_Typewriter_.Text.Advanced.TextBuilder_C State;
@@ -300,10 +301,10 @@ namespace _VL_Elementa_Core_.Elementa.Core.Device.Advanced.Internal
             
             protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
             {
-                return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<System.Boolean>(values, "__slot_O6osB897g10PYeUbX2MwLf", ref this.__slot_O6osB897g10PYeUbX2MwLf), VL.Core.CompilationHelper.GetValueOrExisting<_VL_Typewriter_.Text.Advanced.SelectionCheck_D49FpQWVHwOMV8SkhbLXd1>(values, "SelectionCheck_CEhkmx1wm0OZMSxhVwZZYw", ref this.SelectionCheck_CExiav3op5LMUVxzTsYOSw));
+                return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<System.Boolean>(values, "__slot_O6osB897g10PYeUbX2MwLf", ref this.__slot_O6osB897g10PYeUbX2MwLf), VL.Core.CompilationHelper.GetValueOrExisting<SelectionCheck_D49FpQWVHwOMV8SkhbLXd1>(values, "SelectionCheck_CEhkmx1wm0OZMSxhVwZZYw", ref this.SelectionCheck_CExiav3op5LMUVxzTsYOSw));
             }
             
-            internal TypewriterProcess_R6O3CEGxRn4L6WzxEayCjS.ForEach_1 __WITH__(System.Boolean __slot_O6osB897g10PYeUbX2MwLf, _VL_Typewriter_.Text.Advanced.SelectionCheck_D49FpQWVHwOMV8SkhbLXd1 SelectionCheck_CExiav3op5LMUVxzTsYOSw)
+            internal TypewriterProcess_R6O3CEGxRn4L6WzxEayCjS.ForEach_1 __WITH__(System.Boolean __slot_O6osB897g10PYeUbX2MwLf, SelectionCheck_D49FpQWVHwOMV8SkhbLXd1 SelectionCheck_CExiav3op5LMUVxzTsYOSw)
             {
                 // Same copy-or-mutate rule as the outer type: a new block only when the context is
                 // immutable and a value changed.

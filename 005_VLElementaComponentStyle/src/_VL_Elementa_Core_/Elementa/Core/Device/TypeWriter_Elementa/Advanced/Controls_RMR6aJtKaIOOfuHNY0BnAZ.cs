@@ -21,6 +21,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Device.TypeWriter_Elementa.Advanced
 	               : VL.Core.VLObject
 	               , IDisposable
 	{
+	    private struct __WITNESS__ { }
 	    /// <summary>
 	    /// Key names compared against KeyboardNodes.ToKeyName output; a name that does not match
 	    /// exactly never triggers its command. Several names appear twice because each comparison

@@ -413,5 +413,8 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.IPanelController.Adva
             // the class's own CreateDefault, which uses the current context directly.
             return DefaultPanelController_C.Create(VL.Core.NodeContext.Current.CreateSubContext("U6qXfSVLd5UPwwMu7YvkHx", "S5rdMnvofIrRWIvEvOGVeH", 330221u, typeof(_Operations_.__WITNESS__)));
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

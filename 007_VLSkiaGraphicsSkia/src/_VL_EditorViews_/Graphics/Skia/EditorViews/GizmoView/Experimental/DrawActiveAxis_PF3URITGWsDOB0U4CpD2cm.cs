@@ -645,5 +645,8 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.GizmoView.Experimental
             }
         }
         
+        private struct __WITNESS__
+        {
+        }
     }
 }

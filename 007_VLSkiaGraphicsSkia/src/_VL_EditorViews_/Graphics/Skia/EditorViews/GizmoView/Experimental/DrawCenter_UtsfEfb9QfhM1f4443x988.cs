@@ -206,6 +206,9 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.GizmoView.Experimental {
                 __slot_FGoVrMfT6RmOqalWDNfXmX = 0.8F;
             }
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }
 

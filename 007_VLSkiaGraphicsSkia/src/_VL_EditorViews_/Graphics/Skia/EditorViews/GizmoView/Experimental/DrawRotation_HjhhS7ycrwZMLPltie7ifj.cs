@@ -323,6 +323,9 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.GizmoView.Experimental
             Dispose();
         }
         #endregion
+        private struct __WITNESS__
+        {
+        }
     }
     #endregion
 }

@@ -406,5 +406,8 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.GizmoView.Experimental
                 Dispose();
             }
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

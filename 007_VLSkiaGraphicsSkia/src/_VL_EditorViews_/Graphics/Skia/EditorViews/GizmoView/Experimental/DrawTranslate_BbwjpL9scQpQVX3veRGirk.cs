@@ -400,5 +400,8 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.GizmoView.Experimental {
                 this.Dispose();
             }
         }
+        private struct __WITNESS__
+        {
+        }
     }
 }

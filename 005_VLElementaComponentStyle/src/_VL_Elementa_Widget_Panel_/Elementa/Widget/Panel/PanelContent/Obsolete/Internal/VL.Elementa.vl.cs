@@ -22,10 +22,10 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete
 		
 		[global::VL.Core.ElementAttribute(TracingId = 325354u, DocumentId = "U6qXfSVLd5UPwwMu7YvkHx", PersistentId = "VCFpp59aQvKPy3gAhtWO5m", Name = "Elementa Root Context")]
 		public global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C Elementa_Root_Context;
-		public Panel_IdleState_C(global::VL.Core.NodeContext @__context__, @global::System.UInt32 __identity__, @global::_VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I __slot_BXWMD4D10ZdQXfSEUtcLtp = default(@global::_VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I), @global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum = default(@global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I),
-			@global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I> State_Reference = default(@global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I>),
-			@global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C Context = default(@global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C), @global::VL.Lib.Collections.Spread<global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.Obsolete.IPanelController_I> Panel_Controllers = default(@global::VL.Lib.Collections.Spread<global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.Obsolete.IPanelController_I>),
-			@global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C Elementa_Root_Context = default(@global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C)) : base(@__context__, __identity__)
+		public Panel_IdleState_C(global::VL.Core.NodeContext @__context__, global::System.UInt32 __identity__, global::_VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I __slot_BXWMD4D10ZdQXfSEUtcLtp = default(global::_VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I), global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum = default(global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I),
+			global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I> State_Reference = default(global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I>),
+			global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C Context = default(global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C), global::VL.Lib.Collections.Spread<global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.Obsolete.IPanelController_I> Panel_Controllers = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.Obsolete.IPanelController_I>),
+			global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C Elementa_Root_Context = default(global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C)) : base(@__context__, __identity__)
 		{
 			this.__slot_BXWMD4D10ZdQXfSEUtcLtp = __slot_BXWMD4D10ZdQXfSEUtcLtp;
 			this.Elementum = @Elementum;
@@ -76,7 +76,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete
 		}
 		
 		 [VL.Core.CompilerServices.CreateNewAttribute()]
-		public static @global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.Panel_IdleState_C Create(VL.Core.NodeContext Node_Context, @global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum_In, @global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I> State_Reference_In)
+		public static global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.Panel_IdleState_C Create(VL.Core.NodeContext Node_Context, global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum_In, global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I> State_Reference_In)
 		{
 				// Instances built through this entry point are always mutable, so later updates
 				// take the in-place branch of the with-operation.
@@ -84,31 +84,31 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete
 				var result = new global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.Panel_IdleState_C(@Node_Context, global::VL.Core.VLObject.NewIdentity(), default, default, default, default, default, default);
 				return result.__Create__(Node_Context,Elementum_In,State_Reference_In);
 		}
-		public global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.Panel_IdleState_C __Create__(VL.Core.NodeContext Node_Context, @global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum_In, @global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I> State_Reference_In)
+		public global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.Panel_IdleState_C __Create__(VL.Core.NodeContext Node_Context, global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum_In, global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I> State_Reference_In)
 		
 		{
 			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 			// Fields are first reset to defaults and then overwritten by the inputs below; the
 			// defaults only matter for fields that no input replaces.
-			this.__slot_BXWMD4D10ZdQXfSEUtcLtp = default(@global::_VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I);
-			this.Elementum = @global::_VL_Elementa_Core_.Elementa.Core.IElementum.Advanced._Operations_.CreateDefault();
-			this.State_Reference = @global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I>.CreateDefault<__WITNESS__>();
-			this.Context = default(@global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C);
-			this.Panel_Controllers = @global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.Obsolete.IPanelController_I>();
-			this.Elementa_Root_Context = default(@global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C);
+			this.__slot_BXWMD4D10ZdQXfSEUtcLtp = default(global::_VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I);
+			this.Elementum = global::_VL_Elementa_Core_.Elementa.Core.IElementum.Advanced._Operations_.CreateDefault();
+			this.State_Reference = global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I>.CreateDefault<__WITNESS__>();
+			this.Context = default(global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C);
+			this.Panel_Controllers = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.Obsolete.IPanelController_I>();
+			this.Elementa_Root_Context = default(global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C);
 			this.Elementum = Elementum_In;
 			this.State_Reference = State_Reference_In;
 			// This state gets its own context built on a fresh manager under a sub-context,
 			// separate from the root context supplied later through Update.
 			VL.Core.NodeContext subContext = @Node_Context.CreateSubContext("U6qXfSVLd5UPwwMu7YvkHx", "QaTpiBxgchPQKyK0AnTzPL", 325624u, typeof(__WITNESS__));
-			 var manager = @global::_VL_Elementa_Core_.Elementa.Core.Advanced.Manager_C.CreateDefault();
-			 var context = @global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C.Create(subContext, manager);
+			 var manager = global::_VL_Elementa_Core_.Elementa.Core.Advanced.Manager_C.CreateDefault();
+			 var context = global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C.Create(subContext, manager);
 			 this.Context = context;
 			
 			return this;
 		}
 		
-		public global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.Panel_IdleState_C ProcessNotification_(@global::VL.Lib.IO.Notifications.INotification Notification_In, out @global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum_Out, out @global::System.Boolean Handled_Out)
+		public global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.Panel_IdleState_C ProcessNotification_(global::VL.Lib.IO.Notifications.INotification Notification_In, out global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum_Out, out global::System.Boolean Handled_Out)
 		{
 		
 			var global_Context = this.Elementa_Root_Context;
@@ -118,7 +118,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete
 			// default reference stands in below; the cast check then decides whether controllers
 			// run at all.
 			VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned(global_Context, out var is_Assigned, out _);
-			@global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I> global_State_Reference_In;
+			global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I> global_State_Reference_In;
 			if (is_Assigned)
 			
 			{
@@ -128,11 +128,11 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete
 			
 			 else
 			 {
-			global_State_Reference_In = @global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I>.CreateDefault<__WITNESS__>();
+			global_State_Reference_In = global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I>.CreateDefault<__WITNESS__>();
 			}
 			
 			 global_State_Reference_In.Data_(out var global_State_Reference_Data);
-			 var idle_State = default(@global::_VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I);
+			 var idle_State = default(global::_VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I);
 			// The global state decides whether this panel reacts: controllers are only consulted
 			// while the shared state is an idle state, so another state holding the global slot
 			// suppresses all panel input here.
@@ -140,7 +140,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete
 			if (Is_IdleState_CORE)
 			
 			{
-				var details_HANDLED_ABeBRQoL9REQEZHsL2XD1j = default(@global::System.Boolean);
+				var details_HANDLED_ABeBRQoL9REQEZHsL2XD1j = default(global::System.Boolean);
 				// Only the last controller's result survives: each iteration overwrites the flag,
 				// so an earlier controller that reported handled is lost if a later one reports
 				// not handled. With an empty controller spread the loop does not run and the flag
@@ -168,7 +168,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete
 		
 		 // A fresh default element is returned on every call, whether or not a controller handled
 		 // the event; this state contributes no element of its own.
-		 var elementum_Out = @global::_VL_Elementa_Core_.Elementa.Core.IElementum.Advanced._Operations_.CreateDefault();
+		 var elementum_Out = global::_VL_Elementa_Core_.Elementa.Core.IElementum.Advanced._Operations_.CreateDefault();
 		 // The slot always receives the cast result, which is the default value when the global
 		 // state is not idle, so it never keeps a stale idle state from an earlier call.
 		 this.__slot_BXWMD4D10ZdQXfSEUtcLtp = idle_State_COR;
@@ -176,7 +176,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete
 			return this;
 		}
 		
-		public global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.Panel_IdleState_C GetName_(out @global::System.String Name_Out)
+		public global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.Panel_IdleState_C GetName_(out global::System.String Name_Out)
 		{
 			// The name is shared by all instances through a static field set once in the static
 			// constructor.
@@ -185,7 +185,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete
 			return this;
 		}
 		
-		 		public global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.Panel_IdleState_C GetLayer_(out @global::VL.Skia.ILayer Layer_Out)
+		 		public global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.Panel_IdleState_C GetLayer_(out global::VL.Skia.ILayer Layer_Out)
 		{
 		    // This state draws nothing; a default layer is handed out on every call.
 		    Layer_Out = _VL_Skia_.Graphics.Skia.Layer.Advanced._Operations_.CreateDefault();
@@ -196,7 +196,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete
 		/// Root context and controllers come only from here; until Update has run, processing sees
 		/// a default root context and an empty controller spread, so no controller is called.
 		/// </summary>
-		public global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.Panel_IdleState_C Update(@global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C Elementa_Root_Context_In, @global::VL.Lib.Collections.Spread<global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.Obsolete.IPanelController_I> Panel_Controllers_In)
+		public global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.Panel_IdleState_C Update(global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C Elementa_Root_Context_In, global::VL.Lib.Collections.Spread<global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.Obsolete.IPanelController_I> Panel_Controllers_In)
 		{
 			this.Elementa_Root_Context = Elementa_Root_Context_In;
 			this.Panel_Controllers = Panel_Controllers_In;
@@ -205,7 +205,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete
 		}
 		
 		 [VL.Core.CompilerServices.CreateDefaultAttribute()]
-		public static @global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.Panel_IdleState_C CreateDefault()
+		public static global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.Panel_IdleState_C CreateDefault()
 		{
 				var result = new global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.Panel_IdleState_C(VL.Core.NodeContext.Current.WithIsImmutable(false), global::VL.Core.VLObject.NewIdentity(), default, default, default, default, default, default);
 				return result.__CreateDefault__();
@@ -213,12 +213,12 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete
 		public global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.Panel_IdleState_C __CreateDefault__()
 		
 		{
-			this.__slot_BXWMD4D10ZdQXfSEUtcLtp = default(@global::_VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I);
-			this.Elementum = @global::_VL_Elementa_Core_.Elementa.Core.IElementum.Advanced._Operations_.CreateDefault();
-			this.State_Reference = @global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I>.CreateDefault<__WITNESS__>();
-			this.Context = default(@global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C);
-			this.Panel_Controllers = @global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.Obsolete.IPanelController_I>();
-			this.Elementa_Root_Context = default(@global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C);
+			this.__slot_BXWMD4D10ZdQXfSEUtcLtp = default(global::_VL_Elementa_Core_.Elementa.Core.Advanced.IIdleState_I);
+			this.Elementum = global::_VL_Elementa_Core_.Elementa.Core.IElementum.Advanced._Operations_.CreateDefault();
+			this.State_Reference = global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I>.CreateDefault<__WITNESS__>();
+			this.Context = default(global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C);
+			this.Panel_Controllers = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.Obsolete.IPanelController_I>();
+			this.Elementa_Root_Context = default(global::_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C);
 			return this;
 		}
 		
@@ -230,7 +230,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete
 		 {
 		 	
 		 }
-		global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I.ProcessNotification(@global::VL.Lib.IO.Notifications.INotification Notification_In, out @global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum_Out, out @global::System.Boolean Handled_Out)
+		global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I.ProcessNotification(global::VL.Lib.IO.Notifications.INotification Notification_In, out global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum_Out, out global::System.Boolean Handled_Out)
 			{
 				// Each interface entry makes this object's node context current before delegating,
 				// so work done inside runs under this instance's context rather than the caller's.
@@ -238,13 +238,13 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete
 				return ProcessNotification_(Notification_In, out Elementum_Out, out Handled_Out);
 			}
 			
-		global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I.GetName(out @global::System.String Name_Out)
+		global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I.GetName(out global::System.String Name_Out)
 			{
 				__GetContext__().MakeCurrent();
 				return GetName_(out Name_Out);
 			}
 			
-		global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I.GetLayer(out @global::VL.Skia.ILayer Layer_Out)
+		global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I.GetLayer(out global::VL.Skia.ILayer Layer_Out)
 			{
 				__GetContext__().MakeCurrent();
 				return GetLayer_(out Layer_Out);
@@ -276,9 +276,9 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete
 		/// </summary>
 		private struct __WITNESS__ : global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I>
 		{
-			public void CreateDefault(out @global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I Output_Out)
+			public void CreateDefault(out global::_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I Output_Out)
 			{
-				var output = @global::_VL_Elementa_Core_.Elementa.Core.IState.Advanced._Operations_.CreateDefault();
+				var output = global::_VL_Elementa_Core_.Elementa.Core.IState.Advanced._Operations_.CreateDefault();
 				Output_Out = output;
 			}
 		}
