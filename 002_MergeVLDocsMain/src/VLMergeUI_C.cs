@@ -10,7 +10,6 @@ namespace _MergeVLDocs_.Main
    using _VL_Elementa_Query_.Elementa.Query.Validation;
    using _VL_Reactive_.Reactive;
    using _CoreLibBasics_.Color;
-   using _VL_Elementa_Widget_Button_.Elementa.Widget.Events;
    using _VL_Elementa_Widget_Bang_.Elementa.Widget;
    using _VL_Elementa_Widget_Toggle_.Elementa.Widget;
    using _CoreLibBasics_._2D;
