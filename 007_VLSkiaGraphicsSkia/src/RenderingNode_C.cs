@@ -30,13 +30,24 @@ namespace _VL_Skia_.Graphics.Skia
 
         public RectangleF? Bounds { get; private set; }
 
-        public RenderingNode_C Update(Action<RenderInfo> Render_In, SkiaPaint_R Paint_In, bool Enabled_In, RectangleF? Bounds_In, out ILayer Output_Out)
+        /// <summary>
+        /// The node is the layer itself; its output is handed out as the node or as a layer.
+        /// </summary>
+        public RenderingNode_C Update(Action<RenderInfo> Render_In, SkiaPaint_R Paint_In, bool Enabled_In, RectangleF? Bounds_In, out RenderingNode_C Output_Out)
         {
             FRender = Render_In;
             FPaint = Paint_In;
             FEnabled = Enabled_In;
             Bounds = Bounds_In;
             Output_Out = this;
+            return this;
+        }
+
+        public RenderingNode_C Update<TLayer>(Action<RenderInfo> Render_In, SkiaPaint_R Paint_In, bool Enabled_In, RectangleF? Bounds_In, out TLayer Output_Out)
+            where TLayer : class, ILayer
+        {
+            Update(Render_In, Paint_In, Enabled_In, Bounds_In, out RenderingNode_C output);
+            Output_Out = output as TLayer;
             return this;
         }
 

@@ -173,7 +173,7 @@ namespace _VL_Skia_.Graphics.Skia.Behaviors
 
             // A notification carrying a position updates Within; any other kind keeps the last
             // computed value, so key presses are judged against where the pointer was last seen.
-            _CoreLibBasics_.Primitive.Object._Operations_.CastAs<NotificationWithPosition>(Notification_In, null, out var NotificationWithPosition, out var Cast_succeeded_);
+            _CoreLibBasics_.Primitive.Object.Advanced._Operations_.CastAs<NotificationWithPosition>(Notification_In, null, out var NotificationWithPosition, out var Cast_succeeded_);
             bool within;
             if (Cast_succeeded_)
             {
@@ -191,7 +191,7 @@ namespace _VL_Skia_.Graphics.Skia.Behaviors
             // The keyboard state lives in lazily created region objects held in untyped fields, so
             // they are only allocated once a key notification arrives, and the space state once
             // the space bar is seen.
-            _CoreLibBasics_.Primitive.Object._Operations_.CastAs<KeyCodeNotification>(Notification_In, null, out var KeyCodeNotification, out var Cast_succeeded__);
+            _CoreLibBasics_.Primitive.Object.Advanced._Operations_.CastAs<KeyCodeNotification>(Notification_In, null, out var KeyCodeNotification, out var Cast_succeeded__);
             var keyCodeRegion = CompilationHelper.Restore<KeyCodeRegion>(__if_TgC5L5bc6vMQI2yGyRhmj4, Node_Context);
             bool keyboard;
             if (Cast_succeeded__)
@@ -238,7 +238,7 @@ namespace _VL_Skia_.Graphics.Skia.Behaviors
             var __p_UptvQ3jYf0lQLroPzQLJQB_Update_Out = __p_UptvQ3jYf0lQLroPzQLJQB.Update(keyboard, out var SpacePressed, out var SpaceReleased);
             __p_UptvQ3jYf0lQLroPzQLJQB = __p_UptvQ3jYf0lQLroPzQLJQB_Update_Out;
 
-            _CoreLibBasics_.Primitive.Object._Operations_.CastAs<MouseButtonNotification>(Notification_In, null, out var MouseButtonNotification, out var Cast_succeeded);
+            _CoreLibBasics_.Primitive.Object.Advanced._Operations_.CastAs<MouseButtonNotification>(Notification_In, null, out var MouseButtonNotification, out var Cast_succeeded);
             bool ButtonDown;
             bool ButtonUp;
             if (Cast_succeeded)

@@ -86,7 +86,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
             if (cache == null)
             {
                 cache = new ImageLoadCache(ValueTuple.Create(
-                    _CoreLibBasics_.System.Resources.Provider._Operations_.CreateDefault<ImageLoadTask, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>()));
+                    _CoreLibBasics_.System.Resources.Provider.Advanced._Operations_.CreateDefault<ImageLoadTask, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>()));
             }
 
             ValueTuple<Path> inputs = ValueTuple.Create(File_Path_In);

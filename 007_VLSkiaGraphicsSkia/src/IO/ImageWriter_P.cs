@@ -134,7 +134,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
 					}
 					// The extension comes from the enum name lowercased, so renaming a format
 					// member changes the file extension written.
-					string __6__; _CoreLibBasics_.Primitive.Object._Operations_.ToString(Format_In, out __6__);
+					string __6__; _CoreLibBasics_.Primitive.Object.Advanced._Operations_.ToString(Format_In, out __6__);
 					string __7__; _CoreLibBasics_.Primitive.String._Operations_.ToLower(__6__, out __7__);
 					// Only the JPEG format gets special handling; every other format writes its
 					// lowercased enum name as the extension.

@@ -241,7 +241,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
             // The notification pipe is built only after a caller has been stored, which happens on
             // the first Render; until then incoming notifications are not subscribed and are never
             // forwarded to the input layer.
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)__pad_D0UTJteVOLRMT4xutVsoEM_39, out __pad_isAssigned_37, out __dummvar_40);
+            _CoreLibBasics_.Primitive.Object.Advanced._Operations_.IsAssigned((object)__pad_D0UTJteVOLRMT4xutVsoEM_39, out __pad_isAssigned_37, out __dummvar_40);
             __G7bQTHbsL9hPyertchdJfs __state_244 = VL.AppServices.CompilationHelper.Restore<__G7bQTHbsL9hPyertchdJfs>(__if_DaT5aUjScoNLap4rENrlHp, nc_79);
             if (__pad_isAssigned_37) {
                 // The ForEach state is created once and then restored on each Update; recreating

@@ -85,19 +85,19 @@ namespace _VL_Skia_.Graphics.Skia.IO
             // touch device and notifications are not passed on.
             _VL_Skia_.Graphics.Skia.Console._Operations_.Update_H(this.Console_SyHGpsaIIxsPsHYzZ61fNc, out __0__, out __1__, out __2__, out __3__, out __4__, out __5__);
             _CoreLibBasics_.IO.Mouse.MouseState_H8nQUStSPY0PHLzPVNFw47 __6__;
-            Stride.Core.Mathematics.Vector2 __7__;
-            Stride.Core.Mathematics.Vector2 __8__;
-            Stride.Core.Mathematics.Vector2 __9__;
-            bool __10__;
-            bool __11__;
-            bool __12__;
-            Stride.Core.Mathematics.Vector2 __13__;
-            int __14__;
-            Stride.Core.Mathematics.Vector2 __15__;
-            object __16__;
+            Stride.Core.Mathematics.Vector2 __7__ = default;
+            Stride.Core.Mathematics.Vector2 __8__ = default;
+            Stride.Core.Mathematics.Vector2 __9__ = default;
+            bool __10__ = default;
+            bool __11__ = default;
+            bool __12__ = default;
+            Stride.Core.Mathematics.Vector2 __13__ = default;
+            int __14__ = default;
+            Stride.Core.Mathematics.Vector2 __15__ = default;
+            object __16__ = default;
             // Only position in world, the three button flags and the wheel delta are passed on;
             // the other vectors and the object output go unused.
-            __6__ = this.MouseState_SK5hmhui0PlLz1zlysvTau.Update(__2__, out __7__, out __8__, out __9__, out __10__, out __11__, out __12__, out __13__, out __14__, out __15__, out __16__);
+            __6__ = this.MouseState_SK5hmhui0PlLz1zlysvTau.Update(__2__, ref __7__, ref __8__, ref __9__, ref __10__, ref __11__, ref __12__, ref __13__, ref __14__, ref __15__, ref __16__);
             Context_Out = __1__;
             Position_In_World_Out = __7__;
             Left_Pressed_Out = __10__;

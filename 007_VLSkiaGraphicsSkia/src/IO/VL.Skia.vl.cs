@@ -61,7 +61,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
             
             // ImageReader
             
-            var __cache___create = this.__cache_PKICxWPV7CWNaYdCknyIm1 ?? new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.IO.Path>, System.ValueTuple<VL.Lib.Basics.Resources.IResourceProvider<_VL_Skia_.Graphics.Skia.IO.ImageReader_Async.ImageLoadTask_C>>>(ValueTuple.Create(_CoreLibBasics_.System.Resources.Provider._Operations_.CreateDefault<_VL_Skia_.Graphics.Skia.IO.ImageReader_Async.ImageLoadTask_C, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>()));
+            var __cache___create = this.__cache_PKICxWPV7CWNaYdCknyIm1 ?? new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.IO.Path>, System.ValueTuple<VL.Lib.Basics.Resources.IResourceProvider<_VL_Skia_.Graphics.Skia.IO.ImageReader_Async.ImageLoadTask_C>>>(ValueTuple.Create(_CoreLibBasics_.System.Resources.Provider.Advanced._Operations_.CreateDefault<_VL_Skia_.Graphics.Skia.IO.ImageReader_Async.ImageLoadTask_C, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>()));
             // The single-item tuple is the cache key. Two paths that compare equal count as
             // unchanged.
             var __cache___create_inputs = ValueTuple.Create(File_Path_In);

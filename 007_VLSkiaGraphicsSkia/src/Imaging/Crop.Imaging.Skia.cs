@@ -109,7 +109,7 @@ namespace _VL_Skia_.Graphics.Skia.Imaging
                 // The reference-counted path is used only when Subset produced an object different
                 // from Input_In. This keeps the producer from taking ownership of the caller's
                 // input image.
-                _CoreLibBasics_.Math.Generic._Operations_.NE<global::SkiaSharp.SKImage, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(Input_In, subset, out isEnabled);
+                _CoreLibBasics_.Math.Generic.Advanced._Operations_.NE<global::SkiaSharp.SKImage, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(Input_In, subset, out isEnabled);
 
                 global::SkiaSharp.SKImage temp0;
 
@@ -124,7 +124,7 @@ namespace _VL_Skia_.Graphics.Skia.Imaging
                         Producing<global::SkiaSharp.SKImage> producing1_Constructed;
                         // The sub-context ties the producer to this node instance, so its lifetime
                         // follows the node rather than a single update.
-                        _CoreLibBasics_.System.Resources.Producing_RefCount._Operations_.Create_H<global::SkiaSharp.SKImage>(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "IAet46v9LjZTX1oA9QF9lh", 136890U), out producing1_Constructed);
+                        _CoreLibBasics_.System.Resources.Producing_RefCount.Advanced._Operations_.Create_H<global::SkiaSharp.SKImage>(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "IAet46v9LjZTX1oA9QF9lh", 136890U), out producing1_Constructed);
                         logger0.__p_IAlx97c1FkBLO5tU2YV5sm = producing1_Constructed;
                     }
 
@@ -135,8 +135,8 @@ namespace _VL_Skia_.Graphics.Skia.Imaging
                     // The new subset is handed to the producer, which holds it under reference
                     // counting. The resource read back from the producer is what flows to the
                     // output.
-                    _CoreLibBasics_.System.Resources.Producing_RefCount._Operations_.SetResource_H<global::SkiaSharp.SKImage>(logger0.__p_IAlx97c1FkBLO5tU2YV5sm, subset, out producing2_New);
-                    _CoreLibBasics_.System.Resources.Producing_RefCount._Operations_.Resource_H<global::SkiaSharp.SKImage>(producing2_New, out producing, out logger2_Producing2_Resource);
+                    _CoreLibBasics_.System.Resources.Producing_RefCount.Advanced._Operations_.SetResource_H<global::SkiaSharp.SKImage>(logger0.__p_IAlx97c1FkBLO5tU2YV5sm, subset, out producing2_New);
+                    _CoreLibBasics_.System.Resources.Producing_RefCount.Advanced._Operations_.Resource_H<global::SkiaSharp.SKImage>(producing2_New, out producing, out logger2_Producing2_Resource);
 
                     temp0 = logger2_Producing2_Resource;
                     // In an immutable context the holder is copied only when the producer value
@@ -170,13 +170,13 @@ namespace _VL_Skia_.Graphics.Skia.Imaging
                 bool temp1;
                 bool temp2;
 
-                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(temp0, out temp1, out temp2);
+                _CoreLibBasics_.Primitive.Object.Advanced._Operations_.IsAssigned(temp0, out temp1, out temp2);
 
                 global::SkiaSharp.SKImage temp3;
 
                 // Picks temp0 when it is assigned and otherwise falls back to Input_In. The node
                 // therefore still yields an image when the crop produced nothing.
-                _CoreLibBasics_.Control._Operations_.Switch_Boolean<global::SkiaSharp.SKImage>(
+                _CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<global::SkiaSharp.SKImage>(
                     temp1, Input_In, temp0, out temp3);
 
                 // This step applies the same copy-on-write rule to the outer state. A new state

@@ -113,8 +113,8 @@ namespace _VL_Skia_.Graphics.Skia.Imaging
                 VL.Skia.CommonSpace space = __c_UTYUHxDo3DaQZqSS868XuR;
                 // Default mouse and keyboard devices are passed because the off-screen renderer
                 // needs them, yet nothing here reacts to input.
-                VL.Lib.IO.IMouse mouse = _CoreLibBasics_.IO.Mouse.MouseDevice._Operations_.CreateDefault();
-                VL.Lib.IO.IKeyboard keyboard = _CoreLibBasics_.IO.Keyboard.KeyboardDevice._Operations_.CreateDefault();
+                VL.Lib.IO.IMouse mouse = _CoreLibBasics_.IO.Mouse.MouseDevice.Advanced._Operations_.CreateDefault();
+                VL.Lib.IO.IKeyboard keyboard = _CoreLibBasics_.IO.Keyboard.KeyboardDevice.Advanced._Operations_.CreateDefault();
                 bool antialias = true;
                 Renderer_OffScreen_RLWydv6sROHOoNyUFt170X renderer = state.__p_Q9Tni44gXBuPjUvf1i0vMP;
                 Renderer_OffScreen_RLWydv6sROHOoNyUFt170X changed4 = renderer.Update(changed3, background, clearBackground, space, width, height, mouse, keyboard, antialias, out SkiaSharp.SKImage OutImage);

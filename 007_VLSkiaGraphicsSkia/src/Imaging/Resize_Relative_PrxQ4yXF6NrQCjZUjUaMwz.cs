@@ -97,7 +97,7 @@ using Stride.Core.Mathematics;
         // Maps the height factor from the range 0..1 onto 0..image height, so a factor of 1 keeps
         // the height and 0.5 on a 200 px image gives 100. The factor is not clamped, so 2 doubles
         // the height and a negative factor gives a negative value.
-        _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(__7, __9, __2, __10, __5, out __8);
+        _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Map<float, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(__7, __9, __2, __10, __5, out __8);
         float __13;
         _CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat32(__4, out __13);
         var __15 = 0f;
@@ -106,7 +106,7 @@ using Stride.Core.Mathematics;
         // Same mapping for the width: a factor of 1.5 on a 640 px wide image gives 960. The
         // Vector_Split above hands out X first, so __11 is the width factor and __7 the height
         // factor.
-        _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(__11, __15, __2, __16, __13, out __14);
+        _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Map<float, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(__11, __15, __2, __16, __13, out __14);
         Vector2 __19;
         _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(__14, __8, out __19);
         Int2 O1;

@@ -168,7 +168,7 @@ namespace _VL_Skia_.Graphics.Skia.Imaging
                     // Renders offscreen at width by height over the black opaque clear colour. The
                     // mouse and keyboard are default dummies because there is no user interaction.
                     // The image produced becomes this node's output.
-                    var __last_FsvZJkl1uTJM7sW7QysDSs = state.__p_FsvZJkl1uTJM7sW7QysDSs.Update(__first_M4OkIpQmkEVM1PnnPOmqwk, __c_K7nL17ZNCboN02G8lJsVID, true, __c_GJGjkJb2frGMfb4jJxOvK8, width_, height_, _CoreLibBasics_.IO.Mouse.MouseDevice._Operations_.CreateDefault(), _CoreLibBasics_.IO.Keyboard.KeyboardDevice._Operations_.CreateDefault(), true, out var output_FsvZJkl1uTJM7sW7QysDSs);
+                    var __last_FsvZJkl1uTJM7sW7QysDSs = state.__p_FsvZJkl1uTJM7sW7QysDSs.Update(__first_M4OkIpQmkEVM1PnnPOmqwk, __c_K7nL17ZNCboN02G8lJsVID, true, __c_GJGjkJb2frGMfb4jJxOvK8, width_, height_, _CoreLibBasics_.IO.Mouse.MouseDevice.Advanced._Operations_.CreateDefault(), _CoreLibBasics_.IO.Keyboard.KeyboardDevice.Advanced._Operations_.CreateDefault(), true, out var output_FsvZJkl1uTJM7sW7QysDSs);
                     // Writes the updated node instances back into the state, because Update may
                     // return a new instance and the cache stores this state for the next
                     // recomputation.

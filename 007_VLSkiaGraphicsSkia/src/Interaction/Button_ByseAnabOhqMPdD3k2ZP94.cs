@@ -102,7 +102,7 @@ namespace _VL_Skia_.Graphics.Skia.Interaction
             // When Clip is false the unclipped visual is used and the ClipRect result is computed
             // but discarded; the clip node still runs every frame so its state stays current when
             // Clip toggles back on.
-            _CoreLibBasics_.Control._Operations_.Switch_Boolean<global::VL.Skia.ILayer>(Clip_In, visual, boundsSet, out var __clippedVisual__);
+            _CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<global::VL.Skia.ILayer>(Clip_In, visual, boundsSet, out var __clippedVisual__);
             global::VL.Skia.IRendering rendering = __clippedVisual__;
             global::VL.Skia.IBehavior behavior = __behavior__;
             var @default = 

@@ -296,7 +296,7 @@ namespace _VL_Skia_.Graphics.Skia.Interaction
             
             // Clip_In selects between the unclipped rendering layer fk and the clipped layer fp.
             // The unselected layer is simply not used this frame.
-            global::_CoreLibBasics_.Control._Operations_.Switch_Boolean<global::VL.Skia.ILayer>(Clip_In, fk, fp, out fr);
+            global::_CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<global::VL.Skia.ILayer>(Clip_In, fk, fp, out fr);
             
             global::VL.Skia.IRendering fs = 
             fr;

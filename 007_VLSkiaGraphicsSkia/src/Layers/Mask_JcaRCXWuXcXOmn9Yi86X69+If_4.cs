@@ -74,7 +74,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             #line default
             
             #line 211 "F:/live/VL.Skia/Windows.Forms/Graphics/Layers/VL-Skia.Layers.vl"
-            public _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_E7LIiKyEevzMADmOhefogP;
+            public _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_E7LIiKyEevzMADmOhefogP;
             
             #line default
             
@@ -84,7 +84,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             #line default
             
             #line 221 "F:/live/VL.Skia/Windows.Forms/Graphics/Layers/VL-Skia.Layers.vl"
-            public _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_NiTb4O0oXqCNp1BXUgJMNj;
+            public _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_NiTb4O0oXqCNp1BXUgJMNj;
             
             #line default
             
@@ -113,7 +113,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             /// All children default to null. The two nested If states stay null until their own
             /// conditions hold.
             /// </summary>
-            public If_4(VL.Core.NodeContext __context__, uint __identity__, VL.Lib.Collections.Spread<VL.Skia.ILayer> __pin_group_Input_IHXfLNwZ6CINYhHdpEsJJJ = null, Group_TKtMtIW1WMIOfh4AlYkjTy Group_IHXfLNwZ6CINYhHdpEsJJJ = null, Mask_JcaRCXWuXcXOmn9Yi86X69.If_5 __if_Lk4JyMihug6LUtsPSCPnAE = null, _VL_Skia_.Graphics.Skia.Paint.SetBlendMode_LJKa0rW707FLA7SbthLEaQ SetBlendMode_VFTIBHCg01lLzBgWoeFR5Z = null, _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_E7LIiKyEevzMADmOhefogP = null, _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_NiTb4O0oXqCNp1BXUgJMNj = null, DrawImage_Bounds_M7iAGnKd9YuNklvZm454gH DrawImage__Bounds__I8QuJUkbdjzObPpkgW1F9F = null, Mask_JcaRCXWuXcXOmn9Yi86X69.If_6 __if_DZz2q3EophAPzWB6Rre9kh = null) : 
+            public If_4(VL.Core.NodeContext __context__, uint __identity__, VL.Lib.Collections.Spread<VL.Skia.ILayer> __pin_group_Input_IHXfLNwZ6CINYhHdpEsJJJ = null, Group_TKtMtIW1WMIOfh4AlYkjTy Group_IHXfLNwZ6CINYhHdpEsJJJ = null, Mask_JcaRCXWuXcXOmn9Yi86X69.If_5 __if_Lk4JyMihug6LUtsPSCPnAE = null, _VL_Skia_.Graphics.Skia.Paint.SetBlendMode_LJKa0rW707FLA7SbthLEaQ SetBlendMode_VFTIBHCg01lLzBgWoeFR5Z = null, _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_E7LIiKyEevzMADmOhefogP = null, _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_NiTb4O0oXqCNp1BXUgJMNj = null, DrawImage_Bounds_M7iAGnKd9YuNklvZm454gH DrawImage__Bounds__I8QuJUkbdjzObPpkgW1F9F = null, Mask_JcaRCXWuXcXOmn9Yi86X69.If_6 __if_DZz2q3EophAPzWB6Rre9kh = null) : 
                     base(__context__, __identity__)
             {
                 this.__pin_group_Input_IHXfLNwZ6CINYhHdpEsJJJ = __pin_group_Input_IHXfLNwZ6CINYhHdpEsJJJ;
@@ -136,8 +136,8 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                 VL.Core.CompilationHelper.GetValueOrExisting<Group_TKtMtIW1WMIOfh4AlYkjTy>(values, "Group_IHJbXJbU3DLFYcKkwWlMEH", ref this.Group_IHXfLNwZ6CINYhHdpEsJJJ), 
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.If_5>(values, "__if_Lk4JyMihug6LUtsPSCPnAE", ref this.__if_Lk4JyMihug6LUtsPSCPnAE), 
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.SetBlendMode_LJKa0rW707FLA7SbthLEaQ>(values, "SetBlendMode_VFKZSQPc03sTzEmEigPS1E", ref this.SetBlendMode_VFTIBHCg01lLzBgWoeFR5Z), 
-                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA>(values, "Precompose_E7LIiKyEevzMADmOhefogP", ref this.Precompose_E7LIiKyEevzMADmOhefogP), 
-                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA>(values, "Precompose_NiWn5O7eAhISi4RZHyVBHl", ref this.Precompose_NiTb4O0oXqCNp1BXUgJMNj), 
+                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA>(values, "Precompose_E7LIiKyEevzMADmOhefogP", ref this.Precompose_E7LIiKyEevzMADmOhefogP), 
+                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA>(values, "Precompose_NiWn5O7eAhISi4RZHyVBHl", ref this.Precompose_NiTb4O0oXqCNp1BXUgJMNj), 
                 VL.Core.CompilationHelper.GetValueOrExisting<DrawImage_Bounds_M7iAGnKd9YuNklvZm454gH>(values, "DrawImage__Bounds__I8XfTRdefrrTbPmjjT0V0S", ref this.DrawImage__Bounds__I8QuJUkbdjzObPpkgW1F9F), 
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.If_6>(values, "__if_DZz2q3EophAPzWB6Rre9kh", ref this.__if_DZz2q3EophAPzWB6Rre9kh));
             }
@@ -148,7 +148,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             /// <summary>
             /// Copy-on-change across all eight fields, compared by reference.
             /// </summary>
-            internal _VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.If_4 __WITH__(VL.Lib.Collections.Spread<VL.Skia.ILayer> __pin_group_Input_IHXfLNwZ6CINYhHdpEsJJJ, Group_TKtMtIW1WMIOfh4AlYkjTy Group_IHXfLNwZ6CINYhHdpEsJJJ, Mask_JcaRCXWuXcXOmn9Yi86X69.If_5 __if_Lk4JyMihug6LUtsPSCPnAE, _VL_Skia_.Graphics.Skia.Paint.SetBlendMode_LJKa0rW707FLA7SbthLEaQ SetBlendMode_VFTIBHCg01lLzBgWoeFR5Z, _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_E7LIiKyEevzMADmOhefogP, _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_NiTb4O0oXqCNp1BXUgJMNj, DrawImage_Bounds_M7iAGnKd9YuNklvZm454gH DrawImage__Bounds__I8QuJUkbdjzObPpkgW1F9F, _VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.If_6 __if_DZz2q3EophAPzWB6Rre9kh)
+            internal _VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.If_4 __WITH__(VL.Lib.Collections.Spread<VL.Skia.ILayer> __pin_group_Input_IHXfLNwZ6CINYhHdpEsJJJ, Group_TKtMtIW1WMIOfh4AlYkjTy Group_IHXfLNwZ6CINYhHdpEsJJJ, Mask_JcaRCXWuXcXOmn9Yi86X69.If_5 __if_Lk4JyMihug6LUtsPSCPnAE, _VL_Skia_.Graphics.Skia.Paint.SetBlendMode_LJKa0rW707FLA7SbthLEaQ SetBlendMode_VFTIBHCg01lLzBgWoeFR5Z, _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_E7LIiKyEevzMADmOhefogP, _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_NiTb4O0oXqCNp1BXUgJMNj, DrawImage_Bounds_M7iAGnKd9YuNklvZm454gH DrawImage__Bounds__I8QuJUkbdjzObPpkgW1F9F, _VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.If_6 __if_DZz2q3EophAPzWB6Rre9kh)
             {
                 if (__GetContext__().IsImmutable)
                 {

@@ -43,7 +43,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             #line default
             
             #line 220 "F:/live/VL.Skia/Windows.Forms/Graphics/Layers/VL-Skia.Layers.vl"
-            public _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_ThG7WoJ0xOvLUxHHtnKjj1;
+            public _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_ThG7WoJ0xOvLUxHHtnKjj1;
             
             #line default
             
@@ -61,7 +61,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             /// <summary>
             /// All three children default to null and are created together in Update.
             /// </summary>
-            public If_5(VL.Core.NodeContext __context__, uint __identity__, _VL_Skia_.Graphics.Skia.Paint.ColorFilters.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX AlphaToRed_VftuNHKH9W0NbqJpztGlgM = null, _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_ThG7WoJ0xOvLUxHHtnKjj1 = null, _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_VEd37riYaTIPIzknlHoGcY = null) : 
+            public If_5(VL.Core.NodeContext __context__, uint __identity__, _VL_Skia_.Graphics.Skia.Paint.ColorFilters.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX AlphaToRed_VftuNHKH9W0NbqJpztGlgM = null, _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_ThG7WoJ0xOvLUxHHtnKjj1 = null, _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_VEd37riYaTIPIzknlHoGcY = null) : 
                     base(__context__, __identity__)
             {
                 this.AlphaToRed_VftuNHKH9W0NbqJpztGlgM = AlphaToRed_VftuNHKH9W0NbqJpztGlgM;
@@ -76,7 +76,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             {
                 return __WITH__(
                     VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.ColorFilters.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX>(values, "AlphaToRed_VfmxEAYQ5V7TatXgrtOvkU", ref this.AlphaToRed_VftuNHKH9W0NbqJpztGlgM), 
-                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA>(values, "Precompose_ThO5CyA7iOrIZsHCjxNpg8", ref this.Precompose_ThG7WoJ0xOvLUxHHtnKjj1), 
+                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA>(values, "Precompose_ThO5CyA7iOrIZsHCjxNpg8", ref this.Precompose_ThG7WoJ0xOvLUxHHtnKjj1), 
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd>(values, "SetColorFilter_VEl14myOuXJTGmpjaMbEcA", ref this.SetColorFilter_VEd37riYaTIPIzknlHoGcY));
             }
             
@@ -86,7 +86,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             /// <summary>
             /// Copy-on-change across the three children, compared by reference.
             /// </summary>
-            internal _VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.If_5 __WITH__(_VL_Skia_.Graphics.Skia.Paint.ColorFilters.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX AlphaToRed_VftuNHKH9W0NbqJpztGlgM, _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA Precompose_ThG7WoJ0xOvLUxHHtnKjj1, _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_VEd37riYaTIPIzknlHoGcY)
+            internal _VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.If_5 __WITH__(_VL_Skia_.Graphics.Skia.Paint.ColorFilters.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX AlphaToRed_VftuNHKH9W0NbqJpztGlgM, _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA Precompose_ThG7WoJ0xOvLUxHHtnKjj1, _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd SetColorFilter_VEd37riYaTIPIzknlHoGcY)
             {
                 if (__GetContext__().IsImmutable)
                 {

@@ -16,6 +16,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         where TSelf : PaintedLayer_C<TSelf>
     {
         readonly VL.Skia.RenderingNode FRenderingNode = new VL.Skia.RenderingNode();
+        RenderingNode_C FRenderingNodeC;
 
         protected PaintedLayer_C(NodeContext context, uint identity) : base(context, identity) { }
 
@@ -27,6 +28,21 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                 using (__GetContext__().MakeCurrent())
                     draw(info.Canvas, info.Paint);
             }, out output, enabled);
+            return (TSelf)this;
+        }
+
+        /// <summary>
+        /// The same over a SkiaPaint_R, for the callers that paint with those.
+        /// </summary>
+        protected TSelf Draw(SkiaPaint_R paint, bool enabled, RectangleF? bounds, Action<SKCanvas, SKPaint> draw, out ILayer output)
+        {
+            if (FRenderingNodeC == null)
+                FRenderingNodeC = RenderingNode_C.Create(__GetContext__());
+            FRenderingNodeC.Update(info =>
+            {
+                using (__GetContext__().MakeCurrent())
+                    draw(info.Canvas, info.Paint);
+            }, paint, enabled, bounds, out output);
             return (TSelf)this;
         }
 
@@ -57,6 +73,17 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             }
             return Draw(Paint_In, Enabled_In && Path_In != null, bounds, (canvas, paint) => canvas.DrawPath(Path_In, paint), out Output_Out);
         }
+
+        public DrawPath_B5wYA2D334kMvk12hQ0Bw9 Update(SkiaSharp.SKPath Path_In, SkiaPaint_R Paint_In, [VL.Core.CompilerServices.SerializedDefaultValue("True", false)] bool Enabled_In, out ILayer Output_Out)
+        {
+            RectangleF? bounds = null;
+            if (Path_In != null)
+            {
+                var b = Path_In.Bounds;
+                bounds = Conversions.ToRectangleF(ref b);
+            }
+            return Draw(Paint_In, Enabled_In && Path_In != null, bounds, (canvas, paint) => canvas.DrawPath(Path_In, paint), out Output_Out);
+        }
     }
 
     /// <summary>
@@ -75,11 +102,17 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         public static Circle_IdhPJ2BB0SSMgNG96peSzB CreateDefault() => new Circle_IdhPJ2BB0SSMgNG96peSzB(NodeContext.Current, NewIdentity());
 
         public Circle_IdhPJ2BB0SSMgNG96peSzB Update(Vector2 Position_In, [VL.Core.CompilerServices.SerializedDefaultValue("0.5", false)] float Radius_In, [VL.Core.CompilerServices.SerializedDefaultValue("Center", false)] RectangleAnchor Anchor_In, VaryingSKPaint Paint_In, [VL.Core.CompilerServices.SerializedDefaultValue("True", false)] bool Enabled_In, out ILayer Output_Out)
+            => Draw(Paint_In, Enabled_In, Bounds(Position_In, Radius_In, Anchor_In, out var rect), (canvas, paint) => canvas.DrawOval(rect, paint), out Output_Out);
+
+        public Circle_IdhPJ2BB0SSMgNG96peSzB Update(Vector2 Position_In, [VL.Core.CompilerServices.SerializedDefaultValue("0.5", false)] float Radius_In, [VL.Core.CompilerServices.SerializedDefaultValue("Center", false)] RectangleAnchor Anchor_In, SkiaPaint_R Paint_In, [VL.Core.CompilerServices.SerializedDefaultValue("True", false)] bool Enabled_In, out ILayer Output_Out)
+            => Draw(Paint_In, Enabled_In, Bounds(Position_In, Radius_In, Anchor_In, out var rect), (canvas, paint) => canvas.DrawOval(rect, paint), out Output_Out);
+
+        static RectangleF Bounds(Vector2 position, float radius, RectangleAnchor anchor, out SKRect rect)
         {
-            var size = new Vector2(Radius_In * 2f, Radius_In * 2f);
-            RectangleNodes.Join(ref Position_In, ref size, Anchor_In, out var bounds);
-            var rect = Conversions.ToSKRect(ref bounds);
-            return Draw(Paint_In, Enabled_In, bounds, (canvas, paint) => canvas.DrawOval(rect, paint), out Output_Out);
+            var size = new Vector2(radius * 2f, radius * 2f);
+            RectangleNodes.Join(ref position, ref size, anchor, out var bounds);
+            rect = Conversions.ToSKRect(ref bounds);
+            return bounds;
         }
     }
 
@@ -96,6 +129,13 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         public static Rectangle_NZLp4ZR1FSRMM0lOmkBdfL CreateDefault() => new Rectangle_NZLp4ZR1FSRMM0lOmkBdfL(NodeContext.Current, NewIdentity());
 
         public Rectangle_NZLp4ZR1FSRMM0lOmkBdfL Update(Vector2 Position_In, [VL.Core.CompilerServices.SerializedDefaultValue("1, 1", false)] Vector2 Size_In, [VL.Core.CompilerServices.SerializedDefaultValue("Center", false)] RectangleAnchor Anchor_In, VaryingSKPaint Paint_In, [VL.Core.CompilerServices.SerializedDefaultValue("True", false)] bool Enabled_In, out ILayer Output_Out)
+        {
+            RectangleNodes.Join(ref Position_In, ref Size_In, Anchor_In, out var bounds);
+            var rect = Conversions.ToSKRect(ref bounds);
+            return Draw(Paint_In, Enabled_In, bounds, (canvas, paint) => canvas.DrawRect(rect, paint), out Output_Out);
+        }
+
+        public Rectangle_NZLp4ZR1FSRMM0lOmkBdfL Update(Vector2 Position_In, [VL.Core.CompilerServices.SerializedDefaultValue("1, 1", false)] Vector2 Size_In, [VL.Core.CompilerServices.SerializedDefaultValue("Center", false)] RectangleAnchor Anchor_In, SkiaPaint_R Paint_In, [VL.Core.CompilerServices.SerializedDefaultValue("True", false)] bool Enabled_In, out ILayer Output_Out)
         {
             RectangleNodes.Join(ref Position_In, ref Size_In, Anchor_In, out var bounds);
             var rect = Conversions.ToSKRect(ref bounds);

@@ -250,9 +250,9 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                                         __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "IHJbXJbU3DLFYcKkwWlMEH", 78056u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
                         var SetBlendMode_VFTIBHCg01lLzBgWoeFR5Z = _VL_Skia_.Graphics.Skia.Paint.SetBlendMode_LJKa0rW707FLA7SbthLEaQ.Create(
                                         __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "VFKZSQPc03sTzEmEigPS1E", 78138u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
-                        var Precompose_E7LIiKyEevzMADmOhefogP = _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA.Create(
+                        var Precompose_E7LIiKyEevzMADmOhefogP = _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA.Create(
                                         __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "E7LIiKyEevzMADmOhefogP", 78153u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
-                        var Precompose_NiTb4O0oXqCNp1BXUgJMNj = _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA.Create(
+                        var Precompose_NiTb4O0oXqCNp1BXUgJMNj = _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA.Create(
                                         __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "NiWn5O7eAhISi4RZHyVBHl", 78164u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
                         var DrawImage__Bounds__I8QuJUkbdjzObPpkgW1F9F = _VL_Skia_.Graphics.Skia.Layers.DrawImage_Bounds_M7iAGnKd9YuNklvZm454gH.Create(
                                         __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "I8XfTRdefrrTbPmjjT0V0S", 78174u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
@@ -323,7 +323,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                         {
                             var AlphaToRed_VftuNHKH9W0NbqJpztGlgM = _VL_Skia_.Graphics.Skia.Paint.ColorFilters.AlphaToRed_CBoRgZVlvhKNHLnBomxmVX.Create(
                                             __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "VfmxEAYQ5V7TatXgrtOvkU", 78072u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
-                            var Precompose_ThG7WoJ0xOvLUxHHtnKjj1 = _VL_Skia_.Graphics.Skia.Layers.Precompose_UwWANZllkemOWdIPMy70mA.Create(
+                            var Precompose_ThG7WoJ0xOvLUxHHtnKjj1 = _VL_Skia_.Graphics.Skia.Layers.Advanced.Precompose_UwWANZllkemOWdIPMy70mA.Create(
                                             __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "ThO5CyA7iOrIZsHCjxNpg8", 78087u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));
                             var SetColorFilter_VEd37riYaTIPIzknlHoGcY = _VL_Skia_.Graphics.Skia.Paint.SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd.Create(
                                             __GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "VEl14myOuXJTGmpjaMbEcA", 78103u, typeof(_VL_Skia_.Graphics.Skia.Layers.Mask_JcaRCXWuXcXOmn9Yi86X69.__WITNESS__)));

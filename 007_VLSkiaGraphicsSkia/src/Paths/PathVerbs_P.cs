@@ -196,11 +196,11 @@ namespace _VL_Skia_.Graphics.Skia.Paths
                     }
                     global::SkiaSharp.SKPathVerb verb = iterator5.Next(points);
                     bool tmp5;
-                    _CoreLibBasics_.Primitive.Object._Operations_.OperatorEquals((object)verb, (object)doneVerb, out tmp5);
+                    _CoreLibBasics_.Primitive.Object.Advanced._Operations_.OperatorEquals((object)verb, (object)doneVerb, out tmp5);
                     bool isDone10 = tmp5;
                     var iter11 = iterator5;
                     bool tmp13;
-                    _CoreLibBasics_.Primitive.Object._Operations_.OperatorEquals((object)verb, (object)conicVerb, out tmp13);
+                    _CoreLibBasics_.Primitive.Object.Advanced._Operations_.OperatorEquals((object)verb, (object)conicVerb, out tmp13);
                     var pointsBuilder15 = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Core.Mathematics.Vector2>(step9.__cp_Jioa6z5M1Q8QZHDjoZ9qg2, 16);
                     global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2> tmp16;
                     global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2> tmp17;
@@ -237,7 +237,7 @@ namespace _VL_Skia_.Graphics.Skia.Paths
                     b19 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<global::Stride.Core.Mathematics.Vector2>(tmp17, 1);
                     c20 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<global::Stride.Core.Mathematics.Vector2>(tmp17, 2);
                     d21 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<global::Stride.Core.Mathematics.Vector2>(tmp17, 3);
-                    _CoreLibBasics_.Primitive.Object._Operations_.OperatorEquals((object)verb, (object)lineVerb, out tmp23);
+                    _CoreLibBasics_.Primitive.Object.Advanced._Operations_.OperatorEquals((object)verb, (object)lineVerb, out tmp23);
                     if (tmp23)
                     {
                         global::SkiaSharp.SKPath tmp24;
@@ -250,7 +250,7 @@ namespace _VL_Skia_.Graphics.Skia.Paths
                     {
                         tmp25 = _VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault();
                     }
-                    _CoreLibBasics_.Primitive.Object._Operations_.OperatorEquals((object)verb, (object)quadVerb, out tmp27);
+                    _CoreLibBasics_.Primitive.Object.Advanced._Operations_.OperatorEquals((object)verb, (object)quadVerb, out tmp27);
                     if (tmp27)
                     {
                         global::SkiaSharp.SKPath tmp28;
@@ -276,7 +276,7 @@ namespace _VL_Skia_.Graphics.Skia.Paths
                     {
                         p29b31 = p29a30;
                     }
-                    _CoreLibBasics_.Primitive.Object._Operations_.OperatorEquals((object)verb, (object)cubicVerb, out tmp32);
+                    _CoreLibBasics_.Primitive.Object.Advanced._Operations_.OperatorEquals((object)verb, (object)cubicVerb, out tmp32);
                     if (tmp32)
                     {
                         global::SkiaSharp.SKPath tmp33;
@@ -289,7 +289,7 @@ namespace _VL_Skia_.Graphics.Skia.Paths
                     {
                         p33_ = p29b31;
                     }
-                    _CoreLibBasics_.Primitive.Object._Operations_.ToString((object)verb, out kind14);
+                    _CoreLibBasics_.Primitive.Object.Advanced._Operations_.ToString((object)verb, out kind14);
                     row = tmp16;
                     if (this.__GetContext__().IsImmutable)
                     {

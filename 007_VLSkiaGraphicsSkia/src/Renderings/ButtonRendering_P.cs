@@ -105,12 +105,12 @@ namespace _VL_Skia_.Graphics.Skia.Renderings
             Stride.Core.Mathematics.Color4 __TMP16__;
             // Hover chooses between the two base colours. Only this result reaches the press
             // switch below.
-            _CoreLibBasics_.Control._Operations_.Switch_Boolean<Stride.Core.Mathematics.Color4>(__TMP123__, __TMP14__, __TMP15__, out __TMP16__);
+            _CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<Stride.Core.Mathematics.Color4>(__TMP123__, __TMP14__, __TMP15__, out __TMP16__);
             var __TMP17__  = __v_H3RMBTQgRApPvWFSWEgWig;
             Stride.Core.Mathematics.Color4 __TMP18__;
             // The press switch is applied last, so while the button is down its outcome decides
             // the colour whatever the hover state.
-            _CoreLibBasics_.Control._Operations_.Switch_Boolean<Stride.Core.Mathematics.Color4>(__TMP122__, __TMP16__, __TMP17__, out __TMP18__);
+            _CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<Stride.Core.Mathematics.Color4>(__TMP122__, __TMP16__, __TMP17__, out __TMP18__);
             var __TMP19__  = On_Click_In;
             var __TMP20__  = __p_J4Iajtmme3rMPlthx1tRGX;
             VL.Lib.Collections.Spread<bool> __TMP21__;
@@ -132,7 +132,7 @@ namespace _VL_Skia_.Graphics.Skia.Renderings
             // settings add.
             var __TMP25__  = 0.859999980777502d;
             System.TimeSpan __TMP26__;
-            _CoreLibBasics_.System.TimeSpan._Operations_.FromSeconds(__TMP25__, out __TMP26__);
+            _CoreLibBasics_.System.TimeSpan.Advanced._Operations_.FromSeconds(__TMP25__, out __TMP26__);
             var __TMP27__ = __p_AVjUHHcYkokQOOaHmDm9RP;
             System.IObservable<bool> __TMP28__;
             bool __TMP29__;

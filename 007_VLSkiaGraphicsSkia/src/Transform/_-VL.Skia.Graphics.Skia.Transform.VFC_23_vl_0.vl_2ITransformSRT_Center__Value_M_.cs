@@ -67,7 +67,7 @@ namespace _VL_Skia_.Graphics.Skia.Transform
             Stride.Core.Mathematics.Matrix transformation_In = default;
             // The incoming matrix is the base, and the centered scale, rotation and translation
             // are composed with it. The output starts at default and is written through ref.
-            _CoreLibBasics_._2D.Transform._Operations_.TransformSRT_Center(Transformation_In, Scaling_In, Rotation_In, Translation_In, Center_In, ref transformation_In);
+            _CoreLibBasics_._2D.Transform._Operations_.TransformSRT_Center(Transformation_In, Scaling_In, Rotation_In, Translation_In, Center_In, out transformation_In);
             SkiaSharp.SKMatrix transformation_In2;
             // The conversion to SKMatrix happens after composition, so the whole combined
             // transform reaches the layer.

@@ -60,7 +60,7 @@ namespace _VL_Skia_.Graphics.Skia.Video
             IDisposable disposed;
             // Disposal goes through the core library operation, not a direct Dispose call on the
             // slot.
-            _CoreLibBasics_.Primitive.IDisposable._Operations_.Dispose((IDisposable)__slot_DEbBOcpRRawMnk8jCoe8X6, out disposed);
+            _CoreLibBasics_.Primitive.IDisposable.Advanced._Operations_.Dispose((IDisposable)__slot_DEbBOcpRRawMnk8jCoe8X6, out disposed);
             return this;
         }
 

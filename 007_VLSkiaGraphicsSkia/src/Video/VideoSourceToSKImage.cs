@@ -97,7 +97,7 @@ namespace _VL_Skia_.Graphics.Skia.Video
         {
             // Disposal goes through the core library helper rather than calling Dispose directly
             // on the slot.
-            _CoreLibBasics_.Primitive.IDisposable._Operations_.Dispose(__slot_DEbBOcpRRawMnk8jCoe8X6, out _);
+            _CoreLibBasics_.Primitive.IDisposable.Advanced._Operations_.Dispose(__slot_DEbBOcpRRawMnk8jCoe8X6, out _);
             return this;
         }
 

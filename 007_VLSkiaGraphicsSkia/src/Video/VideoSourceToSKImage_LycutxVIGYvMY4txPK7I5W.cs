@@ -57,7 +57,7 @@ namespace _VL_Skia_.Graphics.Skia.Video
                     {
                         frameState = new FrameAvailableState();
                         GetLatestResourceForTemporaryUse<SKImage> getLatestResource;
-                        _CoreLibBasics_.System.Resources.GetLatestResourceForTemporaryUse._Operations_.Create<SKImage>(context.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "OxWpR9SAbDwDr1gb50muWm", 139271u), out getLatestResource);
+                        _CoreLibBasics_.System.Resources.GetLatestResourceForTemporaryUse.Advanced._Operations_.Create<SKImage>(context.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "OxWpR9SAbDwDr1gb50muWm", 139271u), out getLatestResource);
                         frameState.GetLatestResource = getLatestResource;
                         frameState.GRContextNode = CompilationHelper.CreateNodeById(context, "GRContext", "Graphics.Skia.Advanced");
                     }
@@ -84,7 +84,7 @@ namespace _VL_Skia_.Graphics.Skia.Video
                     GetLatestResourceForTemporaryUse<SKImage> updatedGetLatestResource;
                     // Swaps in the new image provider and yields the image for temporary use this
                     // frame.
-                    _CoreLibBasics_.System.Resources.GetLatestResourceForTemporaryUse._Operations_.GetNewResource<SKImage>(frameState.GetLatestResource, images, out updatedGetLatestResource, out image);
+                    _CoreLibBasics_.System.Resources.GetLatestResourceForTemporaryUse.Advanced._Operations_.GetNewResource<SKImage>(frameState.GetLatestResource, images, out updatedGetLatestResource, out image);
 
                     // Mutable context updates frame state in place; immutable context copies it
                     // only when the holder changed.

@@ -152,7 +152,7 @@ namespace _VL_Skia_.Graphics.Skia.Video
 			{
 				// The finally block makes sure the resource holder is released even when disposing
 				// the converter throws.
-				_CoreLibBasics_.Primitive.IDisposable._Operations_.Dispose((System.IDisposable)VideoStreamToSKImage_Node, out System.IDisposable Dispose___ResultNode_);
+				_CoreLibBasics_.Primitive.IDisposable.Advanced._Operations_.Dispose((System.IDisposable)VideoStreamToSKImage_Node, out System.IDisposable Dispose___ResultNode_);
 				return this;
 			}finally
 			{

@@ -109,7 +109,7 @@ namespace _VL_Skia_ // VL.Skia.vl
 				var GestureNotifications_In_32 = GestureNotifications;
 				
 				System.IObservable<GestureNotification> notifications;
-				_CoreLibBasics_.IO.Gesture.GestureDevice._Operations_.Notifications(Gesture_Device_In, out notifications);
+				_CoreLibBasics_.IO.Gesture.GestureDevice.Advanced._Operations_.Notifications(Gesture_Device_In, out notifications);
 				
 				Sampler<GestureNotification> Sample_Sampler_71 = __p_Fu843aoWoV9Ng1w6GQFzQw;
 				Spread<GestureNotification> Sample_Output_72;

@@ -63,7 +63,7 @@ namespace _VL_Skia_
                 // from it and never mutates it.
                 ImmutableHashSet<Lib.IO.Keys> keys = this.Keys;
                 IObservable<Lib.IO.Notifications.KeyNotification> _CoreLibBasics_0__Notifications;
-                _CoreLibBasics_.IO.Keyboard.KeyboardDevice._Operations_.Notifications(Keyboard_Device_In, out _CoreLibBasics_0__Notifications);
+                _CoreLibBasics_.IO.Keyboard.KeyboardDevice.Advanced._Operations_.Notifications(Keyboard_Device_In, out _CoreLibBasics_0__Notifications);
                 Lib.Reactive.Sampler<Lib.IO.Notifications.KeyNotification> _PackReactive_0__Sampler;
                 Lib.Collections.Spread<Lib.IO.Notifications.KeyNotification> _PackReactive_0__Messages;
                 bool _PackReactive_0__HasData;
@@ -328,7 +328,7 @@ namespace _VL_Skia_
                     Lib.IO.Keys __KName__SEP0__0__ToKeys;
                     // How a name that matches no key is turned into a key value is decided by
                     // FromKeyName. The result is cached just like any other name.
-                    _CoreLibBasics_.IO.Keyboard.Keys._Operations_.FromKeyName(Key_Name_In, out __KName__SEP0__0__ToKeys);
+                    _CoreLibBasics_.IO.Keyboard.Keys.Advanced._Operations_.FromKeyName(Key_Name_In, out __KName__SEP0__0__ToKeys);
                     __cacheOutputs = System.ValueTuple.Create(__KName__SEP0__0__ToKeys);
                     __cache = __cache.Update(__cacheInputs, ____c.IsImmutable, __ElseBranchExecuted__3b08e7fb_db2e_4bba_882d_0fec60e0dbda, null, __cacheOutputs);
                 }

@@ -564,7 +564,7 @@ namespace _VL_Skia_
 		// generic helper. The two can therefore differ.
 		public void CreateDefault(out global::System.IO.Stream Output_Out)
 		{
-			global::System.IO.Stream @as = global::_CoreLibBasics_.IO.Stream._Operations_.CreateDefault();
+			global::System.IO.Stream @as = global::_CoreLibBasics_.IO.Stream.Experimental._Operations_.CreateDefault();
 			Output_Out = @as;
 		}
 		

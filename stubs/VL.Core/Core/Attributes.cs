@@ -46,6 +46,8 @@ namespace VL.Core
         public bool ShowInToolbox { get; set; }
         public bool MutableIfWrapped { get; set; }
         public bool ExplicitlyNoInteractive { get; set; }
+        public bool IsMultiton { get; set; }
+        public bool IsService { get; set; }
     }
 
     /// <summary>
@@ -192,6 +194,14 @@ namespace VL.Core.Import
         public bool HasStorage { get; set; }
         public bool HasStateOutput { get; set; }
         public bool HasStructuralDefault { get; set; }
+        public bool IsIOStreamInternal { get; set; }
+        public bool IsIOPin { get; set; }
+        public bool IsRightBound { get; set; }
+
+        /// <summary>
+        /// The default value as written in the document (parsed like SerializedDefaultValue).
+        /// </summary>
+        public string DefaultValue { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = false, Inherited = false)]

@@ -12,6 +12,11 @@ namespace _VL_Elementa_.Elementa
     [VL.Core.ElementAttribute(TracingId = 173683u, DocumentId = "RFpVcPNN2izOKCgwQWWU6Q", PersistentId = "MQMCI2yPqbyQNN100iloLQ")]
     public partial class ToSkiaLayerInternal_C : VL.Core.VLObject, VL.Skia.ILayer, VL.Skia.IRendering, VL.Skia.IBehavior, IDisposable
     {
+        /// <summary>
+        /// The layer cannot tell the area it draws into.
+        /// </summary>
+        System.Nullable<Stride.Core.Mathematics.RectangleF> VL.Skia.ILayer.Bounds => null;
+        System.Nullable<Stride.Core.Mathematics.RectangleF> VL.Skia.IRendering.Bounds => null;
         [VL.Core.ElementAttribute(TracingId = 173741u, DocumentId = "RFpVcPNN2izOKCgwQWWU6Q", PersistentId = "H62PHX6KppBLGam6IFjI8Y")]
         public static string __slot_H62PHX6KppBLGam6IFjI8Y;
         

@@ -11,6 +11,11 @@ namespace _VL_Elementa_.Elementa
 	[VL.Core.ElementAttribute(DocumentId=@"RFpVcPNN2izOKCgwQWWU6Q", PersistentId=@"DvwHcRDiIfqOkIkpflKQBn", TracingId=177174u)]
 	public partial class ViewportManager_C : VL.Core.VLObject, VL.Skia.ILayer, VL.Skia.IRendering, VL.Skia.IBehavior, System.IDisposable
 	{
+		/// <summary>
+		/// The layer cannot tell the area it draws into.
+		/// </summary>
+		System.Nullable<Stride.Core.Mathematics.RectangleF> VL.Skia.ILayer.Bounds => null;
+		System.Nullable<Stride.Core.Mathematics.RectangleF> VL.Skia.IRendering.Bounds => null;
 		[VL.Core.ElementAttribute(DocumentId=@"RFpVcPNN2izOKCgwQWWU6Q", PersistentId=@"OR3kSyzB9gxMSK08WiBgsY", TracingId=177275u)]
 		public VL.Skia.ILayer __slot_OR3kSyzB9gxMSK08WiBgsY;
 		

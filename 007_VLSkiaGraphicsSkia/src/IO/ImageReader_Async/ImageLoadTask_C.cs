@@ -115,7 +115,7 @@ namespace _VL_Skia_.Graphics.Skia.IO.ImageReader_Async
                     var @s_19 = new __BWSu2HtTdUcQNu0HjQvvyc();
                     // Each ForEach state owns one ref-counted producer, so a new image replaces
                     // the one it held instead of leaking it.
-                    _CoreLibBasics_.System.Resources.Producing_RefCount._Operations_.Create_H<SkiaSharp.SKImage>(@__context.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "AimqfUntxqJM31sGdcjLFU", 127572u), out var @s_20);
+                    _CoreLibBasics_.System.Resources.Producing_RefCount.Advanced._Operations_.Create_H<SkiaSharp.SKImage>(@__context.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "AimqfUntxqJM31sGdcjLFU", 127572u), out var @s_20);
                     @s_19.__p_AimqfUntxqJM31sGdcjLFU = @s_20;
                     return @s_19;
                 }
@@ -141,7 +141,7 @@ namespace _VL_Skia_.Graphics.Skia.IO.ImageReader_Async
                         @s_28 = @s_25.ToRasterImage(@s_26);
                         // The lazy image is disposed once its raster copy exists, because only the
                         // copy is handed on.
-                        _CoreLibBasics_.Primitive.IDisposable._Operations_.Dispose(@s_25, out var @s_27);
+                        _CoreLibBasics_.Primitive.IDisposable.Advanced._Operations_.Dispose(@s_25, out var @s_27);
                     }
                     else
                     {
@@ -154,7 +154,7 @@ namespace _VL_Skia_.Graphics.Skia.IO.ImageReader_Async
                     // producer and the else branch never runs.
                     if (@s_17 != 0)
                     {
-                        _CoreLibBasics_.System.Resources.Producing_RefCount._Operations_.SetResource_H<SkiaSharp.SKImage>(@__state__.__p_AimqfUntxqJM31sGdcjLFU, @s_13, out var @s_31);
+                        _CoreLibBasics_.System.Resources.Producing_RefCount.Advanced._Operations_.SetResource_H<SkiaSharp.SKImage>(@__state__.__p_AimqfUntxqJM31sGdcjLFU, @s_13, out var @s_31);
                         @s_30 = @s_31;
                     }
                     else
@@ -163,7 +163,7 @@ namespace _VL_Skia_.Graphics.Skia.IO.ImageReader_Async
                     }
                     // Resource_H yields both the updated producer, stored back into the state, and
                     // the image to emit.
-                    _CoreLibBasics_.System.Resources.Producing_RefCount._Operations_.Resource_H<SkiaSharp.SKImage>(@s_30, out var @s_32, out var @s_33);
+                    _CoreLibBasics_.System.Resources.Producing_RefCount.Advanced._Operations_.Resource_H<SkiaSharp.SKImage>(@s_30, out var @s_32, out var @s_33);
                     @__state__.__p_AimqfUntxqJM31sGdcjLFU = @s_32;
                     return Tuple.Create<object, SkiaSharp.SKImage>(@__state__, @s_33);
                 }
@@ -219,7 +219,7 @@ namespace _VL_Skia_.Graphics.Skia.IO.ImageReader_Async
             this.__p_KZ8ZwuWQoAEPfkQ9x9e1mm = @s_47;
             // The switch picks the default while the flip-flop is unset and the held image once it
             // is set.
-            _CoreLibBasics_.Control._Operations_.Switch_Boolean<SkiaSharp.SKImage>(@s_48, Default_In, @s_42, out var @s_49);
+            _CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<SkiaSharp.SKImage>(@s_48, Default_In, @s_42, out var @s_49);
             Texture_Out = @s_49;
             On_Completed_Out = @s_41;
             return this;

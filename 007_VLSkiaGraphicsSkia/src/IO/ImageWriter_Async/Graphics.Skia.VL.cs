@@ -75,7 +75,7 @@ namespace _VL_Skia_.Graphics.Skia.IO.ImageWriter_Async
             // Takes the current image out of the ref-counted holder. The holder comes back through
             // an out parameter and is stored again, because the operation may hand back a
             // different holder value.
-            _CoreLibBasics_.System.Resources.Using_RefCount._Operations_.Resource_H<global::SkiaSharp.SKImage>(try_RJw2gKZlx3IPFiUERwcC3Z646, out try_RJw2gKZlx3IPFiUERwcC3Z646, out var try_Output647);
+            _CoreLibBasics_.System.Resources.Using_RefCount.Advanced._Operations_.Resource_H<global::SkiaSharp.SKImage>(try_RJw2gKZlx3IPFiUERwcC3Z646, out try_RJw2gKZlx3IPFiUERwcC3Z646, out var try_Output647);
             this.__p_RJw2gKZlx3IPFiUERwcC3Z = try_RJw2gKZlx3IPFiUERwcC3Z646;
             var try_ImageWriter_P648 = this.__p_UE0lNdeP4P3P3xgNa98I2e;
             // The trailing true is passed on every Write call. Each call hands the current image,
@@ -101,9 +101,9 @@ namespace _VL_Skia_.Graphics.Skia.IO.ImageWriter_Async
                 var try_RJw2gKZlx3IPFiUERwcC3Z650 = this.__p_RJw2gKZlx3IPFiUERwcC3Z;
                 // The holder is first created around a default image and only then pointed at
                 // Input_In. Keep this order: SetResource needs an existing holder.
-                _CoreLibBasics_.System.Resources.Using_RefCount._Operations_.Create_H<global::SkiaSharp.SKImage>(_context537.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "RJc9uMHlz3WYJwWYUzfD9Z"), _VL_Skia_.Graphics.Skia.Unwrapped.SKImage._Operations_.CreateDefault(),out try_RJw2gKZlx3IPFiUERwcC3Z650);
+                _CoreLibBasics_.System.Resources.Using_RefCount.Advanced._Operations_.Create_H<global::SkiaSharp.SKImage>(_context537.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "RJc9uMHlz3WYJwWYUzfD9Z"), _VL_Skia_.Graphics.Skia.Unwrapped.SKImage._Operations_.CreateDefault(),out try_RJw2gKZlx3IPFiUERwcC3Z650);
                 this.__p_RJw2gKZlx3IPFiUERwcC3Z = try_RJw2gKZlx3IPFiUERwcC3Z650;
-                _CoreLibBasics_.System.Resources.Using_RefCount._Operations_.SetResource_H<global::SkiaSharp.SKImage>(try_RJw2gKZlx3IPFiUERwcC3Z650, try_Input649,out try_RJw2gKZlx3IPFiUERwcC3Z650);
+                _CoreLibBasics_.System.Resources.Using_RefCount.Advanced._Operations_.SetResource_H<global::SkiaSharp.SKImage>(try_RJw2gKZlx3IPFiUERwcC3Z650, try_Input649,out try_RJw2gKZlx3IPFiUERwcC3Z650);
                 this.__p_RJw2gKZlx3IPFiUERwcC3Z = try_RJw2gKZlx3IPFiUERwcC3Z650;
                 {
                     {
@@ -142,7 +142,7 @@ namespace _VL_Skia_.Graphics.Skia.IO.ImageWriter_Async
             this.Path = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
             this.Format = _VL_Skia_.Graphics.Skia.Imaging.EncodedSkiaImageFormat._Operations_.CreateDefault();
             this.Quality = 0;
-            this.__p_RJw2gKZlx3IPFiUERwcC3Z = _CoreLibBasics_.System.Resources.Using_RefCount._Operations_.CreateDefault_H<global::SkiaSharp.SKImage>();
+            this.__p_RJw2gKZlx3IPFiUERwcC3Z = _CoreLibBasics_.System.Resources.Using_RefCount.Advanced._Operations_.CreateDefault_H<global::SkiaSharp.SKImage>();
             this.__p_UE0lNdeP4P3P3xgNa98I2e = _VL_Skia_.Graphics.Skia.IO.ImageWriter_P.CreateDefault();
             return this;
         }

@@ -533,11 +533,11 @@ namespace _VL_Skia_.Graphics.Skia.Imaging
                     bool local_7;
                     // This is reference inequality through the adaptive implementation. The output
                     // image must never be the one that gets disposed.
-                    global::_CoreLibBasics_.Math.Generic._Operations_.NE<SkiaSharp.SKImage, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(local_5, local_6, out local_7);
+                    global::_CoreLibBasics_.Math.Generic.Advanced._Operations_.NE<SkiaSharp.SKImage, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(local_5, local_6, out local_7);
                     global::System.IDisposable local_8 = local_5;
                     if (local_7)
                     {
-                        global::_CoreLibBasics_.Primitive.IDisposable._Operations_.Dispose(local_8, out local_8);
+                        global::_CoreLibBasics_.Primitive.IDisposable.Advanced._Operations_.Dispose(local_8, out local_8);
                     }
                     // The raster image is what goes into the cache and out of the node. The cache
                     // therefore owns it from here on.

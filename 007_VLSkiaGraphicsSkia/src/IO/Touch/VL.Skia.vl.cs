@@ -89,7 +89,7 @@ namespace _VL_Skia_.Graphics.Skia.IO.Touch
             this.__GetContext__();
             var ids = this.Touch_Ids;
             var notifications = this.TouchNotifications;
-            _CoreLibBasics_.IO.Touch.TouchDevice._Operations_.Notifications(Touch_Device_In, out var notificationSource);
+            _CoreLibBasics_.IO.Touch.TouchDevice.Advanced._Operations_.Notifications(Touch_Device_In, out var notificationSource);
             // sampled holds the notifications the sampler hands out for this call. When it is
             // empty the loop is skipped, and the stored fingers are output again unchanged.
             _VL_Reactive_.Reactive.Sampler._Operations_.Sample_H<global::VL.Lib.IO.Notifications.TouchNotification>(this.__p_JC9us1Rs3R2LwWAnxvkFAG, notificationSource, out var sampler, out var sampled, out _);

@@ -23,16 +23,26 @@ namespace _VL_Skia_.Graphics.Skia.Layers.Text
             FAlign = AlignTextWithinBounds_P.Create(context);
         }
 
+        static Spread<string> Lines(string text) => (text ?? "").Replace("\r\n", "\n").Split('\n').ToSpread();
+
+        static Action<SkiaSharp.SKCanvas, SkiaSharp.SKPaint> DrawLines(Spread<string> lines, Spread<Vector2> positions) => (canvas, skPaint) =>
+        {
+            for (int i = 0; i < lines.Count && i < positions.Count; i++)
+                canvas.DrawText(lines[i], positions[i].X, positions[i].Y, skPaint);
+        };
+
         protected TSelf DrawText(RectangleF bounds, string text, VaryingSKPaint paint, bool enabled, out ILayer output, out Spread<Vector2> baselinePositions)
         {
-            var lines = (text ?? "").Replace("\r\n", "\n").Split('\n').ToSpread();
-            FAlign.Update(bounds, paint, lines, out var positions);
-            baselinePositions = positions;
-            return Draw(paint, enabled, bounds, (canvas, skPaint) =>
-            {
-                for (int i = 0; i < lines.Count && i < positions.Count; i++)
-                    canvas.DrawText(lines[i], positions[i].X, positions[i].Y, skPaint);
-            }, out output);
+            var lines = Lines(text);
+            FAlign.Update(bounds, paint, lines, out baselinePositions);
+            return Draw(paint, enabled, bounds, DrawLines(lines, baselinePositions), out output);
+        }
+
+        protected TSelf DrawText(RectangleF bounds, string text, SkiaPaint_R paint, bool enabled, out ILayer output, out Spread<Vector2> baselinePositions)
+        {
+            var lines = Lines(text);
+            FAlign.Update(bounds, paint, lines, out baselinePositions);
+            return Draw(paint, enabled, bounds, DrawLines(lines, baselinePositions), out output);
         }
     }
 
@@ -53,6 +63,9 @@ namespace _VL_Skia_.Graphics.Skia.Layers.Text
 
         public Text_Bounds_BF8wwA0GV1NLPYvGsYUsL4 Update(RectangleF Bounds_In, string Text_In, VaryingSKPaint Paint_In, [VL.Core.CompilerServices.SerializedDefaultValue("True", false)] bool Enabled_In, out ILayer Output_Out, out Spread<Vector2> Baseline_Positions_Out)
             => DrawText(Bounds_In, Text_In, Paint_In, Enabled_In, out Output_Out, out Baseline_Positions_Out);
+
+        public Text_Bounds_BF8wwA0GV1NLPYvGsYUsL4 Update(RectangleF Bounds_In, string Text_In, SkiaPaint_R Paint_In, [VL.Core.CompilerServices.SerializedDefaultValue("True", false)] bool Enabled_In, out ILayer Output_Out, out Spread<Vector2> Baseline_Positions_Out)
+            => DrawText(Bounds_In, Text_In, Paint_In, Enabled_In, out Output_Out, out Baseline_Positions_Out);
     }
 
     /// <summary>
@@ -71,6 +84,12 @@ namespace _VL_Skia_.Graphics.Skia.Layers.Text
         public static Text_IDhaSC7EQyYLRW7vKwiIIb CreateDefault() => new Text_IDhaSC7EQyYLRW7vKwiIIb(NodeContext.Current, NewIdentity());
 
         public Text_IDhaSC7EQyYLRW7vKwiIIb Update(Vector2 Position_In, Vector2 Size_In, [VL.Core.CompilerServices.SerializedDefaultValue("Center", false)] RectangleAnchor Anchor_In, string Text_In, VaryingSKPaint Paint_In, [VL.Core.CompilerServices.SerializedDefaultValue("True", false)] bool Enabled_In, out ILayer Output_Out, out Spread<Vector2> Baseline_Positions_Out)
+        {
+            RectangleNodes.Join(ref Position_In, ref Size_In, Anchor_In, out var bounds);
+            return DrawText(bounds, Text_In, Paint_In, Enabled_In, out Output_Out, out Baseline_Positions_Out);
+        }
+
+        public Text_IDhaSC7EQyYLRW7vKwiIIb Update(Vector2 Position_In, Vector2 Size_In, [VL.Core.CompilerServices.SerializedDefaultValue("Center", false)] RectangleAnchor Anchor_In, string Text_In, SkiaPaint_R Paint_In, [VL.Core.CompilerServices.SerializedDefaultValue("True", false)] bool Enabled_In, out ILayer Output_Out, out Spread<Vector2> Baseline_Positions_Out)
         {
             RectangleNodes.Join(ref Position_In, ref Size_In, Anchor_In, out var bounds);
             return DrawText(bounds, Text_In, Paint_In, Enabled_In, out Output_Out, out Baseline_Positions_Out);

@@ -2,8 +2,6 @@ using _VL_Skia_.Graphics.Skia.Paint;
 using _VL_Skia_.Graphics.Skia.Layer.Advanced;
 using Group_TKtMtIW1WMIOfh4AlYkjTy = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy;
 using RenderingNode_Arg_In_c913de5472634c3daf519aaa250d8f34 = _VL_Skia_.Graphics.Skia.RenderingNode.Internal._Operations_;
-using _VL_Skia_.Graphics.Skia.Layers.Shapes;
-using _VL_Skia_.Graphics.Skia.Encoding;
 using SkiaSharp;
 using Stride.Core.Mathematics;
 using VL.Core;

@@ -198,7 +198,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters
                 global::Stride.Core.Mathematics.Vector3 __vector3_1;
                 
                 // The negated pivot vector, used to shift back after scaling.
-                _CoreLibBasics_._3D.Vector3._Operations_.OperatorMultiply_Scale(__vector3_0, __P_M1XXME8bUtmNxzMxVHhNaw_QsekEnsFoH4N9ge8RH7cFT_1, out __vector3_1);
+                _CoreLibBasics_._3D.Vector3._Operations_.OperatorMulitply_Scale(__vector3_0, __P_M1XXME8bUtmNxzMxVHhNaw_QsekEnsFoH4N9ge8RH7cFT_1, out __vector3_1);
                 
                 
                 global::Stride.Core.Mathematics.Vector3 __vector3_2;

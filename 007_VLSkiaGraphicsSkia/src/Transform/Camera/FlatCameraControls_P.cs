@@ -163,7 +163,7 @@ namespace _VL_Skia_.Graphics.Skia.Transform.Camera
 				
 			// This scales the position delta by 0 or 1. For example, a delta of (5, -3) stays (5,
 			// -3) while the button is held and becomes (0, 0) otherwise.
-			_CoreLibBasics_._2D.Vector2._Operations_.OperatorMultiply_Scale(node4,node3,out node4);
+			_CoreLibBasics_._2D.Vector2._Operations_.OperatorMulitply_Scale(node4,node3,out node4);
 			}
 			
 			

@@ -16,6 +16,7 @@ using Group = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy;
 using AlignTextWithinBounds = _VL_Skia_.Graphics.Skia.Layers.Text.AlignTextWithinBounds_P;
 using Rectangle_Bounds = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_E6ivDQnMS0bN4nb4b4P4xb;
 using DebugStroke = _VL_Skia_.Graphics.Skia.Paint.DebugStroke_Uc68tvlpW3yLEuETdsXJm0;
+using LayerOperations = _VL_Skia_.Graphics.Skia.Layer.Advanced._Operations_;
 
 namespace VL.Skia
 {

@@ -17,7 +17,6 @@ namespace VL.Lib.Basics.Fuid { internal static class NamespaceMarker { } }
 namespace VL.Lib.Basics.Runtime { internal static class NamespaceMarker { } }
 namespace VL.Lib.Basics.Resources.Providers { internal static class NamespaceMarker { } }
 namespace VL.Lib.Primitive.Cache { internal static class NamespaceMarker { } }
-namespace VL.Lib.Primitive.Tuple { internal static class NamespaceMarker { } }
 namespace VL.Lib.Caches { internal static class NamespaceMarker { } }
 namespace VL.Lib.Create.Advanced { internal static class NamespaceMarker { } }
 namespace VL.Lib.Create.Cache { internal static class NamespaceMarker { } }

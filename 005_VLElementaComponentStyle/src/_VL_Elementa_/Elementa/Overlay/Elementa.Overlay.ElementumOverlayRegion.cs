@@ -20,6 +20,11 @@ namespace _VL_Elementa_.Elementa.Overlay
     [ElementAttribute(TracingId = 153977u, DocumentId = "RFpVcPNN2izOKCgwQWWU6Q", PersistentId = "EU5QBeYxBTsMORSYec4Zu8")]
     public class ElementumOverlayRegion_C<TState> : VLObject, IOverlay_I, IDisposable, ILayer, IRendering, IBehavior, IVLObject
     {
+        /// <summary>
+        /// The layer cannot tell the area it draws into.
+        /// </summary>
+        System.Nullable<Stride.Core.Mathematics.RectangleF> VL.Skia.ILayer.Bounds => null;
+        System.Nullable<Stride.Core.Mathematics.RectangleF> VL.Skia.IRendering.Bounds => null;
         [ElementAttribute(TracingId = 154088u, DocumentId = "RFpVcPNN2izOKCgwQWWU6Q", PersistentId = "KzCI8T0Hf2MN94bKDqxUoU")]
         public Func<TState> __slot_KzCI8T0Hf2MN94bKDqxUoU;
 

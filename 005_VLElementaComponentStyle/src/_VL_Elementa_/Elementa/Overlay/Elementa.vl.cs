@@ -4,6 +4,11 @@ namespace _VL_Elementa_.Elementa.Overlay {
     public class ElementumOverlayRegionWithInput_C<TState> : VL.Core.VLObject, _VL_Elementa_Core_.Elementa.Overlay.Advanced.IOverlay_I, System.IDisposable, VL.Skia.ILayer, VL.Skia.IRendering, VL.Skia.IBehavior, VL.Core.IVLObject
         where TState : class
     {
+        /// <summary>
+        /// The layer cannot tell the area it draws into.
+        /// </summary>
+        System.Nullable<Stride.Core.Mathematics.RectangleF> VL.Skia.ILayer.Bounds => null;
+        System.Nullable<Stride.Core.Mathematics.RectangleF> VL.Skia.IRendering.Bounds => null;
         [VL.Core.ElementAttribute(TracingId = 156203u, DocumentId = "RFpVcPNN2izOKCgwQWWU6Q", PersistentId = "BKa1fUhBfc1MkKzcFyGrj7")]
         public System.Func<TState> __slot_BKa1fUhBfc1MkKzcFyGrj7;
         

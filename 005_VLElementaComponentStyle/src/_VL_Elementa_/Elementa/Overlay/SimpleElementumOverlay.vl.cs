@@ -17,6 +17,11 @@ namespace _VL_Elementa_.Elementa.Overlay
     [Element(TracingId = 151691u, DocumentId = "RFpVcPNN2izOKCgwQWWU6Q", PersistentId = "H30IklL0haFO4PP8Nl0M5r")]
     public partial class SimpleElementumOverlay_C : VLObject, ILayer, IBehavior, IVLObject, IRendering, System.IDisposable, IOverlay_I
     {
+        /// <summary>
+        /// The layer cannot tell the area it draws into.
+        /// </summary>
+        System.Nullable<Stride.Core.Mathematics.RectangleF> VL.Skia.ILayer.Bounds => null;
+        System.Nullable<Stride.Core.Mathematics.RectangleF> VL.Skia.IRendering.Bounds => null;
         [Element(TracingId = 151816u, DocumentId = "RFpVcPNN2izOKCgwQWWU6Q", PersistentId = "PJQmq8v4zuuP18lQsVjsMv")]
         public IElementum_I __slot_PJQmq8v4zuuP18lQsVjsMv;
         

@@ -4,7 +4,6 @@ using _VL_Elementa_Component_Style_.Elementa.Component;
 using _VL_Elementa_Component_Style_.Elementa.Component.Processor;
 using _VL_Elementa_Core_.Elementa.Core.Advanced;
 using _VL_Reactive_.Reactive;
-using _VL_System_.System;
 using _CoreLibBasics_.Control;
 using _CoreLibBasics_.IO.FileWatcher.Experimental;
 using VL.Lib.IO;

@@ -3,7 +3,6 @@ using _CoreLibBasics_.Primitive;
 using _CoreLibBasics_.Primitive.Advanced;
 using _CoreLibBasics_.Primitive.Advanced.Adaptive;
 using _VL_Collections_.Collections;
-using _VL_Collections_.Collections.Advanced;
 using _VL_Elementa_Component_Behaviour_.Elementa.Component;
 using _VL_Elementa_Component_Common_.Elementa.Component;
 using _VL_Elementa_Component_Common_.Elementa.Component.Advanced;

@@ -27,9 +27,6 @@ using _CoreLibBasics_.Primitive.Advanced.ManagedUpload.Internal;
 using _CoreLibBasics_.Primitive.Advanced.Map;
 using _CoreLibBasics_.Primitive.Advanced.Map.Internal;
 using _CoreLibBasics_.Primitive.Advanced.Unmanaged;
-using _VL_Skia_.Graphics.Skia.Advanced;
-using _VL_Skia_.Graphics.Skia.Surface.Advanced;
-using _VL_Skia_.Graphics.Skia.Text.Advanced;
 using _VL_Skia_.Graphics.Skia.Text.Paint.Advanced;
 
 

@@ -6,7 +6,6 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using SkiaSharp;
 using VL.Skia;
-using _VL_Skia_.Graphics.Skia.Text.Paint.Typeface.Advanced;
 using _CoreLibBasics_.Primitive.Advanced.Adaptive;
 
 

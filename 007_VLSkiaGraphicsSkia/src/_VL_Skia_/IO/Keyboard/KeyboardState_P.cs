@@ -90,7 +90,7 @@ namespace _VL_Skia_.IO.Keyboard
               [VL.Core.Import.PinAttribute(Name = "Pressed Keys")] out ImmutableHashSet<VL.Lib.IO.Keys> Pressed_Keys_Out)
         {
             var hashSet = Keys;
-            _CoreLibBasics_.IO.Keyboard.KeyboardDevice._Operations_.Notifications(Keyboard_Device_In,out var notifications);
+            _CoreLibBasics_.IO.Keyboard.KeyboardDevice.Advanced._Operations_.Notifications(Keyboard_Device_In,out var notifications);
             var by = __p_RxkanBxpeF5OoBQ8LAjq68;
             // The sampler gathers the notifications that arrived since the previous Update, so the
             // loop below sees each notification once, in arrival order.

@@ -156,7 +156,7 @@ namespace _VL_Skia_.IO.Touch
         global::System.IObservable<global::VL.Lib.IO.Notifications.TouchNotification> notifications;
         // A fresh stream is fetched from the device on each call. The sampler then buffers
         // whatever it emits.
-        _CoreLibBasics_.IO.Touch.TouchDevice._Operations_.Notifications(Touch_Device_In, out notifications);
+        _CoreLibBasics_.IO.Touch.TouchDevice.Advanced._Operations_.Notifications(Touch_Device_In, out notifications);
         var sampler = __p_JC9us1Rs3R2LwWAnxvkFAG;
         global::VL.Lib.Collections.Spread<global::VL.Lib.IO.Notifications.TouchNotification> sampled;
         bool hasSampled;

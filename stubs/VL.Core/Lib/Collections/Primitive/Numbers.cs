@@ -1,6 +1,8 @@
-// Stand-in for the number helpers of VL.Lib.Primitive: Float32Extensions, Float64Extensions, Integer32Extensions, Integer64Extensions, BooleanExtensions.
+// Stand-in for the number helpers of VL.Lib.Primitive: Float32Extensions, Float64Extensions, Integer32Extensions, Integer64Extensions, BooleanExtensions,
+// DoubleConverter.
 using System;
 using System.Globalization;
+using System.Numerics;
 
 namespace VL.Lib.Primitive
 {
@@ -185,5 +187,44 @@ namespace VL.Lib.Primitive
     {
         public const bool Zero = false;
         public const bool One = true;
+    }
+
+    public static class DoubleConverter
+    {
+        /// <summary>The exact decimal value of the double (every binary fraction has a finite decimal expansion).</summary>
+        public static string ToExactString(double value)
+        {
+            if (double.IsNaN(value) || double.IsInfinity(value))
+                return value.ToString(CultureInfo.InvariantCulture);
+            long bits = BitConverter.DoubleToInt64Bits(value);
+            bool negative = bits < 0;
+            int exponent = (int)((bits >> 52) & 0x7FF);
+            long mantissa = bits & 0xFFFFFFFFFFFFFL;
+            if (exponent == 0)
+                exponent++;
+            else
+                mantissa |= 1L << 52;
+            exponent -= 1075;
+            if (mantissa == 0)
+                return "0";
+            while ((mantissa & 1) == 0)
+            {
+                mantissa >>= 1;
+                exponent++;
+            }
+            string text;
+            if (exponent >= 0)
+                text = (new BigInteger(mantissa) << exponent).ToString(CultureInfo.InvariantCulture);
+            else
+            {
+                // mantissa / 2^n = mantissa * 5^n / 10^n
+                int places = -exponent;
+                var digits = (new BigInteger(mantissa) * BigInteger.Pow(5, places)).ToString(CultureInfo.InvariantCulture);
+                if (digits.Length <= places)
+                    digits = new string('0', places - digits.Length + 1) + digits;
+                text = digits.Substring(0, digits.Length - places) + "." + digits.Substring(digits.Length - places);
+            }
+            return negative ? "-" + text : text;
+        }
     }
 }

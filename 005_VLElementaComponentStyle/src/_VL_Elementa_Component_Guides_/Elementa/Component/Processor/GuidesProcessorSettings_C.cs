@@ -109,7 +109,7 @@ namespace _VL_Elementa_Component_Guides_.Elementa.Component.Processor
             // With intervals of 0.02 on and 0.02 off and a phase of 0, the line repeats every 0.04
             // units: a dash from 0 to 0.02, then a gap up to 0.04. The effect produced here feeds
             // the path-effect step below, so this step has to run first.
-            dash = Create.Update(intervals: intervals, phase: phase, effect: out effect);
+            dash = Create.Update(intervals, phase, out effect);
             Dash_RZxQuiw7gR7O2VB3yx5cqf = dash;
             _VL_Skia_.Graphics.Skia.Paint.Advanced.SetPathEffect_HWBvwGcGA1bOuOoib2v9Rv Create1 = _VL_Skia_.Graphics.Skia.Paint.Advanced.SetPathEffect_HWBvwGcGA1bOuOoib2v9Rv.Create(Node_Context.CreateSubContext("GXUFAAtZM4AOk2CInLEzvy", "NwW3Fjt6sXHBbuUIxwygBV", 274631U, typeof (GuidesProcessorSettings_C.__WITNESS__)));
             SetPathEffect_NwA8Kaz8vQVLlxYPhmtyUJ = Create1;
@@ -120,7 +120,7 @@ namespace _VL_Elementa_Component_Guides_.Elementa.Component.Processor
             global::VL.Skia.VaryingSKPaint outPaint;
             // The dashed paint returned here is the input to the stroke step. Reordering the two
             // steps would stroke a paint that has no dash effect yet.
-            setPathEffect = Create1.Update(paint: paint, effect: effect, outPaint: out outPaint);
+            setPathEffect = Create1.Update(paint, effect, out outPaint);
             SetPathEffect_NwA8Kaz8vQVLlxYPhmtyUJ = setPathEffect;
             _VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9 Create2 = _VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9.Create(Node_Context.CreateSubContext("GXUFAAtZM4AOk2CInLEzvy", "NTxNBT9t0wDMJfzDnqeUPN", 274576U, typeof (GuidesProcessorSettings_C.__WITNESS__)));
             Stroke_NTtLLN2x6xNPBcwFkvlEZX = Create2;
@@ -133,7 +133,7 @@ namespace _VL_Elementa_Component_Guides_.Elementa.Component.Processor
             var miter = ((System.Single) 0.0F);
             global::_VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9 stroke;
             global::VL.Skia.VaryingSKPaint strokedPaint;
-            stroke = Create2.Update(paint: outPaint, color: color, width: width, join: join, cap: cap, miter: miter, outPaint: out strokedPaint);
+            stroke = Create2.Update(outPaint, color, width, join, cap, miter, out strokedPaint);
             Stroke_NTtLLN2x6xNPBcwFkvlEZX = stroke;
             // Only the paint from the last step of the chain is exposed. The intermediate paints
             // are left in the node fields that produced them.
