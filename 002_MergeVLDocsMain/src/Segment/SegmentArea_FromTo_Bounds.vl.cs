@@ -230,7 +230,7 @@ namespace _MergeVLDocs_.Main.Segment
             
             public void CreateDefault(out global::SkiaSharp.SKPath Output_Out)
             {
-                var __temp_out__1 = global::_VL_Skia_.Graphics.Skia.SKPath.Advanced._Operations_.CreateDefault();
+                var __temp_out__1 = global::_VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault();
                 Output_Out = __temp_out__1;
             }
         }

@@ -133,7 +133,7 @@ namespace _MergeVLDocs_.Main.Segment
                 // Each rebuild starts from a fresh empty path, so points never accumulate across
                 // rebuilds.
                 _Operations_.AddSegmentFromTo(
-                    global::_VL_Skia_.Graphics.Skia.SKPath.Advanced._Operations_.CreateDefault(), 
+                    global::_VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault(), 
                     __temp_out__3, 
                     __temp_out__4, 
                     From_Angle_In, 
@@ -213,7 +213,7 @@ namespace _MergeVLDocs_.Main.Segment
             
             public void CreateDefault(out global::SkiaSharp.SKPath Output_Out)
             {
-                var __temp_out__1 = global::_VL_Skia_.Graphics.Skia.SKPath.Advanced._Operations_.CreateDefault();
+                var __temp_out__1 = global::_VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault();
                 Output_Out = __temp_out__1;
             }
         }

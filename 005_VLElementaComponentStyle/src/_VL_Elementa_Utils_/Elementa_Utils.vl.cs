@@ -414,7 +414,7 @@ _CoreLibBasics_.Primitive.Manager_CacheRegion.Internal._Operations_.CreateDefaul
                 SkiaSharp.SKPath __local__0__value;
                 // A fresh default path is created on each rebuild, so points never pile up on a
                 // previous path.
-                _VL_Elementa_Utils_.Elementa.Utils.Skia.Segment_Bounds._Operations_.AddSegment(_VL_Skia_.Graphics.Skia.SKPath.Advanced._Operations_.CreateDefault(), Position, Size, Cycles_In, Phase_In, Closed_In, Count_In, out __local__0__value);
+                _VL_Elementa_Utils_.Elementa.Utils.Skia.Segment_Bounds._Operations_.AddSegment(_VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault(), Position, Size, Cycles_In, Phase_In, Closed_In, Count_In, out __local__0__value);
                 var __local__0__selectedValue_ = __local__0__value;
                 var selectedValue = __local__0__selectedValue_;
                 // Wrapped in a one-item tuple to match the output type of the cache.
@@ -489,7 +489,7 @@ _CoreLibBasics_.Primitive.Manager_CacheRegion.Internal._Operations_.CreateDefaul
 
             public void CreateDefault(out global::SkiaSharp.SKPath Output_Out)
             {
-                var value = _VL_Skia_.Graphics.Skia.SKPath.Advanced._Operations_.CreateDefault();
+                var value = _VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault();
                 Output_Out = value;
             }
         }

@@ -13,7 +13,7 @@ using VL.Lib.IO;
 using Compiled = VL.AppServices.CompilerServices;
 using ImageLoadTask = _VL_Skia_.Graphics.Skia.IO.ImageReader_Async.ImageLoadTask_C;
 using ImageLoadCache = VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.IO.Path>, System.ValueTuple<VL.Lib.Basics.Resources.IResourceProvider<_VL_Skia_.Graphics.Skia.IO.ImageReader_Async.ImageLoadTask_C>>>;
-using ImageLoadUsing = _CoreLibBasics_.System.Resources.Using_Process_P<_VL_Skia_.Graphics.Skia.IO.ImageReader_Async.ImageLoadTask_C>;
+using ImageLoadUsing = _CoreLibBasics_.System.Resources.Advanced.Using_Process_MCPOIRh2AQkOT4VzsU5rcr<VL.Lib.Basics.Resources.IResourceProvider<_VL_Skia_.Graphics.Skia.IO.ImageReader_Async.ImageLoadTask_C>, _VL_Skia_.Graphics.Skia.IO.ImageReader_Async.ImageLoadTask_C>;
 
 namespace _VL_Skia_.Graphics.Skia.IO
 {
@@ -155,7 +155,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
         {
             // Guards against a stack overflow when nested node creation runs very deep.
             RuntimeHelpers.EnsureSufficientExecutionStack();
-            ImageLoadUsing usingProcess = ImageLoadUsing.Create(Node_Context.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "DnaCBXv3GTXOfgAH6QIfFE"));
+            ImageLoadUsing usingProcess = ImageLoadUsing.Create<__WITNESS__>(Node_Context.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "DnaCBXv3GTXOfgAH6QIfFE"));
             __p_DnmWKJh4RFWOaoAM0HBgEQ = usingProcess;
             __cache_PKICxWPV7CWNaYdCknyIm1 = null;
             return this;
@@ -168,7 +168,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
             // Leaving the cache null makes the first Update treat the path as changed and request
             // a provider.
             __cache_PKICxWPV7CWNaYdCknyIm1 = null;
-            __p_DnmWKJh4RFWOaoAM0HBgEQ = ImageLoadUsing.CreateDefault();
+            __p_DnmWKJh4RFWOaoAM0HBgEQ = ImageLoadUsing.CreateDefault<__WITNESS__>();
             return this;
         }
 
@@ -253,6 +253,14 @@ namespace _VL_Skia_.Graphics.Skia.IO
                 return __p_DnmWKJh4RFWOaoAM0HBgEQ;
             // Keys that are not one of the two managed fields read as null.
             return null;
+        }
+
+        private struct __WITNESS__ : _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<ValueTuple<VL.Lib.Basics.Resources.IResourceHandle<_VL_Skia_.Graphics.Skia.IO.ImageReader_Async.ImageLoadTask_C>>>
+        {
+            public void CreateDefault(out ValueTuple<VL.Lib.Basics.Resources.IResourceHandle<_VL_Skia_.Graphics.Skia.IO.ImageReader_Async.ImageLoadTask_C>> Output_Out)
+            {
+                Output_Out = default;
+            }
         }
     }
 }

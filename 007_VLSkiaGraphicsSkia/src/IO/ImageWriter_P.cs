@@ -201,7 +201,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
 			using (var frame22__ = __GetAppHost__().MakeCurrentIfNone())
 			{
 				Stream stream = Arg_In_50;
-				int __23__; _VL_Collections_.Collections.Mutable.MutableArray._Operations_.Length<byte>(Output_12, out byte[] __26__, out __23__);
+				int __23__; _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.Length<byte>(Output_12, out byte[] __26__, out __23__);
 				stream.Write(Output_12, 0, __23__);
 			}
 		};

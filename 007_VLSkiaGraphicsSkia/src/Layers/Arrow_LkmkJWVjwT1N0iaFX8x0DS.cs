@@ -103,7 +103,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                 }
                 // Each rebuild starts from a fresh default path and appends the arrow to it, so
                 // shapes never accumulate across frames.
-                _VL_Skia_.Graphics.Skia.Paths.Advanced._Operations_.AddArrow(_VL_Skia_.Graphics.Skia.SKPath.Advanced._Operations_.CreateDefault(),From_In,To_In,Tip_Size_In,Tip_Widening_In,Tail_Enable_In, out MultiAppend_NW7dksC2SncOjNxp1fSlww);
+                _VL_Skia_.Graphics.Skia.Paths.Advanced._Operations_.AddArrow(_VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault(),From_In,To_In,Tip_Size_In,Tip_Widening_In,Tail_Enable_In, out MultiAppend_NW7dksC2SncOjNxp1fSlww);
                 __outputs_NW7dksC2SncOjNxp1fSlww = System.ValueTuple.Create(MultiAppend_NW7dksC2SncOjNxp1fSlww);
                 // The updated cache manager is carried back through __WITH__ at the end of Update;
                 // in an immutable context this may be a new instance, so the local must be
@@ -186,7 +186,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         
             public void CreateDefault(out SkiaSharp.SKPath Output_Out)
             {
-                SkiaSharp.SKPath output1 = _VL_Skia_.Graphics.Skia.SKPath.Advanced._Operations_.CreateDefault();
+                SkiaSharp.SKPath output1 = _VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault();
                 Output_Out = output1;
             }
         }

@@ -67,7 +67,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             // equal, this same instance is returned; otherwise a copy carrying the new inner node
             // is made. In a mutable context the field is overwritten and this instance is
             // returned, so callers must always keep the returned node.
-            return @__state__.IsImmutable ? (System.Collections.Generic.EqualityComparer<global::_VL_Skia_.Graphics.Skia.Layers.DrawImage_HtRZIc5D5goOJBxUBLUKsQ>.Default.Equals(@__s0__, this.__p_Jv2iE3FGa4RPnB0ahmytqJ) ? @__node__ : new _VL_Skia_.Graphics.Skia.Layers.DrawImage_Bounds_Go9UPmnx3zoM6Z1tgYO2BI(this) { __p_Jv2iE3FGa4RPnB0ahmytqJ = @__s0__}) : (this.__p_Jv2iE3FGa4RPnB0ahmytqJ = @__s0__, @__node__);
+            return @__state__.IsImmutable ? (System.Collections.Generic.EqualityComparer<global::_VL_Skia_.Graphics.Skia.Layers.DrawImage_HtRZIc5D5goOJBxUBLUKsQ>.Default.Equals(@__s0__, this.__p_Jv2iE3FGa4RPnB0ahmytqJ) ? @__node__ : new _VL_Skia_.Graphics.Skia.Layers.DrawImage_Bounds_Go9UPmnx3zoM6Z1tgYO2BI(this) { __p_Jv2iE3FGa4RPnB0ahmytqJ = @__s0__}) : (this.__p_Jv2iE3FGa4RPnB0ahmytqJ = @__s0__, @__node__).Item2;
         }
         #endregion PublicInterface
         #region FactoryMethods
@@ -152,7 +152,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             // Follows the same rule as Update: an equal inner node yields this instance unchanged,
             // a different one yields a copy in the immutable case, or the field is overwritten in
             // place in the mutable case.
-            return @__state__.IsImmutable ? (System.Collections.Generic.EqualityComparer<global::_VL_Skia_.Graphics.Skia.Layers.DrawImage_HtRZIc5D5goOJBxUBLUKsQ>.Default.Equals(__p_Jv2iE3FGa4RPnB0ahmytqJ, this.__p_Jv2iE3FGa4RPnB0ahmytqJ) ? @__node__ : new _VL_Skia_.Graphics.Skia.Layers.DrawImage_Bounds_Go9UPmnx3zoM6Z1tgYO2BI(this) { __p_Jv2iE3FGa4RPnB0ahmytqJ = __p_Jv2iE3FGa4RPnB0ahmytqJ}) : (this.__p_Jv2iE3FGa4RPnB0ahmytqJ = __p_Jv2iE3FGa4RPnB0ahmytqJ, @__node__);
+            return @__state__.IsImmutable ? (System.Collections.Generic.EqualityComparer<global::_VL_Skia_.Graphics.Skia.Layers.DrawImage_HtRZIc5D5goOJBxUBLUKsQ>.Default.Equals(__p_Jv2iE3FGa4RPnB0ahmytqJ, this.__p_Jv2iE3FGa4RPnB0ahmytqJ) ? @__node__ : new _VL_Skia_.Graphics.Skia.Layers.DrawImage_Bounds_Go9UPmnx3zoM6Z1tgYO2BI(this) { __p_Jv2iE3FGa4RPnB0ahmytqJ = __p_Jv2iE3FGa4RPnB0ahmytqJ}) : (this.__p_Jv2iE3FGa4RPnB0ahmytqJ = __p_Jv2iE3FGa4RPnB0ahmytqJ, @__node__).Item2;
         }
         #endregion Constructors
         #endregion InstanceFactory

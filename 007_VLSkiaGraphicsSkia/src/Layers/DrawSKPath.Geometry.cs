@@ -118,7 +118,7 @@ CompilationHelper.GetValueOrExisting(values, @"__cache_AipRPgqz4M7O6rVVEmJVHs", 
                 // bounds.
                 VL.Lib.Mathematics.RectangleNodes.Split(ref Bounds_In, s_Anchor, out Vector2 Top, out Vector2 Bottom);
                 global::_VL_Skia_.Graphics.Skia.Paths.Advanced._Operations_.AddSegment(
-                    global::_VL_Skia_.Graphics.Skia.SKPath.Advanced._Operations_.CreateDefault(), 
+                    global::_VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault(), 
                     Top, Bottom
                     , Cycles_In, Closed_In, Count_In, out SkiaSharp.SKPath segmentPath);
                 _Cache_AipRPgqz4M7O6rVVEmJVHs_ov = System.ValueTuple.Create(segmentPath);
@@ -182,7 +182,7 @@ CompilationHelper.GetValueOrExisting(values, @"__cache_AipRPgqz4M7O6rVVEmJVHs", 
 
             public void CreateDefault(out SkiaSharp.SKPath Output_Out)
             {
-                Output_Out = global::_VL_Skia_.Graphics.Skia.SKPath.Advanced._Operations_.CreateDefault();
+                Output_Out = global::_VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault();
             }
         }
     }

@@ -16,7 +16,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         {
             public void CreateDefault(out SkiaSharp.SKPath Output_Out)
             {
-                var __out__ = _VL_Skia_.Graphics.Skia.SKPath.Advanced._Operations_.CreateDefault();
+                var __out__ = _VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault();
                 Output_Out = __out__;
             }
             
@@ -128,7 +128,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                 SkiaSharp.SKPath Output_Out0;
                 // AddGrid writes into a fresh default path each time the inputs change, so lines
                 // from an earlier grid never accumulate in the new one.
-                _VL_Skia_.Graphics.Skia.Paths.Advanced._Operations_.AddGrid(_VL_Skia_.Graphics.Skia.SKPath.Advanced._Operations_.CreateDefault(), Cell_Size_In, Radius_In, out Output_Out0);
+                _VL_Skia_.Graphics.Skia.Paths.Advanced._Operations_.AddGrid(_VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault(), Cell_Size_In, Radius_In, out Output_Out0);
                 ___cache_VNhxSXmlsiLLo4Y8GjQ4NW_outputs = System.ValueTuple.Create(Output_Out0);
                 // Update stores the new inputs and outputs; in an immutable context it may return
                 // a new manager, which is why the result is assigned back and later passed to

@@ -161,7 +161,49 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         public Clear_B7wcEtJT7QrOw9jTRtBtUK Update(Color4 Color_In, [VL.Core.CompilerServices.SerializedDefaultValue("True", false)] bool Enabled_In, out ILayer Output_Out)
         {
             var color = Conversions.ToSKColor(ref Color_In);
-            return Draw(null, Enabled_In, null, (canvas, paint) => canvas.Clear(color), out Output_Out);
+            return Draw((VaryingSKPaint)null, Enabled_In, null, (canvas, paint) => canvas.Clear(color), out Output_Out);
+        }
+    }
+}
+
+namespace _VL_Skia_.Graphics.Skia.Layers
+{
+    /// <summary>
+    /// An arrow from one point to another (as Arrow over VaryingSKPaint), drawn by a path layer;
+    /// the path is made again only when the geometry changes.
+    /// </summary>
+    [Serializable]
+    public sealed class Arrow_P : VLObject, IDisposable
+    {
+        (Vector2, Vector2, float, float, bool) FGeometry;
+        SkiaSharp.SKPath FPath;
+        PathLayer_C FPathLayer;
+
+        Arrow_P(NodeContext context, uint identity) : base(context, identity) { }
+
+        [VL.Core.CompilerServices.CreateNew]
+        public static Arrow_P Create(NodeContext Node_Context) => new Arrow_P(Node_Context, NewIdentity());
+
+        [VL.Core.CompilerServices.CreateDefault]
+        public static Arrow_P CreateDefault() => new Arrow_P(NodeContext.Current, NewIdentity());
+
+        public Arrow_P Update(Vector2 From_In, [VL.Core.CompilerServices.SerializedDefaultValue("1, 0", false)] Vector2 To_In, [VL.Core.CompilerServices.SerializedDefaultValue("0.1", false)] float Tip_Size_In, [VL.Core.CompilerServices.SerializedDefaultValue("0.05", false)] float Tip_Widening_In, [VL.Core.CompilerServices.SerializedDefaultValue("True", false)] bool Tail_Enable_In, SkiaPaint_R Paint_In, [VL.Core.CompilerServices.SerializedDefaultValue("True", false)] bool Enabled_In, out PathLayer_C Output_Out)
+        {
+            var geometry = (From_In, To_In, Tip_Size_In, Tip_Widening_In, Tail_Enable_In);
+            if (FPath == null || !geometry.Equals(FGeometry))
+            {
+                _VL_Skia_.Graphics.Skia.Paths.Advanced._Operations_.AddArrow(new SkiaSharp.SKPath(), From_In, To_In, Tip_Size_In, Tip_Widening_In, Tail_Enable_In, out FPath);
+                FGeometry = geometry;
+            }
+            if (FPathLayer == null)
+                FPathLayer = PathLayer_C.Create(__GetContext__());
+            FPathLayer = FPathLayer.Update(Enabled_In, FPath, Paint_In);
+            Output_Out = FPathLayer;
+            return this;
+        }
+
+        public void Dispose()
+        {
         }
     }
 }

@@ -107,7 +107,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             global::SkiaSharp.SKPath result;
             // Each rebuild starts from a new default path, so points from an earlier frame never
             // pile up in the result.
-            _VL_Skia_.Graphics.Skia.Paths.Advanced._Operations_.AddPoly(_VL_Skia_.Graphics.Skia.SKPath.Advanced._Operations_.CreateDefault(), Points_In, Closed_In, out result);
+            _VL_Skia_.Graphics.Skia.Paths.Advanced._Operations_.AddPoly(_VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault(), Points_In, Closed_In, out result);
             __outputs__0 = global::System.ValueTuple.Create(result);
             __cache_KxsyAIEQ4PIML46dDqMHlv = __cache_KxsyAIEQ4PIML46dDqMHlv.Update(__inputs__0, __GetContext__().IsImmutable, UseCaching, state, __outputs__0);
          }
@@ -192,7 +192,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
          /// </summary>
          public void CreateDefault(out global::SkiaSharp.SKPath Output_Out)
          {
-            var __result__ = _VL_Skia_.Graphics.Skia.SKPath.Advanced._Operations_.CreateDefault();
+            var __result__ = _VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault();
             Output_Out = __result__;
          }
       }

@@ -106,7 +106,7 @@ CompilationHelper.GetValueOrExisting(values, @"__cache_UebyE8Oi5QyOOTPBFXi2bB", 
                 global::_VL_Collections_.Collections.Spread.Advanced._Operations_.CreateStarSpread( Position_In, Radius_1_In, Radius_2_In, Phase_In, Spike_Count_In, out VL.Lib.Collections.Spread<Vector2> __poly_path__);
                 // The polygon is always added as closed, so the outline joins its last point back
                 // to the first.
-                global::_VL_Skia_.Graphics.Skia.Paths.Advanced._Operations_.AddPoly(global::_VL_Skia_.Graphics.Skia.SKPath.Advanced._Operations_.CreateDefault(), __poly_path__, true, out SkiaSharp.SKPath starPath);
+                global::_VL_Skia_.Graphics.Skia.Paths.Advanced._Operations_.AddPoly(global::_VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault(), __poly_path__, true, out SkiaSharp.SKPath starPath);
                 _Cache_UebyE8Oi5QyOOTPBFXi2bB_ov = System.ValueTuple.Create(starPath);
                 // Only this branch reassigns the manager, because storing new outputs may return a
                 // different manager instance in an immutable context.
@@ -168,7 +168,7 @@ CompilationHelper.GetValueOrExisting(values, @"__cache_UebyE8Oi5QyOOTPBFXi2bB", 
 
             public void CreateDefault(out SkiaSharp.SKPath Output_Out)
             {
-                Output_Out = global::_VL_Skia_.Graphics.Skia.SKPath.Advanced._Operations_.CreateDefault();
+                Output_Out = global::_VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault();
             }
         }
     }

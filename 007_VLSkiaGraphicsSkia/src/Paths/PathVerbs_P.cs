@@ -370,7 +370,7 @@ namespace _VL_Skia_.Graphics.Skia.Paths
             VL.Core.NodeContext nodeContext4 = Node_Context;
             int maxPointCount3 = __slot_U0wN6T70eAfPzayVvK47cs;
             global::SkiaSharp.SKPoint[] tmp2;
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.Create<global::SkiaSharp.SKPoint>(nodeContext4.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "QbUYaNaDXP1GogUq3Q8qFX"), maxPointCount3, out tmp2);
+            _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.Create<global::SkiaSharp.SKPoint>(nodeContext4.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "QbUYaNaDXP1GogUq3Q8qFX"), maxPointCount3, out tmp2);
             var instance = this;
             this.Points = tmp2;
             this.__cache_SaLWhY9xKbHL7yzTJA2n8i = null;
@@ -392,7 +392,7 @@ namespace _VL_Skia_.Graphics.Skia.Paths
         public global::_VL_Skia_.Graphics.Skia.Paths.PathVerbs_P __CreateDefault__()
         {
             var instance = this;
-            this.Points = _VL_Collections_.Collections.Mutable.MutableArray._Operations_.CreateDefault<global::SkiaSharp.SKPoint>();
+            this.Points = _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.CreateDefault<global::SkiaSharp.SKPoint>();
             this.__cache_SaLWhY9xKbHL7yzTJA2n8i = null;
             this.__loop_So33dP2PZleLt0AFoyIfo5 = default(VL.AppServices.CompilerServices.Intrinsics.LifetimeManager);
             this.__cp_DObiOnS85OaLyGMMZnI6dE = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();

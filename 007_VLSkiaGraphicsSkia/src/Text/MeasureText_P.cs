@@ -11,7 +11,6 @@ using VL.Lib.Basics.Resources;
 using VL.Model;
 using VL.Skia;
 using static System.Math;
-using static __VL_Skia__;
 namespace _VL_Skia_.Graphics.Skia.Text
 {
     /// <summary>

@@ -22,11 +22,32 @@ namespace VL.Skia.Video
     /// <summary>The newest frame of a video source as an SKImage.</summary>
     public sealed class VideoSourceToSKImage : VideoSourceToImage<SKImage>
     {
+        private VideoFrame lastFrame;
+        private SKImage lastImage;
+
         public VideoSourceToSKImage(NodeContext nodeContext) : base(nodeContext)
         {
         }
 
-        protected override SKImage ToImage(VideoFrame frame, bool mipmapped) => VideoUtils.ToSkImage(frame, null, mipmapped);
+        /// <summary>The image of a frame is made once and kept until the next frame comes.</summary>
+        protected override SKImage ToImage(VideoFrame frame, bool mipmapped)
+        {
+            if (!ReferenceEquals(frame, lastFrame))
+            {
+                lastImage?.Dispose();
+                lastImage = VideoUtils.ToSkImage(frame, null, mipmapped);
+                lastFrame = frame;
+            }
+            return lastImage;
+        }
+
+        public override void Dispose()
+        {
+            lastImage?.Dispose();
+            lastImage = null;
+            lastFrame = null;
+            base.Dispose();
+        }
     }
 
     /// <summary>Pushes each image given to it into one video stream, with its metadata.</summary>

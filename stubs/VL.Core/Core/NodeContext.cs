@@ -142,12 +142,12 @@ namespace VL.Core
         /// <summary>
         /// Tags the context with the definition (document and element) of the node created in it.
         /// </summary>
-        public NodeContext WithDefinitionId(string documentId, string definitionId)
+        public NodeContext WithDefinitionId(string documentId, string persistentId)
         {
-            if (documentId == DefinitionDocumentId && definitionId == DefinitionId)
+            if (documentId == DefinitionDocumentId && persistentId == DefinitionId)
                 return this;
             return new NodeContext(Parent, AppHost, Path, DocumentId, PersistentId, TracingId, Witness, IsImmutable,
-                documentId, definitionId);
+                documentId, persistentId);
         }
 
         /// <summary>

@@ -102,7 +102,7 @@ namespace _VL_Skia_.Graphics.Skia.IO.Touch
                 // down and an up for the same id in one batch first add the finger and then remove
                 // it. Example: ids [3, 7] and a down for 5 give [3, 7, 5]. An up for 7 then finds
                 // index 1 and leaves [3, 5], and a following move for 5 finds index 1.
-                _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Contains<int>(ids, id, out var idsChecked, out var isKnownId);
+                _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.Contains<int>(ids, id, out var idsChecked, out var isKnownId);
                 _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(isKnownId, out var isNewId);
                 // A finger only enters the state on a down for an id not already held. A repeated
                 // down for a known id changes nothing and does not replace the stored
@@ -112,12 +112,12 @@ namespace _VL_Skia_.Graphics.Skia.IO.Touch
                 var idsAdded = idsChecked;
                 if (isNewTouch)
                 {
-                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<int>(idsChecked, id, out idsAdded);
+                    _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.Add<int>(idsChecked, id, out idsAdded);
                 }
                 // The index is looked up after the possible Add, so a finger that went down in
                 // this very notification already counts as tracked, and its index is the last slot
                 // of the list.
-                _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.IndexOf<int>(idsAdded, id, out var idsIndexed, out var index);
+                _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.IndexOf<int>(idsAdded, id, out var idsIndexed, out var index);
                 var isTracked = index >= 0;
                 // A finger is released only if it is tracked, so an up for an unknown id never
                 // removes anything.
@@ -127,14 +127,14 @@ namespace _VL_Skia_.Graphics.Skia.IO.Touch
                 {
                     // RemoveAt keeps the order of the remaining entries, so active fingers stay
                     // ordered by when they went down.
-                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.RemoveAt<int>(idsIndexed, index, out idsRemoved);
+                    _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.RemoveAt<int>(idsIndexed, index, out idsRemoved);
                 }
                 var notificationsAdded = notifications;
                 if (isNewTouch)
                 {
                     // The notification is appended at the end, the same slot the id was just
                     // appended to, which keeps both lists aligned.
-                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<global::VL.Lib.IO.Notifications.TouchNotification>(notifications, notification, out notificationsAdded);
+                    _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.Add<global::VL.Lib.IO.Notifications.TouchNotification>(notifications, notification, out notificationsAdded);
                 }
                 _CoreLibBasics_.Primitive.Boolean._Operations_.AND(isTracked, notification.IsTouchMove, out var isMoved);
                 var notificationsUpdated = notificationsAdded;
@@ -143,14 +143,14 @@ namespace _VL_Skia_.Graphics.Skia.IO.Touch
                     // A move replaces the stored notification in place, so the outputs always
                     // carry the latest down or move data for each finger. The data of an up
                     // notification is never output, because its entry is removed in the same step.
-                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.SetItem<global::VL.Lib.IO.Notifications.TouchNotification>(notificationsAdded, index, notification, out notificationsUpdated);
+                    _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.SetItem<global::VL.Lib.IO.Notifications.TouchNotification>(notificationsAdded, index, notification, out notificationsUpdated);
                 }
                 var notificationsRemoved = notificationsUpdated;
                 if (isReleased)
                 {
                     // This removes at the same index as the id above. Removing from only one list
                     // would shift every later slot and pair notifications with the wrong ids.
-                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.RemoveAt<global::VL.Lib.IO.Notifications.TouchNotification>(notificationsUpdated, index, out notificationsRemoved);
+                    _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.RemoveAt<global::VL.Lib.IO.Notifications.TouchNotification>(notificationsUpdated, index, out notificationsRemoved);
                 }
                 // The updated builders carry over into the next notification of the batch and,
                 // after the loop, into the stored state.
@@ -159,7 +159,7 @@ namespace _VL_Skia_.Graphics.Skia.IO.Touch
             }
             // ToSpread yields both the builder, which becomes the stored TouchNotifications, and a
             // spread of the active notifications from which the outputs are built.
-            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.ToSpread<global::VL.Lib.IO.Notifications.TouchNotification>(notifications, out var notificationsBuilder, out var activeNotifications);
+            _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.ToSpread<global::VL.Lib.IO.Notifications.TouchNotification>(notifications, out var notificationsBuilder, out var activeNotifications);
             // Each output builder starts from the spread this field held after the previous call,
             // with a capacity hint of 16. The equality checks at the end compare the committed
             // spreads against those same fields.
@@ -289,13 +289,13 @@ namespace _VL_Skia_.Graphics.Skia.IO.Touch
             var indexAssignmentResult_M3XBtk5xGy7SBWiWB8fczB =
              this;
             var indexAssignmentResult_M4XHzzmN2riU1RSw7rQ99E =
-            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<int>();
+            _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.CreateDefault<int>();
             indexAssignmentResult_M3XBtk5xGy7SBWiWB8fczB.Touch_Ids =
              indexAssignmentResult_M4XHzzmN2riU1RSw7rQ99E;
             var indexAssignmentResult_M5XdhApBcG5PgMtCtyeSui =
              indexAssignmentResult_M3XBtk5xGy7SBWiWB8fczB;
             var indexAssignmentResult_M7GvaBRAfboOTf0wLG6eRw =
-            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<global::VL.Lib.IO.Notifications.TouchNotification>();
+            _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.CreateDefault<global::VL.Lib.IO.Notifications.TouchNotification>();
             indexAssignmentResult_M5XdhApBcG5PgMtCtyeSui.TouchNotifications =
              indexAssignmentResult_M7GvaBRAfboOTf0wLG6eRw;
             var indexAssignmentResult_F0X8dTx2Wr3G9iPZvufe1J =
@@ -383,13 +383,13 @@ namespace _VL_Skia_.Graphics.Skia.IO.Touch
             var indexAssignmentResult_M3XBtk5xGy7SBWiWB8fczB =
              this;
             var indexAssignmentResult_M4XHzzmN2riU1RSw7rQ99E =
-            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<int>();
+            _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.CreateDefault<int>();
             indexAssignmentResult_M3XBtk5xGy7SBWiWB8fczB.Touch_Ids =
              indexAssignmentResult_M4XHzzmN2riU1RSw7rQ99E;
             var indexAssignmentResult_M5XdhApBcG5PgMtCtyeSui =
              indexAssignmentResult_M3XBtk5xGy7SBWiWB8fczB;
             var indexAssignmentResult_M7GvaBRAfboOTf0wLG6eRw =
-            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<global::VL.Lib.IO.Notifications.TouchNotification>();
+            _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.CreateDefault<global::VL.Lib.IO.Notifications.TouchNotification>();
             indexAssignmentResult_M5XdhApBcG5PgMtCtyeSui.TouchNotifications =
              indexAssignmentResult_M7GvaBRAfboOTf0wLG6eRw;
             var indexAssignmentResult_F0X8dTx2Wr3G9iPZvufe1J =

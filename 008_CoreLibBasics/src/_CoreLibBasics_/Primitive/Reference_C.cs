@@ -16,6 +16,12 @@ namespace _CoreLibBasics_.Primitive
             this.Data = Data;
         }
 
+        [VL.Core.CompilerServices.CreateNewAttribute()]
+        public static _CoreLibBasics_.Primitive.Reference_C<T> Create(VL.Core.NodeContext Node_Context, T Data_In)
+        {
+            return new _CoreLibBasics_.Primitive.Reference_C<T>(Node_Context.WithIsImmutable(false), VL.Core.VLObject.NewIdentity(), Data_In);
+        }
+
         [VL.Core.CompilerServices.CreateDefaultAttribute()]
         public static _CoreLibBasics_.Primitive.Reference_C<T> CreateDefault<TWitness>()
             where TWitness : struct, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T>

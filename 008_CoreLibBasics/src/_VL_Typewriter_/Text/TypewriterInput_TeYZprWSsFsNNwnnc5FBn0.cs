@@ -13,6 +13,7 @@ namespace _VL_Typewriter_.Text
         [VL.Core.ElementAttribute(TracingId = 76526u, DocumentId = @"AjFNjMAblDQMnPebi4p4Dw", PersistentId = @"TeYZprWSsFsNNwnnc5FBn0")]
         public partial class TypewriterInput_TeYZprWSsFsNNwnnc5FBn0 : VL.Core.VLObject, IDisposable
         {
+            private struct __WITNESS__ { }
             /// <summary>
             /// Sampler that drains the keyboard's notification stream. Each Update sees only the
             /// notifications that arrived since the previous call.

@@ -246,10 +246,10 @@ namespace _VL_Elementa_Widget_Vector4D_.Elementa.Widget {
                 var __cacheState_24 = VL.Core.CompilationHelper.Restore<DefaultVector4DDrawer_C.Cache_5>(CacheRegion_Cache_21.State, this.__GetContext__(), typeof(DefaultVector4DDrawer_C.__WITNESS__));
                 if (__cacheState_24 == null)
                     __cacheState_24 = new DefaultVector4DDrawer_C.Cache_5(this.__GetContext__(), VL.Core.VLObject.NewIdentity(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R>>());
-                // The loop count is fixed at two, one style per vector component, regardless of
-                // how many rectangles Split returns. Every later loop zips against this two-entry
-                // spread, so at most two cells are ever drawn.
-                var __loopiteminput_25 = 2;
+                // The loop count is fixed at four, one style per component, regardless of how many
+                // rectangles Split returns. Every later loop zips against this four-entry spread,
+                // so at most four cells are ever drawn.
+                var __loopiteminput_25 = 4;
                 // The builder starts from the spread kept on the cache state, and the commit is
                 // written back to it, so each rebuild begins from the previous result.
                 var styleBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R>>(__cacheState_24.__splicer_TacKoBXyGekNL6YoglSS2j, 16);
@@ -314,7 +314,7 @@ namespace _VL_Elementa_Widget_Vector4D_.Elementa.Widget {
                 VL.Lib.Collections.Spread<VL.Skia.ILayer> __resolvedvalue_42;
                 try {
                     // The loop advances both enumerators together and stops at the shorter spread.
-                    // With two styles and three rectangles only two background cells are built,
+                    // With more rectangles than styles, only one cell per style is built,
                     // and an empty rectangle spread yields no background at all.
                     while (__loopenumerable_40.MoveNext() && __loopenumerable_41.MoveNext()) {
                         System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R> StyleInput_in_44;
@@ -427,7 +427,7 @@ namespace _VL_Elementa_Widget_Vector4D_.Elementa.Widget {
                 // "F3" is the standard .NET fixed-point format with three decimals. Example: 1.5
                 // becomes "1.500" and -0.12345 becomes "-0.123".
                 var f3_83 = "F3";
-                // Splits the vector into its two floats so each component is formatted and drawn
+                // Splits the vector into its four floats so each component is formatted and drawn
                 // in its own cell.
                 var ToValues_Values_84 = VL.Lib.Mathematics.Vector4Nodes.ToValues(ref GetValue_Value_67);
                 var formatBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<string>(__cacheState_80.__pin_group_Input_JMFPOZooaX0PSqOdbGrMrY, 1);
@@ -436,7 +436,7 @@ namespace _VL_Elementa_Widget_Vector4D_.Elementa.Widget {
                 __cacheState_80.__pin_group_Input_JMFPOZooaX0PSqOdbGrMrY = FormatNumber_85;
                 VL.Lib.Collections.Spread<string> Cons_Input_86;
                 _VL_Collections_.Collections.Spread._Operations_.Cons<string>(FormatNumber_85, out Cons_Input_86);
-                // Receives both vector components as floats, the element's components and the
+                // Receives all four vector components as floats, the element's components and the
                 // single "F3" format, and yields the strings drawn in the cells.
                 var ApplyFormattableComponentSpread_87 = __cacheState_80.ApplyFormattableComponentSpread_R1yvli64KLbND3qRKJvt8Q.Update<VL.Lib.Collections.Spread<float>, float, DefaultVector4DDrawer_C.__WITNESS__>(ToValues_Values_84, GetComponents_Components_1, Cons_Input_86, out VL.Lib.Collections.Spread<string> ApplyFormattableComponentSpread_Values_88, out bool ApplyFormattableComponentSpread_Flag_89);
                 __cacheState_80.ApplyFormattableComponentSpread_R1yvli64KLbND3qRKJvt8Q = ApplyFormattableComponentSpread_87;

@@ -20,6 +20,7 @@ namespace _VL_Xml_.System.XML
     [global::VL.Core.ElementAttribute(TracingId=(uint)91957, DocumentId="Q2iWAXgl3GDPCvxD5IfFJH", PersistentId="D9F91fz2SCnN1P2g3oMjAS")]
     public partial class JSONWriter_Reactive_D9F91fz2SCnN1P2g3oMjAS : global::VL.Core.VLObject, global::System.IDisposable
     {
+        private struct __WITNESS__ { }
         
         /// <summary>
         /// Inner writer that serialises the document stream to JSON. It also reports a float

@@ -161,7 +161,7 @@ var n0 = new Segment_TbGylYuOpMGOdAofmCvZ1t(base.__GetContext__(), base.__GetIde
             public void CreateDefault(out SkiaSharp.SKPath Output_Out)
             {
                 SkiaSharp.SKPath _;
-                _ = _VL_Skia_.Graphics.Skia.SKPath.Advanced._Operations_.CreateDefault();
+                _ = _VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault();
                 Output_Out = _;
             }
         }

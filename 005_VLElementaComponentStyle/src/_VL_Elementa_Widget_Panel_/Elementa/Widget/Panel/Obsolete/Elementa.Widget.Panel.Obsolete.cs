@@ -218,7 +218,7 @@ values.GetValueOrExisting("GetScrollbarController__Cached__VIPPqe6jc2EXI6oijKHyo
             // Factory for the panel's idle state. Behaviour calls it later, possibly outside this
             // method, so it captures Node_Context_In and makes it current before it creates
             // sub-contexts.
-            System.Func<_CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I>, _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I, _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.Panel_IdleState_C> createIdleState = (stateReference, owner) =>
+            System.Func<_CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I>, _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I, _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.Panel_IdleState_C> createIdleState = (stateReference, owner) =>
             {
                 // The using block restores the previous current context when the factory returns,
                 // even if Create throws.
@@ -226,8 +226,8 @@ values.GetValueOrExisting("GetScrollbarController__Cached__VIPPqe6jc2EXI6oijKHyo
                 {
                     var idleStateContext = Node_Context_In.CreateSubContext("U6qXfSVLd5UPwwMu7YvkHx", "S7xEM9TGucOOKgmh5vv8nm", 324749u, typeof(__WITNESS__));
                     var spaceValue = _VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<Stride.Core.Mathematics.Vector2>.CreateDefault<__WITNESS__>();
-                    var spaceController = _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.PanelSpaceController_C.CreateDefault();
-                    return _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete.Internal.Panel_IdleState_C.Create(idleStateContext, stateReference, owner, spaceValue, spaceController);
+                    var spaceController = _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelSpaceController_C.CreateDefault();
+                    return _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.Panel_IdleState_C.Create(idleStateContext, stateReference, owner, spaceValue, spaceController);
                 }
             };
             // The same factory is passed for both state arguments, so either one yields a fresh

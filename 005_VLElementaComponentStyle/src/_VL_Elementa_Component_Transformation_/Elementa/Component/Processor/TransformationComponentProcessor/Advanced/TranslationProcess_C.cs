@@ -929,7 +929,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Tr
                     if (axisConstraint != __Input_237) {
                         Stride.Core.Mathematics.Vector2 upPoint = ____slot_Tf1Xb27E8umNCbuJ0R4uGB38;
                         Stride.Core.Mathematics.Vector2 downPoint = ____slot_TZZjgq91sI6OZYI6EsH3WE39;
-                        SkiaSharp.SKPath emptyPath = _VL_Skia_.Graphics.Skia.SKPath.Advanced._Operations_.CreateDefault();
+                        SkiaSharp.SKPath emptyPath = _VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault();
                         Stride.Core.Mathematics.Vector2 downArrowOrigin = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
                         bool downArrowFlip = false;
                         SkiaSharp.SKPath downArrowPath;
@@ -942,7 +942,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Tr
                         _VL_Skia_.Graphics.Skia.Paths.Advanced._Operations_.AddArrow(downArrowPath, upArrowOrigin, upPoint, arrowHeight, seeThrough, upArrowFlip, out upArrowPath);
                         verticalArrowsPath = upArrowPath;
                     } else {
-                        verticalArrowsPath = _VL_Skia_.Graphics.Skia.SKPath.Advanced._Operations_.CreateDefault();
+                        verticalArrowsPath = _VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault();
                     }
                     SkiaSharp.SKPath arrowsPath;
                     if (axisConstraint != __Input_240) {
