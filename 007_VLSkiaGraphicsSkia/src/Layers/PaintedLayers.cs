@@ -144,6 +144,32 @@ namespace _VL_Skia_.Graphics.Skia.Layers
     }
 
     /// <summary>
+    /// Draws the picture with its cull rect scaled onto the bounds (as DrawPictureCore over a
+    /// SkiaPaint_R does).
+    /// </summary>
+    [Serializable]
+    [VL.Core.Element(DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "FQLXiy8qizwPxNUUdLg42Y")]
+    public sealed class DrawSVGCore_FQLXiy8qizwPxNUUdLg42Y : PaintedLayer_C<DrawSVGCore_FQLXiy8qizwPxNUUdLg42Y>
+    {
+        DrawSVGCore_FQLXiy8qizwPxNUUdLg42Y(NodeContext context, uint identity) : base(context, identity) { }
+
+        [VL.Core.CompilerServices.CreateNew]
+        public static DrawSVGCore_FQLXiy8qizwPxNUUdLg42Y Create(NodeContext Node_Context) => new DrawSVGCore_FQLXiy8qizwPxNUUdLg42Y(Node_Context, NewIdentity());
+
+        [VL.Core.CompilerServices.CreateDefault]
+        public static DrawSVGCore_FQLXiy8qizwPxNUUdLg42Y CreateDefault() => new DrawSVGCore_FQLXiy8qizwPxNUUdLg42Y(NodeContext.Current, NewIdentity());
+
+        public DrawSVGCore_FQLXiy8qizwPxNUUdLg42Y Update(SKPicture SVG_In, RectangleF Bounds_In, VaryingSKPaint Paint_In, [VL.Core.CompilerServices.SerializedDefaultValue("True", false)] bool Enabled_In, out ILayer Output_Out)
+        {
+            var cull = SVG_In?.CullRect ?? SKRect.Empty;
+            var sx = Bounds_In.Width / cull.Width;
+            var sy = Bounds_In.Height / cull.Height;
+            var matrix = SKMatrix.CreateScaleTranslation(sx, sy, Bounds_In.X - cull.Left * sx, Bounds_In.Y - cull.Top * sy);
+            return Draw(Paint_In, Enabled_In && SVG_In != null, Bounds_In, (canvas, paint) => canvas.DrawPicture(SVG_In, ref matrix, paint), out Output_Out);
+        }
+    }
+
+    /// <summary>
     /// Clears the whole canvas to the color.
     /// </summary>
     [Serializable]

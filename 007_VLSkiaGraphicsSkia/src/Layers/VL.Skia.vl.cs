@@ -71,7 +71,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         public DrawImageCore_PKMQdfz6UE6M76NoDuAter __Create__(VL.Core.NodeContext Node_Context)
         {
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var c_LbdZlPVhrB4L2PNtMGCO4q = global::_VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(Node_Context.CreateSubContext(id: "TTuiw20kKkCQVOiomg84XZ", name: "LbdZlPVhrB4L2PNtMGCO4q", tracingId: 51864u, witnessType: typeof(__WITNESS__)));
+            var c_LbdZlPVhrB4L2PNtMGCO4q = global::_VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(Node_Context.CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "LbdZlPVhrB4L2PNtMGCO4q", 51864u, typeof(__WITNESS__)));
             // Only the group node is created up front; both branch states stay null and are built
             // lazily the first time their branch runs in Update.
             return this.__WITH__(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>(), default, c_LbdZlPVhrB4L2PNtMGCO4q, default);
@@ -115,13 +115,13 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                 // ref-count handle persist across frames instead of being recreated.
                 if (object.ReferenceEquals(imageBranch, default(object)))
                 {
-                    var resourceContext = base.__GetContext__().CreateSubContext(id: "TTuiw20kKkCQVOiomg84XZ", name: "JEeDJiriq3oMm0SbAbtiF5", tracingId: 51789u, witnessType: typeof(__WITNESS__));
+                    var resourceContext = base.__GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "JEeDJiriq3oMm0SbAbtiF5", 51789u, typeof(__WITNESS__));
                     var defaultImage = _VL_Skia_.Graphics.Skia.Unwrapped.SKImage.Advanced._Operations_.CreateDefault();
                     // The handle starts out wrapping a default image; the real image is set on
                     // every frame below.
                     global::_CoreLibBasics_.System.Resources.Using_RefCount.Advanced._Operations_.Create_H(resourceContext, defaultImage, out var newUsing);
                     global::VL.Skia.RenderingNode newRenderingNode;
-                    global::_VL_Skia_.Graphics.Skia.RenderingNode.Internal._Operations_.Create(base.__GetContext__().CreateSubContext(id: "TTuiw20kKkCQVOiomg84XZ", name: "DPC0Wc8CBXHP2RjYzkchP8", tracingId: 51690u, witnessType: typeof(__WITNESS__)), out newRenderingNode);
+                    global::_VL_Skia_.Graphics.Skia.RenderingNode.Internal._Operations_.Create(base.__GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "DPC0Wc8CBXHP2RjYzkchP8", 51690u, typeof(__WITNESS__)), out newRenderingNode);
                     imageBranch = new If_1(base.__GetContext__(), __identity__: VL.Core.VLObject.NewIdentity(), RenderingNode_DPC0Wc8CBXHP2RjYzkchP8: newRenderingNode, Using__RefCount__JEeDJiriq3oMm0SbAbtiF5: newUsing);
                 }
                 // The constant 1 means the image is set into the handle on every frame in which
@@ -179,8 +179,8 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                 // built only on the first frame that shows helpers and kept afterwards.
                 if (object.ReferenceEquals(helperBranch, default(object)))
                 {
-                    var newBounds = Rectangle_Bounds_E6ivDQnMS0bN4nb4b4P4xb.Create(base.__GetContext__().CreateSubContext(id: "TTuiw20kKkCQVOiomg84XZ", name: "MxIKGApfB6hPdHmy4p79iu", tracingId: 51882u, witnessType: typeof(__WITNESS__)));
-                    var newDebugStroke = global::_VL_Skia_.Graphics.Skia.Paint.DebugStroke_Uc68tvlpW3yLEuETdsXJm0.Create(base.__GetContext__().CreateSubContext(id: "TTuiw20kKkCQVOiomg84XZ", name: "UqDjYoASj03P61OLCDHKZK", tracingId: 51905u, witnessType: typeof(__WITNESS__)));
+                    var newBounds = Rectangle_Bounds_E6ivDQnMS0bN4nb4b4P4xb.Create(base.__GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "MxIKGApfB6hPdHmy4p79iu", 51882u, typeof(__WITNESS__)));
+                    var newDebugStroke = global::_VL_Skia_.Graphics.Skia.Paint.DebugStroke_Uc68tvlpW3yLEuETdsXJm0.Create(base.__GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "UqDjYoASj03P61OLCDHKZK", 51905u, typeof(__WITNESS__)));
                     helperBranch = new If_2(base.__GetContext__(), __identity__: VL.Core.VLObject.NewIdentity(), Rectangle__Bounds__MxIKGApfB6hPdHmy4p79iu: newBounds, DebugStroke_UqDjYoASj03P61OLCDHKZK: newDebugStroke);
                 }
                 debugStroke = helperBranch.DebugStroke_UqDjYoASj03P61OLCDHKZK.Update(out debugPaint);

@@ -489,7 +489,7 @@ namespace _VL_Skia_
             // GRContext gets no factory of its own and takes the generic default instead. Callers
             // must handle whatever value CreateDefault_Generic yields for this type rather than
             // expect a usable context.
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out _VL_Skia_.Graphics.Skia.DefaultBehavior_C Output)
@@ -504,7 +504,7 @@ namespace _VL_Skia_
         
         public static void CreateDefault(out VL.Skia.InViewportUpstream Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out _VL_Skia_.Graphics.Skia.ViewportDispatcher_C Output)
@@ -514,17 +514,17 @@ namespace _VL_Skia_
         
         public static void CreateDefault(out VL.Skia.SetNotify Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out VL.Skia.SetRender Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out VL.Skia.PointShape Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         /// <summary>
@@ -532,7 +532,7 @@ namespace _VL_Skia_
         /// </summary>
         public static void CreateDefault(out SkiaSharp.SKPaint Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         /// <summary>
@@ -560,7 +560,7 @@ namespace _VL_Skia_
         
         public static void CreateDefault(out VL.Skia.VerticalTextAlignment Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out _VL_Skia_.Graphics.Skia.SkiaPaintLessFrequentlyUsed_R Output)
@@ -630,17 +630,17 @@ namespace _VL_Skia_
         
         public static void CreateDefault(out SkiaSharp.SKFontMetrics Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out VL.Skia.SetSpaceUpstream Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out VL.Skia.SetSpaceUpstream2 Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out _VL_Skia_.Graphics.Skia.Transform.Camera.CameraControls_R Output)
@@ -656,7 +656,7 @@ namespace _VL_Skia_
         public static void CreateDefault<TState, TPaint>(out VL.Skia.HackRendering<TState, TPaint> Output) 
             where TPaint : class
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out _VL_Skia_.Graphics.Skia.Behaviors.ButtonBehavior_C Output)
@@ -666,7 +666,7 @@ namespace _VL_Skia_
         
         public static void CreateDefault(out VL.Skia.SetBehavior Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out _VL_Skia_.Graphics.Skia.Behaviors.Experimental.LatestPosition_C Output)
@@ -685,12 +685,12 @@ namespace _VL_Skia_
         
         public static void CreateDefault(out VL.Skia.TweakCallerInfo Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out VL.Skia.SetRendering Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out VL.Skia.IRendering Output)
@@ -737,32 +737,32 @@ namespace _VL_Skia_
         
         public static void CreateDefault(out SkiaSharp.SKBlurStyle Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out SkiaSharp.SKRegionOperation Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out SkiaSharp.SKStrokeCap Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out SkiaSharp.SKStrokeJoin Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out SkiaSharp.SKTextAlign Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out SkiaSharp.SKTypefaceStyle Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out SkiaSharp.SKPointMode Output)
@@ -772,22 +772,22 @@ namespace _VL_Skia_
         
         public static void CreateDefault(out SkiaSharp.SKBlendMode Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out SkiaSharp.SKVertexMode Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out SkiaSharp.SKClipOperation Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out SkiaSharp.SKPaintStyle Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         /// <summary>
@@ -815,7 +815,7 @@ namespace _VL_Skia_
         /// </summary>
         public static void CreateDefault(out SkiaSharp.SKShader Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         /// <summary>
@@ -843,7 +843,7 @@ namespace _VL_Skia_
         /// </summary>
         public static void CreateDefault(out VL.Skia.SkiaRenderer Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out _VL_Skia_.Graphics.Skia.Layers.AdaptiveLayer_C Output)
@@ -884,7 +884,7 @@ namespace _VL_Skia_
         
         public static void CreateDefault(out VL.Skia.Console Output)
         {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output);
+            _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out Output);
         }
         
         public static void CreateDefault(out _VL_Skia_.Graphics.Skia.IO.Gif_C Output)

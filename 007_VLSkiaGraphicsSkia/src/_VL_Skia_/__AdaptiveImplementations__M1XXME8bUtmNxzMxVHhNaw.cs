@@ -85,7 +85,7 @@ namespace _VL_Skia_
 		public void CreateDefault(out bool Output_Out)
 		{
 			bool @as;
-			global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<bool>(out @as);
+			global::_CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic<bool>(out @as);
 			Output_Out = @as;
 		}
 		
@@ -110,7 +110,7 @@ namespace _VL_Skia_
 		public void CreateDefault(out global::SkiaSharp.SKPaintStyle Output_Out)
 		{
 			global::SkiaSharp.SKPaintStyle @as;
-			global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<global::SkiaSharp.SKPaintStyle>(out @as);
+			global::_CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic<global::SkiaSharp.SKPaintStyle>(out @as);
 			Output_Out = @as;
 		}
 		
@@ -202,7 +202,7 @@ namespace _VL_Skia_
 		public void CreateDefault(out float Output_Out)
 		{
 			float @as;
-			global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<float>(out @as);
+			global::_CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic<float>(out @as);
 			Output_Out = @as;
 		}
 		
@@ -220,14 +220,14 @@ namespace _VL_Skia_
 		public void CreateDefault(out global::System.Nullable<Stride.Core.Mathematics.RectangleF> Output_Out)
 		{
 			global::System.Nullable<Stride.Core.Mathematics.RectangleF> @as;
-			global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<global::System.Nullable<Stride.Core.Mathematics.RectangleF>>(out @as);
+			global::_CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic<global::System.Nullable<Stride.Core.Mathematics.RectangleF>>(out @as);
 			Output_Out = @as;
 		}
 		
 		public void CreateDefault(out global::VL.Lib.Mathematics.SizeMode Output_Out)
 		{
 			global::VL.Lib.Mathematics.SizeMode @as;
-			global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<global::VL.Lib.Mathematics.SizeMode>(out @as);
+			global::_CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic<global::VL.Lib.Mathematics.SizeMode>(out @as);
 			Output_Out = @as;
 		}
 		
@@ -279,7 +279,7 @@ namespace _VL_Skia_
 		public void CreateDefault(out global::SkiaSharp.SKTypefaceStyle Output_Out)
 		{
 			global::SkiaSharp.SKTypefaceStyle @as;
-			global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<global::SkiaSharp.SKTypefaceStyle>(out @as);
+			global::_CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic<global::SkiaSharp.SKTypefaceStyle>(out @as);
 			Output_Out = @as;
 		}
 		
@@ -301,7 +301,7 @@ namespace _VL_Skia_
 		public void CreateDefault(out int Output_Out)
 		{
 			int @as;
-			global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<int>(out @as);
+			global::_CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic<int>(out @as);
 			Output_Out = @as;
 		}
 		
@@ -448,7 +448,7 @@ namespace _VL_Skia_
 		public void CreateDefault(out double Output_Out)
 		{
 			double @as;
-			global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<double>(out @as);
+			global::_CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic<double>(out @as);
 			Output_Out = @as;
 		}
 		
@@ -585,7 +585,7 @@ namespace _VL_Skia_
 		public void CreateDefault(out global::System.IO.FileStream Output_Out)
 		{
 			global::System.IO.FileStream @as;
-			global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<global::System.IO.FileStream>(out @as);
+			global::_CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic<global::System.IO.FileStream>(out @as);
 			Output_Out = @as;
 		}
 		
@@ -594,7 +594,7 @@ namespace _VL_Skia_
 		public void CreateDefault(out global::System.Net.WebClient Output_Out)
 		{
 			global::System.Net.WebClient @as;
-			global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<global::System.Net.WebClient>(out @as);
+			global::_CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic<global::System.Net.WebClient>(out @as);
 			Output_Out = @as;
 		}
 		
@@ -607,14 +607,14 @@ namespace _VL_Skia_
 		public void CreateDefault(out global::System.Windows.Forms.FormClosingEventArgs Output_Out)
 		{
 			global::System.Windows.Forms.FormClosingEventArgs @as;
-			global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<global::System.Windows.Forms.FormClosingEventArgs>(out @as);
+			global::_CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic<global::System.Windows.Forms.FormClosingEventArgs>(out @as);
 			Output_Out = @as;
 		}
 		
 		public void CreateDefault(out global::System.Reactive.Subjects.BehaviorSubject<System.Drawing.Rectangle> Output_Out)
 		{
 			global::System.Reactive.Subjects.BehaviorSubject<System.Drawing.Rectangle> @as;
-			global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<global::System.Reactive.Subjects.BehaviorSubject<System.Drawing.Rectangle>>(out @as);
+			global::_CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic<global::System.Reactive.Subjects.BehaviorSubject<System.Drawing.Rectangle>>(out @as);
 			Output_Out = @as;
 		}
 		
@@ -635,7 +635,7 @@ namespace _VL_Skia_
 		public void CreateDefault(out global::VL.Lib.Basics.Video.VideoFrame Output_Out)
 		{
 			global::VL.Lib.Basics.Video.VideoFrame @as;
-			global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<global::VL.Lib.Basics.Video.VideoFrame>(out @as);
+			global::_CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic<global::VL.Lib.Basics.Video.VideoFrame>(out @as);
 			Output_Out = @as;
 		}
 	}

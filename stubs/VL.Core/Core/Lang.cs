@@ -43,7 +43,7 @@ namespace VL.Lang.PublicAPI
 {
     public interface ISolution
     {
-        ISolution SetPinValue(IEnumerable<uint> stack, string pin, object value);
+        ISolution SetPinValue(VL.Core.UniqueId id, string pin, object value);
 
         void Confirm(SolutionUpdateKind updateKind);
     }

@@ -57,9 +57,9 @@ namespace VL.Model
 
         public SolutionUpdateKind LastConfirmed { get; private set; }
 
-        public ISolution SetPinValue(IEnumerable<uint> stack, string pin, object value)
+        public ISolution SetPinValue(VL.Core.UniqueId id, string pin, object value)
         {
-            var key = string.Join("/", stack ?? new uint[0]) + ":" + pin;
+            var key = id.DocumentId + "/" + id.PersistentId + ":" + pin;
             return new Solution(pinValues.SetItem(key, value));
         }
 

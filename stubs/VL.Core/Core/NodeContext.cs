@@ -7,27 +7,26 @@ using System.Collections.Immutable;
 namespace VL.Core
 {
     /// <summary>
-    /// The chain of tracing ids from the root context down to a node.
+    /// The chain of elements from the root context down to a node: as element ids (document and element) and, under
+    /// its older name, as tracing ids.
     /// </summary>
     public sealed class NodePath
     {
-        public static readonly NodePath Empty = new NodePath(ImmutableStack<uint>.Empty);
+        public static readonly NodePath Empty = new NodePath(ImmutableStack<UniqueId>.Empty, ImmutableStack<uint>.Empty);
 
-        public NodePath(ImmutableStack<uint> stack)
+        NodePath(ImmutableStack<UniqueId> stack, ImmutableStack<uint> obsoleteStack)
         {
-            Stack = stack ?? ImmutableStack<uint>.Empty;
+            Stack = stack;
+            ObsoleteStack = obsoleteStack;
         }
 
-        public ImmutableStack<uint> Stack { get; }
+        public ImmutableStack<UniqueId> Stack { get; }
 
-        /// <summary>
-        /// The same chain under its older name.
-        /// </summary>
-        public ImmutableStack<uint> ObsoleteStack => Stack;
+        public ImmutableStack<uint> ObsoleteStack { get; }
 
-        public NodePath Push(uint id) => new NodePath(Stack.Push(id));
+        public NodePath Push(UniqueId id, uint tracingId) => new NodePath(Stack.Push(id), ObsoleteStack.Push(tracingId));
 
-        public override string ToString() => string.Join("/", System.Linq.Enumerable.Reverse(Stack));
+        public override string ToString() => string.Join("/", System.Linq.Enumerable.Reverse(ObsoleteStack));
     }
 
     public sealed class NodeContext
@@ -122,7 +121,7 @@ namespace VL.Core
 
         public NodeContext CreateSubContext(string documentId, string persistentId, uint tracingId = 0, Type witness = null)
         {
-            return new NodeContext(this, AppHost, tracingId != 0 ? Path.Push(tracingId) : Path, documentId, persistentId,
+            return new NodeContext(this, AppHost, tracingId != 0 ? Path.Push(new UniqueId(documentId, persistentId), tracingId) : Path, documentId, persistentId,
                 tracingId, witness ?? Witness, IsImmutable, DefinitionDocumentId, DefinitionId);
         }
 

@@ -84,6 +84,17 @@ namespace VL.Core
         object IVLObject.ReadProperty(string key) => __ReadProperty__(key);
 
         /// <summary>
+        /// The shared part of a generated __With__: with no values to set there is nothing to copy, and the instance
+        /// itself is the result.
+        /// </summary>
+        protected bool __WithShared__(IReadOnlyDictionary<string, object> values, out IVLObject instance)
+        {
+            var unchanged = values == null || values.Count == 0;
+            instance = unchanged ? this : null;
+            return unchanged;
+        }
+
+        /// <summary>
         /// Sets the named fields: on a copy with the same identity in an immutable context, on this object otherwise.
         /// Generated classes override it with their own __WITH__.
         /// </summary>

@@ -197,7 +197,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers.Text
                   {
                      
                      var ForEach_MKWLCmYw1FKzujD2D8Lrr1_GetBaseline__TR1ayKTEFo5M6rzcqgCWEi = global::VL.Skia.GetBaseline.Create(__GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "ObBAp8UxYSVTAQMEtQ6e7E", 54125u, typeof(__WITNESS__)));
-                     var ForEach_MKWLCmYw1FKzujD2D8Lrr1_Line__Emz8_Skia_Layer = global::_VL_Skia_.Graphics.Skia.Layers.Shapes.Line_Emz8jIgkgZZOHJmWLRi61c.Create(__GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "EyO7ISS8ZXLQ4IlYfj0yJr", 54184u, typeof(__WITNESS__)));
+                     var ForEach_MKWLCmYw1FKzujD2D8Lrr1_Line__Emz8_Skia_Layer = global::_VL_Skia_.Graphics.Skia.Layers.Line_Emz8jIgkgZZOHJmWLRi61c.Create(__GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "EyO7ISS8ZXLQ4IlYfj0yJr", 54184u, typeof(__WITNESS__)));
                      
                      If_UFKIadvJKKoNAejFjjLOJH_ForEach_MKWLCmYw1FKzujD2D8Lrr1 = new ForEach_2(__GetContext__(), VL.Core.VLObject.NewIdentity(), ForEach_MKWLCmYw1FKzujD2D8Lrr1_GetBaseline__TR1ayKTEFo5M6rzcqgCWEi, ForEach_MKWLCmYw1FKzujD2D8Lrr1_Line__Emz8_Skia_Layer);
                      If_UFKIadvJKKoNAejFjjLOJH_Loop_E1iLhJhjcBAPAXoVcKiZb5_Iterator.Add(If_UFKIadvJKKoNAejFjjLOJH_ForEach_MKWLCmYw1FKzujD2D8Lrr1);

@@ -1,9 +1,11 @@
 // Stand-in for VL.Lib.IO's file nodes: FileNode, Obsolete.ObsoleteFile and ObsoleteFileNoSharing (streams of a file,
-// handed out by a resource provider), Watcher (FileSystemWatcher) and RenamedEventArgsUtils, and the XDocument readers and writers.
+// handed out by a resource provider), Watcher (FileSystemWatcher) and RenamedEventArgsUtils, FileMover (copies and moves
+// in the background), and the XDocument readers and writers.
 using System;
 using System.IO;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 using VL.Core;
@@ -90,6 +92,94 @@ namespace VL.Lib.IO
         public static Path NewPath(RenamedEventArgs input) => new Path(input.FullPath);
 
         public static Path OldPath(RenamedEventArgs input) => new Path(input.OldFullPath);
+    }
+
+    /// <summary>
+    /// Copies or moves a file in the background. Called every frame: a set Copy (or Move) starts the operation where
+    /// none runs, Abort cancels the running one; In Progress tells whether one runs, Success whether the last finished
+    /// one succeeded.
+    /// </summary>
+    public sealed class FileMover : IDisposable
+    {
+        Task<bool> task;
+        CancellationTokenSource cancellation;
+        bool lastSuccess;
+
+        public void CopyAsync(Path from, Path to, bool replaceExisting, bool copy, bool abort, out bool inProgress, out bool success)
+            => Step(from, to, replaceExisting, copy, abort, false, out inProgress, out success);
+
+        public void MoveAsync(Path from, Path to, bool replaceExisting, bool move, bool abort, out bool inProgress, out bool success)
+            => Step(from, to, replaceExisting, move, abort, true, out inProgress, out success);
+
+        void Step(Path from, Path to, bool replaceExisting, bool start, bool abort, bool move, out bool inProgress, out bool success)
+        {
+            if (abort)
+                cancellation?.Cancel();
+            if (task != null && task.IsCompleted)
+            {
+                lastSuccess = task.Status == TaskStatus.RanToCompletion && task.Result;
+                task = null;
+                cancellation?.Dispose();
+                cancellation = null;
+            }
+            if (start && !abort && task == null)
+            {
+                lastSuccess = false;
+                cancellation = new CancellationTokenSource();
+                var token = cancellation.Token;
+                string source = (string)from, target = (string)to;
+                task = Task.Run(() => Transfer(source, target, replaceExisting, move, token), token);
+            }
+            inProgress = task != null;
+            success = lastSuccess;
+        }
+
+        static bool Transfer(string source, string target, bool replaceExisting, bool move, CancellationToken token)
+        {
+            if (string.IsNullOrEmpty(source) || string.IsNullOrEmpty(target) || !System.IO.File.Exists(source))
+                return false;
+            if (System.IO.File.Exists(target))
+            {
+                if (!replaceExisting)
+                    return false;
+                System.IO.File.Delete(target);
+            }
+            var directory = System.IO.Path.GetDirectoryName(target);
+            if (!string.IsNullOrEmpty(directory))
+                System.IO.Directory.CreateDirectory(directory);
+            if (move)
+            {
+                System.IO.File.Move(source, target);
+                return true;
+            }
+            var partial = target + ".part";
+            try
+            {
+                using (var input = System.IO.File.OpenRead(source))
+                using (var output = System.IO.File.Create(partial))
+                {
+                    var buffer = new byte[81920];
+                    int read;
+                    while ((read = input.Read(buffer, 0, buffer.Length)) > 0)
+                    {
+                        token.ThrowIfCancellationRequested();
+                        output.Write(buffer, 0, read);
+                    }
+                }
+                System.IO.File.Move(partial, target);
+                return true;
+            }
+            finally
+            {
+                if (System.IO.File.Exists(partial))
+                    System.IO.File.Delete(partial);
+            }
+        }
+
+        public void Dispose()
+        {
+            cancellation?.Cancel();
+        }
     }
 
     /// <summary>Reads an XML document from the stream in frames in which Read is set, and keeps the latest one.</summary>

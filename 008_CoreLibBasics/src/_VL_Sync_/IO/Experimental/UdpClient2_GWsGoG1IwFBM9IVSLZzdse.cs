@@ -79,13 +79,13 @@ namespace _VL_Sync_.IO.Experimental
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             global::VL.Lib.Reactive.ToObservable<System.Collections.Generic.IEnumerable<byte>> gen_1 = default;
             global::_VL_Reactive_.Reactive.ToObservable._Operations_.Create_H<System.Collections.Generic.IEnumerable<byte>>(
-                Node_Context.CreateSubContext(elementId: "IIXMQwmVKipN4ReHHIGZLy", elementPersistentId: "VmIvneGAB7WPoCYFrLD24G", elementTracingId: 364069u, declaringType: typeof(__WITNESS__)), out gen_1
+                Node_Context.CreateSubContext("IIXMQwmVKipN4ReHHIGZLy", "VmIvneGAB7WPoCYFrLD24G", 364069u, typeof(__WITNESS__)), out gen_1
             );
             var gen_5 = global::_VL_CoreLib_IO_.IO.Socket.ToDatagrams_NqOArIZnZHfQJCMXWLcZF9.Create(
-                Node_Context.CreateSubContext(elementId: "IIXMQwmVKipN4ReHHIGZLy", elementPersistentId: "Tz4Ge2Da7d7MU8hMa28ZA6", elementTracingId: 364073u, declaringType: typeof(__WITNESS__))
+                Node_Context.CreateSubContext("IIXMQwmVKipN4ReHHIGZLy", "Tz4Ge2Da7d7MU8hMa28ZA6", 364073u, typeof(__WITNESS__))
             );
             var udpClient2__Reactive__ = global::_VL_Sync_.IO.Experimental.UdpClient2_Reactive_VD6MR2HsPnNN9JoK2VTsnj.Create(
-                Node_Context.CreateSubContext(elementId: "IIXMQwmVKipN4ReHHIGZLy", elementPersistentId: "TIGiH5LtVAKNqEDjUaLrEQ", elementTracingId: 364078u, declaringType: typeof(__WITNESS__))
+                Node_Context.CreateSubContext("IIXMQwmVKipN4ReHHIGZLy", "TIGiH5LtVAKNqEDjUaLrEQ", 364078u, typeof(__WITNESS__))
             );
             return __WITH__
             (

@@ -106,7 +106,7 @@ namespace _VL_Sync_.IO.Experimental
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var local_Address = global::System.Net.IPAddress.Any;
             var local_EndPoint_LFQAAxLFDLrLGEmZiQz7To = global::_VL_CoreLib_IO_.IO.Net.Advanced.IPEndPoint_LFQAAxLFDLrLGEmZiQz7To.Create(
-                Node_Context.CreateSubContext(elementId: "IIXMQwmVKipN4ReHHIGZLy", elementPersistentId: "NaL0vp5MrHfNPbPaU7OIEn", elementTracingId: 364036u, declaringType: typeof(__WITNESS__))
+                Node_Context.CreateSubContext("IIXMQwmVKipN4ReHHIGZLy", "NaL0vp5MrHfNPbPaU7OIEn", 364036u, typeof(__WITNESS__))
             );
             var gen_4 = 0;
             // The local address is IPAddress.Any with port 0, so the socket binds to every
@@ -119,11 +119,11 @@ namespace _VL_Sync_.IO.Experimental
             );
             global::VL.Lib.IO.Socket.UDPSocket gen_3 = default;
             global::_VL_CoreLib_IO_.IO.Socket.UdpSocket.Advanced._Operations_.Create_H(
-                Node_Context.CreateSubContext(elementId: "IIXMQwmVKipN4ReHHIGZLy", elementPersistentId: "MISznHb5SwaPbAdAfmYEJ9", elementTracingId: 364025u, declaringType: typeof(__WITNESS__)), out gen_3
+                Node_Context.CreateSubContext("IIXMQwmVKipN4ReHHIGZLy", "MISznHb5SwaPbAdAfmYEJ9", 364025u, typeof(__WITNESS__)), out gen_3
             );
             global::VL.Lib.IO.Socket.DatagramSender sender__ = default;
             global::_VL_CoreLib_IO_.IO.Socket.Sender_Datagram.Advanced._Operations_.Create_H(
-                Node_Context.CreateSubContext(elementId: "IIXMQwmVKipN4ReHHIGZLy", elementPersistentId: "TuzBowOTDi2OkkpxIIlapK", elementTracingId: 364031u, declaringType: typeof(__WITNESS__)), out sender__
+                Node_Context.CreateSubContext("IIXMQwmVKipN4ReHHIGZLy", "TuzBowOTDi2OkkpxIIlapK", 364031u, typeof(__WITNESS__)), out sender__
             );
             // The slot holding the endpoint gets the value produced by the endpoint node's Update,
             // and the endpoint node field gets that node's returned instance. The two are kept
