@@ -1,4 +1,5 @@
 // VL.Generated.Nodes.VL.Skia.vl.FavoritesSyncer_CXsXIklbg22NEq75sJkfPL
+using VL.Core;
 namespace _VL_Skia_.Graphics.Skia
 {
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 111533u, DocumentId = "M1XXME8bUtmNxzMxVHhNaw", PersistentId = "CXsXIklbg22NEq75sJkfPL", Name = "FavoritesSyncer")]

@@ -47,6 +47,24 @@ namespace _VL_Skia_.Graphics.Skia
             return this;
         }
 
+        /// <summary>
+        /// The settings of a VaryingSKPaint as a record, for the nodes over VaryingSKPaint that hand
+        /// their paint on to a node over SkiaPaint_R (as Button does to ButtonRendering).
+        /// </summary>
+        public static implicit operator SkiaPaint_R(VL.Skia.VaryingSKPaint paint)
+        {
+            if (paint == null)
+                return null;
+            var p = paint.Paint;
+            var favorites = SkiaPaintFavorites_R.CreateDefault().SetStyle(p.Style).SetBlendMode(p.BlendMode).SetHorizontalAlignment(p.TextAlign)
+                .SetTypeface(p.Typeface).SetTextSize(p.TextSize).SetStrokeCap(p.StrokeCap).SetStrokeJoin(p.StrokeJoin).SetStrokeMiter(p.StrokeMiter)
+                .SetStrokeWidth(p.StrokeWidth).SetLineHeight(paint.LineHeight).SetShowHelpers(paint.ShowHelpers).SetVerticalTextAlignment(paint.VerticalTextAlignment);
+            var lessFrequent = SkiaPaintLessFrequentlyUsed_R.CreateDefault().SetIsAntialias(p.IsAntialias).SetIsDither(p.IsDither).SetFilterQuality(p.FilterQuality)
+                .SetPathEffect(p.PathEffect).SetMaskFilter(p.MaskFilter).SetImageFilter(p.ImageFilter).SetSubpixelText(p.SubpixelText);
+            var c = p.Color;
+            return CreateDefault().With(CreateDefault(), new Color4(c.Red / 255f, c.Green / 255f, c.Blue / 255f, c.Alpha / 255f), p.Shader, favorites, lessFrequent, FinePrint_R.CreateDefault());
+        }
+
         public SkiaPaint_R Color_(out Color4 Color_Out) { Color_Out = Color; return this; }
         public SkiaPaint_R Favorites_(out SkiaPaintFavorites_R Favorites_Out) { Favorites_Out = Favorites; return this; }
         public SkiaPaint_R LessFrequent_(out SkiaPaintLessFrequentlyUsed_R LessFrequent_Out) { LessFrequent_Out = LessFrequent; return this; }
@@ -234,6 +252,7 @@ namespace _VL_Skia_.Graphics.Skia
         public SKFilterQuality FilterQuality = SKFilterQuality.None;
         public SKPathEffect PathEffect;
         public SKMaskFilter MaskFilter;
+        public SKImageFilter ImageFilter;
         public bool SubpixelText;
 
         public SkiaPaintLessFrequentlyUsed_R() { }
@@ -245,6 +264,7 @@ namespace _VL_Skia_.Graphics.Skia
             FilterQuality = other.FilterQuality;
             PathEffect = other.PathEffect;
             MaskFilter = other.MaskFilter;
+            ImageFilter = other.ImageFilter;
             SubpixelText = other.SubpixelText;
         }
 
@@ -257,6 +277,7 @@ namespace _VL_Skia_.Graphics.Skia
         public SkiaPaintLessFrequentlyUsed_R SetFilterQuality(SKFilterQuality FilterQuality_In) => FilterQuality_In == FilterQuality ? this : new SkiaPaintLessFrequentlyUsed_R(this) { FilterQuality = FilterQuality_In };
         public SkiaPaintLessFrequentlyUsed_R SetPathEffect(SKPathEffect PathEffect_In) => PathEffect_In == PathEffect ? this : new SkiaPaintLessFrequentlyUsed_R(this) { PathEffect = PathEffect_In };
         public SkiaPaintLessFrequentlyUsed_R SetMaskFilter(SKMaskFilter MaskFilter_In) => MaskFilter_In == MaskFilter ? this : new SkiaPaintLessFrequentlyUsed_R(this) { MaskFilter = MaskFilter_In };
+        public SkiaPaintLessFrequentlyUsed_R SetImageFilter(SKImageFilter ImageFilter_In) => ImageFilter_In == ImageFilter ? this : new SkiaPaintLessFrequentlyUsed_R(this) { ImageFilter = ImageFilter_In };
         public SkiaPaintLessFrequentlyUsed_R SetSubpixelText(bool SubpixelText_In) => SubpixelText_In == SubpixelText ? this : new SkiaPaintLessFrequentlyUsed_R(this) { SubpixelText = SubpixelText_In };
 
         internal void Apply(SkiaSharp.SKPaint p)
@@ -266,6 +287,7 @@ namespace _VL_Skia_.Graphics.Skia
             p.FilterQuality = FilterQuality;
             p.PathEffect = PathEffect;
             p.MaskFilter = MaskFilter;
+            p.ImageFilter = ImageFilter;
             p.SubpixelText = SubpixelText;
         }
     }

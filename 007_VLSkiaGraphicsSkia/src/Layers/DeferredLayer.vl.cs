@@ -77,7 +77,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         {
             // Output is null on an instance built through CreateDefault, so Update there would
             // throw on this call; only Create allocates the layer.
-            var __this__ = Output;
+            var __this__ = this.Output;
             var Input = Input_In;
             // The input is forwarded into the persistent layer; the layer itself, not the input,
             // becomes the output.

@@ -77,7 +77,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
     
             // The rectangle is built first because its output is the bounds input of the
             // round-rectangle child; swapping these two calls would draw with an unset rectangle.
-            var __Rectangle_Join_Cached_ENoL3X8ZIssLabrBHsC4CV_Out = __p_BjmbfGENNXjN6ogcfTMjW7.Update(Position_In: Position_In, Size_In: Size_In, Anchor_In: Anchor_In, Rectangle_Out: out Stride.Core.Mathematics.RectangleF __Rectangle_Join_Cached_ENoL3X8ZIssLabrBHsC4CV_Rectangle_Out);
+            var __Rectangle_Join_Cached_ENoL3X8ZIssLabrBHsC4CV_Out = __p_BjmbfGENNXjN6ogcfTMjW7.Update(Position_In: Position_In, Size_In: Size_In, Anchor_In: Anchor_In, Output_Out: out Stride.Core.Mathematics.RectangleF __Rectangle_Join_Cached_ENoL3X8ZIssLabrBHsC4CV_Rectangle_Out);
             // Enabled is passed through to the child, so a disabled node still produces an Output
             // layer value from the child rather than skipping the call.
             var __RoundRectangle_Bounds_C_State_Out = __p_IGESKpfzZM8QPtHCHbHAet.Update(Bounds_In: __Rectangle_Join_Cached_ENoL3X8ZIssLabrBHsC4CV_Rectangle_Out, Radius_In: Radius_In, Paint_In: Paint_In, Enabled_In: Enabled_In, Output_Out: out VL.Skia.ILayer __RoundRectangle_Bounds_C_Output_Out);

@@ -96,7 +96,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
                         cache_.DisposeOutputs();
                     // The cache manager may come back as a new object under an immutable context,
                     // so it is reassigned.
-                    cache_ = cache_.Update(input_, __NODECONTEXT__.IsImmutable, calc_cached_, exception: null, outputs_: System.ValueTuple.Create(
+                    cache_ = cache_.Update(input_, __NODECONTEXT__.IsImmutable, calc_cached_, state: null, outputs: System.ValueTuple.Create(
                         __.SetStrokeWidth(
                             ___)));
                 }

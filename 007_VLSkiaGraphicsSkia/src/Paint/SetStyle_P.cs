@@ -101,7 +101,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
                         cache_.DisposeOutputs();
                     // Update may return a new cache manager under an immutable context, so the
                     // result is reassigned.
-                    cache_ = cache_.Update(input_, __NODECONTEXT__.IsImmutable, calc_cached_, exception: null, outputs_: System.ValueTuple.Create(
+                    cache_ = cache_.Update(input_, __NODECONTEXT__.IsImmutable, calc_cached_, state: null, outputs: System.ValueTuple.Create(
                         __.SetStyle(
                             ___)));
                 }

@@ -88,7 +88,7 @@ namespace _VL_Skia_.Graphics.Skia.Text
         public Typeface_FromFile_QUjcUSukHXZN7VDVLAGOJp __CreateDefault__()
         {
             // Used when the node has no file: falls back to the default typeface.
-            return __WITH__(Paint.Typeface.Advanced._Operations_.CreateDefault());
+            return __WITH__(Paint.Typeface._Operations_.CreateDefault());
         }
 
         /// <summary>

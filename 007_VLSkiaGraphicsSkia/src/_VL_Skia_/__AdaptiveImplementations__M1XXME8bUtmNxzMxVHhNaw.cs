@@ -332,7 +332,7 @@ namespace _VL_Skia_
 		// whatever that library's default sequence sends.
 		public void CreateDefault(out System.IObservable<bool> Output_Out)
 		{
-			System.IObservable<bool> @as = global::_VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<bool>();
+			System.IObservable<bool> @as = global::_VL_Reactive_.Reactive.Observable.Advanced._Operations_.CreateDefault<bool>();
 			Output_Out = @as;
 		}
 		
@@ -370,7 +370,7 @@ namespace _VL_Skia_
 		
 		public void CreateDefault(out System.IObservable<global::VL.Lib.IO.Path> Output_Out)
 		{
-			System.IObservable<global::VL.Lib.IO.Path> @as = global::_VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<global::VL.Lib.IO.Path>();
+			System.IObservable<global::VL.Lib.IO.Path> @as = global::_VL_Reactive_.Reactive.Observable.Advanced._Operations_.CreateDefault<global::VL.Lib.IO.Path>();
 			Output_Out = @as;
 		}
 		
@@ -600,7 +600,7 @@ namespace _VL_Skia_
 		
 		public void CreateDefault(out System.IObservable<global::System.Drawing.Rectangle> Output_Out)
 		{
-			System.IObservable<global::System.Drawing.Rectangle> @as = global::_VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<global::System.Drawing.Rectangle>();
+			System.IObservable<global::System.Drawing.Rectangle> @as = global::_VL_Reactive_.Reactive.Observable.Advanced._Operations_.CreateDefault<global::System.Drawing.Rectangle>();
 			Output_Out = @as;
 		}
 		
@@ -622,13 +622,13 @@ namespace _VL_Skia_
 		// start from before any window is attached.
 		public void CreateDefault(out System.IObservable<global::VL.Lib.IO.Notifications.KeyNotification> Output_Out)
 		{
-			System.IObservable<global::VL.Lib.IO.Notifications.KeyNotification> @as = global::_VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<global::VL.Lib.IO.Notifications.KeyNotification>();
+			System.IObservable<global::VL.Lib.IO.Notifications.KeyNotification> @as = global::_VL_Reactive_.Reactive.Observable.Advanced._Operations_.CreateDefault<global::VL.Lib.IO.Notifications.KeyNotification>();
 			Output_Out = @as;
 		}
 		
 		public void CreateDefault(out System.IObservable<global::VL.Lib.IO.Notifications.KeyCodeNotification> Output_Out)
 		{
-			System.IObservable<global::VL.Lib.IO.Notifications.KeyCodeNotification> @as = global::_VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<global::VL.Lib.IO.Notifications.KeyCodeNotification>();
+			System.IObservable<global::VL.Lib.IO.Notifications.KeyCodeNotification> @as = global::_VL_Reactive_.Reactive.Observable.Advanced._Operations_.CreateDefault<global::VL.Lib.IO.Notifications.KeyCodeNotification>();
 			Output_Out = @as;
 		}
 		

@@ -375,7 +375,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers.Text
 
         protected override IVLObject __With__(IReadOnlyDictionary<String, Object> values)
         {
-            var __if_UHAqUv9zku9MHgZ0VOg7PO = VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, nameof(__if_UHAqUv9zku9MHgZ0VOg7PO), ref this.__if_UHAqUv9zku9MHgZ0VOg7PO);
+            var __if_UHAqUv9zku9MHgZ0VOg7PO = VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, nameof(this.__if_UHAqUv9zku9MHgZ0VOg7PO), ref this.__if_UHAqUv9zku9MHgZ0VOg7PO);
             return __WITH__(__if_UHAqUv9zku9MHgZ0VOg7PO);
         }
 

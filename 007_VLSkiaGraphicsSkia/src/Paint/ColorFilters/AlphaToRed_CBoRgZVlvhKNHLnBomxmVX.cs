@@ -134,7 +134,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters
                 outputs_DyLS7qcPY2SN655ldrBZdz = ValueTuple.Create(SKColorFilter.CreateColorMatrix(Array_4xY0SALW8ifPJZdc3zbMLy));
                 // Keep the manager returned by Update, because it is compared against the field
                 // below to decide whether to copy the node.
-                cacheManager_DyLS7qcPY2SN655ldrBZdz = cacheManager_DyLS7qcPY2SN655ldrBZdz.Update(inputs_DyLS7qcPY2SN655ldrBZdz, node_context.IsImmutable, dispose_DyLS7qcPY2SN655ldrBZdz, commit: null, outputs_DyLS7qcPY2SN655ldrBZdz);
+                cacheManager_DyLS7qcPY2SN655ldrBZdz = cacheManager_DyLS7qcPY2SN655ldrBZdz.Update(inputs_DyLS7qcPY2SN655ldrBZdz, node_context.IsImmutable, dispose_DyLS7qcPY2SN655ldrBZdz, state: null, outputs_DyLS7qcPY2SN655ldrBZdz);
             }
             else
             {

@@ -87,7 +87,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint.PathEffects
                 outputs_LCBdYktWUgYOniNzbXlbOn = ValueTuple.Create(SKPathEffect.CreateTrim(Start_In,Stop_In,Mode_In));
                 // Update may return a different manager. Keep the returned one, since it is what
                 // gets stored or compared against the field below.
-                cacheManager_LCBdYktWUgYOniNzbXlbOn = cacheManager_LCBdYktWUgYOniNzbXlbOn.Update(inputs_LCBdYktWUgYOniNzbXlbOn, node_context.IsImmutable, dispose_LCBdYktWUgYOniNzbXlbOn, commit: null, outputs_LCBdYktWUgYOniNzbXlbOn);
+                cacheManager_LCBdYktWUgYOniNzbXlbOn = cacheManager_LCBdYktWUgYOniNzbXlbOn.Update(inputs_LCBdYktWUgYOniNzbXlbOn, node_context.IsImmutable, dispose_LCBdYktWUgYOniNzbXlbOn, state: null, outputs_LCBdYktWUgYOniNzbXlbOn);
             }
             else
             {

@@ -248,7 +248,7 @@ var @__serviceRegistry = global::VL.Core.ServiceRegistry.CurrentOrGlobal;
 // see when the flag changes.
 var VL_StateOutput_Out = @__p_Ub2ZMDcZY9KLRoNiWTezjg.Update
 (
-(global::_VL_Skia_.Graphics.Skia.Text.Paint.FinePrint_R arg_in_2) =>
+(global::_VL_Skia_.Graphics.Skia.FinePrint_R arg_in_2) =>
 {
 using (var serviceRegistry_IvynkqcSPwxLoRoC9uhpBe = @__serviceRegistry.MakeCurrentIfNone())
 {

@@ -99,6 +99,9 @@ namespace _VL_Collections_.Collections.Spread
 
         public static void Sort<T>(Spread<T> Input_In, out Spread<T> Output_Out) => Output_Out = Input_In.OrderBy(x => x).ToSpread();
         public static void Reverse<T>(Spread<T> Input_In, out Spread<T> Output_Out) => Output_Out = Input_In.Reverse().ToSpread();
+
+        /// <summary>The slices of the input that the second input doesn't hold, each once.</summary>
+        public static void Except<T>(Spread<T> Input_In, IEnumerable<T> Input_2_In, out Spread<T> Output_Out) => Output_Out = Input_In.Except(Input_2_In).ToSpread();
         public static void Skip<T>(Spread<T> Input_In, int Count_In, out Spread<T> Output_Out) => Output_Out = Input_In.Skip(Count_In).ToSpread();
         public static void SkipLast<T>(Spread<T> Input_In, int Count_In, out Spread<T> Output_Out) => Output_Out = Input_In.Take(Input_In.Count - Count_In).ToSpread();
         public static void Take<T>(Spread<T> Input_In, int Count_In, out Spread<T> Output_Out) => Output_Out = Input_In.Take(Count_In).ToSpread();

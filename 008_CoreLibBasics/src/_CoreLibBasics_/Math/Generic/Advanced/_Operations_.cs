@@ -53,12 +53,13 @@ namespace _CoreLibBasics_.Math.Generic.Advanced
         }
 
         /// <summary>Snaps the input down to a whole multiple of the step; a step of zero leaves the input as it is.</summary>
-        public static void Quantize<T, TWitness>(T Input_In, T Step_In, out T Output_Out) where TWitness : struct, IAdaptiveZero<T>, IAdaptiveNE<T>, IAdaptiveOperatorDivide<T>, IAdaptiveFloor_Float<T>, IAdaptiveOperatorMulitply<T>
+        public static void Quantize<T, TWitness>(T Input_In, T Step_In, out T Output_Out) where TWitness : struct, IAdaptiveCreateDefault<T>, IAdaptiveOperatorGreater<T>, IAdaptiveOperatorLess<T>, IAdaptiveOperatorDivide<T>, IAdaptiveFloor_Float<T>, IAdaptiveOperatorMulitply<T>
         {
             TWitness wit = default;
-            wit.Zero(out var zero);
-            wit.NE(Step_In, zero, out var hasStep);
-            if (!hasStep)
+            wit.CreateDefault(out var zero);
+            wit.OperatorGreater(Step_In, zero, out var positive);
+            wit.OperatorLess(Step_In, zero, out var negative);
+            if (!(positive || negative))
             {
                 Output_Out = Input_In;
                 return;
