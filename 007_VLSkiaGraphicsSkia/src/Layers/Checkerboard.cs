@@ -14,15 +14,15 @@ namespace _VL_Skia_.Graphics.Skia.Layers
     {
         static readonly CommonSpace Space = CommonSpace.DIP;
 
-        readonly Paint.Styles.Checkerboard style;
-        readonly RenderingNode renderingNode;
-        readonly Transform.WithinCommonSpace withinCommonSpace;
+        readonly Paint.Styles.Checkerboard_P style;
+        readonly RenderingNode_C renderingNode;
+        readonly Transform.WithinCommonSpace_P withinCommonSpace;
 
         public Checkerboard(NodeContext nodeContext)
         {
-            renderingNode = RenderingNode.Create(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "SMeLKt5hIu0VoJmYbxmP66", 117382u));
-            withinCommonSpace = Transform.WithinCommonSpace.Create(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "SLwdpgsxeYHLqQNSzWMItI", 117405u));
-            style = Paint.Styles.Checkerboard.Create(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "DmxsEbQJ5kgFEU9pOf62iu", 117410u));
+            renderingNode = RenderingNode_C.Create(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "SMeLKt5hIu0VoJmYbxmP66", 117382u));
+            withinCommonSpace = Transform.WithinCommonSpace_P.Create(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "SLwdpgsxeYHLqQNSzWMItI", 117405u));
+            style = Paint.Styles.Checkerboard_P.Create(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "DmxsEbQJ5kgFEU9pOf62iu", 117410u));
         }
 
         public void Update(

@@ -30,7 +30,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
             if (FOutput == null)
             {
                 FStroke = Stroke_P.Create(__GetContext__());
-                FStroke = FStroke.Update(SkiaPaint_R.CreateDefault(), ColorDefault, 0.01f, DebugStroke_P.JoinDefault, DebugStroke_P.CapDefault, 0f, out FOutput);
+                FStroke = FStroke.Update(SkiaPaint_R.CreateDefault(), ColorDefault, 0.01f, SkiaSharp.SKStrokeJoin.Miter, SkiaSharp.SKStrokeCap.Butt, 0f, out FOutput);
             }
             Output_Out = FOutput;
             return this;

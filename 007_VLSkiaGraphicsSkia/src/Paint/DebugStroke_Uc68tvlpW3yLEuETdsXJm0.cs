@@ -212,7 +212,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
         {
             public void CreateDefault(out ValueTuple<VaryingSKPaint> Output_Out)
             {
-                var output_out_Q8EsOyvBREsL3K4w0cevGU = ValueTuple__1_Items.Advanced._Operations_.CreateDefault<VaryingSKPaint, __WITNESS__>();
+                var output_out_Q8EsOyvBREsL3K4w0cevGU = global::_CoreLibBasics_.Primitive.ValueTuple__1_Items.Advanced._Operations_.CreateDefault<VaryingSKPaint, __WITNESS__>();
                 Output_Out = output_out_Q8EsOyvBREsL3K4w0cevGU;
             }
             

@@ -74,7 +74,7 @@ namespace _VL_Skia_.Graphics.Skia.Transform
             // returned when all three parts compare equal, otherwise a copy holds the new parts.
             if (__context__.IsImmutable)
             {
-                var _state_ = System.Collections.Generic.EqualityComparer<LatestPosition_C>.Default.Equals(latestPosition, __p_AmPBMZ92WeyLlSGL53ReV8) && System.Collections.Generic.EqualityComparer<_VL_Skia_.Graphics.Skia.Transform.Transform_FwX2Jt8yhtVOKxyXSTS8pk>.Default.Equals(transform, __p_LU2SabIvItXOF98jyUmnRm) && System.Collections.Generic.EqualityComparer<VL.Skia.SetBehavior>.Default.Equals(setBehavior, __p_OEPnOJzVxx5OGBoi3SMEQy) ? (PlaceAtLatestPosition_FGtwfhvHhvDL27YJTJZyCS)_this_ : new PlaceAtLatestPosition_FGtwfhvHhvDL27YJTJZyCS(this){
+                var _state_ = System.Collections.Generic.EqualityComparer<Behaviors.Experimental.LatestPosition_C>.Default.Equals(latestPosition, __p_AmPBMZ92WeyLlSGL53ReV8) && System.Collections.Generic.EqualityComparer<_VL_Skia_.Graphics.Skia.Transform.Transform_FwX2Jt8yhtVOKxyXSTS8pk>.Default.Equals(transform, __p_LU2SabIvItXOF98jyUmnRm) && System.Collections.Generic.EqualityComparer<VL.Skia.SetBehavior>.Default.Equals(setBehavior, __p_OEPnOJzVxx5OGBoi3SMEQy) ? (PlaceAtLatestPosition_FGtwfhvHhvDL27YJTJZyCS)_this_ : new PlaceAtLatestPosition_FGtwfhvHhvDL27YJTJZyCS(this){
                     __p_AmPBMZ92WeyLlSGL53ReV8 = latestPosition 
                     ,__p_LU2SabIvItXOF98jyUmnRm = transform 
                     ,__p_OEPnOJzVxx5OGBoi3SMEQy = setBehavior 
@@ -197,7 +197,7 @@ namespace _VL_Skia_.Graphics.Skia.Transform
             var _this_ = this;
             // Like Update: in an immutable context a new instance is made only when some part
             // differs, otherwise this instance is returned unchanged.
-            if (__context__.IsImmutable && !(System.Collections.Generic.EqualityComparer<LatestPosition_C>.Default.Equals(__p_AmPBMZ92WeyLlSGL53ReV8, this.__p_AmPBMZ92WeyLlSGL53ReV8) && System.Collections.Generic.EqualityComparer<Transform_FwX2Jt8yhtVOKxyXSTS8pk>.Default.Equals(__p_LU2SabIvItXOF98jyUmnRm, this.__p_LU2SabIvItXOF98jyUmnRm) && System.Collections.Generic.EqualityComparer<VL.Skia.SetBehavior>.Default.Equals(__p_OEPnOJzVxx5OGBoi3SMEQy, this.__p_OEPnOJzVxx5OGBoi3SMEQy)))
+            if (__context__.IsImmutable && !(System.Collections.Generic.EqualityComparer<Behaviors.Experimental.LatestPosition_C>.Default.Equals(__p_AmPBMZ92WeyLlSGL53ReV8, this.__p_AmPBMZ92WeyLlSGL53ReV8) && System.Collections.Generic.EqualityComparer<Transform_FwX2Jt8yhtVOKxyXSTS8pk>.Default.Equals(__p_LU2SabIvItXOF98jyUmnRm, this.__p_LU2SabIvItXOF98jyUmnRm) && System.Collections.Generic.EqualityComparer<VL.Skia.SetBehavior>.Default.Equals(__p_OEPnOJzVxx5OGBoi3SMEQy, this.__p_OEPnOJzVxx5OGBoi3SMEQy)))
             {
                 var _state_ = new PlaceAtLatestPosition_FGtwfhvHhvDL27YJTJZyCS(this);
                 _state_.__p_AmPBMZ92WeyLlSGL53ReV8 = __p_AmPBMZ92WeyLlSGL53ReV8;

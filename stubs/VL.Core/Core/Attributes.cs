@@ -255,10 +255,10 @@ namespace VL.Core.CompilerServices
         {
         }
 
-        public SerializedDefaultValueAttribute(string value, bool isXml = false)
+        public SerializedDefaultValueAttribute(string value, bool serialized = false)
         {
             Value = value;
-            IsXml = isXml;
+            IsXml = serialized;
         }
 
         public string Value { get; private set; }
@@ -356,7 +356,7 @@ namespace VL.AppServices.CompilerServices
     [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.Field | AttributeTargets.Property | AttributeTargets.ReturnValue, AllowMultiple = false, Inherited = false)]
     public sealed class SerializedDefaultValueAttribute : VL.Core.CompilerServices.SerializedDefaultValueAttribute
     {
-        public SerializedDefaultValueAttribute(string value, bool isXml = false) : base(value, isXml)
+        public SerializedDefaultValueAttribute(string value, bool serialized = false) : base(value, serialized)
         {
         }
     }

@@ -683,6 +683,8 @@ namespace VL.Skia
     {
         public ILayer Layer { get; set; }
 
+        public void Update(ILayer input) => Layer = input;
+
         public RectangleF? Bounds => Layer?.Bounds;
         public void Render(CallerInfo caller) => Layer?.Render(caller);
         public bool Notify(INotification notification, CallerInfo caller) => Layer?.Notify(notification, caller) ?? false;

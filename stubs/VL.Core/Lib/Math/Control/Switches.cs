@@ -8,8 +8,8 @@ namespace VL.Lib.Control
 {
     public static class SwitchNodes
     {
-        /// <summary>The first input when the condition holds, else the second.</summary>
-        public static T Switch<T>(bool condition, T input, T input2) => condition ? input : input2;
+        /// <summary>The second input when the condition holds, else the first.</summary>
+        public static T Switch<T>(bool condition, T input, T input2) => condition ? input2 : input;
 
         /// <summary>The input goes to the output the condition picks; the other output gets the default.</summary>
         public static void SwitchOutput<T>(bool condition, T input, T @default, out T trueOutput, out T falseOutput)

@@ -223,7 +223,7 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.Experimental
                         // Only the position is used here. The other Split outputs are overwritten
                         // on each pass and are not read. The outline therefore takes every input
                         // point in input order, including points asked for removal.
-                        @__span_0[@i].Split(ref @Point_X, ref @Point_Curved, ref @Point_RemoveRequest, ref @Point_CurveFactor, ref @Point_UserIndex, ref @Point_Changed, ref @Point_ChangedCount);
+                        @__span_0[@i].Split(out @Point_X, out @Point_Curved, out @Point_RemoveRequest, out @Point_CurveFactor, out @Point_UserIndex, out @Point_Changed, out @Point_ChangedCount);
                         @__spreadBuilder_0.Add(@Point_X);
                     }
                 }
@@ -362,7 +362,7 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.Experimental
             int Arg_1_Changed_13 = default, Arg_1_ChangedCount_13 = default;
             using (this.__GetContext__().MakeCurrent())
             {
-                Arg_1_In_13.Split(ref Arg_1_X_13, ref Arg_1_Curved_13, ref Arg_1_RemoveRequest_13, ref Arg_1_CurveFactor_13, ref Arg_1_UserIndex_13, ref Arg_1_Changed_13, ref Arg_1_ChangedCount_13);
+                Arg_1_In_13.Split(out Arg_1_X_13, out Arg_1_Curved_13, out Arg_1_RemoveRequest_13, out Arg_1_CurveFactor_13, out Arg_1_UserIndex_13, out Arg_1_Changed_13, out Arg_1_ChangedCount_13);
                 return !(Arg_1_RemoveRequest_13);
             }
         }
@@ -379,7 +379,7 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.Experimental
             using (this.__GetContext__().MakeCurrent())
             {
                 var @__pinCount_Points_False_Update_0__zero_40 = 0;
-                Arg_1_In_40.Split(ref Arg_1_X_40, ref Arg_1_Curved_40, ref Arg_1_RemoveRequest_40, ref Arg_1_CurveFactor_40, ref Arg_1_UserIndex_40, ref Arg_1_Changed_40, ref Arg_1_ChangedCount_40);
+                Arg_1_In_40.Split(out Arg_1_X_40, out Arg_1_Curved_40, out Arg_1_RemoveRequest_40, out Arg_1_CurveFactor_40, out Arg_1_UserIndex_40, out Arg_1_Changed_40, out Arg_1_ChangedCount_40);
                 var @CompareWithPinCount1 = Arg_1_Changed_40 > @__pinCount_Points_False_Update_0__zero_40;
                 return (Arg_1_RemoveRequest_40 || @CompareWithPinCount1);
             }
@@ -395,7 +395,7 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.Experimental
             int Arg_1_Changed_55 = default, Arg_1_ChangedCount_55 = default;
             using (this.__GetContext__().MakeCurrent())
             {
-                Arg_1_In_55.Split(ref Arg_1_X_55, ref Arg_1_Curved_55, ref Arg_1_RemoveRequest_55, ref Arg_1_CurveFactor_55, ref Arg_1_UserIndex_55, ref Arg_1_Changed_55, ref Arg_1_ChangedCount_55);
+                Arg_1_In_55.Split(out Arg_1_X_55, out Arg_1_Curved_55, out Arg_1_RemoveRequest_55, out Arg_1_CurveFactor_55, out Arg_1_UserIndex_55, out Arg_1_Changed_55, out Arg_1_ChangedCount_55);
                 return (Arg_1_CurveFactor_55 || Arg_1_UserIndex_55);
             }
         }
