@@ -13,7 +13,6 @@ using VL.Core.CompilerServices;
 using VL.Model;
 using VL.Skia;
 using VL.AppServices.CompilerServices;
-using _CoreLibBasics_.FlowControl;
 using _CoreLibBasics_.Control;
 using _CoreLibBasics_._2D.Collision;
 

@@ -9,7 +9,7 @@ using VL.Core.Utils;
 using VL.Lib.Collections;
 using VL.Model;
 using VL.Skia;
-using ObjectOps = _CoreLibBasics_.Primitive.Object._Operations_;
+using ObjectOps = _CoreLibBasics_.Primitive.Object.Advanced._Operations_;
 using BooleanOps = _CoreLibBasics_.Primitive.Boolean._Operations_;
 using Vector2Ops = _CoreLibBasics_._2D.Vector2._Operations_;
 using RectangleOps = _CoreLibBasics_._2D.Rectangle._Operations_;

@@ -45,6 +45,9 @@ namespace VL.Lang.PublicAPI
     {
         ISolution SetPinValue(VL.Core.UniqueId id, string pin, object value);
 
+        /// <summary>The pin of the node found by its tracing path (the ids from the root down).</summary>
+        ISolution SetPinValue(IEnumerable<uint> stack, string pin, object value);
+
         void Confirm(SolutionUpdateKind updateKind);
     }
 }

@@ -63,6 +63,12 @@ namespace VL.Model
             return new Solution(pinValues.SetItem(key, value));
         }
 
+        public ISolution SetPinValue(IEnumerable<uint> stack, string pin, object value)
+        {
+            var key = string.Join("/", global::System.Linq.Enumerable.Reverse(stack ?? new uint[0])) + ":" + pin;
+            return new Solution(pinValues.SetItem(key, value));
+        }
+
         public void Confirm(SolutionUpdateKind updateKind)
         {
             LastConfirmed = updateKind;

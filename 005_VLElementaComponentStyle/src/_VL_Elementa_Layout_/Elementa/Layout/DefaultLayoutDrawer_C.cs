@@ -24,6 +24,7 @@ using _VL_Skia_.Graphics.Skia.Layers;
 using _VL_Skia_.Graphics.Skia.Paint;
 using _VL_Skia_.Graphics.Skia.Paint.Advanced;
 using _VL_Skia_.Graphics.Skia.Paint.PathEffects.Advanced;
+using SetPathEffect_HWBvwGcGA1bOuOoib2v9Rv = _VL_Skia_.Graphics.Skia.Paint.Advanced.SetPathEffect_HWBvwGcGA1bOuOoib2v9Rv;
 
 namespace _VL_Elementa_Layout_.Elementa.Layout
 {

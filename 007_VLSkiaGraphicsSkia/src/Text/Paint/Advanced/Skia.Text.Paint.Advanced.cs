@@ -19,14 +19,6 @@ using _VL_Skia_.Graphics.Skia;
 using _CoreLibBasics_;
 using _CoreLibBasics_.Primitive;
 using _CoreLibBasics_.Primitive.Advanced.Adaptive;
-using _CoreLibBasics_.Primitive.Advanced.Managed;
-using _CoreLibBasics_.Primitive.Advanced.ManagedDownload;
-using _CoreLibBasics_.Primitive.Advanced.ManagedDownload.Internal;
-using _CoreLibBasics_.Primitive.Advanced.ManagedUpload;
-using _CoreLibBasics_.Primitive.Advanced.ManagedUpload.Internal;
-using _CoreLibBasics_.Primitive.Advanced.Map;
-using _CoreLibBasics_.Primitive.Advanced.Map.Internal;
-using _CoreLibBasics_.Primitive.Advanced.Unmanaged;
 using _VL_Skia_.Graphics.Skia.Text.Paint.Advanced;
 
 

@@ -71,6 +71,14 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component.Advanced
             return __WITH__(Elementum, Value_Editing_Mode_In, Fallback_Condition);
         }
 
+        /// <summary>
+        /// Sets the condition under which the dragging states use the sticky fallback mode.
+        /// </summary>
+        public EditingMode_C SetForceToStickyFunc(Func<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I, VL.Lib.IO.Notifications.INotification, bool> Force_To_Sticky_Func_In)
+        {
+            return __WITH__(Elementum, Value_Editing_Mode, Force_To_Sticky_Func_In);
+        }
+
         [VL.Core.CompilerServices.CreateNew]
         public static EditingMode_C Create(VL.Core.NodeContext Node_Context)
         {

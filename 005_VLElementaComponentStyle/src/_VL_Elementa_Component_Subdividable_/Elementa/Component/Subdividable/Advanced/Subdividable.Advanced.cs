@@ -123,6 +123,15 @@ namespace _VL_Elementa_Component_Subdividable_.Elementa.Component.Subdividable.A
             Found_Out = found;
         }
 
+        /// <summary>
+        /// Writes the interacting index into the Subdividable component among the given components.
+        /// </summary>
+        public static void SetInteractingElementIndex(ImmutableDictionary<string, IComponent_I> Components_In, int Interacting_Element_Index_In)
+        {
+            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<Subdividable_C, __WITNESS__>(Components_In, out var subdividable, out _);
+            subdividable.SetInteractingElementIndex(Interacting_Element_Index_In);
+        }
+
         private struct __WITNESS__ : _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<Subdividable_C>
         {
             public void CreateDefault(out Subdividable_C Output_Out)
