@@ -210,7 +210,7 @@ namespace _VL_Skia_.Graphics.Skia
 			var context = VL.Core.NodeContext.Default;
 			Func<Object, Object> callerInfoIn_RenderInfoHack = Caller_In.RenderInfoHack;
 			// The override delegate is optional; without it, the incoming paint is used unchanged.
-			_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned
+			_CoreLibBasics_.Primitive.Object.Advanced._Operations_.IsAssigned
 			(
 				(System.Object)(callerInfoIn_RenderInfoHack),
 				out bool IsAssigned___ResultNode_,
@@ -220,7 +220,7 @@ namespace _VL_Skia_.Graphics.Skia
 			SkiaPaint_R Paint__Node_;
 			if (IsAssigned___ResultNode_)
 			{
-				_CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.Invoke<SkiaPaint_R, Object>
+				_CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1.Advanced._Operations_.Invoke<SkiaPaint_R, Object>
 				(
 					delegate_Invoke___ResultNode_,
 					Paint_In,
@@ -228,7 +228,7 @@ namespace _VL_Skia_.Graphics.Skia
 				);
 				// If the delegate's result is not a SkiaPaint_R, CastAs falls back to Paint_In, so
 				// a wrong result type quietly leaves the paint as it was.
-				_CoreLibBasics_.Primitive.Object._Operations_.CastAs<_VL_Skia_.Graphics.Skia.SkiaPaint_R>
+				_CoreLibBasics_.Primitive.Object.Advanced._Operations_.CastAs<_VL_Skia_.Graphics.Skia.SkiaPaint_R>
 				(
 					Invoke___ResultNode_,
 					Paint_In,

@@ -10,6 +10,7 @@ namespace _VL_Skia_.Graphics.Skia
     using global::VL.AppServices;
     using global::VL.Core;
     using global::VL.Core.CompilerServices;
+    using CompilationHelper = global::VL.Core.CompilationHelper;
     
     #pragma warning disable 219, 162
 

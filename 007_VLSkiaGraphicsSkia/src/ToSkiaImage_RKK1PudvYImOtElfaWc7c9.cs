@@ -78,7 +78,7 @@ namespace _VL_Skia_.Graphics.Skia
                     state_ = new _VL_Skia_.Graphics.Skia.ToSkiaImage_RKK1PudvYImOtElfaWc7c9<T2, T>.ProducingState();
                     // The producer is made once per cache lifetime and owns each image set into
                     // it, so the image it held before is released when a new one is set.
-                    _CoreLibBasics_.System.Resources.Producing_RefCount._Operations_.Create_H<SkiaSharp.SKImage>(context_.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "Br92gIFNe0JT9GaoeVT1ru", 133779u), out VL.Lib.Basics.Resources.Producing<SkiaSharp.SKImage> newProducing_);
+                    _CoreLibBasics_.System.Resources.Producing_RefCount.Advanced._Operations_.Create_H<SkiaSharp.SKImage>(context_.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "Br92gIFNe0JT9GaoeVT1ru", 133779u), out VL.Lib.Basics.Resources.Producing<SkiaSharp.SKImage> newProducing_);
                     state_.__p_Br77wUCEm0WP1LwwyWN4wa = newProducing_;
                 }
                 #line hidden
@@ -90,11 +90,11 @@ namespace _VL_Skia_.Graphics.Skia
                 var premultiplied_ = _VL_Skia_.Graphics.Skia.ToSkiaImage_RKK1PudvYImOtElfaWc7c9<T2, T>.__c_EQODKepdwbUNsv9JOEJlXc;
                 // Switch_Boolean picks the second value when true: true gives Premul, false gives
                 // Unpremul.
-                _CoreLibBasics_.Control._Operations_.Switch_Boolean<SkiaSharp.SKAlphaType>(Alpha_Is_Premultiplied_In, unpremultiplied_, premultiplied_, out SkiaSharp.SKAlphaType alphaType_);
+                _CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<SkiaSharp.SKAlphaType>(Alpha_Is_Premultiplied_In, unpremultiplied_, premultiplied_, out SkiaSharp.SKAlphaType alphaType_);
                 var srgb_ = SkiaSharp.SKColorSpace.CreateSrgb();
                 var srgbLinear_ = SkiaSharp.SKColorSpace.CreateSrgbLinear();
                 // True picks the linear sRGB space, false the regular sRGB space.
-                _CoreLibBasics_.Control._Operations_.Switch_Boolean<SkiaSharp.SKColorSpace>(Is_Linear_Colorspace_In, srgb_, srgbLinear_, out SkiaSharp.SKColorSpace colorSpace_);
+                _CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<SkiaSharp.SKColorSpace>(Is_Linear_Colorspace_In, srgb_, srgbLinear_, out SkiaSharp.SKColorSpace colorSpace_);
                 // Width and height come straight from Size; with the default of 1, 1 the image is
                 // a single pixel, so the input must hold at least width × height pixels of the
                 // chosen colour type, e.g. 4 × 2 RGBA8888 needs 32 bytes.
@@ -103,10 +103,10 @@ namespace _VL_Skia_.Graphics.Skia
                 // Always 1, so every rebuild hands the new image to the producer.
                 int setResource_ = 1;
                 var producing_ = state_.__p_Br77wUCEm0WP1LwwyWN4wa;
-                if (setResource_ != 0) _CoreLibBasics_.System.Resources.Producing_RefCount._Operations_.SetResource_H<SkiaSharp.SKImage>(state_.__p_Br77wUCEm0WP1LwwyWN4wa, image_, out producing_);
+                if (setResource_ != 0) _CoreLibBasics_.System.Resources.Producing_RefCount.Advanced._Operations_.SetResource_H<SkiaSharp.SKImage>(state_.__p_Br77wUCEm0WP1LwwyWN4wa, image_, out producing_);
                 // The output is taken from the producer, so the node returns the image the
                 // producer now owns.
-                _CoreLibBasics_.System.Resources.Producing_RefCount._Operations_.Resource_H<SkiaSharp.SKImage>(producing_, out VL.Lib.Basics.Resources.Producing<SkiaSharp.SKImage> resultProducing_, out SkiaSharp.SKImage output_);
+                _CoreLibBasics_.System.Resources.Producing_RefCount.Advanced._Operations_.Resource_H<SkiaSharp.SKImage>(producing_, out VL.Lib.Basics.Resources.Producing<SkiaSharp.SKImage> resultProducing_, out SkiaSharp.SKImage output_);
                 if (__GetContext__().IsImmutable)
                 {
                     // In an immutable context the state is copied before it changes, so earlier

@@ -74,7 +74,7 @@ namespace _VL_Skia_.Graphics.Skia
             {
                 if (__2_isMutableInput)
                     __2_cacheManager.DisposeOutputs();
-                _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.Invoke<FinePrint_R, FinePrint_R>(Updator_In, __2, out var __0);
+                _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1.Advanced._Operations_.Invoke<FinePrint_R, FinePrint_R>(Updator_In, __2, out var __0);
                 __2_cacheOutputs = System.ValueTuple.Create(__0);
                 // Update may return a different manager instance in an immutable context, so the
                 // returned one is kept and later compared against the stored field to decide

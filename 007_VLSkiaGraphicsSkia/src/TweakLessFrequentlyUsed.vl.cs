@@ -49,7 +49,7 @@ namespace _VL_Skia_.Graphics.Skia
             // settings are reused.
             if (nested_cache.InputsChanged(inputs))
             {
-                _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.Invoke(Updator_In, output_2, out var retVal);
+                _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1.Advanced._Operations_.Invoke(Updator_In, output_2, out var retVal);
                 result = System.ValueTuple.Create(retVal);
                 // In an immutable context Update may hand back a different cache instance, so the
                 // returned value is kept and later stored on this node or its copy.

@@ -7,6 +7,7 @@ namespace _VL_Skia_.Graphics.Skia
     using System.Runtime.CompilerServices;
     using VL.AppServices;
     using VL.Core;
+    using CompilationHelper = global::VL.Core.CompilationHelper;
     using VL.Core.Diagnostics;
     using VL.Core.CompilerServices;
     using VL.Core.Reactive;

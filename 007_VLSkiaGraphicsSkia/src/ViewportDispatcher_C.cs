@@ -237,7 +237,7 @@ public sealed class ViewportDispatcher_C : PatchedObject, VL.Skia.IBehavior, Sys
 
         // Notifications without a position (for example keyboard) cannot be hit-tested, so they
         // reuse the last held within state and never start or end a drag.
-        _CoreLibBasics_.Primitive.Object._Operations_.CastAs<NotificationWithPosition>(Notification_In, null, out var positionNotification, out bool hasPosition);
+        _CoreLibBasics_.Primitive.Object.Advanced._Operations_.CastAs<NotificationWithPosition>(Notification_In, null, out var positionNotification, out bool hasPosition);
 
         bool isWithin;
         bool isMouseDown;
@@ -282,7 +282,7 @@ public sealed class ViewportDispatcher_C : PatchedObject, VL.Skia.IBehavior, Sys
         within = heldWithin;
 
         // A true value selects the backdrop layer, false the foreground layer.
-        _CoreLibBasics_.Control._Operations_.Switch_Boolean<VL.Skia.ILayer>(heldWithin, backdropLayer, layer, out VL.Skia.ILayer targetLayer);
+        _CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<VL.Skia.ILayer>(heldWithin, backdropLayer, layer, out VL.Skia.ILayer targetLayer);
         // The result of the chosen layer is passed through, so the other layer never sees this
         // notification.
         Result_Out = targetLayer.Notify(Notification_In, Caller_In);

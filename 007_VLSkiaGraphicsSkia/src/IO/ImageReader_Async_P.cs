@@ -108,7 +108,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
                 IResourceProvider<ImageLoadTask> provider;
                 // Providers are pooled per app and keyed by path, so nodes reading the same path
                 // share one load task instead of each loading the image.
-                _CoreLibBasics_.System.Resources._Operations_.NewPooled_PerApp<Path, ImageLoadTask>(File_Path_In, createTask, 0, out provider);
+                _CoreLibBasics_.System.Resources.Advanced._Operations_.NewPooled_PerApp<Path, ImageLoadTask>(File_Path_In, createTask, 0, context, out provider);
                 outputs = ValueTuple.Create(provider);
                 // The cache is replaced only on this branch; keeping it means the next call with
                 // an equal path falls into the else branch below.

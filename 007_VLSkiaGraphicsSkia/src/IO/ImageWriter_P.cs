@@ -207,7 +207,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
 		};
 					// The stream is opened only for this write and released when the callback
 					// returns.
-					IResourceProvider<Stream> __24__; _CoreLibBasics_.System.Resources._Operations_.Using(__22__, f22__, out __24__);
+					IResourceProvider<Stream> __24__; _CoreLibBasics_.System.Resources.Advanced._Operations_.Using(__22__, f22__, out __24__);
 					
 					if (context.IsImmutable)
 					{

@@ -81,7 +81,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
                 var __fallback___8 = VL.Core.ServiceRegistry.CurrentOrGlobal;
                 // Loaders are pooled per app and keyed by the path, so nodes reading the same file
                 // share one ImageLoadTask_C instead of each starting its own load.
-                _CoreLibBasics_.System.Resources._Operations_.NewPooled_PerApp<VL.Lib.IO.Path, _VL_Skia_.Graphics.Skia.IO.ImageReader_Async.ImageLoadTask_C>(File_Path_In, (Input_In_10) =>
+                _CoreLibBasics_.System.Resources.Advanced._Operations_.NewPooled_PerApp<VL.Lib.IO.Path, _VL_Skia_.Graphics.Skia.IO.ImageReader_Async.ImageLoadTask_C>(File_Path_In, (Input_In_10) =>
                 {
                     // The factory may run outside the caller's service scope, so it restores the
                     // registry captured at update time, but only when no registry is current.
@@ -91,7 +91,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
                         // element ids, so its identity stays the same across updates.
                         return _VL_Skia_.Graphics.Skia.IO.ImageReader_Async.ImageLoadTask_C.Create(__nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "BVGitsJL9JmPGlgEtjlpyM", 127684), Input_In_10);
                     }
-                }, version, out resource);
+                }, version, __nodeContext, out resource);
                 
                 resource_outputs = ValueTuple.Create(resource);
                 

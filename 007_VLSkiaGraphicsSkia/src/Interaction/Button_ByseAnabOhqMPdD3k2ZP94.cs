@@ -4,6 +4,7 @@ namespace _VL_Skia_.Graphics.Skia.Interaction
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using VL.Core;
+    using CompilationHelper = global::VL.Core.CompilationHelper;
     using VL.Core.CompilerServices;
     using VL.Core.EventingSupport;
     using VL.Core.Utils;

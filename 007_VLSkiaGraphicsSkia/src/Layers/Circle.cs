@@ -81,7 +81,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                 var diameter = default(global::System.Single);
                 // A negative radius gives a negative size, and zero gives an empty rectangle;
                 // neither is clamped here, so both pass straight to the bounds node.
-                global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(in Radius_In, diameterFactor, out diameter);
+                global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(Radius_In, diameterFactor, out diameter);
                 var size = default(global::Stride.Core.Mathematics.Vector2);
                 global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(diameter, diameter, out size);
                 var bounds = default(global::Stride.Core.Mathematics.RectangleF);
@@ -292,7 +292,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                 var radius = default(global::System.Single);
                 global::_CoreLibBasics_._2D.Circle._Operations_.Radius(in Circle_In, out radius);
                 var diameter = default(global::System.Single);
-                global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(in radius, diameterFactor, out diameter);
+                global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(radius, diameterFactor, out diameter);
                 var size = default(global::Stride.Core.Mathematics.Vector2);
                 global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(diameter, diameter, out size);
                 // The anchor is fixed to Center, so the circle's centre is always the middle of

@@ -144,7 +144,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
 			var __context__ = this.__GetContext__();
 			
 			bool __local__i9ps7a3KuzQqFEvkGCFUzT, __local__k3Vms7IksqvOzSoSoN4EF8;
-			global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Image_In, out __local__i9ps7a3KuzQqFEvkGCFUzT, out __local__k3Vms7IksqvOzSoSoN4EF8);
+			global::_CoreLibBasics_.Primitive.Object.Advanced._Operations_.IsAssigned(Image_In, out __local__i9ps7a3KuzQqFEvkGCFUzT, out __local__k3Vms7IksqvOzSoSoN4EF8);
 			
 			var __local__glT6CLYZj9Ln3vHMXm130N = Enabled_In;
 			bool __local__lHIF39lSqAvMRdHRGw37PU;

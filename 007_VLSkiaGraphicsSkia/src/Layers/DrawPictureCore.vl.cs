@@ -118,7 +118,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             
             var picture = Picture_In;
             global::System.Boolean isAssigned;
-            _CoreLibBasics_.Primitive.Object._Operations_.@IsAssigned(Picture_In, out isAssigned, out bool isNotAssigned);
+            _CoreLibBasics_.Primitive.Object.Advanced._Operations_.@IsAssigned(Picture_In, out isAssigned, out bool isNotAssigned);
             var enabled = Enabled_In;
             global::System.Boolean isActive;
             // The node draws only when a picture is assigned and Enabled is true; in every other

@@ -144,7 +144,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             // A null picture blocks the rebuild even when other inputs changed. This keeps the
             // CullRect reads in the rebuild branch from touching a null SVG. The last fitted
             // bounds then stay in the cache and are still reported as Actual Bounds.
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)loc_pin_SVG_In, out var loc_nodedesc_node_IsAssigned_92c8bf89e0e345e6b551842e017f236b, out var loc_unused_node_IsAssigned_92c8bf89e0e345e6b551842e017f236b);
+            _CoreLibBasics_.Primitive.Object.Advanced._Operations_.IsAssigned((object)loc_pin_SVG_In, out var loc_nodedesc_node_IsAssigned_92c8bf89e0e345e6b551842e017f236b, out var loc_unused_node_IsAssigned_92c8bf89e0e345e6b551842e017f236b);
             // Both conditions must hold. An assigned picture with no changed input reuses the
             // cached rectangle, and a changed input with no picture does nothing.
             var loc_nodedesc_node_And_7e48edacd6d8444a87f2e1676b19f7e0 = loc_nodedesc_node_IsAssigned_92c8bf89e0e345e6b551842e017f236b && loc_nodedesc_node_Or_d4bf91a48a4d409cb1ed5a300e2b8130;

@@ -417,7 +417,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             AdaptiveLayer_C instance = this;
             // Until the first Update, the slot holds a default function of the right shape, so
             // render and notify have a function to call before any input arrives.
-            this.__slot_N6ojRNcILCBOhQRgAx7eTE = _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.CreateDefault<global::Stride.Core.Mathematics.RectangleF, global::VL.Skia.ILayer, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>();
+            this.__slot_N6ojRNcILCBOhQRgAx7eTE = _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1.Advanced._Operations_.CreateDefault<global::Stride.Core.Mathematics.RectangleF, global::VL.Skia.ILayer, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>();
             return instance;
         
         }
@@ -428,7 +428,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         {
             var Node_Context = NodeContext.Default;
             AdaptiveLayer_C instance = this;
-            this.__slot_N6ojRNcILCBOhQRgAx7eTE = _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.CreateDefault<global::Stride.Core.Mathematics.RectangleF, global::VL.Skia.ILayer, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>();
+            this.__slot_N6ojRNcILCBOhQRgAx7eTE = _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1.Advanced._Operations_.CreateDefault<global::Stride.Core.Mathematics.RectangleF, global::VL.Skia.ILayer, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>();
             return instance;
         
         }

@@ -138,7 +138,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             var falseValue = Input_In;
             // When Apply is false the original input is passed through untouched; the clipped
             // layer is still built every frame either way.
-            _CoreLibBasics_.Control._Operations_.Switch_Boolean(switch_In, falseValue, Result_5, out var Result_6);
+            _CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean(switch_In, falseValue, Result_5, out var Result_6);
             var Output_1 = Result_6;
             var output = Output_1;
             Output_Out = output;

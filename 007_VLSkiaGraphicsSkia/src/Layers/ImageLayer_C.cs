@@ -84,7 +84,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                 var Node_Context_2 = Node_Context_1.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "HzQ0gJ3foddGZJGzKDJs4D", 117813u);
                 var v1 = _VL_Skia_.Graphics.Skia.Unwrapped.SKImage._Operations_.CreateDefault();
                 // The holder starts out wrapping a default image. The first Update replaces it.
-                _CoreLibBasics_.System.Resources.Using_RefCount._Operations_.Create_H<SKImage>(Node_Context_2, v1, out var v2_1);
+                _CoreLibBasics_.System.Resources.Using_RefCount.Advanced._Operations_.Create_H<SKImage>(Node_Context_2, v1, out var v2_1);
                 this.__p_HzQ0sN8rmckLZZSbVLAp4O = v2_1;
             }
             return this;
@@ -100,7 +100,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             this.Dest = new SKRect();
             this.Image = _VL_Skia_.Graphics.Skia.Unwrapped.SKImage._Operations_.CreateDefault();
             // The default instance builds its holder without a node context, unlike __Create__.
-            this.__p_HzQ0sN8rmckLZZSbVLAp4O = _CoreLibBasics_.System.Resources.Using_RefCount._Operations_.CreateDefault_H<SKImage>();
+            this.__p_HzQ0sN8rmckLZZSbVLAp4O = _CoreLibBasics_.System.Resources.Using_RefCount.Advanced._Operations_.CreateDefault_H<SKImage>();
             return this;
         }
         #region PROPERTIES
@@ -217,11 +217,11 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                 var Using_1 = this.__p_HzQ0sN8rmckLZZSbVLAp4O;
                 // Swaps the image held by the counted holder for the incoming one. The holder is
                 // replaced with the returned value, so later calls see the new count state.
-                _CoreLibBasics_.System.Resources.Using_RefCount._Operations_.SetResource_H<SKImage>(Using_1, Image_In, out var v2);
+                _CoreLibBasics_.System.Resources.Using_RefCount.Advanced._Operations_.SetResource_H<SKImage>(Using_1, Image_In, out var v2);
                 this.__p_HzQ0sN8rmckLZZSbVLAp4O = v2;
                 // Reads the image back out of the holder instead of using Image_In directly. Image
                 // then always matches what the holder keeps alive.
-                _CoreLibBasics_.System.Resources.Using_RefCount._Operations_.Resource_H<SKImage>(v2, out var v1_1, out SKImage v2_1);
+                _CoreLibBasics_.System.Resources.Using_RefCount.Advanced._Operations_.Resource_H<SKImage>(v2, out var v1_1, out SKImage v2_1);
                 // Stored again because Resource_H also returns the holder. Skipping this would
                 // leave the field pointing at the value from the line above.
                 this.__p_HzQ0sN8rmckLZZSbVLAp4O = v1_1;
@@ -266,7 +266,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             var TypeRegistry_Input_1 = this.__slot_G5s6zt0zw0uMwcbZ2HueZ6;
             // Wraps the stored bounds in a nullable. The result therefore always has a value, even
             // while the bounds are still the default rectangle.
-            _CoreLibBasics_.Primitive.Nullable._Operations_.Create<RectangleF>(Node_Context_1.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "Lml7cVuhyx7P87yF8U6IOv", 117818u), TypeRegistry_Input_1, out var TypeRegistry_Output_1);
+            _CoreLibBasics_.Primitive.Nullable.Advanced._Operations_.Create<RectangleF>(Node_Context_1.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "Lml7cVuhyx7P87yF8U6IOv", 117818u), TypeRegistry_Input_1, out var TypeRegistry_Output_1);
             Bounds_Out = TypeRegistry_Output_1;
             return this;
         }

@@ -238,7 +238,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                 // Round (Cap_3). Skia draws each point as a zero-length stroke, so the cap decides
                 // its outline: a Butt cap on a zero-length stroke covers no area, so changing
                 // either slot changes which shape renders and which may vanish.
-                _CoreLibBasics_.Control._Operations_.Switch_Boolean<SkiaSharp.SKStrokeCap>((Shape_C==PointShape), Cap, Cap_3, out Cap_2);
+                _CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<SkiaSharp.SKStrokeCap>((Shape_C==PointShape), Cap, Cap_3, out Cap_2);
                 SetStrokeCap39 = state5.__p_UTY4UkNtPuFLZDbIDG4ful;
                 SetStrokeCap39 = SetStrokeCap39.Update(PaintOut_4, Cap_2, out PaintOut_5);
                 // The union of the points is nullable; an empty sequence yields no rectangle, and

@@ -90,7 +90,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             var __auto_8 = var_c_cache_AvfQtQcMHa9QbZm7DTNMn7_out_ValueTuple_.Item1;
             // The bounds are passed to the rendering node as a nullable rectangle, so the node has
             // a region to report for this layer.
-            _CoreLibBasics_.Primitive.Nullable._Operations_.Create<Stride.Core.Mathematics.RectangleF>(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "K9DAmFshALJKglIkjphwda", 116727U), Bounds_In, out var var_nullableRec);
+            _CoreLibBasics_.Primitive.Nullable.Advanced._Operations_.Create<Stride.Core.Mathematics.RectangleF>(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "K9DAmFshALJKglIkjphwda", 116727U), Bounds_In, out var var_nullableRec);
             // The service registry is captured on the calling thread. The draw callback may run
             // later, with no registry current.
             var __fallback___11 = VL.Core.ServiceRegistry.CurrentOrGlobal;

@@ -193,7 +193,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             var nodeBounds = Bounds_In;
             // The raw RectangleF is wrapped as an optional value and passed to the rendering node
             // as its bounds, apart from the cached SKRect used for drawing.
-            _CoreLibBasics_.Primitive.Nullable._Operations_.Create(__context__.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "K9DAmFshALJKglIkjphwda"), nodeBounds, out var optionalBounds);
+            _CoreLibBasics_.Primitive.Nullable.Advanced._Operations_.Create(__context__.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "K9DAmFshALJKglIkjphwda"), nodeBounds, out var optionalBounds);
             var ovalRect = cachedRect;
             var paint = Paint_In;
             var enabled = Enabled_In;

@@ -115,7 +115,7 @@ var index = System.Convert.ToInt32(success);
 System.Nullable<Stride.Core.Mathematics.RectangleF> nullable;
 // The bounds are wrapped even when computation failed; the switch below throws that value away in
 // that case.
-_CoreLibBasics_.Primitive.Nullable._Operations_.Create<Stride.Core.Mathematics.RectangleF>(node_Context.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "IDVkpDKjoLTDKZ9AgDgVLm", 116207u), bounds, out nullable);
+_CoreLibBasics_.Primitive.Nullable.Advanced._Operations_.Create<Stride.Core.Mathematics.RectangleF>(node_Context.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "IDVkpDKjoLTDKZ9AgDgVLm", 116207u), bounds, out nullable);
 var noneValue = default(System.Nullable<Stride.Core.Mathematics.RectangleF>);
 // The builder reuses the spread kept in the field when its contents match, so calling this every
 // frame with unchanged bounds does not rebuild the collection.

@@ -71,7 +71,7 @@ public sealed class PictureLayer_C : PatchedObject, global::VL.Skia.ILayer, glob
 		// directly, so the holder decides when the previous picture is released. The holder comes
 		// back as an out value and must be written back to the field on the next line, or later
 		// calls keep using the old holder.
-		_CoreLibBasics_.System.Resources.Using_RefCount._Operations_.SetResource_H(__p_NOj77d9bk2ENBPAk3PdQOY, Picture_In, out using_H);
+		_CoreLibBasics_.System.Resources.Using_RefCount.Advanced._Operations_.SetResource_H(__p_NOj77d9bk2ENBPAk3PdQOY, Picture_In, out using_H);
 		__p_NOj77d9bk2ENBPAk3PdQOY = using_H;
 		Matrix = Matrix_In;
 		this.Paint = Paint_In;
@@ -97,7 +97,7 @@ public sealed class PictureLayer_C : PatchedObject, global::VL.Skia.ILayer, glob
 
         // Reading the resource also returns the holder, which is stored again so the field always
         // reflects what the ref-count operations gave back.
-        _CoreLibBasics_.System.Resources.Using_RefCount._Operations_.Resource_H(__p_NOj77d9bk2ENBPAk3PdQOY, out var using_H, out var picture);
+        _CoreLibBasics_.System.Resources.Using_RefCount.Advanced._Operations_.Resource_H(__p_NOj77d9bk2ENBPAk3PdQOY, out var using_H, out var picture);
         __p_NOj77d9bk2ENBPAk3PdQOY = using_H;
         // The matrix is passed by ref, so a local copy is drawn with rather than the field itself.
         canvas.DrawPicture(picture, ref matrix, skPaint);
@@ -115,7 +115,7 @@ public sealed class PictureLayer_C : PatchedObject, global::VL.Skia.ILayer, glob
         var bounds = __slot_OnTGIRKs5BMPhR4Ak3tpAe;
 		// Bounds are always reported as a value, never null, even when no bounds were supplied:
 		// the default rectangle from creation is wrapped as well.
-		_CoreLibBasics_.Primitive.Nullable._Operations_.Create(node_Context.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "M8AUk9yGNGNIg0kwnnnAwh", 117752u), bounds, out RectangleF? Bounds_Out2);
+		_CoreLibBasics_.Primitive.Nullable.Advanced._Operations_.Create(node_Context.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "M8AUk9yGNGNIg0kwnnnAwh", 117752u), bounds, out RectangleF? Bounds_Out2);
 		Bounds_Out = Bounds_Out2;
 		return this;
     }
@@ -138,7 +138,7 @@ public sealed class PictureLayer_C : PatchedObject, global::VL.Skia.ILayer, glob
 		// Starts with a default picture so Render has something to draw before the first Update.
 		var resource_H = _VL_Skia_.Graphics.Skia.Unwrapped.SKPicture._Operations_.CreateDefault();
 		Using<SKPicture> Using_H;
-		_CoreLibBasics_.System.Resources.Using_RefCount._Operations_.Create_H(nodeContext, resource_H, out Using_H);
+		_CoreLibBasics_.System.Resources.Using_RefCount.Advanced._Operations_.Create_H(nodeContext, resource_H, out Using_H);
 		__p_NOj77d9bk2ENBPAk3PdQOY = Using_H;
 		return this;
     }
@@ -153,7 +153,7 @@ public sealed class PictureLayer_C : PatchedObject, global::VL.Skia.ILayer, glob
         this.Paint = SkiaPaint_R.CreateDefault();
         Matrix = _VL_Skia_.Graphics.Skia.Unwrapped.SKMatrix._Operations_.CreateDefault();
 		// Unlike __Create__, the default instance gets a holder made without a node context.
-		__p_NOj77d9bk2ENBPAk3PdQOY = _CoreLibBasics_.System.Resources.Using_RefCount._Operations_.CreateDefault_H<SKPicture>();
+		__p_NOj77d9bk2ENBPAk3PdQOY = _CoreLibBasics_.System.Resources.Using_RefCount.Advanced._Operations_.CreateDefault_H<SKPicture>();
 		return this;
     }
 

@@ -136,7 +136,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             Stride.Core.Mathematics.RectangleF? output1;
             // The result is always wrapped as a non-null value, so callers always receive bounds,
             // even the defaults before the first Update.
-            _CoreLibBasics_.Primitive.Nullable._Operations_.Create<Stride.Core.Mathematics.RectangleF>(context.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "QWL0OqjVztBUQpbaC17rDo", 117989u), bounds, out output1);
+            _CoreLibBasics_.Primitive.Nullable.Advanced._Operations_.Create<Stride.Core.Mathematics.RectangleF>(context.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "QWL0OqjVztBUQpbaC17rDo", 117989u), bounds, out output1);
             Bounds_Out = output1;
             return this;
         }

@@ -129,7 +129,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
 			}
 			
 			// SKVertices takes arrays, so the spread is turned into an array here.
-			_VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence(vl_core_Skia_Layers_Vertices_Update_out_OgnqNvW8xflQNBpEjk3dT0, out var array_OgnqNvW8xflQNBpEjk3dT0);
+			_VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.FromSequence(vl_core_Skia_Layers_Vertices_Update_out_OgnqNvW8xflQNBpEjk3dT0, out var array_OgnqNvW8xflQNBpEjk3dT0);
 			
 			var mode_In_49_IN = Vmode_In;
 			var local_KkEfo1ZGdrqM3ZJTKiKmf0 = UVs_In;
@@ -150,7 +150,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
 				vl_core_Skia_Layers_Vertices_Update_out_KkEfo1ZGdrqM3ZJTKiKmf0 = spreadBuilder_KkEfo1ZGdrqM3ZJTKiKmf0.Commit();
 			}
 			
-			_VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence(vl_core_Skia_Layers_Vertices_Update_out_KkEfo1ZGdrqM3ZJTKiKmf0, out var array_KkEfo1ZGdrqM3ZJTKiKmf0);
+			_VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.FromSequence(vl_core_Skia_Layers_Vertices_Update_out_KkEfo1ZGdrqM3ZJTKiKmf0, out var array_KkEfo1ZGdrqM3ZJTKiKmf0);
 			
 			var local_RAsBO7jwZTBMn3B6AowFG5 = Colors_In;
 			var spreadBuilder_RAsBO7jwZTBMn3B6AowFG5 = VL.Core.Utils.CollectionBuilders.GetBuilder(__cp_RAsBO7jwZTBMn3B6AowFG5, 16);
@@ -170,7 +170,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
 				vl_core_Skia_Layers_Vertices_Update_out_RAsBO7jwZTBMn3B6AowFG5 = spreadBuilder_RAsBO7jwZTBMn3B6AowFG5.Commit();
 			}
 			
-			_VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence(vl_core_Skia_Layers_Vertices_Update_out_RAsBO7jwZTBMn3B6AowFG5, out var array_RAsBO7jwZTBMn3B6AowFG5);
+			_VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.FromSequence(vl_core_Skia_Layers_Vertices_Update_out_RAsBO7jwZTBMn3B6AowFG5, out var array_RAsBO7jwZTBMn3B6AowFG5);
 			
 			var local_T1vfB8f9ietNCrN3PQJcB9 = Indices_In;
 			// Indices are narrowed from int to ushort, so the mesh can address at most 65536
@@ -192,7 +192,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
 				vl_core_Skia_Layers_Vertices_Update_out_T1vfB8f9ietNCrN3PQJcB9 = spreadBuilder_T1vfB8f9ietNCrN3PQJcB9.Commit();
 			}
 			
-			_VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence(vl_core_Skia_Layers_Vertices_Update_out_T1vfB8f9ietNCrN3PQJcB9, out var array_T1vfB8f9ietNCrN3PQJcB9);
+			_VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.FromSequence(vl_core_Skia_Layers_Vertices_Update_out_T1vfB8f9ietNCrN3PQJcB9, out var array_T1vfB8f9ietNCrN3PQJcB9);
 			
 			// CreateCopy copies the arrays, so the mesh does not depend on these arrays after this
 			// line. Vmode decides how the point list is read into triangles.

@@ -133,7 +133,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
 				var fl = default(global::System.Nullable<global::Stride.Core.Mathematics.RectangleF>);
 				// The same rectangle is also handed to the rendering node as a nullable bounds
 				// value, so the reported bounds and the drawn oval always agree.
-				global::_CoreLibBasics_.Primitive.Nullable._Operations_.Create<global::Stride.Core.Mathematics.RectangleF>(by.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "BHahdR53V4MQLafd4cnaAP"), fk, out fl);
+				global::_CoreLibBasics_.Primitive.Nullable.Advanced._Operations_.Create<global::Stride.Core.Mathematics.RectangleF>(by.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "BHahdR53V4MQLafd4cnaAP"), fk, out fl);
 				var fm = fh.__p_SgkMpKWHgO5OMKBP9cvvhg;
 				var fn = true;
 				var fo = (global::System.Action<global::VL.Skia.RenderInfo>)((Arg_In_18) =>

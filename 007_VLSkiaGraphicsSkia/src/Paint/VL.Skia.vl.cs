@@ -31,7 +31,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
 			// Create and CreateDefault must use the same definition ids as this type's
 			// ElementAttribute constants.
 			Node_Context = Node_Context.WithDefinitionId(
-				definitionDocumentId: "M1XXME8bUtmNxzMxVHhNaw", definitionId: "HWBvwGcGA1bOuOoib2v9Rv");
+				"M1XXME8bUtmNxzMxVHhNaw", "HWBvwGcGA1bOuOoib2v9Rv");
 			var instance = new SetPathEffect_P(Node_Context, VL.Core.PatchedObject.NewIdentity());
 			return instance.__Create__(Node_Context);
 		}
@@ -54,7 +54,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
 				// finally clears the guard even when construction throws.
 				return (__instanceBeingConstructed__ = new SetPathEffect_P(
 					VL.Core.NodeContext.CurrentRoot.WithDefinitionId(
-						definitionDocumentId: "M1XXME8bUtmNxzMxVHhNaw", definitionId: "HWBvwGcGA1bOuOoib2v9Rv"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
+						"M1XXME8bUtmNxzMxVHhNaw", "HWBvwGcGA1bOuOoib2v9Rv"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
 			}
 			finally { __instanceBeingConstructed__ = null; }
 		}
@@ -97,7 +97,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
 			// keeps its identity within this node's context.
 			var tweak = TweakLessFrequentlyUsed_P<SkiaSharp.SKPathEffect>.Create(
 				Node_Context.CreateSubContext(
-					definitionDocumentId: "M1XXME8bUtmNxzMxVHhNaw", definitionId: "LeUNQozFWN9MH2j60gx0px")); this.__p_LeUNQozFWN9MH2j60gx0px = tweak;return this;
+					"M1XXME8bUtmNxzMxVHhNaw", "LeUNQozFWN9MH2j60gx0px")); this.__p_LeUNQozFWN9MH2j60gx0px = tweak;return this;
 		}
 		
 		[VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)12)]
@@ -209,7 +209,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
 			// These ids must match this type's DocumentId and PersistentId constants, as in
 			// CreateDefault.
 			Node_Context = Node_Context.WithDefinitionId(
-				definitionDocumentId: "M1XXME8bUtmNxzMxVHhNaw", definitionId: "UgFeOqAvX6ZMRpGu4fAAxM");
+				"M1XXME8bUtmNxzMxVHhNaw", "UgFeOqAvX6ZMRpGu4fAAxM");
 			var instance = new SetFilterQuality_P(Node_Context, VL.Core.PatchedObject.NewIdentity());
 			return instance.__Create__(Node_Context);
 		}
@@ -230,7 +230,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
 				// finally clears it even when construction throws.
 				return (__instanceBeingConstructed__ = new SetFilterQuality_P(
 					VL.Core.NodeContext.CurrentRoot.WithDefinitionId(
-						definitionDocumentId: "M1XXME8bUtmNxzMxVHhNaw", definitionId: "UgFeOqAvX6ZMRpGu4fAAxM"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
+						"M1XXME8bUtmNxzMxVHhNaw", "UgFeOqAvX6ZMRpGu4fAAxM"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
 			}
 			finally { __instanceBeingConstructed__ = null; }
 		}
@@ -270,7 +270,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
 			// The sub-context id must equal the helper's PersistentId constant.
 			var tweak = TweakLessFrequentlyUsed_P<SkiaSharp.SKFilterQuality>.Create(
 				Node_Context.CreateSubContext(
-					definitionDocumentId: "M1XXME8bUtmNxzMxVHhNaw", definitionId: "VG73LwyWwcTNtohGLB08Tf")); this.__p_VG73LwyWwcTNtohGLB08Tf = tweak;return this;
+					"M1XXME8bUtmNxzMxVHhNaw", "VG73LwyWwcTNtohGLB08Tf")); this.__p_VG73LwyWwcTNtohGLB08Tf = tweak;return this;
 		}
 		
 		[VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)12)]
@@ -374,7 +374,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
 			// These ids must match this type's DocumentId and PersistentId constants, as in
 			// CreateDefault.
 			Node_Context = Node_Context.WithDefinitionId(
-				definitionDocumentId: "M1XXME8bUtmNxzMxVHhNaw", definitionId: "JdITQJASoLpNsWe3c4bJoG");
+				"M1XXME8bUtmNxzMxVHhNaw", "JdITQJASoLpNsWe3c4bJoG");
 			var instance = new SetIsAntialias_P(Node_Context, VL.Core.PatchedObject.NewIdentity());
 			return instance.__Create__(Node_Context);
 		}
@@ -395,7 +395,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
 				// finally clears it even when construction throws.
 				return (__instanceBeingConstructed__ = new SetIsAntialias_P(
 					VL.Core.NodeContext.CurrentRoot.WithDefinitionId(
-						definitionDocumentId: "M1XXME8bUtmNxzMxVHhNaw", definitionId: "JdITQJASoLpNsWe3c4bJoG"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
+						"M1XXME8bUtmNxzMxVHhNaw", "JdITQJASoLpNsWe3c4bJoG"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
 			}
 			finally { __instanceBeingConstructed__ = null; }
 		}
@@ -439,7 +439,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
 			// The sub-context id must equal the helper's PersistentId constant.
 			var tweak = TweakLessFrequentlyUsed_P<bool>.Create(
 				Node_Context.CreateSubContext(
-					definitionDocumentId: "M1XXME8bUtmNxzMxVHhNaw", definitionId: "Rjctzmns3UFLewlVsf4FNh")); this.__p_Rjctzmns3UFLewlVsf4FNh = tweak;return this;
+					"M1XXME8bUtmNxzMxVHhNaw", "Rjctzmns3UFLewlVsf4FNh")); this.__p_Rjctzmns3UFLewlVsf4FNh = tweak;return this;
 		}
 		
 		[VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)12)]

@@ -73,7 +73,7 @@ namespace _VL_Skia_.Graphics.Skia.Video
                     IResourceProvider<SKImage> images;
                     // Binds the grabbed frame to a conversion into an SKImage; the Mipmapped flag
                     // of this call is captured in the lambda.
-                    _CoreLibBasics_.System.Resources._Operations_.BindNew<VideoFrame, SKImage>(resource, new Func<VideoFrame, SKImage>(frame =>
+                    _CoreLibBasics_.System.Resources.Advanced._Operations_.BindNew<VideoFrame, SKImage>(resource, new Func<VideoFrame, SKImage>(frame =>
                     {
                         using (serviceRegistry.MakeCurrentIfNone())
                         {

@@ -133,7 +133,7 @@ namespace _VL_Skia_ // VL.Skia.vl
 					// A gesture is only started by a begin notification whose id is not yet
 					// tracked. A repeated begin for a known id adds nothing and, because it is a
 					// begin, does not overwrite the stored entry.
-					_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Contains<int>(trackedIds, id, out idsAfterContains, out isKnownId);
+					_VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.Contains<int>(trackedIds, id, out idsAfterContains, out isKnownId);
 					bool isUnknownId;
 					_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(isKnownId, out isUnknownId);
 					bool isBegin = notification.IsGestureBegin;
@@ -146,12 +146,12 @@ namespace _VL_Skia_ // VL.Skia.vl
 					SpreadBuilder<int> idsAfterAdd = idsAfterContains;
 					if (isNewGesture)
 					{
-						_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<int>(idsAfterAdd, id, out idsAfterAdd);
+						_VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.Add<int>(idsAfterAdd, id, out idsAfterAdd);
 					}
 					SpreadBuilder<GestureNotification> notificationsAfterAdd = trackedNotifications;
 					if (isNewGesture)
 					{
-						_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<GestureNotification>(notificationsAfterAdd, notification, out notificationsAfterAdd);
+						_VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.Add<GestureNotification>(notificationsAfterAdd, notification, out notificationsAfterAdd);
 					}
 					
 					SpreadBuilder<int> idsAfterIndexOf;
@@ -159,7 +159,7 @@ namespace _VL_Skia_ // VL.Skia.vl
 					// The index is looked up after the add, so a gesture started by this
 					// notification is already found. Ids that were never started give -1, and then
 					// nothing is updated or removed.
-					_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.IndexOf<int>(idsAfterAdd, id, out idsAfterIndexOf, out gestureIndex);
+					_VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.IndexOf<int>(idsAfterAdd, id, out idsAfterIndexOf, out gestureIndex);
 					bool isTracked = gestureIndex >= 0;
 					bool isEnd = notification.IsGestureEnd;
 					bool isBeginOrEnd;
@@ -175,7 +175,7 @@ namespace _VL_Skia_ // VL.Skia.vl
 					SpreadBuilder<GestureNotification> notificationsAfterUpdate = notificationsAfterAdd;
 					if (doUpdate)
 					{
-						_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.SetItem<GestureNotification>(notificationsAfterUpdate, gestureIndex, notification, out notificationsAfterUpdate);
+						_VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.SetItem<GestureNotification>(notificationsAfterUpdate, gestureIndex, notification, out notificationsAfterUpdate);
 					}
 					
 					bool doRemove;
@@ -186,12 +186,12 @@ namespace _VL_Skia_ // VL.Skia.vl
 					SpreadBuilder<int> idsAfterRemove = idsAfterIndexOf;
 					if (doRemove)
 					{
-						_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.RemoveAt<int>(idsAfterRemove, gestureIndex, out idsAfterRemove);
+						_VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.RemoveAt<int>(idsAfterRemove, gestureIndex, out idsAfterRemove);
 					}
 					SpreadBuilder<GestureNotification> notificationsAfterRemove = notificationsAfterUpdate;
 					if (doRemove)
 					{
-						_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.RemoveAt<GestureNotification>(notificationsAfterRemove, gestureIndex, out notificationsAfterRemove);
+						_VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.RemoveAt<GestureNotification>(notificationsAfterRemove, gestureIndex, out notificationsAfterRemove);
 					}
 					
 					trackedIds = idsAfterRemove;
@@ -202,7 +202,7 @@ namespace _VL_Skia_ // VL.Skia.vl
 				Spread<GestureNotification> activeNotifications;
 				// ToSpread also returns a builder, and that builder is what gets stored back as
 				// GestureNotifications. The ids builder is stored directly from trackedIds.
-				_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.ToSpread<GestureNotification>(trackedNotifications, out Spread_ToSpreadBuilder_3, out activeNotifications);
+				_VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.ToSpread<GestureNotification>(trackedNotifications, out Spread_ToSpreadBuilder_3, out activeNotifications);
 				
 				Spread<GestureNotification> filteredNotifications;
 				// Entries still holding their begin notification are left out. Example: a frame
@@ -329,8 +329,8 @@ namespace _VL_Skia_ // VL.Skia.vl
 				var __result__node__ = this;
 				__p_Fu843aoWoV9Ng1w6GQFzQw = Sampler_CreateDefault_84;
 				// The node starts with no tracked gestures and empty outputs.
-				Gesture_Ids = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<int>();
-				GestureNotifications = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<GestureNotification>();
+				Gesture_Ids = _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.CreateDefault<int>();
+				GestureNotifications = _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.CreateDefault<GestureNotification>();
 				__cp_U5BLORpPbHxM2uomwh6q4V = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<GestureNotificationKind>();
 				__cp_BJvvquxbYBxOc94MPX6rLf = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Vector2>();
 				__cp_Btld2uGp51yLA3kFr9tn1C = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Vector2>();
@@ -346,8 +346,8 @@ namespace _VL_Skia_ // VL.Skia.vl
 			public GestureState_P __CreateDefault__()
 			{
 				var __result__node__ = this;
-				Gesture_Ids = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<int>();
-				GestureNotifications = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<GestureNotification>();
+				Gesture_Ids = _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.CreateDefault<int>();
+				GestureNotifications = _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.CreateDefault<GestureNotification>();
 				__p_Fu843aoWoV9Ng1w6GQFzQw = _VL_Reactive_.Reactive.Sampler._Operations_.CreateDefault_H<GestureNotification>();
 				__cp_U5BLORpPbHxM2uomwh6q4V = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<GestureNotificationKind>();
 				__cp_BJvvquxbYBxOc94MPX6rLf = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Vector2>();

@@ -325,11 +325,11 @@ namespace _VL_Skia_
                     {
                         __cache.DisposeOutputs();
                     }
-                    Lib.IO.Keys __KName__SEP0__0__ToKeys;
+                    global::System.Windows.Forms.Keys __KName__SEP0__0__ToKeys;
                     // How a name that matches no key is turned into a key value is decided by
                     // FromKeyName. The result is cached just like any other name.
                     _CoreLibBasics_.IO.Keyboard.Keys.Advanced._Operations_.FromKeyName(Key_Name_In, out __KName__SEP0__0__ToKeys);
-                    __cacheOutputs = System.ValueTuple.Create(__KName__SEP0__0__ToKeys);
+                    __cacheOutputs = System.ValueTuple.Create((Lib.IO.Keys)__KName__SEP0__0__ToKeys);
                     __cache = __cache.Update(__cacheInputs, ____c.IsImmutable, __ElseBranchExecuted__3b08e7fb_db2e_4bba_882d_0fec60e0dbda, null, __cacheOutputs);
                 }
                 else __cache.Update(__cacheInputs, ____c.IsImmutable, __ElseBranchExecuted__3b08e7fb_db2e_4bba_882d_0fec60e0dbda);

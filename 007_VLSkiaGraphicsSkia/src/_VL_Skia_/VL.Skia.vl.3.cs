@@ -11,7 +11,7 @@ namespace _VL_Skia_
             // Dependencies are initialised before this library's own path is registered, so their
             // services already exist when this library's nodes resolve. The calls are all here, so
             // the order is the one that counts.
-            VL.Core.CompilerServices.AssemblyInitializerExtensions.Init((VL.Core.CompilerServices.AssemblyInitializer)_VL_CoreLib_.LMFQrbYrtQvO4pn4vSywS3Initializer.Default, factory);
+            VL.Core.CompilerServices.AssemblyInitializerExtensions.Init((VL.Core.CompilerServices.AssemblyInitializer)VL.Lib.VL_CoreLib_Initializer.Default, factory);
             VL.Core.CompilerServices.AssemblyInitializerExtensions.Init((VL.Core.CompilerServices.AssemblyInitializer)VL.Skia.Initialization.Default, factory);
             VL.Core.CompilerServices.AssemblyInitializerExtensions.Init((VL.Core.CompilerServices.AssemblyInitializer)_VL_CoreLib_Windows_.HylXxkKPeF0O6LWz4fSQKoInitializer.Default, factory);
             VL.Core.CompilerServices.AssemblyInitializerExtensions.Init((VL.Core.CompilerServices.AssemblyInitializer)VL.Lib.VL_Core_Initializer.Default, factory);

@@ -93,7 +93,7 @@ namespace _VL_Skia_
 		// of its own.
 		public void CreateDefault(out object Output_Out)
 		{
-			object @as = global::_CoreLibBasics_.Primitive.Object._Operations_.CreateDefault();
+			object @as = global::_CoreLibBasics_.Primitive.Object.Advanced._Operations_.CreateDefault();
 			Output_Out = @as;
 		}
 		
@@ -172,7 +172,7 @@ namespace _VL_Skia_
 		public void Clamp_UnitRange(float Input_In, out float Output_Out)
 		{
 			float @as;
-			global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp_UnitRange<float, _VL_Skia_.__AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(Input_In, out @as);
+			global::_CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Clamp_UnitRange<float, _VL_Skia_.__AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(Input_In, out @as);
 			Output_Out = @as;
 		}
 		
@@ -341,14 +341,14 @@ namespace _VL_Skia_
 		public void Min(int Input_In, int Input_2_In, out int Output_Out)
 		{
 			int @as;
-			global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<int, _VL_Skia_.__AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(Input_In, Input_2_In, out @as);
+			global::_CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Min<int, _VL_Skia_.__AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(Input_In, Input_2_In, out @as);
 			Output_Out = @as;
 		}
 		
 		public void Max(int Input_In, int Input_2_In, out int Output_Out)
 		{
 			int @as;
-			global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, _VL_Skia_.__AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(Input_In, Input_2_In, out @as);
+			global::_CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Max<int, _VL_Skia_.__AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(Input_In, Input_2_In, out @as);
 			Output_Out = @as;
 		}
 		
@@ -455,42 +455,42 @@ namespace _VL_Skia_
 		public void OperatorPlus(double Input_In, double Input_2_In, out double Output_Out)
 		{
 			double @as;
-			global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorPlus(Input_In, Input_2_In, out @as);
+			global::_CoreLibBasics_.Primitive.Float64.Advanced._Operations_.OperatorPlus(Input_In, Input_2_In, out @as);
 			Output_Out = @as;
 		}
 		
 		public void OperatorMinus(double Input_In, double Input_2_In, out double Output_Out)
 		{
 			double @as;
-			global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorMinus(Input_In, Input_2_In, out @as);
+			global::_CoreLibBasics_.Primitive.Float64.Advanced._Operations_.OperatorMinus(Input_In, Input_2_In, out @as);
 			Output_Out = @as;
 		}
 		
 		public void Zero(out double Zero_Out)
 		{
 			double @as;
-			global::_CoreLibBasics_.Primitive.Float64._Operations_.Zero(out @as);
+			global::_CoreLibBasics_.Primitive.Float64.Advanced._Operations_.Zero(out @as);
 			Zero_Out = @as;
 		}
 		
 		public void ZMOD(double Input_In, double Input_2_In, out double Output_Out)
 		{
 			double @as;
-			global::_CoreLibBasics_.Primitive.Float64._Operations_.ZMOD(Input_In, Input_2_In, out @as);
+			global::_CoreLibBasics_.Primitive.Float64.Advanced._Operations_.ZMOD(Input_In, Input_2_In, out @as);
 			Output_Out = @as;
 		}
 		
 		public void NE(double Input_In, double Input_2_In, out bool Result_Out)
 		{
 			bool @as;
-			global::_CoreLibBasics_.Primitive.Float64._Operations_.NE(Input_In, Input_2_In, out @as);
+			global::_CoreLibBasics_.Primitive.Float64.Advanced._Operations_.NE(Input_In, Input_2_In, out @as);
 			Result_Out = @as;
 		}
 		
 		public void One(out double One_Out)
 		{
 			double @as;
-			global::_CoreLibBasics_.Primitive.Float64._Operations_.One(out @as);
+			global::_CoreLibBasics_.Primitive.Float64.Advanced._Operations_.One(out @as);
 			One_Out = @as;
 		}
 		
@@ -508,28 +508,28 @@ namespace _VL_Skia_
 		public void Min(double Input_In, double Input_2_In, out double Output_Out)
 		{
 			double @as;
-			global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<double, _VL_Skia_.__AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(Input_In, Input_2_In, out @as);
+			global::_CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Min<double, _VL_Skia_.__AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(Input_In, Input_2_In, out @as);
 			Output_Out = @as;
 		}
 		
 		public void OperatorLess(double Input_In, double Input_2_In, out bool Result_Out)
 		{
 			bool @as;
-			global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorLess(Input_In, Input_2_In, out @as);
+			global::_CoreLibBasics_.Primitive.Float64.Advanced._Operations_.OperatorLess(Input_In, Input_2_In, out @as);
 			Result_Out = @as;
 		}
 		
 		public void Max(double Input_In, double Input_2_In, out double Output_Out)
 		{
 			double @as;
-			global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<double, _VL_Skia_.__AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(Input_In, Input_2_In, out @as);
+			global::_CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Max<double, _VL_Skia_.__AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(Input_In, Input_2_In, out @as);
 			Output_Out = @as;
 		}
 		
 		public void OperatorGreater(double Input_In, double Input_2_In, out bool Result_Out)
 		{
 			bool @as;
-			global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorGreater(Input_In, Input_2_In, out @as);
+			global::_CoreLibBasics_.Primitive.Float64.Advanced._Operations_.OperatorGreater(Input_In, Input_2_In, out @as);
 			Result_Out = @as;
 		}
 		
@@ -556,7 +556,7 @@ namespace _VL_Skia_
 		public void OperatorEquals(global::SkiaSharp.SKImage Input_In, global::SkiaSharp.SKImage Input_2_In, out bool Result_Out)
 		{
 			bool @as;
-			global::_CoreLibBasics_.Primitive.Object._Operations_.OperatorEquals(Input_In, Input_2_In, out @as);
+			global::_CoreLibBasics_.Primitive.Object.Advanced._Operations_.OperatorEquals(Input_In, Input_2_In, out @as);
 			Result_Out = @as;
 		}
 		

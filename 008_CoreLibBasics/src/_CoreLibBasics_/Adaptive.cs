@@ -269,6 +269,11 @@ namespace _CoreLibBasics_.System.Conversion.Adaptive
         void ToFloat32(T Input_In, out float Result_Out);
     }
 
+    public interface IAdaptiveToInt32<T>
+    {
+        void ToInt32(T Input_In, out int Result_Out);
+    }
+
     public interface IAdaptiveToString<T>
     {
         void ToString(T Input_In, out string Result_Out);
@@ -290,6 +295,14 @@ namespace _CoreLibBasics_.System.Conversion.Advanced.Adaptive
     public interface IAdaptiveToFloat64<T>
     {
         void ToFloat64(T Input_In, out double Result_Out);
+    }
+}
+
+namespace _System_Memory_.System
+{
+    public interface IAdaptiveAsReadOnlyMemory<T2, T>
+    {
+        void AsReadOnlyMemory(T2 Input_In, out global::System.ReadOnlyMemory<T> Output_Out);
     }
 }
 

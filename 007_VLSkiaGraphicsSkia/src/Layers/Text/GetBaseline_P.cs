@@ -124,14 +124,14 @@ namespace _VL_Skia_.Graphics.Skia.Layers.Text
             _VL_Skia_.Graphics.Skia.Unwrapped.Enums.SKTextAlign._Operations_.OperatorEquals(align, __v_N42wP2MDVBNQSpP6Yn50kc, out var equality);
             // B's offset is 0.5 for Center and 1.0 otherwise. The next switch then sets it to 0
             // for Right.
-            _CoreLibBasics_.Control._Operations_.Switch_Boolean<float>(logicalNegation, (float)1.0, (float)0.5, out var output);
-            _CoreLibBasics_.Control._Operations_.Switch_Boolean<float>(equality, output, (float)0.0, out var output1);
+            _CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<float>(logicalNegation, (float)1.0, (float)0.5, out var output);
+            _CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<float>(equality, output, (float)0.0, out var output1);
             _VL_Skia_.Graphics.Skia.Unwrapped.Enums.SKTextAlign._Operations_.OperatorEquals(align, __v_F0BxxxZhcoELPfSV0qByyj, out var logicalNegation1);
             _VL_Skia_.Graphics.Skia.Unwrapped.Enums.SKTextAlign._Operations_.OperatorEquals(align, __v_IoFPyc7RlpkLLnxuhin3h7, out var equality1);
             // A's offset is -0.5 for Center and 0 otherwise. The next switch then sets it to -1
             // for Right.
-            _CoreLibBasics_.Control._Operations_.Switch_Boolean<float>(equality1, (float)0.0, (float)-0.5, out var output2);
-            _CoreLibBasics_.Control._Operations_.Switch_Boolean<float>(logicalNegation1, output2, (float)-1.0, out var output3);
+            _CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<float>(equality1, (float)0.0, (float)-0.5, out var output2);
+            _CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<float>(logicalNegation1, output2, (float)-1.0, out var output3);
             // Item1 is A's offset and Item2 is B's. The additions below depend on this order. For
             // example, Center at x = 10 gives A at x 9.5 and B at x 10.5.
             outputs = (output3, output1);

@@ -117,7 +117,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers.Text
 					// A string becomes a one-element spread and a Spread<string> passes through
 					// unchanged. Any other value, null included, falls back to an empty spread, so
 					// nothing is drawn.
-					_CoreLibBasics_.Control._Operations_.TypeSwitch2<string, Spread<string>, Spread<string>>(Text_In, fromString, fromSpread, fallbackTexts, out Spread<string> texts);
+					_CoreLibBasics_.Control.Advanced._Operations_.TypeSwitch2<string, Spread<string>, Spread<string>>(Text_In, fromString, fromSpread, fallbackTexts, out Spread<string> texts);
 
 					Spread<Spread<string>> linesPerText;
 					// The builder starts from the previously cached Lines, with 16 as its capacity

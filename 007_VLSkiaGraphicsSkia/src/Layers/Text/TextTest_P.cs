@@ -152,7 +152,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers.Text {
                     // A plain string becomes a one-element spread, and a spread of strings passes
                     // through as is. Any other value, including null, falls back to the shared
                     // empty default spread, so it renders no lines instead of failing.
-                    _CoreLibBasics_.Control._Operations_.TypeSwitch2<string, VL.Lib.Collections.Spread<string>, VL.Lib.Collections.Spread<string>>(text, Func_SingleValue_e7LqUQcL8k7LSz8DploKoV, Func_Spread, Default_Value, out switchReturn);
+                    _CoreLibBasics_.Control.Advanced._Operations_.TypeSwitch2<string, VL.Lib.Collections.Spread<string>, VL.Lib.Collections.Spread<string>>(text, Func_SingleValue_e7LqUQcL8k7LSz8DploKoV, Func_Spread, Default_Value, out switchReturn);
                     VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.Lib.Collections.Spread<string>> spreadBuilder;
                     // The builder is seeded with the previous split result kept in the cache
                     // state. 16 is only a capacity hint; larger inputs still grow.

@@ -9,7 +9,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters
     using VL.Core.CompilerServices;
     using VL.Model;
     using global::SkiaSharp;
-    using MMA = _VL_Collections_.Collections.Mutable.MutableArray;
+    using MMA = _VL_Collections_.Collections.Mutable.MutableArray.Advanced;
     using ElementAttribute = VL.Core.ElementAttribute;
     
     /// <summary>

@@ -178,28 +178,28 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters
             var _w_e_u_31 = __slot_ResZfkMqnGFOr9pqjZTkY8;
             // The array length is 20 because that is the size the colour matrix constructor takes;
             // any other length will not form a 4x5 matrix.
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.Create<float>(_node_context.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "JHJuKUhBxu0QQLziVvzacJ"), _w_e_u_3, out float[] _w_e_u_33);
+            _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.Create<float>(_node_context.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "JHJuKUhBxu0QQLziVvzacJ"), _w_e_u_3, out float[] _w_e_u_33);
             // Index 0 gets -1 and index 3 gets +1, so red out = alpha - red. For example, red 0.2
             // with alpha 0.8 gives 0.6.
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.SetItem<float>(_w_e_u_33, _w_e_u_6, _w_e_u_7, out float[] _w_e_u_34);
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.SetItem<float>(_w_e_u_34, _w_e_u_9, _w_e_u_10, out float[] _w_e_u_35);
+            _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.SetItem<float>(_w_e_u_33, _w_e_u_6, _w_e_u_7, out float[] _w_e_u_34);
+            _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.SetItem<float>(_w_e_u_34, _w_e_u_9, _w_e_u_10, out float[] _w_e_u_35);
             // Index 6 gets -1 and index 8 gets +1, so green out = alpha - green. The offset
             // follows the five-column row stride (row 1 starts at 5).
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.SetItem<float>(_w_e_u_35, _w_e_u_12, _w_e_u_13, out float[] _w_e_u_36);
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.SetItem<float>(_w_e_u_36, _w_e_u_15, _w_e_u_16, out float[] _w_e_u_37);
+            _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.SetItem<float>(_w_e_u_35, _w_e_u_12, _w_e_u_13, out float[] _w_e_u_36);
+            _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.SetItem<float>(_w_e_u_36, _w_e_u_15, _w_e_u_16, out float[] _w_e_u_37);
             // Index 12 gets -1 and index 13 gets +1, so blue out = alpha - blue (row 2 starts at
             // 10).
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.SetItem<float>(_w_e_u_37, _w_e_u_18, _w_e_u_19, out float[] _w_e_u_38);
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.SetItem<float>(_w_e_u_38, _w_e_u_21, _w_e_u_22, out float[] _w_e_u_39);
+            _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.SetItem<float>(_w_e_u_37, _w_e_u_18, _w_e_u_19, out float[] _w_e_u_38);
+            _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.SetItem<float>(_w_e_u_38, _w_e_u_21, _w_e_u_22, out float[] _w_e_u_39);
             // Indices 15, 16 and 17 are all set from the same zero slot, so the alpha row ignores
             // red, green and blue.
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.SetItem<float>(_w_e_u_39, _w_e_u_24, _w_e_u_25, out float[] _w_e_u_40);
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.SetItem<float>(_w_e_u_40, _w_e_u_27, _w_e_u_25, out float[] _w_e_u_41);
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.SetItem<float>(_w_e_u_41, _w_e_u_28, _w_e_u_25, out float[] _w_e_u_42);
+            _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.SetItem<float>(_w_e_u_39, _w_e_u_24, _w_e_u_25, out float[] _w_e_u_40);
+            _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.SetItem<float>(_w_e_u_40, _w_e_u_27, _w_e_u_25, out float[] _w_e_u_41);
+            _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.SetItem<float>(_w_e_u_41, _w_e_u_28, _w_e_u_25, out float[] _w_e_u_42);
             // Index 18 gets 1, so alpha out = alpha and transparency is kept. Because inversion is
             // measured against alpha rather than against 1, a fully transparent pixel stays all
             // zero.
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.SetItem<float>(_w_e_u_42, _w_e_u_30, _w_e_u_31, out float[] _w_e_u_43);
+            _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.SetItem<float>(_w_e_u_42, _w_e_u_30, _w_e_u_31, out float[] _w_e_u_43);
             // The 20 floats form the 4x5 row-major colour matrix, one row per output channel (R,
             // G, B, A) with columns R, G, B, A and a constant term. All other entries stay zero
             // from the array creation.

@@ -90,7 +90,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters
             VL.Lib.Collections.Spread<int> indices = GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh.__slot_FBOWFGnx0dIL51buSTk8BE;
             VL.Lib.Collections.Spread<int> values = GetAlpha_PYjXPCXZYJVLXLV0Kj53Dh.__slot_QF3rGclwbCMMKeuEjU0Gzj;
             float[] createdArray;
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.Create<float>(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "Ugk6WCQB9d2YLPPAzJfplR", 124389) , size, out createdArray);
+            _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.Create<float>(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "Ugk6WCQB9d2YLPPAzJfplR", 124389) , size, out createdArray);
             float[] matrixValues = createdArray;
             System.ReadOnlySpan<int>.Enumerator indexEnumerator = VL.Core.CompilerServices.CollectionExtensions.AsSpan<int>(indices).GetEnumerator();
             System.ReadOnlySpan<int>.Enumerator valueEnumerator = VL.Core.CompilerServices.CollectionExtensions.AsSpan<int>(values).GetEnumerator();
@@ -105,7 +105,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters
                 float[] updatedArray;
                 // The result of SetItem is taken as the array from now on, rather than assuming it
                 // changed matrixValues in place.
-                _VL_Collections_.Collections.Mutable.MutableArray._Operations_.SetItem<float>(matrixValues, index, value, out updatedArray);
+                _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.SetItem<float>(matrixValues, index, value, out updatedArray);
                 matrixValues = updatedArray;
                 num = num + 1;
             }

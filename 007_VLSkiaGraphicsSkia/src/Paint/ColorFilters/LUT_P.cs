@@ -198,10 +198,10 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters
                 byte[] Collections_VL_Collections_Mutable_MutableArray_FromSequence_39_6;
                 byte[] Collections_VL_Collections_Mutable_MutableArray_FromSequence_39_11;
                 byte[] Collections_VL_Collections_Mutable_MutableArray_FromSequence_39_16;
-                _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<byte>(Collections_VL_Collections_Spread__7_i19, out Collections_VL_Collections_Mutable_MutableArray_FromSequence_39_1);
-                _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<byte>(Collections_VL_Collections_Spread__7_i23, out Collections_VL_Collections_Mutable_MutableArray_FromSequence_39_6);
-                _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<byte>(Collections_VL_Collections_Spread__7_i27, out Collections_VL_Collections_Mutable_MutableArray_FromSequence_39_11);
-                _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<byte>(Collections_VL_Collections_Spread__7_i31, out Collections_VL_Collections_Mutable_MutableArray_FromSequence_39_16);
+                _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.FromSequence<byte>(Collections_VL_Collections_Spread__7_i19, out Collections_VL_Collections_Mutable_MutableArray_FromSequence_39_1);
+                _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.FromSequence<byte>(Collections_VL_Collections_Spread__7_i23, out Collections_VL_Collections_Mutable_MutableArray_FromSequence_39_6);
+                _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.FromSequence<byte>(Collections_VL_Collections_Spread__7_i27, out Collections_VL_Collections_Mutable_MutableArray_FromSequence_39_11);
+                _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.FromSequence<byte>(Collections_VL_Collections_Spread__7_i31, out Collections_VL_Collections_Mutable_MutableArray_FromSequence_39_16);
                 
                 // SkiaSharp's CreateTable takes its tables in alpha, red, green, blue order, so
                 // the alpha array goes first. Reordering these arguments would swap channels

@@ -88,7 +88,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters {
             var indices = __slot_EjdvxkG3Q6YPtae0pKQnBg;
             var values = __slot_BEi5msA5pYdLTLCz6yrcm4;
             float[] created;
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.Create<float>(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "Pz79LUWd7q4KnLEFY6ozJs"), length, out created);
+            _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.Create<float>(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "Pz79LUWd7q4KnLEFY6ozJs"), length, out created);
             var array = created;
             var indexEnumerator = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan<int>(indices).GetEnumerator();
             var valueEnumerator = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan<int>(values).GetEnumerator();
@@ -102,7 +102,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters {
                 // The int value converts to float here. Entries not listed in the index spread
                 // keep whatever Create put in them, so the filter depends on those entries staying
                 // at their created value.
-                _VL_Collections_.Collections.Mutable.MutableArray._Operations_.SetItem<float>(array, index, value, out updated);
+                _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.SetItem<float>(array, index, value, out updated);
                 // The returned array is taken as the one to keep writing into, so later writes and
                 // CreateColorMatrix see every earlier write.
                 array = updated;
@@ -269,7 +269,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters {
             var indices = __slot_BVsis9AfoNYMxum4akSfJm;
             var values = __slot_AplM166Z24FMCCVzxWejwb;
             float[] created;
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.Create<float>(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "CltIPf4vfvOGA4qkul3XyQ"), length, out created);
+            _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.Create<float>(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "CltIPf4vfvOGA4qkul3XyQ"), length, out created);
             var array = created;
             var indexEnumerator = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan<int>(indices).GetEnumerator();
             var valueEnumerator = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan<int>(values).GetEnumerator();
@@ -278,7 +278,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters {
                 var index = indexEnumerator.Current;
                 var value = valueEnumerator.Current;
                 float[] updated;
-                _VL_Collections_.Collections.Mutable.MutableArray._Operations_.SetItem<float>(array, index, value, out updated);
+                _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.SetItem<float>(array, index, value, out updated);
                 array = updated;
                 count++;
             }
@@ -421,7 +421,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters {
             var indices = __slot_FBOWFGnx0dIL51buSTk8BE;
             var values = __slot_QF3rGclwbCMMKeuEjU0Gzj;
             float[] created;
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.Create<float>(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "Ugk6WCQB9d2YLPPAzJfplR"), length, out created);
+            _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.Create<float>(nodeContext.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "Ugk6WCQB9d2YLPPAzJfplR"), length, out created);
             var array = created;
             var indexEnumerator = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan<int>(indices).GetEnumerator();
             var valueEnumerator = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan<int>(values).GetEnumerator();
@@ -430,7 +430,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters {
                 var index = indexEnumerator.Current;
                 var value = valueEnumerator.Current;
                 float[] updated;
-                _VL_Collections_.Collections.Mutable.MutableArray._Operations_.SetItem<float>(array, index, value, out updated);
+                _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.SetItem<float>(array, index, value, out updated);
                 array = updated;
                 count++;
             }

@@ -79,7 +79,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ImageFilters
                 bool inBackgroundIncludesNull;
                 // With no background, no blend filter is created at all and the output is that
                 // unassigned background, whatever the foreground or mode.
-                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(backgroundIn, out inBackgroundIsAssigned, out inBackgroundIncludesNull);
+                _CoreLibBasics_.Primitive.Object.Advanced._Operations_.IsAssigned(backgroundIn, out inBackgroundIsAssigned, out inBackgroundIncludesNull);
                 SkiaSharp.SKImageFilter switchValue;
                 if(inBackgroundIsAssigned)
                 {

@@ -88,8 +88,8 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ImageFilters
                 // A filter handed out earlier stays valid for whoever still holds it.
                 if (__cacheEnabled__)
                     __cache_OUTPUTS__.DisposeOutputs();
-                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Outer_In, out var sys0, out var sys1);
-                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Inner_In, out var sys2, out var sys3);
+                _CoreLibBasics_.Primitive.Object.Advanced._Operations_.IsAssigned(Outer_In, out var sys0, out var sys1);
+                _CoreLibBasics_.Primitive.Object.Advanced._Operations_.IsAssigned(Inner_In, out var sys2, out var sys3);
                 // Both filters must be non-null; if either is missing the Output is null and
                 // CreateCompose is never called with a null argument.
                 _CoreLibBasics_.Primitive.Boolean._Operations_.AND(sys0, sys2, out var sys4);
@@ -310,8 +310,8 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ImageFilters
             {
                 if (__cacheEnabled__)
                     __cache_OUTPUTS__.DisposeOutputs();
-                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out var sys0, out var sys1);
-                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_2_In, out var sys2, out var sys3);
+                _CoreLibBasics_.Primitive.Object.Advanced._Operations_.IsAssigned(Input_In, out var sys0, out var sys1);
+                _CoreLibBasics_.Primitive.Object.Advanced._Operations_.IsAssigned(Input_2_In, out var sys2, out var sys3);
                 // Both inputs must be non-null; otherwise Output is null and CreateMerge is not
                 // called.
                 _CoreLibBasics_.Primitive.Boolean._Operations_.AND(sys0, sys2, out var sys4);

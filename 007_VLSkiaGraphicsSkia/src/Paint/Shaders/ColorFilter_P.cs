@@ -97,12 +97,12 @@ namespace _VL_Skia_.Graphics.Skia.Paint.Shaders
                     if (__isImmutable__) __cache__.DisposeOutputs();
                     // A null Input shader is replaced below so the colour filter always receives a
                     // shader.
-                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(__input0__, out var __hasInput__, out var __inputIsNull__);
+                    _CoreLibBasics_.Primitive.Object.Advanced._Operations_.IsAssigned(__input0__, out var __hasInput__, out var __inputIsNull__);
                     // Created on every rebuild, even when Input is assigned and the empty shader
                     // goes unused.
                     var __empty__ = global::SkiaSharp.SKShader.CreateEmpty();
                     // Takes Input when it is assigned and the empty shader when it is null.
-                    _CoreLibBasics_.Control._Operations_.Switch_Boolean(__hasInput__, __empty__, __input0__, out var input);
+                    _CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean(__hasInput__, __empty__, __input0__, out var input);
                     __outputs__ = System.ValueTuple.Create(global::SkiaSharp.SKShader.CreateColorFilter(input, __input1__));
                     // Only here are the new outputs stored; an unchanged call keeps the previous
                     // composed shader.

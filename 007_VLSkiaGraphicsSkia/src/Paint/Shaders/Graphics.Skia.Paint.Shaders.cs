@@ -100,8 +100,8 @@ namespace _VL_Skia_.Graphics.Skia.Paint.Shaders
                 _Operations_.GradientHelper(colors, color_Positions, out SKColor[] gradientColors, out float[] gradientPositions);
                 // The radial factory is given arrays built from the helper's output rather than
                 // the helper's arrays directly.
-                _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<SKColor>(gradientColors, out SKColor[] colorArray);
-                _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<float>(gradientPositions, out float[] positionArray);
+                _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.FromSequence<SKColor>(gradientColors, out SKColor[] colorArray);
+                _VL_Collections_.Collections.Mutable.MutableArray.Advanced._Operations_.FromSequence<float>(gradientPositions, out float[] positionArray);
                 _VL_Skia_._2D._Operations_.ToSKMatrix_Matrix(transform, out SKMatrix matrix);
                 // The tile mode decides how colors continue past the radius, and the matrix moves
                 // the whole gradient, center included.

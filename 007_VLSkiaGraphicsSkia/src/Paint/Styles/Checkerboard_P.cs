@@ -202,7 +202,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint.Styles
                 x48_jv_Invoke.Erase(x53_tW_Convert, x64_XL_Invoke);
                 // A negative Size is clamped to 0, which collapses the shader matrix. The default
                 // 0.016 gives each pixel, and so each tile, a side of 0.016 units.
-                global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<global::System.Single, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(x_O7fw_Input3, 0f, out var x66_Zw_Max);
+                global::_CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Max<global::System.Single, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(x_O7fw_Input3, 0f, out var x66_Zw_Max);
                 global::_CoreLibBasics_._2D.Transform._Operations_.UniformScale(__v_R8OcSs7fq9pM5eFfrVUwj9, x66_Zw_Max, out var x67_aJ_UniformScale);
                 global::_VL_Skia_._2D._Operations_.ToSKMatrix_Matrix(x67_aJ_UniformScale, out var x68_Mu_Convert);
                 // The matrix scales the bitmap's pixel units by Size. One 2×2 repeat therefore

@@ -145,8 +145,8 @@ namespace _VL_Skia_.Graphics.Skia.Transform.Camera
             global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(Current_Zoom, Zoom_Offset, out var Zoom_Factor);
             // Max runs before Min. If the minimum zoom is above the maximum, the maximum factor is
             // what comes out.
-            global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<float, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(Minimum_Factor, Zoom_Factor, out var Zoom_Lower_Clamped);
-            global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<float, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(Maximum_Factor, Zoom_Lower_Clamped, out var Zoom_Clamped);
+            global::_CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Max<float, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(Minimum_Factor, Zoom_Factor, out var Zoom_Lower_Clamped);
+            global::_CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Min<float, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(Maximum_Factor, Zoom_Lower_Clamped, out var Zoom_Clamped);
             global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(Zoom_Clamped, Zoom_Clamped, out var Zoom_Scale);
             var Zoom_Base = global::_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
             // Scales around the current interest point, so the point under the cursor stays fixed
@@ -160,7 +160,7 @@ namespace _VL_Skia_.Graphics.Skia.Transform.Camera
             global::_CoreLibBasics_._3D.Matrix._Operations_.Transform(Translation, Zoomed_Transformation, out var Initialized_Transformation);
             // Chooses between the accumulated view and the initial view, based on the flip-flop
             // state.
-            global::_CoreLibBasics_.Control._Operations_.Switch_Boolean<global::Stride.Core.Mathematics.Matrix>(Switched, Initialized_Transformation, Initial_Transformation, out var Transformation_Out);
+            global::_CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<global::Stride.Core.Mathematics.Matrix>(Switched, Initialized_Transformation, Initial_Transformation, out var Transformation_Out);
             global::_CoreLibBasics_._3D.Matrix._Operations_.Invert(Transformation_Out, out var Inverse_Transformation_Out);
             View_Out = Transformation_Out;
             Inverse_View_Out = Inverse_Transformation_Out;

@@ -124,9 +124,9 @@ namespace _VL_Skia_.Video
                 // Fps and Duration come from Skottie as double and TimeSpan and are narrowed to
                 // float for the output pins; for example a 2.5 second animation at 30 fps yields
                 // Duration 2.5 and FPS 30.
-                _CoreLibBasics_.Primitive.Float64._Operations_.ToFloat32(Fps___, out var FpsFloat);
+                _CoreLibBasics_.Primitive.Float64.Advanced._Operations_.ToFloat32(Fps___, out var FpsFloat);
                 _CoreLibBasics_.System.TimeSpan._Operations_.TotalSeconds(Duration___, out var DurationSeconds);
-                _CoreLibBasics_.Primitive.Float64._Operations_.ToFloat32(DurationSeconds, out var DurationFloat);
+                _CoreLibBasics_.Primitive.Float64.Advanced._Operations_.ToFloat32(DurationSeconds, out var DurationFloat);
                 cacheState.__p_QAGzWcVezCZPK0YzOEFJeD = String;
                 cacheOutputs = new System.ValueTuple<System.Boolean,SkiaSharp.Skottie.Animation,System.Single,System.Single>(Parse, ParsedAnimation, FpsFloat, DurationFloat);
                 cache = cache.Update(cacheKey, context.IsImmutable, FirstRun, cacheState, cacheOutputs);
@@ -173,7 +173,7 @@ namespace _VL_Skia_.Video
                 // full duration. For example -1 with a 4 second file loops up to 4, while 2 loops
                 // up to 2.
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorLess(Loop_End_Time_In, DefaultValue_To_Float, out var EndTimeUnset);
-                _CoreLibBasics_.Control._Operations_.Switch_Boolean<System.Single>(EndTimeUnset, Loop_End_Time_In, Duration, out var LoopEndTime);
+                _CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<System.Single>(EndTimeUnset, Loop_End_Time_In, Duration, out var LoopEndTime);
                 // The playhead advances by Rate while Play is set and wraps between the loop start
                 // and the chosen end when Loop is set; its position is in seconds.
                 var SteppedPlayhead = CurrentPlayhead.Step(Play_In, Loop_In, Loop_Start_Time_In, LoopEndTime, Rate_In, out var StepPosition);
@@ -243,7 +243,7 @@ namespace _VL_Skia_.Video
             var BoundsSlot = __slot_JRgZCNLS2YaQddkb0yCyNk;
             // The stored rectangle is always returned wrapped as a value, never as null, even
             // before the first Update.
-            _CoreLibBasics_.Primitive.Nullable._Operations_.Create(context.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "BAhTUggNWvBIUgC1w74bXq", 128770u), BoundsSlot, out var NullableBounds);
+            _CoreLibBasics_.Primitive.Nullable.Advanced._Operations_.Create(context.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "BAhTUggNWvBIUgC1w74bXq", 128770u), BoundsSlot, out var NullableBounds);
             Bounds_Out = NullableBounds;
             return this;
         }

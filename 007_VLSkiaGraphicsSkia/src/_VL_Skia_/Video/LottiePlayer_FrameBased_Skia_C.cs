@@ -133,9 +133,9 @@ namespace _VL_Skia_.Video
                     // gives 75 frames.
                     _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMultiply(animationFps, durationSeconds, out double totalFrames);
                     // FPS is floored to an integer, so 29.97 is reported as 29.
-                    _CoreLibBasics_.Primitive.Float64._Operations_.Floor(animationFps, out int flooredFps);
+                    _CoreLibBasics_.Primitive.Float64.Advanced._Operations_.Floor(animationFps, out int flooredFps);
                     parsedFps = flooredFps;
-                    _CoreLibBasics_.Primitive.Float64._Operations_.Floor(totalFrames, out int flooredFrames);
+                    _CoreLibBasics_.Primitive.Float64.Advanced._Operations_.Floor(totalFrames, out int flooredFrames);
                     parsedFrameCount = flooredFrames;
                 }
                 else
@@ -191,7 +191,7 @@ namespace _VL_Skia_.Video
                 // Frame to Display is wrapped into the range Loop From to loopTo. For example,
                 // with Loop From 10, loopTo 20 and frame 25, the shown frame lands back inside
                 // 10..20 rather than running past the end.
-                _CoreLibBasics_.Math.Ranges.Generic._Operations_.Wrap<int, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(Frame_to_Display_In, Loop_From_In, loopTo, out int frame);
+                _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Wrap<int, __AdaptiveImplementations__M1XXME8bUtmNxzMxVHhNaw>(Frame_to_Display_In, Loop_From_In, loopTo, out int frame);
 
                 // Seeking goes through the node's InvalidationController so the scene is marked
                 // for redraw at the chosen frame.
@@ -258,7 +258,7 @@ namespace _VL_Skia_.Video
             var bounds = __slot_ImENbF9ixlxOae1KyQMCcE;
             // Bounds are always reported as a value, never as an empty nullable, even before a
             // file is loaded.
-            _CoreLibBasics_.Primitive.Nullable._Operations_.Create<global::Stride.Core.Mathematics.RectangleF>(__context__.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "MKYBeoUHc08MEvIASHARBE", 128986u), bounds, out global::System.Nullable<global::Stride.Core.Mathematics.RectangleF> result);
+            _CoreLibBasics_.Primitive.Nullable.Advanced._Operations_.Create<global::Stride.Core.Mathematics.RectangleF>(__context__.CreateSubContext("M1XXME8bUtmNxzMxVHhNaw", "MKYBeoUHc08MEvIASHARBE", 128986u), bounds, out global::System.Nullable<global::Stride.Core.Mathematics.RectangleF> result);
             Bounds_Out = result;
             return this;
         }

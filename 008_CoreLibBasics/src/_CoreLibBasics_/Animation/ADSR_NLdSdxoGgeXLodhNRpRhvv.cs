@@ -57,8 +57,8 @@ namespace _CoreLibBasics_.Animation
 
     /// <summary>
     /// An envelope on a clock: Set starts the attack, which goes on into decay and sustain; Reset starts the release
-    /// from where the envelope stands. Step reports the value and the stage (0 idle, 1 attack, 2 decay, 3 sustain,
-    /// 4 release). A positive Max Sustain Time ends the sustain by itself.
+    /// from where the envelope stands. Step reports the value and the stage (Off, Attack, Decay, Sustain,
+    /// Release). A positive Max Sustain Time ends the sustain by itself.
     /// </summary>
     [Serializable]
     [Element(DocumentId = "Of1O6bGyfkeP2GcHemIYTM", PersistentId = "NLdSdxoGgeXLodhNRpRhvv")]
@@ -133,7 +133,7 @@ namespace _CoreLibBasics_.Animation
             return from + (to - from) * x;
         }
 
-        public ADSR_NLdSdxoGgeXLodhNRpRhvv Step(out float Value_Out, out int Stage_Out)
+        public ADSR_NLdSdxoGgeXLodhNRpRhvv Step(out float Value_Out, out VL.Lib.Animation.ADSRStage Stage_Out)
         {
             var s = Settings;
             var stage = Stage;
@@ -165,7 +165,7 @@ namespace _CoreLibBasics_.Animation
                     break;
             }
             Value_Out = value;
-            Stage_Out = stage;
+            Stage_Out = (VL.Lib.Animation.ADSRStage)stage;
             return With(s, stage, start, startValue, value);
         }
 

@@ -6,6 +6,7 @@ namespace _VL_Skia_.Graphics.Skia.Text.Paint.Typeface
     using VL.Core.CompilerServices;
     using VL.Model;
     using ElementAttribute = VL.Core.ElementAttribute;
+    using CompilationHelper = VL.Core.CompilationHelper;
 
     /// <summary>
     /// This class holds the default-typeface factory. Its family name and style come from the two

@@ -93,7 +93,7 @@ namespace _VL_Skia_.IO.Keyboard
             if (cache.InputsChanged(inputs))
             {
                 _CoreLibBasics_.IO.Keyboard.Keys.Advanced._Operations_.FromKeyName(Key_Name_intermediate,out var key);
-                outputs = System.ValueTuple.Create<VL.Lib.IO.Keys>(key);
+                outputs = System.ValueTuple.Create<VL.Lib.IO.Keys>((VL.Lib.IO.Keys)key);
                 // The returned cache replaces the local one because in an immutable context Update
                 // may give back a new manager instead of changing this one.
                 cache = cache.Update(inputs, __context__.IsImmutable, false, null, outputs);

@@ -177,7 +177,7 @@ namespace _VL_Skia_.IO.Touch
                 bool isKnown;
                 // The id is checked before any add. A second down for an id already tracked is not
                 // a new touch and leaves its entry as it is.
-                _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Contains<System.Int32>(state.Touch_Ids, id, out idsAfterContains, out isKnown);
+                _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.Contains<System.Int32>(state.Touch_Ids, id, out idsAfterContains, out isKnown);
                 bool isUnknown;
                 _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(isKnown, out isUnknown);
                 var isTouchDown = n.IsTouchDown;
@@ -191,21 +191,21 @@ namespace _VL_Skia_.IO.Touch
                 // index-aligned.
                 if(isNewTouch)
                 {
-                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<System.Int32>(idsAfterAdd, id, out idsAfterAdd);
+                    _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.Add<System.Int32>(idsAfterAdd, id, out idsAfterAdd);
                 }
                 var addedNotification = n;
                 var notificationsAfterAdd = state.TouchNotifications;
                 
                 if(isNewTouch)
                 {
-                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<global::VL.Lib.IO.Notifications.TouchNotification>(notificationsAfterAdd, addedNotification, out notificationsAfterAdd);
+                    _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.Add<global::VL.Lib.IO.Notifications.TouchNotification>(notificationsAfterAdd, addedNotification, out notificationsAfterAdd);
                 }
                 global::VL.Lib.Collections.SpreadBuilder<System.Int32> idsAfterIndexOf;
                 System.Int32 index;
                 // The lookup runs after the add. A down that was just added is therefore found
                 // too, but it is neither a move nor an up, so it is not changed again. A miss
                 // yields -1.
-                _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.IndexOf<System.Int32>(idsAfterAdd, id, out idsAfterIndexOf, out index);
+                _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.IndexOf<System.Int32>(idsAfterAdd, id, out idsAfterIndexOf, out index);
                 var updatedNotification = n;
                 var notFound = -1;
                 bool isTracked;
@@ -221,7 +221,7 @@ namespace _VL_Skia_.IO.Touch
                 // no change because the id stays the same.
                 if(isMove)
                 {
-                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.SetItem<global::VL.Lib.IO.Notifications.TouchNotification>(notificationsAfterSet, index, updatedNotification, out notificationsAfterSet);
+                    _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.SetItem<global::VL.Lib.IO.Notifications.TouchNotification>(notificationsAfterSet, index, updatedNotification, out notificationsAfterSet);
                 }
                 var isTouchUp = n.IsTouchUp;
                 bool isRelease;
@@ -232,13 +232,13 @@ namespace _VL_Skia_.IO.Touch
                 // 9] and notifications [a, b, c], lifting 7 leaves [4, 9] and [a, c].
                 if(isRelease)
                 {
-                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.RemoveAt<System.Int32>(idsAfterRemove, index, out idsAfterRemove);
+                    _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.RemoveAt<System.Int32>(idsAfterRemove, index, out idsAfterRemove);
                 }
                 var notificationsAfterRemove = notificationsAfterSet;
                 
                 if(isRelease)
                 {
-                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.RemoveAt<global::VL.Lib.IO.Notifications.TouchNotification>(notificationsAfterRemove, index, out notificationsAfterRemove);
+                    _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.RemoveAt<global::VL.Lib.IO.Notifications.TouchNotification>(notificationsAfterRemove, index, out notificationsAfterRemove);
                 }
                 // The tuple now holds the state after this event and feeds the next event in the
                 // batch.
@@ -248,7 +248,7 @@ namespace _VL_Skia_.IO.Touch
             global::VL.Lib.Collections.Spread<global::VL.Lib.IO.Notifications.TouchNotification> notificationSpread;
             // The builder returned here is the one stored back as TouchNotifications. The spread
             // is a snapshot for this frame's outputs.
-            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.ToSpread<global::VL.Lib.IO.Notifications.TouchNotification>(state.TouchNotifications, out notificationsBuilder, out notificationSpread);
+            _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.ToSpread<global::VL.Lib.IO.Notifications.TouchNotification>(state.TouchNotifications, out notificationsBuilder, out notificationSpread);
             // Each output builder starts from the previous output spread, so an unchanged result
             // can come back as that same spread.
             var positionInWorldBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder(__cp_S6TMylWCp3pNYsksJnRfwl, 16);
@@ -383,8 +383,8 @@ namespace _VL_Skia_.IO.Touch
         self.__p_JC9us1Rs3R2LwWAnxvkFAG = _pin__p_JC9us1Rs3R2LwWAnxvkFAG;
         // Both tracking lists start empty and together, which keeps the rule that they stay the
         // same length.
-        self.Touch_Ids = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<System.Int32>();
-        self.TouchNotifications = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<global::VL.Lib.IO.Notifications.TouchNotification>();
+        self.Touch_Ids = _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.CreateDefault<System.Int32>();
+        self.TouchNotifications = _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.CreateDefault<global::VL.Lib.IO.Notifications.TouchNotification>();
         self.__cp_S6TMylWCp3pNYsksJnRfwl = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector2>();
         self.__cp_EyD3rAHNSkGPcW8jbvTdeZ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector2>();
         self.__cp_P8Hcu7cYN1ZNkb8lyQxZdE = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector2>();
@@ -405,8 +405,8 @@ namespace _VL_Skia_.IO.Touch
     public TouchState_P __CreateDefault__()
     {
         var self = this;
-        self.Touch_Ids = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<System.Int32>();
-        self.TouchNotifications = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<global::VL.Lib.IO.Notifications.TouchNotification>();
+        self.Touch_Ids = _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.CreateDefault<System.Int32>();
+        self.TouchNotifications = _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced._Operations_.CreateDefault<global::VL.Lib.IO.Notifications.TouchNotification>();
         self.__p_JC9us1Rs3R2LwWAnxvkFAG = _VL_Reactive_.Reactive.Sampler._Operations_.CreateDefault_H<VL.Lib.IO.Notifications.TouchNotification>();
         self.__cp_S6TMylWCp3pNYsksJnRfwl = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector2>();
         self.__cp_EyD3rAHNSkGPcW8jbvTdeZ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector2>();
