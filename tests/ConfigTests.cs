@@ -1,0 +1,16 @@
+using _MergeVLDocs_.Main;
+using VL.Lib.Collections;
+using Xunit;
+
+public class ConfigTests
+{
+    [Fact]
+    public void FromArgsTakesTheDocumentFromTheThirdArgumentsFolderAndTheFourthsName()
+    {
+        var args = new[] { "/x/base.vl", "/x/local.vl", "/repo/doc.vl.REMOTE", "doc.vl" }.ToSpread();
+        _MergeVLDocs_.Main.Config._Operations_.FromArgs(Config_C.CreateDefault(), args, out var config, out var success);
+        config.File_(out var file);
+        Assert.True(success);
+        Assert.Equal("/repo/doc.vl", (string)file);
+    }
+}
