@@ -188,8 +188,8 @@ namespace _MergeVLDocs_.Main
                     return System.Tuple.Create(state_37, Input_1_In_38);
                 }
             }, out ForEach_AQS3YBeze6VNa4TqJaotni_53_Idle, out ForEach_AQS3YBeze6VNa4TqJaotni_53_Output_1);
-            // The jobs handed out come straight after deserialization, from the second ForEach.
-            Result_Out = ForEach_HkHXjoK0ZPHLctaxnTDPyC_27_Output_1;
+            // The jobs are handed out after the third step, so that each one records its file.
+            Result_Out = ForEach_AQS3YBeze6VNa4TqJaotni_53_Output_1;
             Is_Open_Out = Is_Open_6;
             // The Idle outputs of the ForEach nodes are stored back into the fields so the next
             // Update continues from them. The argument order must match the parameter order of

@@ -567,6 +567,9 @@ namespace _MergeVLDocs_.Main
             // Remote jobs and the config go to the instructing node. instructedOther ends up in
             // the third bool slot.
             InstructOtherProcess_OsHfPv4lzweQOg54oXBzpi instructOtherProcess = InstructOtherProcess_Vu5EtnYDAjCPNdTpIS2vAA.Update<IObservable<IFileBasedJob_I>>(remoteJobs, config, out var instructedOther);
+            // The job of the arguments went out above; a second copy of the tool ends here.
+            if (delayedTrigger)
+                _MergeUtils_.MergeUtils._Operations_.AbortIfOtherInstanceIsRunning((string)config.File, out var _);
             VL.Lib.Reactive.Sampler<ITool_I> sampler;
             Spread<ITool_I> sampledTools;
             // The sampler gathers the tools that newTools produced since the previous sample into

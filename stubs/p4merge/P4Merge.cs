@@ -1,6 +1,7 @@
 // Stand-in for the p4merge program: started as "p4merge BASE LOCAL REMOTE MERGED" it merges the three
 // versions with diff3 and writes the result (with conflict markers where both changed) to MERGED; started
-// as "p4merge LEFT RIGHT" it prints the differences of the two files with diff.
+// as "p4merge LEFT RIGHT" it prints the differences of the two files with diff. Each start appends its
+// working directory and arguments to p4merge.log in the temp folder.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -10,6 +11,7 @@ static class P4Merge
 {
     static int Main(string[] args)
     {
+        File.AppendAllText(Path.Combine(Path.GetTempPath(), "p4merge.log"), "started in " + Environment.CurrentDirectory + " with: " + string.Join(" ", args) + Environment.NewLine);
         if (args.Length == 4)
         {
             int exitCode;

@@ -8,6 +8,8 @@ namespace VL.Lang
 {
     public enum MessageSeverity
     {
+        // default(MessageSeverity) is the level below Info that callers read as "no message".
+        None,
         Info,
         Warning,
         Error,

@@ -431,7 +431,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component
             _CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean(__Update_Local_Bounds_Changed, Local_Bounds, __Update_Local_Bounds_Out, out global::Stride.Core.Mathematics.RectangleF __Switch_Boolean_Result);
             #pragma warning restore
             
-            Local_Bounds = __Switch_Boolean_Result;
+            this.Local_Bounds = __Switch_Boolean_Result;
             return this;
         }
         

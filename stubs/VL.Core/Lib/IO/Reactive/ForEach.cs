@@ -7,13 +7,15 @@ namespace VL.Lib.Reactive
 {
     /// <summary>
     /// Shared part of ForEach and ForEachKeep: one state per node, made by the latest Create delegate on the first message
-    /// (and again after a reset), handed to the latest Update delegate with each message.
+    /// (and again after a reset), handed to the latest Update delegate with each message. The region runs once for each
+    /// message whether or not anything subscribes to its result, which all subscribers share.
     /// </summary>
     public abstract class ForEachBase<TState, T, T2, TResult> : IDisposable
     {
         readonly object gate = new object();
         IObservable<T> source;
         IObservable<T2> result;
+        IDisposable connection;
         Func<TState> create;
         Func<TState, T, TResult> update;
         TState state;
@@ -31,8 +33,11 @@ namespace VL.Lib.Reactive
                 }
                 if (!ReferenceEquals(messages, source) || result == null)
                 {
+                    connection?.Dispose();
                     source = messages;
-                    result = (messages ?? Observable.Empty<T>()).SelectMany(Process);
+                    var published = (messages ?? Observable.Empty<T>()).SelectMany(Process).Publish();
+                    result = published;
+                    connection = published.Connect();
                 }
                 return result;
             }
@@ -68,6 +73,8 @@ namespace VL.Lib.Reactive
             lock (gate)
             {
                 DisposeState();
+                connection?.Dispose();
+                connection = null;
                 result = null;
                 source = null;
             }

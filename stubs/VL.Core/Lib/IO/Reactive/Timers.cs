@@ -128,9 +128,16 @@ namespace VL.Lib.Reactive
             this.inner = inner;
         }
 
-        /// <summary>Runs actions on the synchronization context of the calling thread (the UI thread, when called there).</summary>
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<SynchronizationContext, SafeScheduler> schedulers =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<SynchronizationContext, SafeScheduler>();
+        static readonly SynchronizationContext threadPool = new SynchronizationContext();
+
+        /// <summary>
+        /// Runs actions on the synchronization context of the calling thread (the UI thread, when called there). The
+        /// same context gives the same scheduler, so nodes that watch their scheduler input for changes keep theirs.
+        /// </summary>
         public static SafeScheduler CurrentSynchronizationContext
-            => new SafeScheduler(new SynchronizationContextScheduler(SynchronizationContext.Current ?? new SynchronizationContext()));
+            => schedulers.GetValue(SynchronizationContext.Current ?? threadPool, c => new SafeScheduler(new SynchronizationContextScheduler(c)));
 
         public DateTimeOffset Now => inner.Now;
 

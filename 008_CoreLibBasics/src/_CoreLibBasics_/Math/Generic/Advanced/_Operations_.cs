@@ -40,9 +40,12 @@ namespace _CoreLibBasics_.Math.Generic.Advanced
                 Output_Out = Input_In;
         }
 
+        /// <summary>Floats and doubles are tested here (their witnesses' IsNaN call this node); other types ask their witness.</summary>
         public static void IsNaN<T, TWitness>(T Input_In, out bool Result_Out) where TWitness : struct, IAdaptiveIsNaN<T>
         {
-            default(TWitness).IsNaN(Input_In, out Result_Out);
+            if (Input_In is float f) Result_Out = float.IsNaN(f);
+            else if (Input_In is double d) Result_Out = double.IsNaN(d);
+            else default(TWitness).IsNaN(Input_In, out Result_Out);
         }
 
         /// <summary>The default where the input is not a number, else the input.</summary>

@@ -65,8 +65,10 @@ namespace _VL_Elementa_Component_Taskable_.Elementa.Component.Taskable.Advanced
         public Taskable_Spectral_C SetTasks(Spread<_VL_Elementa_Component_Taskable_.Elementa.Component.ITask_I> Tasks_In)
         {
             var builder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Taskable_.Elementa.Component.ITask_I>(Tasks, Tasks_In.Count);
+            // An unset (null) task in the input, as AcknowledgeableMessage hands in, is left out.
             foreach (var task in Tasks_In)
-                builder.Add(task.SetElementum(Elementum));
+                if (task != null)
+                    builder.Add(task.SetElementum(Elementum));
             return __WITH__(Elementum, builder.Commit());
         }
 
