@@ -5,7 +5,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reactive.Subjects;
 using System.Threading;
-using System.Threading.Tasks;
 using _MergeVLDocs_.Main;
 using Xunit;
 
@@ -24,15 +23,16 @@ public class InstanceTests
         {
             var config = Config_C.CreateDefault().SetLocalExecution(true);
             receiving = receiving.Update(config, out var received, out var listening);
-            var arrived = new TaskCompletionSource<IFileBasedJob_I>();
-            using (received.Subscribe(job => arrived.TrySetResult(job)))
+            Assert.True(listening);
+            IFileBasedJob_I got = null;
+            var arrived = new ManualResetEventSlim();
+            using (received.Subscribe(job => { got = job; arrived.Set(); }))
             {
                 var jobs = new Subject<IFileBasedJob_I>();
                 sending = sending.Update(jobs, Config_C.CreateDefault().SetLocalExecution(false), out _);
                 jobs.OnNext(P4MergeJob_R.Create(context, Config_C.CreateDefault().SetFile(new VL.Lib.IO.Path("/repo/doc.txt"))));
-                Assert.True(listening);
-                Assert.True(arrived.Task.Wait(5000), "no job arrived");
-                Assert.Equal("/repo/doc.txt", (string)Assert.IsType<P4MergeJob_R>(arrived.Task.Result).Original_File);
+                Assert.True(arrived.Wait(5000), "no job arrived");
+                Assert.Equal("/repo/doc.txt", (string)Assert.IsType<P4MergeJob_R>(got).Original_File);
                 // The receiving copy takes the job's document for its own.
                 config.File_(out var file);
                 Assert.Equal("/repo/doc.txt", (string)file);

@@ -20,6 +20,9 @@ public class MergeJobTests
         {
             foreach (var branch in new[] { "BASE", "LOCAL", "REMOTE" })
                 File.Copy(Path.Combine(AppContext.BaseDirectory, "Data", "doc.vl." + branch), Path.Combine(dir, "doc.vl." + branch));
+            // Version control leaves the document with its conflict markers; the merge overwrites it.
+            var conflicted = "<<<<<<< LOCAL\n" + new string('x', 4000) + "\n>>>>>>> REMOTE\n";
+            File.WriteAllText(Path.Combine(dir, "doc.vl"), conflicted);
             var args = new[] { "x", "x", Path.Combine(dir, "doc.vl.REMOTE"), "doc.vl" }.ToSpread();
             _MergeVLDocs_.Main.Config._Operations_.FromArgs(Config_C.CreateDefault(), args, out var config, out _);
             var job = VLMergeJob_R.Create(VL.Core.NodeContext.Current, config);
@@ -35,7 +38,7 @@ public class MergeJobTests
                 Thread.Sleep(10);
             }
             Assert.True(mergeTool.Merge_Result.Ran_Already);
-            Assert.False(File.Exists(Path.Combine(dir, "doc.vl")));
+            Assert.Equal(conflicted, File.ReadAllText(Path.Combine(dir, "doc.vl")));
 
             mergeTool.Merge_Result.Merged_Item.Descendents(out var items);
             var messages = items.SelectMany(i => { i.Messages_(out var m); return m; }).ToList();

@@ -62,23 +62,30 @@ public class OpenVLTests
     [Fact]
     public void GetVLExecutableReadsTheProgramRegisteredForVL()
     {
-        // Mono keeps one registry for the user, so the test registers its own program id for .vl and puts back the
-        // previous one (a key closed elsewhere invalidates the open handles of the same key, hence no handle is kept).
-        const string classes = @"Software\Classes\", progId = "OpenVLTests.Document";
-        var previous = Registry.GetValue(@"HKEY_CURRENT_USER\" + classes + ".vl", "", null) as string;
+        // Mono keeps one registry for the user: the test registers the stand-in under the program id that .vl already
+        // has, so that a copy started meanwhile still finds a program, and puts the previous values back. No key handle
+        // is kept open (under Mono, closing a key elsewhere invalidates the open handles of the same key).
+        const string classes = @"HKEY_CURRENT_USER\Software\Classes\";
+        var previousId = Registry.GetValue(classes + ".vl", "", null) as string;
+        var progId = previousId ?? "VLStandIn.Document";
+        var keys = new[] { classes + progId, classes + progId + @"\shell\open\command" };
+        var previous = keys.Select(k => Registry.GetValue(k, "", null) as string).ToArray();
         try
         {
-            FiletypeAssoc.SetFileAssociations.SetAssociation(".vl", progId, "VL document", StandIn);
+            FiletypeAssoc.SetFileAssociations.SetAssociation(".vl", progId, previous[0] ?? "VL document", StandIn);
             GetVLExecutable_T8SVQs6AJayOlVgEIHChHX.Create(VL.Core.NodeContext.Current).Update(false, out var executable);
             Assert.Equal(StandIn, executable);
         }
         finally
         {
-            if (previous == null)
-                Registry.CurrentUser.DeleteSubKeyTree(classes + ".vl", false);
+            if (previousId == null)
+            {
+                Registry.CurrentUser.DeleteSubKeyTree(@"Software\Classes\.vl", false);
+                Registry.CurrentUser.DeleteSubKeyTree(@"Software\Classes\" + progId, false);
+            }
             else
-                Registry.SetValue(@"HKEY_CURRENT_USER\" + classes + ".vl", "", previous);
-            Registry.CurrentUser.DeleteSubKeyTree(classes + progId, false);
+                for (int i = 0; i < keys.Length; i++)
+                    Registry.SetValue(keys[i], "", previous[i] ?? "");
         }
     }
 }

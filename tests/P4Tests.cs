@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Threading;
 using _MergeVLDocs_.Main;
 using _VL_Elementa_Widget_Label_.Elementa.Widget;
@@ -27,12 +26,12 @@ public class P4Tests
         return dir;
     }
 
-    // Makes the tool ChooseTool picks for the job with workDir as working directory (p4merge is looked up under it)
+    // Makes the tool ChooseTool picks for the job in the test folder (p4merge is looked up under the working directory)
     // and updates it until it stops running; returns whether it ran at first and the text of its row then.
-    static bool Run(IFileBasedJob_I job, Config_C config, string workDir, out string rowText)
+    static bool Run(IFileBasedJob_I job, Config_C config, out string rowText)
     {
         var cwd = Environment.CurrentDirectory;
-        Environment.CurrentDirectory = workDir;
+        Environment.CurrentDirectory = AppContext.BaseDirectory;
         try
         {
             _Operations_.ChooseTool(job, config, out var tool);
@@ -62,7 +61,7 @@ public class P4Tests
         try
         {
             var job = P4MergeJob_R.Create(VL.Core.NodeContext.Current, config);
-            Assert.True(Run(job, config, AppContext.BaseDirectory, out var row));
+            Assert.True(Run(job, config, out var row));
             Assert.Equal("P4 Merge", row);
             Assert.Equal("A\nb\nC\n", File.ReadAllText(Path.Combine(dir, "doc.txt")));
         }
@@ -79,7 +78,7 @@ public class P4Tests
         try
         {
             var job = P4DiffJob_R.Create(VL.Core.NodeContext.Current, config, RemoteBranch_R.CreateDefault(), BaseBranch_R.CreateDefault());
-            Assert.True(Run(job, config, AppContext.BaseDirectory, out _));
+            Assert.True(Run(job, config, out _));
             var file = Path.Combine(dir, "doc.txt");
             Assert.Contains("started in " + dir + " with: " + file + ".REMOTE " + file + ".BASE", File.ReadAllLines(Log));
         }

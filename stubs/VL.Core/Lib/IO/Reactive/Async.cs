@@ -12,7 +12,8 @@ namespace VL.Lib.Reactive
     /// <summary>Runs the update once on a background task per trigger; the result is sent on the output.</summary>
     public class AsyncTask<T> : IDisposable
     {
-        readonly Subject<T> results = new Subject<T>();
+        // Replays the latest result: a task may finish before its caller subscribes to the output in the same frame.
+        readonly ReplaySubject<T> results = new ReplaySubject<T>(1);
         object state;
         CancellationTokenSource cancellation;
         volatile bool inProgress;
