@@ -2,6 +2,9 @@ using _MergeVLDocs_.Main;
 using VL.Lib.Collections;
 using Xunit;
 
+// The program's copies and the application hosted in a test share the app lock and UDP port 4444: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class ConfigTests
 {
     [Fact]
