@@ -12,21 +12,27 @@ public class OpenVLTests
 {
     static readonly string StandIn = Path.Combine(AppContext.BaseDirectory, "VLStandIn.exe");
 
-    // Runs the tool that ChooseTool makes for a job that opens the BASE file of a document in a new temp folder, with
-    // the stand-in as the VL executable, and returns the arguments the stand-in logged for that folder.
-    static (string file, string arguments) OpenBase(bool openNewVL)
+    // The tool that ChooseTool makes for a job that opens the BASE file of a document in the folder, with the program as
+    // the VL executable.
+    static ITool_I OpenBase(string dir, string program, bool openNewVL)
+    {
+        File.WriteAllText(Path.Combine(dir, "doc.vl.BASE"), "<Document/>");
+        var args = new[] { "x", "x", Path.Combine(dir, "doc.vl.REMOTE"), "doc.vl" }.ToSpread();
+        _MergeVLDocs_.Main.Config._Operations_.FromArgs(Config_C.CreateDefault(), args, out var config, out _);
+        config.SetVLExecutablePath(new VL.Lib.IO.Path(program)).SetOpenNewVL(openNewVL);
+        var job = OpenVLFileJob_R.Create(VL.Core.NodeContext.Current, config, BaseBranch_R.CreateDefault());
+        _Operations_.ChooseTool(job, config, out var tool);
+        return tool;
+    }
+
+    // Runs that tool with the stand-in in a new temp folder and returns the arguments the stand-in logged for the folder.
+    static (string file, string arguments) OpenBaseInStandIn(bool openNewVL)
     {
         var dir = Path.Combine(Path.GetTempPath(), "openvl-" + Guid.NewGuid().ToString("N"));
-        var file = Path.Combine(dir, "doc.vl.BASE");
         Directory.CreateDirectory(dir);
         try
         {
-            File.WriteAllText(file, "<Document/>");
-            var args = new[] { "x", "x", Path.Combine(dir, "doc.vl.REMOTE"), "doc.vl" }.ToSpread();
-            _MergeVLDocs_.Main.Config._Operations_.FromArgs(Config_C.CreateDefault(), args, out var config, out _);
-            config.SetVLExecutablePath(new VL.Lib.IO.Path(StandIn)).SetOpenNewVL(openNewVL);
-            var job = OpenVLFileJob_R.Create(VL.Core.NodeContext.Current, config, BaseBranch_R.CreateDefault());
-            _Operations_.ChooseTool(job, config, out var tool);
+            var tool = OpenBase(dir, StandIn, openNewVL);
             var log = Path.Combine(Path.GetTempPath(), "VLStandIn.log");
             var started = " started in " + dir + " with: ";
             for (int i = 0; i < 500; i++)
@@ -34,10 +40,10 @@ public class OpenVLTests
                 tool = tool.Update(out _);
                 var line = File.Exists(log) ? File.ReadAllLines(log).LastOrDefault(l => l.Contains(started)) : null;
                 if (line != null)
-                    return (file, line.Substring(line.IndexOf(started) + started.Length));
+                    return (Path.Combine(dir, "doc.vl.BASE"), line.Substring(line.IndexOf(started) + started.Length));
                 Thread.Sleep(20);
             }
-            return (file, null);
+            return (null, null);
         }
         finally
         {
@@ -48,15 +54,32 @@ public class OpenVLTests
     [Fact]
     public void OpenStartsTheVLProgramOnTheBranchFileInItsFolder()
     {
-        var (file, arguments) = OpenBase(false);
+        var (file, arguments) = OpenBaseInStandIn(false);
         Assert.Equal("-o " + file, arguments);
     }
 
     [Fact]
     public void OpenNewVLPerFileAllowsMultipleInstances()
     {
-        var (file, arguments) = OpenBase(true);
+        var (file, arguments) = OpenBaseInStandIn(true);
         Assert.Equal("-o " + file + " --allowmultiple", arguments);
+    }
+
+    [Fact]
+    public void OpenWithoutAProgramKeepsShowingThatItFoundNone()
+    {
+        var dir = Path.Combine(Path.GetTempPath(), "openvl-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        try
+        {
+            OpenBase(dir, "", false).Update(out var running).GetUI(out var ui);
+            Assert.True(running);
+            Assert.StartsWith("Couldn't find ", ((_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C)ui).Text);
+        }
+        finally
+        {
+            Directory.Delete(dir, true);
+        }
     }
 
     [Fact]

@@ -5,7 +5,7 @@ using Stride.Core.Mathematics;
 using VL.App.WindowsForms;
 using Xunit;
 
-[Collection("MergeVLDocs application")]
+[Collection("copies of the program")]
 public class StartTests
 {
     static void Send(Control window, string handler, MouseButtons button, Vector2 position)
