@@ -60,6 +60,7 @@ public class StartTests
         }
 
         Assert.True(ticks < 200, "closing the window did not end the program");
+        // A copy of the program that already runs on this machine (holding its lock in the temp folder) ends this one.
         Assert.IsType<VL.Skia.SkiaRenderer>(window);
         Assert.Equal("merge", window.Text);
         Assert.Equal((1.03f, 0.25f), (mergeButton.Width, mergeButton.Height));
