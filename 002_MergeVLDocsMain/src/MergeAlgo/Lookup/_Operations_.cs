@@ -173,7 +173,7 @@ namespace _MergeVLDocs_.Main.MergeAlgo.Lookup
 			bool Cardinality;
 			VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned(FirstAppendix1,out IsAssigned,out Cardinality);
 			Output_Out = FirstAppendix1;
-			Success_Out = IsAssigned;
+			Success_Out = IsAssigned && !ReferenceEquals(FirstAppendix1, Default);
         }
         private struct __WITNESS__ : _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<string>, _CoreLibBasics_.System.Conversion.Adaptive.IAdaptiveTryParse<string>
         {
