@@ -908,7 +908,7 @@ namespace _MergeVLDocs_.Main.MergeAlgo
             _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Max<Version, __WITNESS__>(localVersion, remoteVersion, out Version highestVersion);
 
             // Set new version
-            string numMax = highestVersion.ToString();
+            string numMax = highestVersion?.ToString() ?? localXValue;
             // The local attribute's name is reused with the higher version. For example, 2021.4.10
             // and 2021.4.12 give 2021.4.12.
             var newXAttribute = XmlNodes.JoinXAttribute(defLocal, numMax);
@@ -1027,7 +1027,7 @@ namespace _MergeVLDocs_.Main.MergeAlgo
                 )
                 {
                     // The Version comparison operators treat null as less than any version.
-                    var greater = Input_In > Input_2_In;
+                    var greater = System.Collections.Generic.Comparer<Version>.Default.Compare(Input_In, Input_2_In) > 0;
                     Result_Out = greater;
                 }
             }
