@@ -249,9 +249,8 @@ namespace _MergeVLDocs_.Main
                 backgroundCache.BackgroundStyle = backgroundCache.BackgroundStyle.Update(properties, out backgroundVector, out fillPaint, out fillEnabled, out borderPaint, out borderEnabled);
 
                 backgroundCache.BackgroundRectangle = backgroundCache.BackgroundRectangle.Update(bounds, fillPaint, fillEnabled, out ILayer fillLayer);
-                // The border rectangle is always drawn with its enabled flag false, so
-                // borderEnabled from the style is computed but not used here.
-                backgroundCache.BorderRectangle = backgroundCache.BorderRectangle.Update(bounds, borderPaint, false, out ILayer borderLayer);
+                // The border rectangle is drawn with the enabled flag taken from the style.
+                backgroundCache.BorderRectangle = backgroundCache.BorderRectangle.Update(bounds, borderPaint, borderEnabled, out ILayer borderLayer);
 
                 // Order matters: the fill layer is added before the border layer so the border is
                 // drawn on top of the fill.
