@@ -540,7 +540,7 @@ namespace _MergeVLDocs_.Main
             var Doc_Fill = Fill_V8cSIm1PCM6QBNfRIhBlyy.Update(Doc_Shadow_Paint, __Color53, (SkiaSharp.SKShader)null, out VL.Skia.VaryingSKPaint Doc_Fill_Paint);
             // Document circle with diameter 0.82, centered; its paint carries a white, shadow-only
             // drop shadow.
-            var Doc_Circle = Circle_NpHW8iwthOINBnQCj7293w.Update(__Position54, 0.82f, __Anchor55, Doc_Fill_Paint, false, out VL.Skia.ILayer Doc_Circle_Layer);
+            var Doc_Circle = Circle_NpHW8iwthOINBnQCj7293w.Update(__Position54, 0.82f, __Anchor55, Doc_Fill_Paint, true, out VL.Skia.ILayer Doc_Circle_Layer);
             Doc.CompoundSeverity(out VL.Lang.MessageSeverity Doc_Severity, out VL.Lang.MessageSeverity _);
             // The document's compound severity picks the colour derived from Base_Color.
             global::_MergeVLDocs_.Main.VLMergeResultUI._Operations_.Colorize(Doc_Severity, Base_Color, out Stride.Core.Mathematics.Color4 Doc_Color);
