@@ -147,16 +147,17 @@ namespace _VL_Editors_.Editors._3D.Internal
 				Stride.Core.Mathematics.Vector3 op82;
 				bool op83;
 				_Operations_.ScaleAxisDetection<VL.Lib.Collections.Spread<VL.Lib.Mathematics.OrientedBoundingBox>>(op75, PickRay_In, op80, out op81, out op82, out op83);
+				// Scale is accepted only if it hits and is nearer than the best distance from
+				// translate.
+				var op84 = op32 > op81 && op83;
 				var op85 = op35;
-				// Scale becomes active whenever it hits, without a distance comparison, so it
-				// replaces a translate hit regardless of depth.
-				if (op83)
+				if (op84)
 				{
 					op85 = op35.SetActiveComponents(op82, op72);
 				}
 				op36 = op85;
 				float op86;
-				_CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<float>(op83, op81, op32, out op86);
+				_CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<float>(op84, op81, op32, out op86);
 				op37 = op86;
 			}
 			else
