@@ -281,8 +281,10 @@ namespace _VL_Editors_.Editors._3D.Internal
         {
             // The node's context is made current before disposing, so the children are disposed
             // under it.
-            this.__GetContext__().MakeCurrent();
-            this.Dispose();
+            using (this.__GetContext__().MakeCurrent())
+            {
+                this.Dispose();
+            }
         }
         
         /// <summary>
