@@ -399,8 +399,8 @@ namespace _VL_Elementa_
                     {
                         // The component's context is made current before disposing, so that
                         // disposal code runs under this node's context.
-                        __GetContext__().MakeCurrent();
-                        this.Dispose();
+                        using (__GetContext__().MakeCurrent())
+                            this.Dispose();
                     }
                     
                     static ContextMenu_OzedqJe1rvbPJOst1TBsQv()
@@ -489,8 +489,8 @@ namespace _VL_Elementa_
                 		{
                 			// As in the outer component, the context is made current before the
                 			// state is disposed.
-                			__GetContext__().MakeCurrent();
-                			this.Dispose();
+                			using (__GetContext__().MakeCurrent())
+                				this.Dispose();
                 		}
                     }
                 }
