@@ -307,9 +307,9 @@ namespace _VL_Elementa_.Elementa.Component.Tooltip
                   // padding are independent.
                   _VL_Elementa_Utils_.Elementa.Utils._Operations_.ApplyPadding_Rectangle(OutformBounds_19, TextInsets_15, out OutformBounds_11);
                   
-                  // The wrap width is the full outer bounds width. Neither inset set is subtracted
-                  // here.
-                  System.Single max_8 = OutformBounds_19.Width;
+                  // The wrap width is the width of the text-inset rectangle, so lines fit inside
+                  // the text padding.
+                  System.Single max_8 = OutformBounds_11.Width;
                   
                   // Spaces are not preserved at breaks, and words longer than the width are split
                   // instead of overflowing.
