@@ -349,15 +349,17 @@ namespace _VL_Elementa_.Elementa.Overlay
         }
         
         /// <summary>
-        /// The node context is made current before disposal. The returned subscription is not
-        /// disposed here.
+        /// The node context is made current before disposal. The returned subscription is
+        /// disposed once disposal completes.
         /// </summary>
         void IDisposable.Dispose()
         {
             // Only the task is disposed. The delegates and the observable are not owned by this
             // node.
-            this.__GetContext__().MakeCurrent();
-            this.Dispose();
+            using (this.__GetContext__().MakeCurrent())
+            {
+                this.Dispose();
+            }
         }
         [System.Serializable]
         [VL.Core.ElementAttribute(TracingId = 160877u, DocumentId = "RFpVcPNN2izOKCgwQWWU6Q", PersistentId = "MISKJo0SVq7QK3QlbPYBGr")]
