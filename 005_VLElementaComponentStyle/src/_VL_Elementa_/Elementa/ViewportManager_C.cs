@@ -189,6 +189,7 @@ namespace _VL_Elementa_.Elementa
 			// The caller's viewport must be pushed in and Update run before the transformation is
 			// read, otherwise the matrix reflects the previous frame's caller.
 			var __local_ViewportManagerInternal__4 = ViewportManagerInternal_VvvvLBAYk3AMnVpzG7tBT0.UpdateCallerViewport(Caller_In).Update().GetLayerTransformation(out __local_Transformation__1);
+			ViewportManagerInternal_VvvvLBAYk3AMnVpzG7tBT0 = __local_ViewportManagerInternal__4;
 			_VL_Skia_.Graphics.Skia.Transform.Transform_FwX2Jt8yhtVOKxyXSTS8pk __local_Transform_LfbQeiX9OZ6LR8cwrogdhU__2;
 			VL.Skia.ILayer __local_Layer__3;
 			__local_Transform_LfbQeiX9OZ6LR8cwrogdhU__2 = Transform_LfbQeiX9OZ6LR8cwrogdhU.Update(__local_Node_Context__2, __local_Transformation__1, out __local_Layer__3);
