@@ -16,7 +16,7 @@ namespace _VL_Elementa_CSS_.Elementa.CSS.Internal
         public static void ToValidation(string @Selector_In, global::System.Func<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I, string, global::_VL_Elementa_Query_.Elementa.Query.Validation.Validation_R> @Input_In, string @Filter_In, global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I @IElementum_In, out global::_VL_Elementa_Query_.Elementa.Query.Validation.Validation_R @Output_Out, out bool @Result_Out)
         {
             int Input_Input_1496 = 1;
-            string Substring_1498 = @Selector_In.Substring(Input_Input_1496);
+            string Substring_1498 = @Selector_In.Length >= Input_Input_1496 ? @Selector_In.Substring(Input_Input_1496) : @"";
             global::System.StringComparison CurrentCulture_Output_1484 = global::System.StringComparison.CurrentCulture;
             bool Result_Result_1482 = @Selector_In.StartsWith(@Filter_In, CurrentCulture_Output_1484);
             global::_VL_Elementa_Query_.Elementa.Query.Validation.Validation_R If_Output_1495;
@@ -603,7 +603,7 @@ namespace _VL_Elementa_CSS_.Elementa.CSS.Internal
             string InLine_Input_2370 = @".*0n\+?(\d+)?";
             global::System.Text.RegularExpressions.MatchCollection Matches_Output_2368 = global::System.Text.RegularExpressions.Regex.Matches(@Input_In, InLine_Input_2370);
             int InLine_Input_2371 = 0;
-            global::System.Text.RegularExpressions.GroupCollection Get_Value_2372 = Matches_Output_2368[InLine_Input_2371].Groups;
+            global::System.Text.RegularExpressions.GroupCollection Get_Value_2372 = Matches_Output_2368.Count > InLine_Input_2371 ? Matches_Output_2368[InLine_Input_2371].Groups : global::System.Text.RegularExpressions.Match.Empty.Groups;
             int InLine_Input_2373 = 1;
             global::System.Text.RegularExpressions.CaptureCollection Get_Value_2374 = Get_Value_2372[InLine_Input_2373].Captures;
             int Count_Value_2377 = Get_Value_2374.Count;
