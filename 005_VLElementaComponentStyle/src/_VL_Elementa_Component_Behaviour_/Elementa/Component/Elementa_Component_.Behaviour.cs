@@ -271,10 +271,10 @@ namespace _VL_Elementa_Component_Behaviour_.Elementa.Component.Processor
       // True only when idle and the overlay provider does not block background notifications.
       bool idleAndNotBlocked = isIdle & notBlocked;
       this.__slot_F72xVH7txN8N82vGEYlMSC = idleAndNotBlocked;
-      // Handled is reported only while editing; when idle every behaviour sees the notification
-      // and the result stays false, so lower priority processors still receive it.
+      // Handled is reported only while editing; when idle and not blocked every behaviour sees the
+      // notification and the result stays false, so lower priority processors still receive it.
       bool handled = isEditing;
-      if (isIdle)
+      if (idleAndNotBlocked)
       {
         int count = 0;
         System.ReadOnlySpan<Behaviour_C> span = VL.Core.CompilerServices.CollectionExtensions.AsSpan<Behaviour_C>(behavioursToNotify);
