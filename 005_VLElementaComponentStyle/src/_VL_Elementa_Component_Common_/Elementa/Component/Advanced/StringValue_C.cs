@@ -455,9 +455,14 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component.Advanced
                 Subject<object> internalOutputvalue_out;
                 bool internalon_successvalue_out;
                 // The projected stream is cast to Subject<object> with null passed as the
-                // fallback. If the stream from ForEach is not a Subject<object>, the caller
-                // receives that fallback rather than an observable.
+                // fallback. If the stream from ForEach is not a Subject<object>, a new subject
+                // subscribed to that stream is returned instead.
                 _CoreLibBasics_.Primitive.Object.Advanced._Operations_.CastAs<Subject<object>>(internalobservablevalue_out, CreateDefault_0, out internalOutputvalue_out, out internalon_successvalue_out);
+                if (!internalon_successvalue_out && internalobservablevalue_out != null)
+                {
+                    internalOutputvalue_out = new Subject<object>();
+                    internalobservablevalue_out.Subscribe(internalOutputvalue_out);
+                }
                 Value_Observable_Out = internalOutputvalue_out;
                 return this;
             }
