@@ -89,14 +89,23 @@ namespace _VL_Elementa_Component_Focus_.Elementa.Component.Focusable.Advanced
         }
         
         /// <summary>
-        /// Returns siblings exactly as GetSiblings gives them, in the same order, without
-        /// filtering.
+        /// Returns the siblings from GetSiblings that have a Focusable component, in the same
+        /// order.
         /// </summary>
         public static void GetFocusableSibling(_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Input_In, out VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> Focusable_Siblings_Out)
         {
             VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> Siblings;
             _NsVLImport15_._Operations_.GetSiblings(Input_In, out Siblings);
-            Focusable_Siblings_Out = Siblings;
+            var _focusableBuilder = new VL.Lib.Collections.SpreadBuilder<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>();
+            foreach (var _sibling in Siblings)
+            {
+                Focusable_C _siblingFocusable;
+                bool _siblingFound;
+                _Operations_.GetFocusableComponent_IElementum(_sibling, out _siblingFocusable, out _siblingFound);
+                if (_siblingFound)
+                    _focusableBuilder.Add(_sibling);
+            }
+            Focusable_Siblings_Out = _focusableBuilder.ToSpread();
         }
         
         /// <summary>
