@@ -205,13 +205,12 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout
                     _VL_Collections_.Collections.Spread._Operations_.FromSequence<R>(localBounds__1, out var Layoutables_out__1);
                     var __state_ApplyFlexibilitySpectral_J9DDGHZlupSNZDTZln3I1W_267959 = ifState.ApplyFlexibilitySpectral_J9DDGHZlupSNZDTZln3I1W.Update(Layoutables_out__1, Elementa_In, Bounds_In, Spacing_272, Cells_Primary_Axis_272, out var New_Bounds_189_1___1);
                     ifState.ApplyFlexibilitySpectral_J9DDGHZlupSNZDTZln3I1W = __state_ApplyFlexibilitySpectral_J9DDGHZlupSNZDTZln3I1W_267959;
-                    // The arrangement here is given an empty flexibility spread instead of the
-                    // model's flexibilities, so the union measured below can differ from the
-                    // rectangles GetLayout_ returns for the same input.
-                    var noFlexibilities = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
+                    // The arrangement here is given the model's flexibilities, as in GetLayout_,
+                    // so the union measured below matches the rectangles GetLayout_ returns for
+                    // the same input.
 
                     // C#: `Update(Rectangle.Collection Rectangles_135, Stride.RectangleF Bounds_In, Double Spacing_In, LayoutMode Wrapping_In, Orientation Axis_In, HorizontalAlignment Horizontal_Alignment_In, VerticalAlignment Vertical_Alignment_In, Double[] Flexibilities_In)` (Layout.Utils.Advanced.Arrangement "Rectangles")
-                    var __state_Arrangement__Rectangles__IkfSvSin65xMvkX5SuLdNm_267960 = ifState.Arrangement__Rectangles__IkfSvSin65xMvkX5SuLdNm.Update(New_Bounds_189_1___1, Bounds_In, Spacing_272, Cells_Wrapping_272, Cells_Primary_Axis_272, Cells_Horizontal_Alignment_272, Cells_Vertical_Alignment_272, noFlexibilities, out var New_Rectangles__189_1___1);
+                    var __state_Arrangement__Rectangles__IkfSvSin65xMvkX5SuLdNm_267960 = ifState.Arrangement__Rectangles__IkfSvSin65xMvkX5SuLdNm.Update(New_Bounds_189_1___1, Bounds_In, Spacing_272, Cells_Wrapping_272, Cells_Primary_Axis_272, Cells_Horizontal_Alignment_272, Cells_Vertical_Alignment_272, Flexibilities_272, out var New_Rectangles__189_1___1);
                     ifState.Arrangement__Rectangles__IkfSvSin65xMvkX5SuLdNm = __state_Arrangement__Rectangles__IkfSvSin65xMvkX5SuLdNm_267960;
                     __state__Model_Reference_267820.GetAlignmentWithinBounds(out var Alignment_Within_Bounds_292, out var Alignment_Within_292);
 
