@@ -757,9 +757,9 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
                     for (var __loop__Spread_4_Specializer_Rectangle_Align_V_66 = 0; __loop__Spread_4_Specializer_Rectangle_Align_V_66 < AsSpan_19_4_Align_V_Specializer_Rectangle_74.Length; __loop__Spread_4_Specializer_Rectangle_Align_V_66++)
                     {
                         var Item_67 = AsSpan_19_4_Align_V_Specializer_Rectangle_74[__loop__Spread_4_Specializer_Rectangle_Align_V_66];
-                        // A fresh default rectangle is made for each item and passed as the second
-                        // argument of the vertical alignment delegate.
-                        global::Stride.Core.Mathematics.RectangleF defaultRect_V = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
+                        // The shared bounding rectangle is passed as the second argument of the
+                        // vertical alignment delegate.
+                        global::Stride.Core.Mathematics.RectangleF defaultRect_V = Rectangle_Collection_Union_Spectral_164_Out;
                         global::Stride.Core.Mathematics.RectangleF value_172;
                         _CoreLibBasics_.Primitive.Delegates.Delegate__2_MG_1.Advanced._Operations_.Invoke<global::Stride.Core.Mathematics.RectangleF, global::Stride.Core.Mathematics.RectangleF, global::Stride.Core.Mathematics.RectangleF>(Item_171_Out, Item_67, defaultRect_V, out value_172);
                         SpreadBuilder_Specializer_RectangleF_25.Add(value_172);
