@@ -694,8 +694,8 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
         /// <summary>
         /// Parameterless creation passes fixed defaults: auto-size off, margin 0, bounds alignment
         /// off, and an empty slot-size spread. These differ from the serialized defaults "True" and
-        /// "1" on the full Create. The result of that call is discarded, so this instance keeps
-        /// whatever its fields already held.
+        /// "1" on the full Create. These values are applied to this instance, so its fields are
+        /// filled as with the full Create.
         /// </summary>
         public CommonLayoutTechnique_M_Editor_C __Create__(VL.Core.NodeContext Node_Context)
         {
@@ -711,9 +711,9 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Advance
             var @__Pin__CreateObject1_Init_Alignment_Within_Bounds_In_QcFyCpaXjglNvg3R9PG2tS = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
             var @__Pin__CreateObject1_Init_Slot_Sizes_In_ShAqSQG7wDdPkq36t1Mo3y = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
             var @__CreateObject1_Model_Ref_Out_wsYsCehiX3cPwuC4DalvSY = default(_CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.CommonLayoutTechnique_M_R>);
-            // This builds a separate editor from the defaults. Its model reference and the
-            // returned object are not stored on this instance.
-            Create(@__Pin__CreateObject1_Input_Node_Context_GRxJDhZUkNfMJLMjdsh6dR, @__Pin__CreateObject1_Init_Auto_Size_In_FE1ymUpN8yoPZ7t4nLiW9m, @__Pin__CreateObject1_Init_Margin_In_wFRTDUxn0i8MmDQvTUkShY, @__Pin__CreateObject1_Init_Arrangement_Orientation_In_Gpp7c09HOWEMgW7fkRViYI, @__Pin__CreateObject1_Init_Arrangement_Mode_In_zzAJ2Wm4L3ZLyIy2nZfRv6, @__Pin__CreateObject1_Init_Widget_Horizontal_Alignment_In_Qh7RwQLhat1OddZpN0SXLW, @__Pin__CreateObject1_Init_Widget_Vertical_Alignment_In_LXHCqDUVW9ZLYWvoO0LzGN, @__Pin__CreateObject1_Init_Alignment_Within_Bounds_Enabled_In_QKvW3GLc4CDPSWSx8OOXWl, @__Pin__CreateObject1_Init_Alignment_Within_Bounds_In_QcFyCpaXjglNvg3R9PG2tS, @__Pin__CreateObject1_Init_Slot_Sizes_In_ShAqSQG7wDdPkq36t1Mo3y, out @__CreateObject1_Model_Ref_Out_wsYsCehiX3cPwuC4DalvSY);
+            // This initializes this instance from the defaults, storing its model reference and
+            // version fields.
+            __Create__(@__Pin__CreateObject1_Input_Node_Context_GRxJDhZUkNfMJLMjdsh6dR, @__Pin__CreateObject1_Init_Auto_Size_In_FE1ymUpN8yoPZ7t4nLiW9m, @__Pin__CreateObject1_Init_Margin_In_wFRTDUxn0i8MmDQvTUkShY, @__Pin__CreateObject1_Init_Arrangement_Orientation_In_Gpp7c09HOWEMgW7fkRViYI, @__Pin__CreateObject1_Init_Arrangement_Mode_In_zzAJ2Wm4L3ZLyIy2nZfRv6, @__Pin__CreateObject1_Init_Widget_Horizontal_Alignment_In_Qh7RwQLhat1OddZpN0SXLW, @__Pin__CreateObject1_Init_Widget_Vertical_Alignment_In_LXHCqDUVW9ZLYWvoO0LzGN, @__Pin__CreateObject1_Init_Alignment_Within_Bounds_Enabled_In_QKvW3GLc4CDPSWSx8OOXWl, @__Pin__CreateObject1_Init_Alignment_Within_Bounds_In_QcFyCpaXjglNvg3R9PG2tS, @__Pin__CreateObject1_Init_Slot_Sizes_In_ShAqSQG7wDdPkq36t1Mo3y, out @__CreateObject1_Model_Ref_Out_wsYsCehiX3cPwuC4DalvSY);
             return this;
         }
 
