@@ -489,6 +489,7 @@ public class PropertyManager_C : VL.Core.VLObject, IDisposable
             // Live_Value is computed before the change check but only stored in the dictionary
             // when the check reports a change.
             var Live_Value = __gwvar4__.SetValue(Value);
+            Live = Live_Value;
             var Value_Updated = __gwvar5__.Changed_BQFAKmLmDpIMNNWvZDqUVV.Update(Value, out var __Update_out__, out var _);
             __gwvar5__.Changed_BQFAKmLmDpIMNNWvZDqUVV = Value_Updated;
             var Updated_Local_Properties_Dictionary_In = Local_Properties_Dictionary_In;
