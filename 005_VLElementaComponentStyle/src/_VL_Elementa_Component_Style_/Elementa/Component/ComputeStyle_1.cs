@@ -295,15 +295,12 @@ public ComputeStyle_C Compute(_VL_Elementa_Core_.Elementa.Core.Advanced.IElement
 {
 VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.ComputeStyle.Internal.PropertyManager_C> foreach_out_Compute = default;
 var Properties_M = this.Properties_M;
-var Node_Old = this.Node;
-// The new node is stored before separation, but separation below still uses Node_Old.
+// The new node is stored before separation, and separation below uses it.
 this.Node = Node_In;
 StyleSheet_In.GetStyle(out var Style);
 StyleSheet_In.GetRules(out var Rules);
-// Separation is given the node that was held before this call (Node_Old), not Node_In. Node_In
-// only becomes this.Node for the next Compute and for Update. On the first Compute this is the
-// default element from creation.
-_VL_Elementa_Component_Style_.Elementa.Component.ComputeStyle.Internal._Operations_.SeparateStaticFromDynamic(Rules, Node_Old, out var Separated_Dynamic_Rules, out var Separated_Static_Rules, out var Max_Sort_Value);
+// Separation is given Node_In, which is also this.Node for the next Compute and for Update.
+_VL_Elementa_Component_Style_.Elementa.Component.ComputeStyle.Internal._Operations_.SeparateStaticFromDynamic(Rules, Node_In, out var Separated_Dynamic_Rules, out var Separated_Static_Rules, out var Max_Sort_Value);
 this.Dynamic_Rules = Separated_Dynamic_Rules;
 var Separated_Dynamic_Rules_asEnumerable = Separated_Dynamic_Rules;
 var Separated_Static_Rules_asEnumerable = Separated_Static_Rules;
