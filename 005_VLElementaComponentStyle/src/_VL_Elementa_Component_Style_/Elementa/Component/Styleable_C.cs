@@ -179,7 +179,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component {
 
         public _VL_Elementa_Component_Style_.Elementa.Component.Styleable_C ContainsStyleSheet(out bool Result_Out) {
             var styleSheet = this.Style_Sheet; styleSheet.IsEmpty(out var isEmpty);
-            Result_Out = isEmpty;
+            Result_Out = !isEmpty;
             return this;
         }
 
