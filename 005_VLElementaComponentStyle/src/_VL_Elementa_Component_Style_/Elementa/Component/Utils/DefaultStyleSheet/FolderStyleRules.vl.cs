@@ -198,16 +198,14 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleShe
             _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool> __pad_PBsK6HokuKlLjBh8CsTIfQ_17 = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>.Create<__WITNESS__>(Node_Context.CreateSubContext("P6lMUGGLKYMNL8awB8aFok", "PBbM3IlbxFqSmPk3NxQMrX", 292177u, typeof(__WITNESS__)));
             _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<global::VL.Skia.VerticalTextAlignment> __pad_Gxmec6yRku5McpbzYfzy0z_18 = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<global::VL.Skia.VerticalTextAlignment>.Create<__WITNESS__>(Node_Context.CreateSubContext("P6lMUGGLKYMNL8awB8aFok", "Gxywc7bSaj4GlkiqYbkq2u", 292775u, typeof(__WITNESS__)));
             _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<String> __pad_GQL17LUdzBKP9U1OrBeT2m_19 = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<String>.Create<__WITNESS__>(Node_Context.CreateSubContext("P6lMUGGLKYMNL8awB8aFok", "GQJ69FEdkPVJ0Z7IrLeQ1k", 292859u, typeof(__WITNESS__)));
-            // The first two arguments look crossed by name, but __WITH__ stores its first
-            // parameter in __slot_LEldF and its second in __slot_P6a8, so the "Folder_TitleBar"
-            // predicate ends up in __slot_P6a8 as intended.
-            return __WITH__(__pad_P6a8GDfVSv7PihRTVim9R2_1, __pad_LEldFlZmRjDMBSAuPCZAcK_6, _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<StyleRule_Spectral_R>(), __pad_I4QaAlkvNYbLKXV64cuyTS_13, __pad_U1c2UUXKvxPNNwBlMfA7RW_14, __pad_DZufJ2wq7XYO7I2StLH9u8_15, __pad_MToWZc1HyjqPeBLEUCcxzl_16, __pad_PBsK6HokuKlLjBh8CsTIfQ_17, __pad_Gxmec6yRku5McpbzYfzy0z_18, __pad_GQL17LUdzBKP9U1OrBeT2m_19);
+            // __WITH__ stores its first parameter in __slot_LEldF and its second in __slot_P6a8,
+            // so the "Folder_TitleBar" predicate ends up in __slot_P6a8 as intended.
+            return __WITH__(__pad_LEldFlZmRjDMBSAuPCZAcK_6, __pad_P6a8GDfVSv7PihRTVim9R2_1, _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<StyleRule_Spectral_R>(), __pad_I4QaAlkvNYbLKXV64cuyTS_13, __pad_U1c2UUXKvxPNNwBlMfA7RW_14, __pad_DZufJ2wq7XYO7I2StLH9u8_15, __pad_MToWZc1HyjqPeBLEUCcxzl_16, __pad_PBsK6HokuKlLjBh8CsTIfQ_17, __pad_Gxmec6yRku5McpbzYfzy0z_18, __pad_GQL17LUdzBKP9U1OrBeT2m_19);
         }
 
         /// <summary>
-        /// Builds the folder rules on every call. The returned spread holds a default rule followed
-        /// by the title bar rule; the title/button rule is updated and stored on the instance but
-        /// is not part of Output_Out.
+        /// Builds the folder rules on every call. The returned spread holds the title/button rule
+        /// followed by the title bar rule.
         /// </summary>
         public _VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleSheet.FolderStyleRules_DHFkhxep6sCQbrW9vSQ1ph Update(out VL.Lib.Collections.Spread<StyleRule_Spectral_R> Output_Out)
         {
@@ -259,17 +257,6 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleShe
             StyleRule_Spectral_R __out_In_24__;
             // Title bar rule: the "Folder_TitleBar" predicate together with its three editors.
             __call_In_23__ = this.StyleRule_MToWZc1HyjqPeBLEUCcxzl.Update(__pad_P6a8GDfVSv7PihRTVim9R2_1, __call_In_22__, out __out_In_24__);
-            // A default rule is placed ahead of the title bar rule, so the output always has two
-            // entries, with the title bar rule second.
-            StyleRule_Spectral_R __call_In_25__ = StyleRule_Spectral_R.CreateDefault();
-            // Seeded with the rule spread stored by the previous call, which is replaced by the
-            // result of this call through __WITH__.
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<StyleRule_Spectral_R> __call_In_26__ = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(__pin_group_Input_CE7tiL4xZRxL7cR66Vmp1x, 2);
-            __call_In_26__.Add(__call_In_25__);
-            __call_In_26__.Add(__out_In_24__);
-            VL.Lib.Collections.Spread<StyleRule_Spectral_R> __call_In_27__ = __call_In_26__.Commit();
-            VL.Lib.Collections.Spread<StyleRule_Spectral_R> __pad_27__;
-            _VL_Collections_.Collections.Spread._Operations_.Cons<StyleRule_Spectral_R>(__call_In_27__, out __pad_27__);
             // Operator 'ForceSignal'
             _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool> __call_In_29__ = null;
             // Title/button rule, editor for Background_Stroke_Enabled set to false.
@@ -296,6 +283,17 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleShe
             // Title/button rule: the predicate that accepts either tag, together with its two
             // editors.
             __call_In_36__ = this.StyleRule_U1c2UUXKvxPNNwBlMfA7RW.Update(__pad_LEldFlZmRjDMBSAuPCZAcK_6, __call_In_35__, out __pad_36__);
+            // The title/button rule is placed ahead of the title bar rule, so the output always
+            // has two entries, with the title bar rule second.
+            StyleRule_Spectral_R __call_In_25__ = __pad_36__;
+            // Seeded with the rule spread stored by the previous call, which is replaced by the
+            // result of this call through __WITH__.
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<StyleRule_Spectral_R> __call_In_26__ = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(__pin_group_Input_CE7tiL4xZRxL7cR66Vmp1x, 2);
+            __call_In_26__.Add(__call_In_25__);
+            __call_In_26__.Add(__out_In_24__);
+            VL.Lib.Collections.Spread<StyleRule_Spectral_R> __call_In_27__ = __call_In_26__.Commit();
+            VL.Lib.Collections.Spread<StyleRule_Spectral_R> __pad_27__;
+            _VL_Collections_.Collections.Spread._Operations_.Cons<StyleRule_Spectral_R>(__call_In_27__, out __pad_27__);
             Output_Out = __pad_27__;
             // Argument order must match __WITH__'s parameter list, which differs from the order of
             // the locals here; each value goes to the field of the same name. Swapping two
