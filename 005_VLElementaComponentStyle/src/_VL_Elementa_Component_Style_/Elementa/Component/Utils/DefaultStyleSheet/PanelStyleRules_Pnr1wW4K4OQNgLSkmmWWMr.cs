@@ -357,20 +357,6 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleShe
 			var Out_E0veJJPoHJzLzFiChOiLv7 = StyleRule_E0veJJPoHJzLzFiChOiLv7;
 			// The panel rule's output is the third entry of the rule list.
 			Out_E0veJJPoHJzLzFiChOiLv7 = StyleRule_E0veJJPoHJzLzFiChOiLv7.Update(panelFilter, Out_E0veJJPoHJzLzFiChOiLv7_Property_Setters, out StyleRule_Spectral_R _E0veJJPoHJzLzFiChOiLv7_Output_Output);
-			var UDRV_Input_Rules = __pin_group_Input_Opzz2i9b7CsQHmf51izOz0;
-			// The builder starts from the previous rule spread with a capacity of three. The
-			// result is stored back into the input pin group for the next call.
-			var SpreadBuilder_Input_Rules = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(UDRV_Input_Rules, 3);
-			// The list always has three entries. The first is a default-constructed rule, followed
-			// by the content rule and the panel rule, in that order.
-			SpreadBuilder_Input_Rules.Add(StyleRule_Spectral_R.CreateDefault());
-			SpreadBuilder_Input_Rules.Add(_U74npDr8ZLDOm3MRMbVtS4_Output_Output);
-			SpreadBuilder_Input_Rules.Add(_E0veJJPoHJzLzFiChOiLv7_Output_Output);
-			var Out_Rules = SpreadBuilder_Input_Rules.Commit();
-			
-			Spread<StyleRule_Spectral_R> Out_StyleRule_Spectral_R_Join_WMls9Q = default;
-			// The committed rule spread becomes the value published through Output_Out.
-			_VL_Collections_.Collections.Spread._Operations_.Cons<StyleRule_Spectral_R>(Out_Rules, out Out_StyleRule_Spectral_R_Join_WMls9Q);
 			
 			SetStylePropertyValue_Enum_R<bool> Out_Update_Input_SetStylePropertyValue__Enum__DPeOC = SetStylePropertyValue__Enum__Gpng3Uj6dqKMszm2UrjsGd;
 			// The container's background and stroke flags are both false by default, so the
@@ -390,6 +376,20 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleShe
 			// The container rule is updated every call, so its setters and filter stay current,
 			// and the node is stored back through __WITH__.
 			Out_TzF385uCgvwPPrhqYSYH0f = StyleRule_TzF385uCgvwPPrhqYSYH0f.Update(titleBarContainerFilter, Out_TzF385uCgvwPPrhqYSYH0f_Property_Setters, out StyleRule_Spectral_R _TzF385uCgvwPPrhqYSYH0f_Output_Output);
+			var UDRV_Input_Rules = __pin_group_Input_Opzz2i9b7CsQHmf51izOz0;
+			// The builder starts from the previous rule spread with a capacity of three. The
+			// result is stored back into the input pin group for the next call.
+			var SpreadBuilder_Input_Rules = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(UDRV_Input_Rules, 3);
+			// The list always has three entries. The first is the container rule, followed
+			// by the content rule and the panel rule, in that order.
+			SpreadBuilder_Input_Rules.Add(_TzF385uCgvwPPrhqYSYH0f_Output_Output);
+			SpreadBuilder_Input_Rules.Add(_U74npDr8ZLDOm3MRMbVtS4_Output_Output);
+			SpreadBuilder_Input_Rules.Add(_E0veJJPoHJzLzFiChOiLv7_Output_Output);
+			var Out_Rules = SpreadBuilder_Input_Rules.Commit();
+			
+			Spread<StyleRule_Spectral_R> Out_StyleRule_Spectral_R_Join_WMls9Q = default;
+			// The committed rule spread becomes the value published through Output_Out.
+			_VL_Collections_.Collections.Spread._Operations_.Cons<StyleRule_Spectral_R>(Out_Rules, out Out_StyleRule_Spectral_R_Join_WMls9Q);
 			{
 				// Output_Out is assigned before the state update returns, since an out parameter
 				// must be set on every path.
