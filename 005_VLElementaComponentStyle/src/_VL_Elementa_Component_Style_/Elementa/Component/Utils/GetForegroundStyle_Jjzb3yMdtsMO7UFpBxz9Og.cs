@@ -297,11 +297,9 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
              
             var __ian_if_MemberContainer_PXyUqf4jzvSNrxhykMAm7S = VL.Core.CompilationHelper.Restore<If_3>(__if_PXyUqf4jzvSNrxhykMAm7S, base.__GetContext__(), typeof(__WITNESS__));
             
-            // The highlight starts from the Fill-styled paint before the fill colour is applied,
-            // not from the fill output. Without a highlight colour, the highlight output is that
-            // uncoloured paint. It equals the fill output only when no fill colour was found
-            // either.
-            global::VL.Skia.VaryingSKPaint __ian_alt_var_highlight_Paint_2 = __ian_out_var_Paint_2; 
+            // Without a highlight colour, the highlight output is the fill output, including any
+            // fill colour that was applied.
+            global::VL.Skia.VaryingSKPaint __ian_alt_var_highlight_Paint_2 = __ian_alt_var__ian_out_var_Paint_2; 
             if(__ian_out_var_Found_2) 
             {
                 global::VL.Skia.VaryingSKPaint __ian_out_var_Paint_4;
