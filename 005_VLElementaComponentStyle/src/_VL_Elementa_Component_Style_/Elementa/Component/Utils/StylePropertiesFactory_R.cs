@@ -1228,8 +1228,8 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
         /// </summary>
         void IDisposable.Dispose()
         {
-            base.__GetContext__().MakeCurrent();
-            Dispose();
+            using (base.__GetContext__().MakeCurrent())
+                Dispose();
         }
     }
 }
