@@ -211,32 +211,32 @@ namespace _VL_Elementa_Component_Taskable_.Elementa.Component
         {
             // Each interface entry point makes this node's context current first, so that code
             // running inside the region sees this node's context rather than the caller's.
-            base.__GetContext__().MakeCurrent();
-            return SetElementum_(Elementum_In);
+            using (base.__GetContext__().MakeCurrent())
+                return SetElementum_(Elementum_In);
         }
 
         ITask_I ITask_I.GetElementum(out IElementum_I Elementum_Out)
         {
-            base.__GetContext__().MakeCurrent();
-            return GetElementum_(out Elementum_Out);
+            using (base.__GetContext__().MakeCurrent())
+                return GetElementum_(out Elementum_Out);
         }
 
         ITask_I ITask_I.ProcessNotification(INotification Notification_In, out bool Handled_Out)
         {
-            base.__GetContext__().MakeCurrent();
-            return ProcessNotification_(Notification_In, out Handled_Out);
+            using (base.__GetContext__().MakeCurrent())
+                return ProcessNotification_(Notification_In, out Handled_Out);
         }
 
         ITask_I ITask_I.UpdateTask()
         {
-            base.__GetContext__().MakeCurrent();
-            return UpdateTask_();
+            using (base.__GetContext__().MakeCurrent())
+                return UpdateTask_();
         }
 
         void IDisposable.Dispose()
         {
-            base.__GetContext__().MakeCurrent();
-            Dispose();
+            using (base.__GetContext__().MakeCurrent())
+                Dispose();
         }
     }
 }
