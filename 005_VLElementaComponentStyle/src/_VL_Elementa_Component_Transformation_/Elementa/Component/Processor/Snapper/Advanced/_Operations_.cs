@@ -32,7 +32,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Sn
             // position between two neighbouring guides. For example, Input 2.3, Offset 0 and Cycle
             // Size 1 give 2.3, which reduces to 0.3. A Cycle Size of zero divides by zero, so
             // float infinity or NaN reaches the outputs.
-            @VL.Lib.Primitive.Float32Extensions.@Frac(VL.Lib.Primitive.Float32Extensions.@ZMOD((Input_In - Offset_In) / Cycle_Size_In, Cycle_Size_In), out @__local_tuple_assigned___0, out @__local_tuple_value___0);
+            @VL.Lib.Primitive.Float32Extensions.@Frac(VL.Lib.Primitive.Float32Extensions.@ZMOD((Input_In - Offset_In) / Cycle_Size_In, 1f), out @__local_tuple_assigned___0, out @__local_tuple_value___0);
             // The distance in cycle units to the next guide above. In the example this is 1 - 0.3
             // = 0.7.
             float @Diff_End = 1f - @__local_tuple_value___0;
