@@ -705,9 +705,9 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Tr
 
             FlipFlop_FtR7ZeY6MejLZovEE8HIGb = __auto_0_0;
             FlipFlop_CJjTkCTbntqL2s5d9CL0vC __auto_1 = __auto_0_0;
-            // The armed state is cleared on release only. Deactivation_Bang_In does not reach this
-            // flip-flop, so the handle that was pressed stays armed until the button goes up.
-            if (Left_Just_Released_14) 
+            // The armed state is cleared on release or on a deactivation bang, so after a bang the
+            // resize does not start again while the button is still held.
+            if (Left_Just_Released_14 || Deactivation_Bang_In) 
             {
                 __auto_1 = __auto_0_0.Reset();
             }
