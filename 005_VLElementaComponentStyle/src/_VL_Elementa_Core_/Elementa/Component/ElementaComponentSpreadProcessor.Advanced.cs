@@ -71,8 +71,8 @@ namespace _VL_Elementa_Core_.Elementa.Component
                     // SetElementum's result is what gets stored, not the component it was called
                     // on. Storing component__ instead would drop the elementum assignment.
                     var targetComponentWithElementum__ = targetComponent__.SetElementum(Elementum_In);
-                    // When setComponent__ is false the dictionary is left as it was. The merged
-                    // result is then thrown away, and the first component with that name wins.
+                    // When setComponent__ is false the dictionary is left as it was. No merge ran
+                    // in that case, and the first component with that name wins.
                     output__ = setComponent__ ? _output_Out.SetItem(out1__,targetComponentWithElementum__ ) : _output_Out;
                 }
                 else
@@ -139,9 +139,9 @@ namespace _VL_Elementa_Core_.Elementa.Component
                     targetComponent__ = firstComponent__;
                     
                 Target_Component_Out = targetComponent__;
-                // Only a replacing component causes a write. A non-replacing duplicate is merged
-                // but the caller does not store the result.
-                Set_Component_Out = replaceComponent__;
+                // A replacing component or an enabled merger causes a write. A non-replacing
+                // duplicate without a merger leaves the stored component as it is.
+                Set_Component_Out = replaceComponent__ || mergerEnabled__;
             }
             else
             {
