@@ -250,8 +250,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Advanced
                where TWitness : struct, global::_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T>
         {
             RuntimeHelpers.EnsureSufficientExecutionStack();
-            InitializeMachine_Kyibe3fpu0oOpwOGeNH0zB<T>.Create<TWitness>(Node_Context, out var StateRef);
-            return this;
+            return __Create__<TWitness>(Node_Context, out var StateRef);
         }
         
         public void Dispose()
