@@ -531,6 +531,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Advanced
                 byProcess = orderedByProcess;
                 // The processor state object is stored only after it has been used, so the next
                 // pass that sees a component change restores the same splicers.
+                processorsState.Components_List = requiredProcessors;
                 __if_GdchVSTm9HmPszxVgYSSRd = processorsState;
             }
             else
