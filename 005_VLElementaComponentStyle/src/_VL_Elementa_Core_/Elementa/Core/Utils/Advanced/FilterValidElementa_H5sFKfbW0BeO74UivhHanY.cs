@@ -142,8 +142,10 @@ namespace _VL_Elementa_Core_.Elementa.Core.Utils.Advanced
         {
             // Makes this node's context current before releasing the cache through the explicit
             // interface call.
-            __GetContext__().MakeCurrent();
-            Dispose();
+            using (__GetContext__().MakeCurrent())
+            {
+                Dispose();
+            }
         }
 
         /// <summary>
