@@ -331,9 +331,11 @@ namespace _VL_Elementa_Layout_Grid_.Elementa.Layout.GridManager
 
         void System.IDisposable.Dispose()
         {
-            var subscription = __GetContext__()
-                .MakeCurrent();
-            Dispose();
+            using (var subscription = __GetContext__()
+                .MakeCurrent())
+            {
+                Dispose();
+            }
         }
     }
 }
