@@ -67,8 +67,8 @@ namespace _VL_Elementa_Layout_Grid_.Elementa.Layout
         void System.IDisposable.Dispose()
         {
             // Makes this node's context current for the duration of Dispose. The subscription is
-            // not disposed here.
-            var subscription = __GetContext__()
+            // disposed when this method returns.
+            using var subscription = __GetContext__()
                 .MakeCurrent();
             Dispose();
         }
