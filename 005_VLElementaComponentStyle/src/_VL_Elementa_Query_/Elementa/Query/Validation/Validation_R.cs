@@ -163,8 +163,8 @@ namespace _VL_Elementa_Query_.Elementa.Query.Validation
 		{
 			// The explicit interface call makes this object's context current before the public
 			// Dispose runs.
-			__GetContext__().MakeCurrent();
-			Dispose();
+			using (__GetContext__().MakeCurrent())
+				Dispose();
 		}
 		#endregion
 	}
