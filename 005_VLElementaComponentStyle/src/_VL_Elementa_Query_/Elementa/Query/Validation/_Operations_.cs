@@ -1120,9 +1120,10 @@ namespace _VL_Elementa_Query_.Elementa.Query.Validation
 				///Operator (CoreLibBasics) | Int32 | Greater 
 				if (siblingCount > one)
 				{
-					// No bounds check is made here. What an out-of-range index returns is decided
-					// by GetSlice, with defaultSibling as its fallback value.
+					// An index outside the sibling spread leaves the result invalid with weight 0.
 					var targetIndex = index + Index_Distance_In;
+					if (targetIndex >= 0 && targetIndex < siblingCount)
+					{
 					
 					var defaultSibling = _VL_Elementa_Core_.Elementa.Core.IElementum.Advanced._Operations_.CreateDefault();
 					
@@ -1138,6 +1139,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Validation
 					
 					///Split
 					siblingValidation.Split(out isValid, out weight, out isIndefinite);
+					}
 				}
 			}
 			
