@@ -245,8 +245,8 @@ namespace _VL_Elementa_ToSkia_.Main
                     state = new object();
                 }
                 // If the first call gets a notification without a client area, the cast leaves
-                // notification at its fallback of null, and ClientArea is read from it here.
-                outputs = System.ValueTuple.Create<Stride.Core.Mathematics.Vector2>(notification.ClientArea);
+                // notification at its fallback of null, and the cached default client area is kept.
+                outputs = System.ValueTuple.Create<Stride.Core.Mathematics.Vector2>(isClientAreaNotification ? notification.ClientArea : outputs.Item1);
                 cache = cache.Update(inputs, base.__GetContext__().IsImmutable, disposeCachedOutputs, state, outputs);
             }
             else
