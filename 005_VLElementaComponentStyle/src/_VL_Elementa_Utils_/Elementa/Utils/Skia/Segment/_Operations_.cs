@@ -133,7 +133,7 @@ namespace _VL_Elementa_Utils_.Elementa.Utils.Skia.Segment
             _VL_Skia_.Graphics.Skia.Paths.Advanced._Operations_.Create(NodeContext.Current.CreateSubContext("D6Gf2SLTh9eOEWzp6wmPq8", "TllIqzuq0TIK5SkU7FdeFl", 242652u, typeof(__WITNESS__)), out var _4793557735__intern);
             // The polygon closes from the last inner point back to the first outer point, sealing
             // the ring segment.
-            _VL_Skia_.Graphics.Skia.Paths.Advanced._Operations_.AddPoly(_4793557735__intern, points, !true, out var _Graphics_Skia_Model_2D_Paths_Advanced_Operations_S_AddPoly___Output_Out);
+            _VL_Skia_.Graphics.Skia.Paths.Advanced._Operations_.AddPoly(_4793557735__intern, points, true, out var _Graphics_Skia_Model_2D_Paths_Advanced_Operations_S_AddPoly___Output_Out);
             // Points are built around the origin and moved to Position only once the path exists.
             _VL_Skia_.Graphics.Skia.Paths.Advanced._Operations_.Offset(_Graphics_Skia_Model_2D_Paths_Advanced_Operations_S_AddPoly___Output_Out, Position_In, out var _Operations_A___Offset__Output_Out);
             var _File_LocalNodes_Dynamic_value_Output_Out = __Value0;
