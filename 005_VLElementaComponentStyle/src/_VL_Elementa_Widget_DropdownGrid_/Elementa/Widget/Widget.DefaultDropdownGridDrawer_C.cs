@@ -252,7 +252,8 @@ namespace _VL_Elementa_Widget_DropdownGrid_.Elementa.Widget
             // The items list depends only on the attribute dictionary. It is rebuilt only when
             // that dictionary's input to the cache changes, so an unchanged dictionary reuses the
             // sorted items from the last run.
-            if (itemsCache.InputsChanged(itemsInputs))
+            bool itemsChanged = itemsCache.InputsChanged(itemsInputs);
+            if (itemsChanged)
             {
                 // On the first run the cache holds no state, so Restore yields null and a fresh
                 // Cache_2 is made below with an empty item spread.
@@ -373,12 +374,12 @@ namespace _VL_Elementa_Widget_DropdownGrid_.Elementa.Widget
             VL.Lib.Primitive.StringExtensions.TryParse(idleStateText, out isIdle);
 
             LayerCacheManager layerCache = __cache_DojSiPNmfGRLCeLyzbFcJf;
-            // The layer is rebuilt only when one of these four values changes: bounds, style
-            // properties, idle flag or selected index. A change to the item values alone does not
-            // appear in this key.
+            // The layer is rebuilt when one of these four values changes: bounds, style
+            // properties, idle flag or selected index. A rebuilt items list also forces a
+            // rebuild, although it does not appear in this key.
             ValueTuple<RectangleF, ImmutableDictionary<string, Property_M_R>, bool, int> layerInputs = new ValueTuple<RectangleF, ImmutableDictionary<string, Property_M_R>, bool, int>(bounds, properties, isIdle, selectedIndex);
             ValueTuple<ILayer> layerOutputs = layerCache.Outputs;
-            if (layerCache.InputsChanged(layerInputs))
+            if (layerCache.InputsChanged(layerInputs) || itemsChanged)
             {
                 // Restore returns null on the first run. In that case every drawing node is
                 // created once and kept in Cache_1 for later rebuilds.
