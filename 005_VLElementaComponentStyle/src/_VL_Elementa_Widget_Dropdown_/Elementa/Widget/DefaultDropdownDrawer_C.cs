@@ -262,7 +262,8 @@ namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
 			var itemsOutputs = itemsCache.Outputs;
 			// On a cache hit itemsOutputs keeps the previously sorted list, so the attribute scan
 			// and the sort run only when the attribute dictionary changes.
-			if (itemsCache.InputsChanged(itemsInputs))
+			bool itemsRecomputed = itemsCache.InputsChanged(itemsInputs);
+			if (itemsRecomputed)
 			{
 				if (disposeItemsOutputs)
 				{
@@ -400,14 +401,14 @@ namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
 			// The drawing nodes kept in Cache_1 own the resources and are reused across rebuilds.
 			bool disposeLayerOutputs = false;
 			var layerCache = this.__cache_DojSiPNmfGRLCeLyzbFcJf;
-			// The layer is rebuilt only when the bounds, the merged style properties, the idle
-			// flag or the selected index differ from the previous call. Any other input that
-			// differs between calls is not part of this key.
+			// The layer is rebuilt when the bounds, the merged style properties, the idle flag or
+			// the selected index differ from the previous call, or when the item list was
+			// recomputed. Any other input that differs between calls is not part of this key.
 			var layerInputs = new global::System.ValueTuple<Stride.Core.Mathematics.RectangleF, global::System.Collections.Immutable.ImmutableDictionary<string, global::_VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R>, bool, int>(globalBounds, mergedProperties, isIdleState, selectedIndex);
 			var layerOutputs = layerCache.Outputs;
 			// On a cache hit layerOutputs keeps the previous layer, so unchanged frames hand out
 			// the same ILayer instance without running the drawing nodes.
-			if (layerCache.InputsChanged(layerInputs))
+			if (layerCache.InputsChanged(layerInputs) || itemsRecomputed)
 			{
 				if (disposeLayerOutputs)
 				{
