@@ -808,8 +808,7 @@ namespace _VL_Elementa_Widget_Label_.Elementa.Widget
         _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I.GetContext(out _VL_Elementa_Core_.Elementa.Core.Advanced.Context_C Context_Out)
         {
             __GetContext__().MakeCurrent();
-            Context_Out = _VL_Elementa_Core_.Elementa.Core.Advanced.Context_C.CreateDefault();
-            return this;
+            return GeContext(out Context_Out);
         }
         _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I.SetMe(_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Me_In)
         {
