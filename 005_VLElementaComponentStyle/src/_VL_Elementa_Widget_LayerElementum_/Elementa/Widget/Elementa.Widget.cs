@@ -126,8 +126,8 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
         }
         
         /// <summary>
-        /// Replaces text and clip flag; a text change forces a layer rebuild on the next Update, a
-        /// clip flag change alone does not.
+        /// Replaces text and clip flag; a text or clip flag change forces a layer rebuild on the
+        /// next Update.
         /// </summary>
         public Text_Spectral_SFpuWOUcTcSPuVRRakQQye SetTextAttributes(
             System.String Text_In, 
@@ -211,14 +211,13 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
                     var __changed__ = false;
                     var __cacheValid__ = false;
                     var __cache__ = state_1_In.__cache_SYuWXJGGVhoQbTJbgoX2s5;
-                    // The cache key is bounds, style message and text only. The clip flag is not
-                    // part of it, so toggling clipping alone does not rebuild the layer; it takes
-                    // effect the next time one of these three inputs changes.
-                    var __inputs__ = new System.ValueTuple<Stride.Core.Mathematics.RectangleF, System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R>, System.String>(Bounds_Out_Out4, Msg_Out_Out, __pad__MplE6H3LrglOBNqoEo19DM_0);
+                    // The cache key is bounds, style message and text; the clip flag is appended
+                    // to the text part of the key, so toggling clipping alone rebuilds the layer.
+                    var __inputs__ = new System.ValueTuple<Stride.Core.Mathematics.RectangleF, System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R>, System.String>(Bounds_Out_Out4, Msg_Out_Out, __pad__MplE6H3LrglOBNqoEo19DM_0 + (__pad__IUWkpm0g8bINX6kGjSRMBw_1 ? "\u0001" : "\u0000"));
                     var __cachedOutputs__ = __cache__.Outputs;
                     VL.Skia.ILayer Output_Updated_Out;
                     // The text, clip rectangle and style all hang off this check: the padded text
-                    // layer is rebuilt only when the bounds, the style message or the text differ
+                    // layer is rebuilt only when the bounds, the style message, the text or the clip flag differ
                     // from the last frame's, otherwise the layer stored in the cache is handed out
                     // again unchanged.
                     if (__changed__ || __cache__.InputsChanged(__inputs__))
