@@ -298,13 +298,13 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
 						var DrawImage_S6TFN9rHbFTLqfkojVmUcN = Cache_State.DrawImage_S6TFN9rHbFTLqfkojVmUcN.Update(SKImageFromImage_Output, SplitBounds_Position, SplitBounds_Size, __pin_group_Input_KYRQJaK5uTYOeiZlG50KL7, DrawImage_Anchor, Foreground_Paint, DrawImage_Enabled, out VL.Skia.ILayer Image_Layer, out RectangleF Image_Bounds);
 
 						var Group_Enabled = true;
-						// The builder has a capacity of 2 and receives the image layer first and
-						// the background layer second. Group gets them in exactly this order, so
+						// The builder has a capacity of 2 and receives the background layer first and
+						// the image layer second. Group gets them in exactly this order, so
 						// swapping the two Add calls changes the order in which Group receives
 						// them.
 						var Group_Builder = CollectionBuilders.GetBuilder<VL.Skia.ILayer>(Cache_State.__pin_group_Input_PwcnBiNXi6gOXouKenKGt7, 2);
-						Group_Builder.Add(Image_Layer);
 						Group_Builder.Add(Background_Layer);
+						Group_Builder.Add(Image_Layer);
 						Spread<VL.Skia.ILayer> Group_Layers = Group_Builder.Commit();
 						var Group_PwcnBiNXi6gOXouKenKGt7 = Cache_State.Group_PwcnBiNXi6gOXouKenKGt7.Update(Group_Layers, Group_Enabled, out VL.Skia.ILayer Group_Output);
 
