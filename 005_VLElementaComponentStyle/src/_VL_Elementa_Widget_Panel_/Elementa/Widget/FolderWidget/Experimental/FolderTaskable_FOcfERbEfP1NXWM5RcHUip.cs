@@ -166,7 +166,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.FolderWidget.Experimental
                             }
                             var ancestorValueNode = ancestorState.GetValuePropertyComponent__IElementum__QVNCA1jADG4QFFyAa1MAi7.Update<__WITNESS__>(ancestor, out var ancestorValue, out var ancestorValueFound);
                             ancestorValue.GetValueT_(out var ancestorOpen);
-                            anyAncestorOpen = ancestorOpen | anyAncestorOpen;
+                            anyAncestorOpen = ancestorOpen & anyAncestorOpen;
                             ancestorIterator.Update(ancestorState.__WITH__(ancestorValueNode));
                         }
                     }
