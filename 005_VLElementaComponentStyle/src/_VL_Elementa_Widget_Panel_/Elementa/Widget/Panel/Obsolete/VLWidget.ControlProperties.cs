@@ -236,9 +236,9 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.Obsolete
         float previousZoom = Zoom;
         RectangleF contentBounds = Content_Bounds;
         RectangleF panelBounds = Panel_Bounds;
-        // This captures Final_Zoom_Max before it is overwritten below. The recompute branch
-        // therefore uses the value from the previous call, while the cache inputs use Zoom_Max_In.
-        float zoomMax = Final_Zoom_Max;
+        // The recompute branch uses the new maximum, matching the cache inputs, which use
+        // Zoom_Max_In.
+        float zoomMax = Zoom_Max_In;
 
         Default_Zoom = Default_Zoom_In;
         Zoom_Min = Zoom_Min_In;
