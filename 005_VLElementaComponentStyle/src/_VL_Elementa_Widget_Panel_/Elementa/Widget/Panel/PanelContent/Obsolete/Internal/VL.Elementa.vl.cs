@@ -141,9 +141,9 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete
 			
 			{
 				var details_HANDLED_ABeBRQoL9REQEZHsL2XD1j = default(global::System.Boolean);
-				// Only the last controller's result survives: each iteration overwrites the flag,
-				// so an earlier controller that reported handled is lost if a later one reports
-				// not handled. With an empty controller spread the loop does not run and the flag
+				// The flag is true if any controller reported handled; a later controller that
+				// reports not handled does not clear it. With an empty controller spread the loop
+				// does not run and the flag
 				// stays false.
 				for (int __index__o60YE15SzQDMce5hyHTRT9 = 0; __index__o60YE15SzQDMce5hyHTRT9 < panel_Controller_Spread.Count; __index__o60YE15SzQDMce5hyHTRT9++)
 				
@@ -152,7 +152,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.Obsolete
 					// Every controller receives the notification regardless of what earlier
 					// controllers reported; there is no early exit once one handles it.
 					panel_Controller.ProcessNotification(Notification_In, out var HANDLED_PER_CONTROLLER_In);
-					details_HANDLED_ABeBRQoL9REQEZHsL2XD1j = HANDLED_PER_CONTROLLER_In;
+					details_HANDLED_ABeBRQoL9REQEZHsL2XD1j = details_HANDLED_ABeBRQoL9REQEZHsL2XD1j || HANDLED_PER_CONTROLLER_In;
 				}
 				
 				
