@@ -653,9 +653,8 @@ namespace _VL_Elementa_Widget_Slider2D_.Elementa.Widget.Slider2D_Spectral.Advanc
                 using (__auto_119)
                 {
                     // The next axis alternates 0 → 1 and 1 → 0 because of the increment modulo 2.
-                    // It is computed from EditedComponentIndex, not from
-                    // Interacting_Element_Index.
-                    int __auto_124 = VL.Lib.Primitive.Integer32Extensions.Inc(__auto_52);
+                    // It is computed from Interacting_Element_Index, the axis being edited.
+                    int __auto_124 = VL.Lib.Primitive.Integer32Extensions.Inc(__auto_38);
                     int __auto_125 = 2;
                     int __auto_128 = (__auto_124 % __auto_125);
                     FocusedSlider2DState_C __auto_126 = FocusedSlider2DState_C.Create(this.__GetContext__().CreateSubContext("AUfJj4MNO3qOY9u8Otnjs3", "S7MlmSFDsOzIS5mSFT3IKi", 318331u, typeof(__WITNESS__)), Arg_In_85, __auto_75, __auto_128);
