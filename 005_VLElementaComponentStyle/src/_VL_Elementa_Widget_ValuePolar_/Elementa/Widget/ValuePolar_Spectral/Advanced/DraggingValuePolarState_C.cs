@@ -290,6 +290,11 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget.ValuePolar_Spectral.Ad
             bool editingModeFound;
             _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<EditingMode_C, __WITNESS__>(components, out editingMode, out editingModeFound);
             (this).EditingMode = editingMode;
+            StepSize_C stepSize;
+            bool stepSizeFound;
+            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<StepSize_C, __WITNESS__>(components, out stepSize, out stepSizeFound);
+            (this).StepSize = stepSize;
+            (this).StepSize_Found = stepSizeFound;
             float min, max;
             numericValue.GetMin(out min).GetMax(out max);
             (this).Max = max;
@@ -685,6 +690,7 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget.ValuePolar_Spectral.Ad
             _CoreLibBasics_.Math.Adaptive.IAdaptiveOne<float>, 
             _CoreLibBasics_.Math.Adaptive.IAdaptiveMin<float>, 
             _CoreLibBasics_.Math.Adaptive.IAdaptiveMax<float>,
+            _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<StepSize_C>,
             _CoreLibBasics_.Math.Adaptive.IAdaptiveFloor<float>,
             _CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMulitply_Scale<float>,
             _CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorDivide<float>
@@ -728,6 +734,12 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget.ValuePolar_Spectral.Ad
             public void CreateDefault(out EditingMode_C Output_Out)
             {
                 var __item__ = EditingMode_C.CreateDefault();
+                Output_Out = __item__;
+            }
+
+            public void CreateDefault(out StepSize_C Output_Out)
+            {
+                var __item__ = StepSize_C.CreateDefault();
                 Output_Out = __item__;
             }
 
