@@ -353,8 +353,8 @@ namespace _VL_IO_OSC_.IO.OSC.Advanced
         /// </summary>
         void System.IDisposable.Dispose()
         {
-            __GetContext__().MakeCurrent();
-            Dispose();
+            using (VL.Core.NodeContext.CurrentSubscription _subscription = __GetContext__().MakeCurrent())
+                Dispose();
         }
     }
 }
