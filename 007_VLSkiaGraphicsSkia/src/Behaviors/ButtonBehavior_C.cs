@@ -267,11 +267,11 @@ namespace _VL_Skia_.Graphics.Skia.Behaviors
             _CoreLibBasics_.Primitive.Boolean._Operations_.AND(within, OR, out var AND2);
 
             // This flip-flop feeds the click edge read in Update: set by a press inside, cleared
-            // only by a release inside. Set runs before Reset, so a notification that is both
-            // press and release leaves it cleared.
+            // only by a release inside that ends a held press. Set runs before Reset, so a
+            // notification that is both press and release leaves it cleared.
             var __p_BjeQqKiY3DPO6z6w75cb8s_Set_Out = AND2 ? __p_BjeQqKiY3DPO6z6w75cb8s.Set() : __p_BjeQqKiY3DPO6z6w75cb8s;
             __p_BjeQqKiY3DPO6z6w75cb8s = __p_BjeQqKiY3DPO6z6w75cb8s_Set_Out;
-            var __p_BjeQqKiY3DPO6z6w75cb8s_Reset_Out = AND1 ? __p_BjeQqKiY3DPO6z6w75cb8s_Set_Out.Reset() : __p_BjeQqKiY3DPO6z6w75cb8s_Set_Out;
+            var __p_BjeQqKiY3DPO6z6w75cb8s_Reset_Out = AND1 && (IsDown || AND2) ? __p_BjeQqKiY3DPO6z6w75cb8s_Set_Out.Reset() : __p_BjeQqKiY3DPO6z6w75cb8s_Set_Out;
             __p_BjeQqKiY3DPO6z6w75cb8s = __p_BjeQqKiY3DPO6z6w75cb8s_Reset_Out;
             // The down flip-flop is set by a press inside but cleared by a release anywhere, so
             // IsDown drops even when the pointer leaves before releasing.
