@@ -98,8 +98,7 @@ namespace _VL_Skia_.Graphics.Skia.Behaviors.Experimental
             var flag_59588357 = System.ValueTuple.Create();
             var pinFlags_59588357 = pinGroup_59588357.Outputs;
             // The cache updates when the cast succeeds or its unit input reports a change. If the
-            // cast fails but InputsChanged is true, the position is read from
-            // specificNotification, which is null here.
+            // cast fails but InputsChanged is true, the previous outputs are kept.
             if (castSuccessful_59588357 || pinGroup_59588357.InputsChanged(flag_59588357))
             {
                 var cacheState = pinGroup_59588357.State;
@@ -109,7 +108,7 @@ namespace _VL_Skia_.Graphics.Skia.Behaviors.Experimental
                 if (cacheState == default)
                     cacheState = new object();
                 
-                pinFlags_59588357 = System.ValueTuple.Create(specificNotification_59588357.PositionInWorldSpace);
+                pinFlags_59588357 = castSuccessful_59588357 ? System.ValueTuple.Create(specificNotification_59588357.PositionInWorldSpace) : pinFlags_59588357;
                 
                 // In immutable contexts Update may return a new manager, so its result is assigned
                 // back before it is stored.
