@@ -70,9 +70,9 @@ namespace _VL_Skia_.Graphics.Skia
         {
             var spectralGroup = __slot_Q2rVjmXWhvjOO1OGJLXaY9;
             global::VL.Skia.ILayer Output;
-            if (Enabled_In)
+            if (Enabled_In && spectralGroup != null)
             {
-                // Throws on a node built by CreateDefault, because its slot is null.
+                // A node built by CreateDefault has a null slot and outputs a default layer instead.
                 spectralGroup.Update(Input_In, out Output);
             }
             else
