@@ -71,8 +71,8 @@ namespace _VL_Skia_.Graphics.Skia.IO
             _VL_Collections_.Collections.Spread._Operations_.GetSlice(frames, emptyFrame, frameIndex, out var frame);
             Output = frame;
 
-            // FrameIndex is set to the total delay rather than to the frame index found above.
-            FrameIndex = totalDelay;
+            // FrameIndex is set to the frame index found above.
+            FrameIndex = frameIndex;
             return this;
         }
 
