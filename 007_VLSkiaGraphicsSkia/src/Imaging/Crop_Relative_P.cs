@@ -114,10 +114,10 @@ namespace _VL_Skia_.Graphics.Skia.Imaging
                 // The input range runs from the Input Minimum static (a default vector) to this
                 // "1, 1" slot, so relative coordinates are read as fractions of the whole image.
                 StrideVector2 inputSize = __slot_F8HOZ1DnZJjMbfb0pxBgHq;
-                // Reads the image width and height with no null check, so this step needs a
-                // non-null image whenever the cache recomputes.
-                float inputWidth = inputForSize_in.Width;
-                float inputHeight = inputForSize_in.Height;
+                // Reads the image width and height. With no image connected both are taken as
+                // zero.
+                float inputWidth = inputForSize_in?.Width ?? 0;
+                float inputHeight = inputForSize_in?.Height ?? 0;
                 _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(inputWidth, inputHeight, out StrideVector2 inputMaximum);
                 StrideVector2 __v__SRrTGjC0P5eOexmuVI2OW2__ = __v_SRrTGjC0P5eOexmuVI2OW2;
                 StrideVector2 __v__L44nDeMF9ybNIbCAR1HSGe__ = __v_L44nDeMF9ybNIbCAR1HSGe;
