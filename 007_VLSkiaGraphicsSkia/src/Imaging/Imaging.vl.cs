@@ -386,7 +386,7 @@ namespace _VL_Skia_.Graphics.Skia.Imaging
                     var shape = SkiaSharp.SKImage.FromEncodedData(Input_In);
                     // Decoding gives a lazily decoded image; converting to a raster image forces
                     // the pixels into memory so later draws do not decode again.
-                    var shape2 = shape.ToRasterImage();
+                    var shape2 = shape?.ToRasterImage() ?? _VL_Skia_.Graphics.Skia.Unwrapped.SKImage.Advanced._Operations_.CreateDefault();
                     var disposable = shape as System.IDisposable;
                     // ToRasterImage can hand back the same instance when the image is already
                     // raster; disposing it in that case would dispose the returned result, so the
@@ -396,7 +396,7 @@ namespace _VL_Skia_.Graphics.Skia.Imaging
                     {
                         // Disposes the intermediate encoded image once its raster copy exists;
                         // only the raster copy is kept as output.
-                        disposable.Dispose();
+                        disposable?.Dispose();
                     }
                     var result = shape2;
                     __outputs__ = System.ValueTuple.Create(result);
