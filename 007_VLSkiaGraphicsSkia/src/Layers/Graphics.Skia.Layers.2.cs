@@ -100,7 +100,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
             var Input_2 = Path_In;
             // Bounds are read from the unclipped input, so the clipped layer reports the same
             // bounds even though the path may cut away parts of it.
-            var bounds = Input_In.Bounds;
+            var bounds = Input_In?.Bounds;
             var setRender = __p_AOwISS6eq4fNtNCnd4IQdJ;
             _VL_Skia_.Graphics.Skia.SetRender._Operations_.Update(setRender, Input_1, (Arg_1_In_7, Arg_2_In_8) =>
             {
