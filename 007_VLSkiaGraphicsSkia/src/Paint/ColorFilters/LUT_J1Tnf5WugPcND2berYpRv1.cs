@@ -185,7 +185,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters
                 // The pad color is opaque black (0, 0, 0, 1), so every table index past the input
                 // colors maps to black with full alpha.
                 var padColor = ____slot_P31q0l9Kp47NSqrpOjXNda1;
-                System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Color4> colors = Colors_In;
+                System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Color4> colors = Colors_In.Take(size);
                 _VL_Collections_.Collections.Spread._Operations_.Count(Colors_In, out var count);
                 // The table always ends up with size entries. For example, 10 input colors give a
                 // padCount of 246, and 10 + 246 = 256.
