@@ -154,7 +154,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
         {
             this.__p_McCdQp4N1c7LWxs23GasJX = other.__p_McCdQp4N1c7LWxs23GasJX;
         }
-        protected override global::VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values) => __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_McCdQp4N1c7LWxs23GasJX), ref __p_McCdQp4N1c7LWxs23GasJX));
+        protected override global::VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values) => __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_McPfKc1B8y4BWlk80VihWX", ref __p_McCdQp4N1c7LWxs23GasJX));
         internal SetAlpha_P __WITH__(SetColor_P __p_McCdQp4N1c7LWxs23GasJX) 
         {
             if(this.__GetContext__().IsImmutable)
