@@ -126,8 +126,10 @@ namespace _VL_Skia_.Graphics.Skia.Paint
         /// </summary>
         void IDisposable.Dispose()
         {
-            __GetContext__().MakeCurrent();
-            Dispose();
+            using (__GetContext__().MakeCurrent())
+            {
+                Dispose();
+            }
         }
 
         /// <summary>
