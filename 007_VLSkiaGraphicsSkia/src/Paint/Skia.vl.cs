@@ -267,9 +267,9 @@ namespace _VL_Skia_.Graphics.Skia.Paint
     void System.IDisposable.Dispose()
     {
       // The node's context is made current before disposing, so disposal runs attributed to this
-      // node. The returned subscription is not disposed, so the context stays current afterwards.
-      __GetContext__().MakeCurrent();
-      Dispose();
+      // node. The returned subscription is disposed afterwards, restoring the previous context.
+      using (var subscription = __GetContext__().MakeCurrent())
+        Dispose();
     }
   }
 
@@ -402,10 +402,10 @@ namespace _VL_Skia_.Graphics.Skia.Paint
 
     void System.IDisposable.Dispose()
     {
-      // The same applies here: the context is made current for disposal and is left current
+      // The same applies here: the context is made current for disposal and is restored
       // afterwards.
-      __GetContext__().MakeCurrent();
-      Dispose();
+      using (var subscription = __GetContext__().MakeCurrent())
+        Dispose();
     }
   }
 }
