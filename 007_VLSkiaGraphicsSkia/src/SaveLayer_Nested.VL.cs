@@ -60,8 +60,8 @@ namespace _VL_Skia_.Graphics.Skia
         {
             #pragma warning restore  219, 162
             __GetContext__();
-            // With save and restore set, the rendering node's own restore may pop this layer after
-            // the draw step, so the layer's lifetime follows that node.
+            // The rendering node is enabled. It saves before the draw step and restores after it,
+            // so the draw step below keeps that restore from popping this layer.
             bool saveAndRestoreCanvasState = true;
             System.Nullable<Stride.Core.Mathematics.RectangleF> bounds = default(System.Nullable<Stride.Core.Mathematics.RectangleF>);
             #pragma warning disable 219, 162
@@ -81,9 +81,13 @@ namespace _VL_Skia_.Graphics.Skia
                     global::SkiaSharp.SKMatrix transformation;
                     global::VL.Skia.CallerInfo callerInfo;
                     renderInfo.Split(out canvas, out layerPaint, out transformation, out callerInfo);
-                    // The layer stays open until a matching restore; what is drawn until then
-                    // lands in it and is composited with layerPaint.
+                    // The rendering node's own save is popped first and a save is pushed after
+                    // the layer for the node's own restore to pop, so the layer stays open until a
+                    // matching restore; what is drawn until then lands in it and is composited
+                    // with layerPaint.
+                    canvas.Restore();
                     canvas.SaveLayer(layerPaint);
+                    canvas.Save();
                 }
             }, Paint_In, saveAndRestoreCanvasState, bounds, out renderingOutput);
             Output_Out = renderingOutput;
