@@ -543,8 +543,8 @@ namespace _VL_Skia_.Graphics.Skia
         public _VL_Skia_.Graphics.Skia.Group_Spectral_P __CreateDefault__()
         {
             var __state__ = this;
-            // The default instance has no spectral group.
-            __slot_Q2rVjmXWhvjOO1OGJLXaY9 = null;
+            // The default instance also gets its own spectral group.
+            __slot_Q2rVjmXWhvjOO1OGJLXaY9 = new SpectralGroup();
             return __state__;
         }
         
