@@ -130,8 +130,8 @@ namespace _VL_Skia_.Graphics.Skia.Text.Paint.Advanced
         /// </summary>
         void IDisposable.Dispose()
         {
-            this.__GetContext__().MakeCurrent();
-            this.Dispose();
+            using (this.__GetContext__().MakeCurrent())
+                this.Dispose();
         }
         /// <summary>
         /// This struct is used internally to work around a C# limitation:
