@@ -144,8 +144,8 @@ namespace _VL_Skia_.Graphics.Skia.Text.Paint.Advanced
         {
             // The explicit interface path makes the context current first so that disposal runs
             // under this node's context.
-            this.__GetContext__().MakeCurrent();
-            Dispose();
+            using (this.__GetContext__().MakeCurrent())
+                Dispose();
         }
 
 	}
