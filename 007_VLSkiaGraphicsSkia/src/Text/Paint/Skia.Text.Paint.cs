@@ -86,7 +86,7 @@ else
 {
 // Even when the inputs match, the cache is still updated, with no new outputs. In immutable mode
 // the cache may still be replaced, and that decides whether the node is cloned below.
-VL_Cache.Update(VL_Inputs, __context.IsImmutable, VL_IsForceUpdate);
+VL_Cache = VL_Cache.Update(VL_Inputs, __context.IsImmutable, VL_IsForceUpdate);
 }
 var Favorites_In = VL_Outputs.Item1;
 var VL_StateOutput_Out = __p_AZla6URtW65N1JslFAckQO;
