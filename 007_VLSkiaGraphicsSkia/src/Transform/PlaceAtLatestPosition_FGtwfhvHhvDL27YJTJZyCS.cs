@@ -120,9 +120,9 @@ namespace _VL_Skia_.Graphics.Skia.Transform
             var _this_ = this;
             __p_AmPBMZ92WeyLlSGL53ReV8 = _VL_Skia_.Graphics.Skia.Behaviors.Experimental.LatestPosition_C.CreateDefault();
             __p_LU2SabIvItXOF98jyUmnRm = _VL_Skia_.Graphics.Skia.Transform.Transform_FwX2Jt8yhtVOKxyXSTS8pk.CreateDefault();
-            // SetBehavior is left at its default here, so an instance made this way has no
-            // SetBehavior until one is supplied through __WITH__.
-            __p_OEPnOJzVxx5OGBoi3SMEQy = default;
+            // SetBehavior is created with the default node context, so an instance made this way
+            // can be updated right away.
+            _VL_Skia_.Graphics.Skia.Behaviors.SetBehavior.Experimental._Operations_.Create_H(__context__, out __p_OEPnOJzVxx5OGBoi3SMEQy);
             return _this_;
         }
         
