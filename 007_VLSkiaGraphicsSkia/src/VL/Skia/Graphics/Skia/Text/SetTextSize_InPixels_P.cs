@@ -112,8 +112,8 @@ namespace VL.Skia.Graphics.Skia.Text
             else
             {
                 // The unchanged branch still calls Update so the cache sees this frame. Its return
-                // value is dropped here, unlike in the changed branch.
-                cache.Update(inputs, context.IsImmutable, false);
+                // value is kept here, as in the changed branch.
+                cache = cache.Update(inputs, context.IsImmutable, false);
             }
 
             TweakFavorites_P tweak = __p_AIw8lOSV0zqQV7pGOMgIdI;
