@@ -210,7 +210,7 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.Experimental
 		void IDisposable.Dispose()
 		{
 			// Makes this node's context current so the child disposals run within it.
-			var subscription = __GetContext__().MakeCurrent();
+			using var subscription = __GetContext__().MakeCurrent();
 			Dispose();
 		}
 		
@@ -289,7 +289,7 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.Experimental
 			
 			void IDisposable.Dispose()
 			{
-				var subscription = __GetContext__().MakeCurrent();
+				using var subscription = __GetContext__().MakeCurrent();
 				Dispose();
 			}
 		}
