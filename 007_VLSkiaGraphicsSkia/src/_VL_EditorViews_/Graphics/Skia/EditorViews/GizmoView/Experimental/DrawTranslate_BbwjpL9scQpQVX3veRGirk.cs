@@ -25,7 +25,7 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.GizmoView.Experimental {
         public static Stride.Core.Mathematics.Vector2 __slot_DDX42QXwo6zNn7BCgvkbYn = ((VL.Core.CompilationHelper.DeserializeString<Stride.Core.Mathematics.Vector2>("0, 0")));
         
         [VL.Core.ElementAttribute(TracingId = 202045u, DocumentId = "P1bB18MlyTRO1yLBJGQi9H", PersistentId = "T8jSyuGYhefMkiOlqms6xE")]
-        public static Stride.Core.Mathematics.Vector2 __slot_T8jSyuGYhefMkiOlqms6xE = ((VL.Core.CompilationHelper.DeserializeString<Stride.Core.Mathematics.Vector2>("0, 0")));
+        public static Stride.Core.Mathematics.Vector2 __slot_T8jSyuGYhefMkiOlqms6xE = ((VL.Core.CompilationHelper.DeserializeString<Stride.Core.Mathematics.Vector2>("0, 1")));
         
         [VL.Core.ElementAttribute(TracingId = 202183u, DocumentId = "P1bB18MlyTRO1yLBJGQi9H", PersistentId = "LVNuL4zWru8QVE6nHn5Iu9")]
         public VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> __slot_LVNuL4zWru8QVE6nHn5Iu9;
@@ -106,7 +106,7 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.GizmoView.Experimental {
         
         /// <summary>
         /// Builds the two fixed point lists that every arrow shares. The first holds the start
-        /// point (0, 0) and the second holds the end point (1, 0).
+        /// points (0, 0) and the second holds the end points (1, 0) and (0, 1).
         /// </summary>
         public DrawTranslate_BbwjpL9scQpQVX3veRGirk __Create__(VL.Core.NodeContext Node_Context) {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
@@ -133,7 +133,7 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.GizmoView.Experimental {
         
         /// <summary>
         /// Produces one output layer per call. Three things decide what is drawn: Enabled_In, the
-        /// shortest input sequence, and the single-element point lists.
+        /// shortest input sequence, and the two-element point lists.
         /// </summary>
         public DrawTranslate_BbwjpL9scQpQVX3veRGirk Update(System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Matrix> Transformations_In, System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Color4> Colors_In, System.Collections.Generic.IEnumerable<System.Single> Active_Axis_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("True", false)] System.Boolean Enabled_In, out VL.Skia.ILayer Output_Out) {
             var VLListPosition_1 = __slot_LVNuL4zWru8QVE6nHn5Iu9;
@@ -153,8 +153,8 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.GizmoView.Experimental {
                 var VLxLoopxDomain1 = VLxLoopxDomain_1.GetIterator(this.__GetContext__());
                 var VLxLoopxEnumerator = Transformations_In.GetEnumerator();
                 var VLxLoopxEnumerator1 = Colors_In.GetEnumerator();
-                // The start and end points come from single-element spreads built in __Create__,
-                // so this enumerator yields one item and then ends the loop.
+                // The start and end points come from two-element spreads built in __Create__, so
+                // these enumerators yield two items and then end the loop.
                 var VLxLoopxEnumerator2 = VL.Core.CompilerServices.CollectionExtensions.AsSpan(VLListPosition_1).GetEnumerator();
                 var VLxLoopxEnumerator3 = VL.Core.CompilerServices.CollectionExtensions.AsSpan(VLListPosition1).GetEnumerator();
                 var VLxLoopxEnumerator4 = Active_Axis_In.GetEnumerator();
@@ -165,8 +165,8 @@ namespace _VL_EditorViews_.Graphics.Skia.EditorViews.GizmoView.Experimental {
                 try {
                     // The loop stops at the shortest of the five sequences, so one arrow is drawn
                     // per transformation only while colors and active-axis values keep pace. The
-                    // two fixed point lists hold exactly one element each, so at most one arrow is
-                    // drawn per update no matter how many transformations come in.
+                    // two fixed point lists hold two elements each, one per axis, so at most two
+                    // arrows are drawn per update no matter how many transformations come in.
                     while (VLxLoopxEnumerator.MoveNext() 
                                 && (VLxLoopxEnumerator1.MoveNext() 
                                 && (VLxLoopxEnumerator2.MoveNext() 
