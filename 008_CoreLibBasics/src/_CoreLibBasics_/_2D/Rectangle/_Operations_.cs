@@ -56,7 +56,7 @@ namespace _CoreLibBasics_._2D.Rectangle
             float right = m.M41 + global::System.Math.Max(0f, m.M11) + global::System.Math.Max(0f, m.M21);
             float top = m.M42 + global::System.Math.Min(0f, m.M12) + global::System.Math.Min(0f, m.M22);
             float bottom = m.M42 + global::System.Math.Max(0f, m.M12) + global::System.Math.Max(0f, m.M22);
-            Output_Out = RectangleNodes.FromLRTB(left, top, right, bottom);
+            Output_Out = RectangleNodes.FromLRTB(left, right, top, bottom);
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace _CoreLibBasics_._2D.Rectangle
                 bottom = any ? global::System.Math.Max(bottom, point.Y) : point.Y;
                 any = true;
             }
-            Output_Out = any ? RectangleNodes.FromLRTB(left, top, right, bottom) : (RectangleF?)null;
+            Output_Out = any ? RectangleNodes.FromLRTB(left, right, top, bottom) : (RectangleF?)null;
         }
     }
 }

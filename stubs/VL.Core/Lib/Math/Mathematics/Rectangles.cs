@@ -104,8 +104,8 @@ namespace VL.Lib.Mathematics
         public static RectangleF FromPositionSize(ref Vector2 position, ref Vector2 size)
             => new RectangleF(position.X, position.Y, size.X, size.Y);
 
-        /// <summary>The rectangle between the four edges, given as left, top, right, bottom.</summary>
-        public static RectangleF FromLRTB(float left, float top, float right, float bottom)
+        /// <summary>The rectangle between the four edges, given as left, right, top, bottom.</summary>
+        public static RectangleF FromLRTB(float left, float right, float top, float bottom)
             => new RectangleF(left, top, right - left, bottom - top);
 
         /// <summary>The smallest rectangle that holds both points.</summary>
@@ -115,8 +115,8 @@ namespace VL.Lib.Mathematics
             rectangle = new RectangleF(left, top, Math.Max(a.X, b.X) - left, Math.Max(a.Y, b.Y) - top);
         }
 
-        /// <summary>Moves each edge outwards by its own amount.</summary>
-        public static void Inflate(ref RectangleF rectangle, float left, float top, float right, float bottom, out RectangleF result)
+        /// <summary>Moves each edge outwards by its own amount, given as left, right, top, bottom.</summary>
+        public static void Inflate(ref RectangleF rectangle, float left, float right, float top, float bottom, out RectangleF result)
         {
             result = new RectangleF(rectangle.X - left, rectangle.Y - top, rectangle.Width + left + right, rectangle.Height + top + bottom);
         }
