@@ -102,7 +102,7 @@ namespace _VL_Skia_.Graphics.Skia.Imaging
                 // Subset can return null, for example when the rectangle does not overlap the
                 // image. It can also return the input image itself, so the result is checked
                 // before it is handed to the ref-counting producer.
-                global::SkiaSharp.SKImage subset = Input_In.Subset(rect);
+                global::SkiaSharp.SKImage subset = Input_In?.Subset(rect);
 
                 bool isEnabled;
 
