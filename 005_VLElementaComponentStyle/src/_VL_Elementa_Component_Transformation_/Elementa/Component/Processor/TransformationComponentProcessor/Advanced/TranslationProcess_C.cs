@@ -655,8 +655,9 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Tr
             FlipFlop_RwTPEfXQstdOuggXkH02wT = pressSet;
             FlipFlop_CJjTkCTbntqL2s5d9CL0vC pressReset = pressSet;
             // Reset runs after Set in the same frame, so if the arming press and the release are
-            // seen in one frame, the latch ends up cleared.
-            if (leftOut3) {
+            // seen in one frame, the latch ends up cleared. A deactivation bang clears it too, so
+            // the translation does not start again while the button is still held.
+            if (leftOut3 | Deactivation_Bang_In) {
                 pressReset = pressSet.Reset();
             }
             FlipFlop_RwTPEfXQstdOuggXkH02wT = pressReset;
