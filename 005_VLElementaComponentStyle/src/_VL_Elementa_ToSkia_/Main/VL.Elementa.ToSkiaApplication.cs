@@ -298,8 +298,9 @@ global::VL.Core.CompilationHelper.SafeDispose(this.__cache_L57bx2pZC7pQGBruW1z96
                 }
                 // This line is reached only when asSuccess is true, or on the first call if
                 // InputsChanged reports a change for a fresh cache. The order of the two sides of
-                // the || means the cast result is tested first.
-                __outputs__ = ValueTuple.Create(__as_.ClientArea);
+                // the || means the cast result is tested first. On that first call without a
+                // client area the cached default is kept.
+                __outputs__ = ValueTuple.Create(asSuccess ? __as_.ClientArea : __outputs__.Item1);
                 __cachedOutputs__ = __cachedOutputs__.Update(__inputs__, this.__GetContext__().IsImmutable, __initialized__, __state__, __outputs__);
             }
             else
