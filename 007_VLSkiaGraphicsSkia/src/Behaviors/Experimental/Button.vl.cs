@@ -361,8 +361,9 @@ namespace _VL_Skia_.Graphics.Skia.Behaviors.Experimental
                 }
                 
                 FlipFlop_BjeQqKiY3DPO6z6w75cb8s = pressedInside;
-                // This flag is reset only by a release inside; a release outside leaves it set.
-                if (releasedWithin)
+                // This flag is reset only by a release inside that ends a held press; a release
+                // outside leaves it set.
+                if (releasedWithin && (IsDown || pressedWithin))
                 {
                     pressedInside = pressedInside.Reset();
                 }
