@@ -118,7 +118,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters
                 
                 var PatchedColor_VL_Stride_Core_Mathematics_Color4_color0 = __slot_P31q0l9Kp47NSqrpOjXNda;
                 
-                var Collections_VL_Collections_Spread__3_i3 = Colors_In;
+                var Collections_VL_Collections_Spread__3_i3 = global::System.Linq.Enumerable.Take(Colors_In, Basics_CoreLibBasics_Primitive_Int32_i0);
                 
                 int Spreads_VL_Collections_Spread_Count__2_const1;
                 _VL_Collections_.Collections.Spread._Operations_.Count<global::Stride.Core.Mathematics.Color4>(Colors_In, out Spreads_VL_Collections_Spread_Count__2_const1);
