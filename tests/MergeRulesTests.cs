@@ -62,13 +62,16 @@ public class MergeRulesTests
     }
 
     [Fact]
-    public void LanguageVersionConflictTakesTheHigherVersionWithAnInfo_NamespaceDeclarationsKeepBase()
+    public void LanguageVersionConflictTakesTheHigherVersionWithAnInfo_UnparsedVersionsKeepLocal_NamespaceDeclarationsKeepBase()
     {
         var version = MergeAttribute(new XAttribute("LanguageVersion", "2021.4.0.0"), new XAttribute("LanguageVersion", "2021.4.12.0"), new XAttribute("LanguageVersion", "2021.4.10.0"));
         Assert.Equal("2021.4.12.0", version.Value);
         var message = Assert.Single(version.Messages);
         Assert.Equal(MessageSeverity.Info, message.Severity);
         Assert.EndsWith("---> Merged: 2021.4.12.0", message.What);
+
+        var unparsed = MergeAttribute(new XAttribute("LanguageVersion", "2021.4.0.0"), new XAttribute("LanguageVersion", "beta"), new XAttribute("LanguageVersion", "gamma"));
+        Assert.Equal("beta", unparsed.Value);
 
         var p = XNamespace.Xmlns + "p";
         var declaration = MergeAttribute(new XAttribute(p, "property"), new XAttribute(p, "local"), new XAttribute(p, "remote"));
@@ -109,7 +112,7 @@ public class MergeRulesTests
     }
 
     [Fact]
-    public void LookupFindsElementsByIdBeforePropertyName_ElementsWithNeitherAreNotFound()
+    public void LookupFindsElementsByIdBeforePropertyName_ElementsWithNeitherAndAttributesOfNoSuchNameAreNotFound()
     {
         var children = X(@"<Node xmlns:p=""property""><Pin Id=""1"" Name=""a"" /><p:Size Id=""2"" /><p:Color /><Pin Id=""3"" Name=""b"" /></Node>").Elements().ToList();
 
@@ -126,6 +129,9 @@ public class MergeRulesTests
 
         Lookup.Lookup_Element(children, X(@"<Pin Name=""a"" />"), out _, out var neither);
         Assert.False(neither);
+
+        Lookup.Lookup_Attribute(children[0].Attributes(), new XAttribute("Bounds", "1"), out _, out var noAttribute);
+        Assert.False(noAttribute);
     }
 
     [Fact]
