@@ -625,7 +625,6 @@ namespace _MergeVLDocs_.Main
 				base.__GetContext__().@MakeCurrent();
 				var __local__ = default(System.Collections.Generic.IReadOnlyList<_MergeVLDocs_.Main.MergedItem_C>);
 				this.Children_(out __local__);
-				var __local__3 = _VL_Collections_.Collections.Interfaces.IReadOnlyList.Advanced._Operations_.CreateDefault<VL.Lib.Collections.Trees.IReadOnlyTreeNode>();
 				return __local__;
 			}
 		}
