@@ -158,9 +158,9 @@ namespace _VL_Skia_.Graphics.Skia.Transform
             var result = this;
             __p_AmPBMZ92WeyLlSGL53ReV8 = global::_VL_Skia_.Graphics.Skia.Behaviors.Experimental.LatestPosition_C.CreateDefault();
             __p_LU2SabIvItXOF98jyUmnRm = global::_VL_Skia_.Graphics.Skia.Transform.Transform_P.CreateDefault();
-            // The default instance has no SetBehavior state; Update then passes null as the first
-            // argument to Update_H.
-            __p_OEPnOJzVxx5OGBoi3SMEQy = null;
+            // SetBehavior is created with the default node context, so an instance made this way
+            // can be updated right away.
+            _VL_Skia_.Graphics.Skia.Behaviors.SetBehavior.Experimental._Operations_.Create_H(global::VL.Core.NodeContext.Default, out __p_OEPnOJzVxx5OGBoi3SMEQy);
             return result;
         }
         
