@@ -83,11 +83,10 @@ using Stride.Core.Mathematics;
             if (__disposeOutputs__) { __cache__.DisposeOutputs(); }
             
         var __2 = __slot_TaxaM2z73gUQIYrNV9dubV;
-        // Input_In is read without a null check, so a missing image fails here rather than in the
-        // resize node.
-        var __4 = Input_In.Width;
+        // Reads the image width and height. With no image connected both are taken as zero.
+        var __4 = Input_In?.Width ?? 0;
         float __5;
-        _CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat32(Input_In.Height, out __5);
+        _CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat32(Input_In?.Height ?? 0, out __5);
         float __11;
         float __7;
         _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(Output_Size_In, out __11, out __7);
