@@ -63,6 +63,8 @@ namespace _VL_Elementa_Widget_Slider_.Elementa.Widget
 		public GetValuePropertyComponent_Ntd7W73q4bjMHIsWkMLtLk<NumericValue_C<float>> GetValuePropertyComponent_RzRvd1lXlxYNHHWq1CQVkh;
 		private static RectangleAnchor __Anchor17;
 		private static global::Elementa.Orientation __Input_218;
+		private float __lastRangeMinimum;
+		private float __lastRangeMaximum;
 		public DefaultSliderDrawer_C(
 			NodeContext __context__, 
 			uint __identity__, 
@@ -373,11 +375,14 @@ namespace _VL_Elementa_Widget_Slider_.Elementa.Widget
 			numericValue.GetValueT_(out var value).GetMax(out var max).GetMin(out var min);
 
 			var foregroundCache = __cache_EkAtZQnJYAAPMXMyd5ZSM8;
-			// The foreground is redrawn only when bounds, value, style properties or orientation
-			// change. Anything else the bar depends on is read from the previous outputs.
+			// The foreground is redrawn when bounds, value, style properties or orientation
+			// change, or when min or max differ from the last frame.
 			var foregroundInputs = (bounds, value, properties, orientation);
 			var foregroundOutputs = foregroundCache.Outputs;
-			if (foregroundCache.InputsChanged(foregroundInputs))
+			var rangeChanged = min != __lastRangeMinimum || max != __lastRangeMaximum;
+			__lastRangeMinimum = min;
+			__lastRangeMaximum = max;
+			if (rangeChanged || foregroundCache.InputsChanged(foregroundInputs))
 			{
 				var foregroundState = CompilationHelper.Restore<DefaultSliderDrawer_C.Cache_1>(foregroundCache.State, __GetContext__(), typeof(DefaultSliderDrawer_C.__WITNESS__));
 				if (foregroundState == null)
@@ -396,9 +401,8 @@ namespace _VL_Elementa_Widget_Slider_.Elementa.Widget
 				// set to Vertical in the static constructor. Every other orientation value,
 				// including any added later, falls back to horizontalBar.
 				_CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<Func<float, Range<float>, Stride.Core.Mathematics.RectangleF, Stride.Core.Mathematics.RectangleF>>(orientation == vertical, horizontalBar, verticalBar, out var thumbBoundsFunc);
-				// The range is rebuilt from min and max on every cache miss, yet neither min nor
-				// max is part of foregroundInputs. A change to only min or max therefore does not
-				// by itself invalidate the foreground cache.
+				// The range is rebuilt from min and max on every redraw; neither is part of
+				// foregroundInputs, but a change to either forces the redraw above.
 				_CoreLibBasics_.Math.Ranges.Range._Operations_.Range_Join<float>(min, max, out var range);
 				foregroundState.GetForegroundStyle_Q3KTGRVlb9JLC8vKs2HM2k = foregroundState.GetForegroundStyle_Q3KTGRVlb9JLC8vKs2HM2k.Update(properties, out var foregroundPadding, out var foregroundFillPaint, out _, out var foregroundFillEnabled, out var foregroundStrokePaint, out var foregroundStrokeEnabled, out _);
 				_VL_Elementa_Utils_.Elementa.Utils._Operations_.ApplyPadding_Rectangle(bounds, foregroundPadding, out var paddedBounds);
