@@ -436,6 +436,10 @@ namespace _VL_Elementa_Widget_IntegerPolarUpDown_.Elementa.Widget
         
         private static VL.Lib.Mathematics.RectangleAnchor CircleAnchor = VL.Core.CompilationHelper.DeserializeString<VL.Lib.Mathematics.RectangleAnchor>("Center");
         
+        private int __lastRangeMinimum;
+        
+        private int __lastRangeMaximum;
+        
         public DefaultIntegerPolarUpDownDrawer_C(VL.Core.NodeContext __context__, uint __identity__, IElementum_I Elementum = default(IElementum_I), NumericValue_C<int> Numeric_Value = default(NumericValue_C<int>), Spread<ILayer> __pin_group_Input_BeyhSF5Ue7vNrCt10CLxdM = default(Spread<ILayer>), Spread<IEnumerable<string>> __pin_group_Input_JTnNEHVQshnNw5e2qWil6E = default(Spread<IEnumerable<string>>), BackgroundCacheManager __cache_SDNz4phEFo2LQnOnEISmjK = default(BackgroundCacheManager), Group_TKtMtIW1WMIOfh4AlYkjTy Group_BeyhSF5Ue7vNrCt10CLxdM = default(Group_TKtMtIW1WMIOfh4AlYkjTy), ForegroundCacheManager __cache_TtjmZ4AHMU1PTCFPIgN2Np = default(ForegroundCacheManager), GetWidgetProperties_IJrdb4eqJ7NMElJ9vlpfZG GetWidgetProperties_HoFzfKisSiDM1k1Ao0raNg = default(GetWidgetProperties_IJrdb4eqJ7NMElJ9vlpfZG), GetValuePropertyComponent_Ntd7W73q4bjMHIsWkMLtLk<NumericValue_C<int>> GetValuePropertyComponent_J6WOR5d1FQJPGUQDLghwhE = default(GetValuePropertyComponent_Ntd7W73q4bjMHIsWkMLtLk<NumericValue_C<int>>), GetComponent_Elementum_TKRLUTjX1w1MafLLrmeF5P<Focusable_C> GetComponent__Elementum__EYPoRjg7PISN1MfO7d1aVA = default(GetComponent_Elementum_TKRLUTjX1w1MafLLrmeF5P<Focusable_C>), GetComponent_Elementum_TKRLUTjX1w1MafLLrmeF5P<Subdividable_C> GetComponent__Elementum__Lu4jAFFeumeQBcxHubXvyu = default(GetComponent_Elementum_TKRLUTjX1w1MafLLrmeF5P<Subdividable_C>)) : base(__context__, __identity__)
         {
             this.@Elementum = Elementum;
@@ -801,12 +805,17 @@ namespace _VL_Elementa_Widget_IntegerPolarUpDown_.Elementa.Widget
             this.GetComponent__Elementum__EYPoRjg7PISN1MfO7d1aVA = FeedbackNode_;
             Focusable.GetFocused(out Focused, out FocusedProcessor);
             
-            int Force_Foreground_Update = 0;
+            NumericValue.GetMin(out int Key_Min).GetMax(out int Key_Max);
+            int Force_Foreground_Update = (Key_Min != this.__lastRangeMinimum || Key_Max != this.__lastRangeMaximum) ? 1 : 0;
+            this.__lastRangeMinimum = Key_Min;
+            this.__lastRangeMaximum = Key_Max;
             bool Dispose_Foreground_Outputs = false;
             ForegroundCacheManager Foreground_Cache = this.__cache_TtjmZ4AHMU1PTCFPIgN2Np;
             // Region appears twice in the key; a change in region, none-state properties, focus,
             // focus text or value rebuilds the foreground. State-dependent Properties are not part
-            // of this key, so the dial and text always use NoneStateProperties.
+            // of this key, so the dial and text always use NoneStateProperties. Min and Max are not
+            // part of it either; a change of either since the last frame sets
+            // Force_Foreground_Update, which also rebuilds the dial.
             ForegroundCacheInputs Foreground_Cache_Inputs = new ForegroundCacheInputs(Region, NoneStateProperties, Focused, FocusedProcessor, Value, Region);
             System.ValueTuple<ILayer> Foreground_Cache_Outputs = Foreground_Cache.Outputs;
             if (Force_Foreground_Update != 0 || Foreground_Cache.InputsChanged(Foreground_Cache_Inputs))
