@@ -111,13 +111,13 @@ namespace _CoreLibBasics_.System.Application {
 		}
 		
 		/// <summary>
-		/// Writes the incoming value straight to DesiredTimeDifference, with no floor and no
-		/// inversion.
+		/// Writes the incoming value to the clock's WaitAccuracy, divided by the factor-1000 slot. A
+		/// value of 2 is stored as 0.002.
 		/// </summary>
 		public MainLoop_FTrgnFXaV2fQak1QZOwgTd SetWaitAccuracy([global::VL.Core.CompilerServices.SerializedDefaultValueAttribute("2", false)] double Wait_Accuracy_In) 
 		{
 			var _out1 = Wait_Accuracy_In;
-			Frame_Clock.DesiredTimeDifference = _out1; return this; 
+			Frame_Clock.WaitAccuracy = _out1 / __slot_MushmPYX3WpMFyTsc95IJk; return this; 
 		}
 		
 		/// <summary>
