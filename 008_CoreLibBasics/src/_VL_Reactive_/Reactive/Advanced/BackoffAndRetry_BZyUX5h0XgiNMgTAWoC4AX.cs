@@ -115,8 +115,8 @@ namespace _VL_Reactive_.Reactive.Advanced
             // existing subscribers stay on the old one.
             if (Changed_11) _VL_Reactive_.Reactive.Observable.Advanced._Operations_.BackoffAndRetry(Input_9, Delay_In_Seconds_In, out _result);
             Result_Out = _result;
-            // Changed_Out reflects only the input stream's detector, not the delay.
-            Changed_Out = Changed_4;
+            // Reports true on the same frames that rebuild the stream.
+            Changed_Out = Changed_11;
             // The possibly rebuilt stream is stored, so the next frame returns it when nothing has
             // changed.
             return __WITH__(_result, _this_3, _this_7_);
