@@ -584,7 +584,7 @@ namespace _VL_Collections_.Collections.Spread.Advanced
                         // occurs when the loop does not run.
                         var t = ((float)i / scale * Factor_In);
                         var angle = t + Phase_In;
-                        _CoreLibBasics_._2D._Operations_.FromPolar(t, angle, out var Cos_Sin_Out);
+                        _CoreLibBasics_._2D._Operations_.FromPolar(angle, t, out var Cos_Sin_Out);
                         VL.Lib.Mathematics.Vector2Nodes.Scale(ref Size_In, out var scaleVector, size);
                         VL.Lib.Mathematics.Vector2Nodes.Multiply(ref Cos_Sin_Out, ref scaleVector, out var ofspringPos);
                         Stride.Core.Mathematics.Vector2.Add(ref ofspringPos, ref Center_In, out var pos);
