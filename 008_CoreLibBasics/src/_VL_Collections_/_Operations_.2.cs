@@ -63,7 +63,7 @@ namespace _VL_Collections_
                 wit_0222.OperatorDivide_Scale((temp_vardef_5881) , (6.0F) , out var temp_vardef_5901);
                 // The tangent output reuses a*t, b and the inner Horner term (a*t + b)*t + c from
                 // the position, so those values must stay computed before this point.
-                wit_0222.OperatorMulitply_Scale((temp_vardef_5722) , (3.0F) , out var temp_out_60);
+                wit_0222.OperatorMulitply_Scale((temp_vardef_5722) , (2.0F) , out var temp_out_60);
                 wit_0222.OperatorPlus((temp_out_60) , (temp_vardef_3622) , out var temp_out_61);
                 wit_0222.OperatorMulitply_Scale((temp_out_61) , (temp_fraction_5702) , out var temp_vardef_5981);
                 wit_0222.OperatorPlus((temp_vardef_5981) , (temp_vardef_5821) , out var temp_out_62);
