@@ -51,6 +51,10 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
         
         private static VL.Skia.PointShape __Shape14;
         
+        private float __lastRangeMinimum;
+        
+        private float __lastRangeMaximum;
+        
         public DefaultValuePolarDrawer_C(VL.Core.NodeContext __context__, uint __identity__, _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum = default, _VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<float> Numeric_Value = default, VL.Lib.Collections.Spread<VL.Skia.ILayer> __pin_group_Input_BeyhSF5Ue7vNrCt10CLxdM = default, VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<string>> __pin_group_Input_JTnNEHVQshnNw5e2qWil6E = default, _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy Group_BeyhSF5Ue7vNrCt10CLxdM = default, VL.Lib.Primitive.CacheRegion.Manager<System.ValueTuple<System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R>, bool, string, float, Stride.Core.Mathematics.RectangleF>, System.ValueTuple<VL.Skia.ILayer>> __cache_TtjmZ4AHMU1PTCFPIgN2Np = default, _VL_Elementa_Component_Style_.Elementa.Component.Utils.GetWidgetProperties_IJrdb4eqJ7NMElJ9vlpfZG GetWidgetProperties_HoFzfKisSiDM1k1Ao0raNg = default, _VL_Elementa_Component_Common_.Elementa.Component.ValueProperty.Advanced.GetValuePropertyComponent_Ntd7W73q4bjMHIsWkMLtLk<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<float>> GetValuePropertyComponent_J6WOR5d1FQJPGUQDLghwhE = default, _VL_Elementa_Core_.Elementa.Component.GetComponent_Elementum_TKRLUTjX1w1MafLLrmeF5P<_VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C> GetComponent__Elementum__EYPoRjg7PISN1MfO7d1aVA = default, VL.Lib.Primitive.CacheRegion.Manager<System.ValueTuple<Stride.Core.Mathematics.RectangleF, System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R>>, System.ValueTuple<VL.Skia.ILayer>> __cache_FnHlUV4V0DMMDrIxHVP8C7 = default) : 
                 base(__context__, __identity__)
         {
@@ -250,13 +254,15 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
             var focusableComponent = GetComponent__Elementum__EYPoRjg7PISN1MfO7d1aVA.Update<__WITNESS__>(elementum, out var focusable, out var focusableFound);
             GetComponent__Elementum__EYPoRjg7PISN1MfO7d1aVA = focusableComponent;
             focusable.GetFocused(out var focused, out var focusedText);
-            var __1State = 0;
+            NumericValue.GetMin(out var keyMinimum).GetMax(out var keyMaximum);
+            var __1State = (keyMinimum != this.__lastRangeMinimum || keyMaximum != this.__lastRangeMaximum) ? 1 : 0;
+            this.__lastRangeMinimum = keyMinimum;
+            this.__lastRangeMaximum = keyMaximum;
             var __1Recompute = false;
             var __1Cache = this.__cache_TtjmZ4AHMU1PTCFPIgN2Np;
-            // The foreground is rebuilt only when one of these inputs changes: style, focus, edit
-            // text, value or bounds. The minimum and maximum are read inside the region but are
-            // not part of this key. Changing the range alone does not redraw the dial until one of
-            // these inputs also changes.
+            // The foreground is rebuilt when one of these inputs changes: style, focus, edit
+            // text, value or bounds. The minimum and maximum are not part of this key; a change
+            // of either since the last frame sets the state flag, which also rebuilds the dial.
             var __1CacheInput = (styleProperties, focused, focusedText, Value, bounds);
             var __1CacheOutput = __1Cache.Outputs;
             if ((__1State != 0) || __1Cache.InputsChanged(__1CacheInput))
