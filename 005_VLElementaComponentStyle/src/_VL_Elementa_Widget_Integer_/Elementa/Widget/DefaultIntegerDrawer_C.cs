@@ -426,10 +426,10 @@ namespace _VL_Elementa_Widget_Integer_
                     // arise here, because the index comes from a bool.
                     _CoreLibBasics_.Control._Operations_.Switch<string, __WITNESS__>(compare_out_result_, _pin_group_Input_OhIlswrz8sWNBE6Lo0IK6k, out var Switch_out_selectedValue_);
                     instance.GetTextStyle_ReQSxq4NasbOqM0eSuGVri = instance.GetTextStyle_ReQSxq4NasbOqM0eSuGVri.Update(Update_out_properties_, out var GetTextStyle_out_textColor_, out var GetTextStyle_out_textColorSpecified, out var GetTextStyle_out_textPositionOffset);
-                    instance.Text__Bounds__HpMzZJPfNzpQMOpBRrFMWO = instance.Text__Bounds__HpMzZJPfNzpQMOpBRrFMWO.Update(Update_out_bounds_, Switch_out_selectedValue_, GetTextStyle_out_textColor_, GetTextStyle_out_textColorSpecified, out var Update_out_Layer_3, out var Update_out_atlasOffsets);
-                    // The padded rectangle computed here is not passed to the text layer. The text
-                    // is drawn with the raw bounds.
+                    // The padded rectangle computed here is passed to the text layer, so the text
+                    // is drawn with the padded bounds.
                     _VL_Elementa_Utils_.Elementa.Utils._Operations_.ApplyPadding_Rectangle(Update_out_bounds_, GetTextStyle_out_textPositionOffset, out var ApplyPadding_Rectangle_out_result_);
+                    instance.Text__Bounds__HpMzZJPfNzpQMOpBRrFMWO = instance.Text__Bounds__HpMzZJPfNzpQMOpBRrFMWO.Update(ApplyPadding_Rectangle_out_result_, Switch_out_selectedValue_, GetTextStyle_out_textColor_, GetTextStyle_out_textColorSpecified, out var Update_out_Layer_3, out var Update_out_atlasOffsets);
                     outputs_1 = ValueTuple.Create(Update_out_Layer_3);
                     __cached__1 = __cached__1.Update(dependencies_1, __GetContext__().IsImmutable, false, instance, outputs_1);
                 }
