@@ -82,7 +82,7 @@ namespace VL.Lib.Collections
 
             public static Spread<Vector4> ValuesToVectors4D(IEnumerable<float> values) => ValuesToVectors4D(new SpreadBuilder<Vector4>(), values).ToSpread();
 
-            /// <summary>Fills the builder with the vectors (what it held before is cleared) and returns it.</summary>
+            /// <summary>Adds the vectors to the builder and returns it.</summary>
             public static SpreadBuilder<Vector2> ValuesToVectors2D(SpreadBuilder<Vector2> builder, IEnumerable<float> values)
             {
                 builder = builder ?? new SpreadBuilder<Vector2>();
@@ -110,11 +110,10 @@ namespace VL.Lib.Collections
                 return builder;
             }
 
-            // Clears the builder; the values as a list.
+            // The values as a list.
             private static IReadOnlyList<float> Values<TVector>(SpreadBuilder<TVector> builder, IEnumerable<float> values)
             {
                 var list = new List<float>(values ?? Array.Empty<float>());
-                builder.Clear();
                 return list;
             }
         }
