@@ -28,11 +28,7 @@ namespace VL.Lib.Mathematics
             return result;
         }
 
-        public static float Mod(float a, float b)
-        {
-            var r = a % b;
-            return r != 0f && (r < 0f) != (b < 0f) ? r + b : r;
-        }
+        public static float Mod(float a, float b) => a % b;
     }
 
     public static class Vector2Nodes
@@ -47,7 +43,7 @@ namespace VL.Lib.Mathematics
 
         public static Vector2 Lerp(ref Vector2 a, ref Vector2 b, float scalar) => new Vector2(a.X + (b.X - a.X) * scalar, a.Y + (b.Y - a.Y) * scalar);
 
-        /// <summary>The componentwise modulo, with the sign of the divisor.</summary>
+        /// <summary>The componentwise modulo, with the sign of the dividend.</summary>
         public static Vector2 MOD(ref Vector2 input, ref Vector2 input2) => new Vector2(Components.Mod(input.X, input2.X), Components.Mod(input.Y, input2.Y));
 
         /// <summary>The z of the 3d cross product: positive when input2 lies counterclockwise of input.</summary>
