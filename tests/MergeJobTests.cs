@@ -45,6 +45,10 @@ public class MergeJobTests
             var conflict = Assert.Single(messages);
             Assert.Equal(VL.Lang.MessageSeverity.Warning, conflict.Severity);
             Assert.Equal("Bounds: [Local 310,100,40,19] [Remote 320,100,40,19] [Base 300,100,40,19] ---> Remote: 320,100,40,19", conflict.What);
+            // The messages window heads an item as Headliner_Dynamic names it: a p:NodeReference by its local name.
+            var reference = items.Select(i => { i.Split(out _, out _, out _, out var m, out _); return m; }).OfType<XElement>().First(e => e.Name.LocalName == "NodeReference");
+            _MergeVLDocs_.Main.LanguageLevel._Operations_.Headliner_Dynamic(reference, mergeTool.Merge_Result, out var heading);
+            Assert.Equal("NodeReference Add []", heading);
 
             // The next update opens the result window; it marks the conflicting node and the elements above it, no other.
             tool = tool.Update(out _);
