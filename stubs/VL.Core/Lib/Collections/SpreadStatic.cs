@@ -86,7 +86,7 @@ namespace VL.Lib.Collections
             public static SpreadBuilder<Vector2> ValuesToVectors2D(SpreadBuilder<Vector2> builder, IEnumerable<float> values)
             {
                 builder = builder ?? new SpreadBuilder<Vector2>();
-                var v = Values(builder, values);
+                var v = Values(values);
                 for (int i = 0; i + 1 < v.Count; i += 2)
                     builder.Add(new Vector2(v[i], v[i + 1]));
                 return builder;
@@ -95,7 +95,7 @@ namespace VL.Lib.Collections
             public static SpreadBuilder<Vector3> ValuesToVectors3D(SpreadBuilder<Vector3> builder, IEnumerable<float> values)
             {
                 builder = builder ?? new SpreadBuilder<Vector3>();
-                var v = Values(builder, values);
+                var v = Values(values);
                 for (int i = 0; i + 2 < v.Count; i += 3)
                     builder.Add(new Vector3(v[i], v[i + 1], v[i + 2]));
                 return builder;
@@ -104,18 +104,14 @@ namespace VL.Lib.Collections
             public static SpreadBuilder<Vector4> ValuesToVectors4D(SpreadBuilder<Vector4> builder, IEnumerable<float> values)
             {
                 builder = builder ?? new SpreadBuilder<Vector4>();
-                var v = Values(builder, values);
+                var v = Values(values);
                 for (int i = 0; i + 3 < v.Count; i += 4)
                     builder.Add(new Vector4(v[i], v[i + 1], v[i + 2], v[i + 3]));
                 return builder;
             }
 
             // The values as a list.
-            private static IReadOnlyList<float> Values<TVector>(SpreadBuilder<TVector> builder, IEnumerable<float> values)
-            {
-                var list = new List<float>(values ?? Array.Empty<float>());
-                return list;
-            }
+            private static IReadOnlyList<float> Values(IEnumerable<float> values) => new List<float>(values ?? Array.Empty<float>());
         }
     }
 }
