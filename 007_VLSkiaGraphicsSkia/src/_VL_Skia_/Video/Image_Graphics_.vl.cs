@@ -287,7 +287,7 @@ namespace _VL_Skia_.Video
                 // The invalidation controller is disposed first; the finally block still disposes
                 // the cache, playhead state and other managed fields if that call throws.
                 var ICTmp = this.IC;
-                ((System.IDisposable)ICTmp).Dispose();
+                ((System.IDisposable)ICTmp)?.Dispose();
                 return this;
             }
             finally
