@@ -290,7 +290,7 @@ namespace _VL_Skia_.Video
             // controller throws.
             try
             {
-                ((global::System.IDisposable)IC).Dispose();
+                ((global::System.IDisposable)IC)?.Dispose();
                 return this;
             }
             finally
