@@ -213,7 +213,7 @@ namespace VL.Animation.Animation
 			// reader uses, so a save and a load refer to one file.
 			bool forceImmutable_0 = false;System.Xml.Linq.XElement Output_32_Out_0;_System_Serialization__System_Serialization__Operations_.Serialize(ToDictionary_GcH9Up3nk0BOq5Tezxi8S3_Value_0, __context_Serialize_FasHucDHpl1N9MoP1pGvjD, forceImmutable_0, out Output_32_Out_0);
 			return System.Tuple.Create(state_30, Output_32_Out_0);}}
-			, out VL.Lib.Reactive.ForEach<object, VL.Lib.Collections.Spread<System.Collections.Generic.KeyValuePair<float, T>>, System.Xml.Linq.XElement> ForEach_TOV5rjcPbXbM3uYcJYjgBx__State0, out System.IObservable<System.Xml.Linq.XElement> __observable_Output);XMLWriter__Reactive__Eh1r2tQAYjKMcOt1xxj1rt__State0 = XMLWriter__Reactive__Eh1r2tQAYjKMcOt1xxj1rt.Update(File_Path_In, __observable_Output, out bool __busy_1, out bool __completed);Value_Out = Value_Out_2;Duration_Out = Duration_Out_3;Position_Out = Position_Out_4;Loading_Completed_Out = __completed;Loading_Progress_Out = __busy_1;return __WITH__(Sequencer_LcZvYUPYYf3PUIzcPdjpOk__State0, XMLReader__Reactive__AnQ6aqk9RSTPz9gEWpb0wV__State0, ForEach_SfrtGHpYfYOOFZhPPemQaY__State0, HoldLatest_CAYupLWSx9POHqrxtQWUhn__State1, ToObservable_PbylKAbWHZaP9i72RB6848__State0, XMLWriter__Reactive__Eh1r2tQAYjKMcOt1xxj1rt__State0, ForEach_TOV5rjcPbXbM3uYcJYjgBx__State0);
+			, out VL.Lib.Reactive.ForEach<object, VL.Lib.Collections.Spread<System.Collections.Generic.KeyValuePair<float, T>>, System.Xml.Linq.XElement> ForEach_TOV5rjcPbXbM3uYcJYjgBx__State0, out System.IObservable<System.Xml.Linq.XElement> __observable_Output);XMLWriter__Reactive__Eh1r2tQAYjKMcOt1xxj1rt__State0 = XMLWriter__Reactive__Eh1r2tQAYjKMcOt1xxj1rt.Update(File_Path_In, __observable_Output, out bool __busy_1, out bool __completed);Value_Out = Value_Out_2;Duration_Out = Duration_Out_3;Position_Out = Position_Out_4;Loading_Completed_Out = __success;Loading_Progress_Out = __busy;return __WITH__(Sequencer_LcZvYUPYYf3PUIzcPdjpOk__State0, XMLReader__Reactive__AnQ6aqk9RSTPz9gEWpb0wV__State0, ForEach_SfrtGHpYfYOOFZhPPemQaY__State0, HoldLatest_CAYupLWSx9POHqrxtQWUhn__State1, ToObservable_PbylKAbWHZaP9i72RB6848__State0, XMLWriter__Reactive__Eh1r2tQAYjKMcOt1xxj1rt__State0, ForEach_TOV5rjcPbXbM3uYcJYjgBx__State0);
 		}
 		
 		/// <summary>
@@ -256,7 +256,7 @@ namespace VL.Animation.Animation
 		void System.IDisposable.Dispose()
 		{
 			var ctx = base.__GetContext__();
-			ctx.MakeCurrent();
+			using (ctx.MakeCurrent())
 			Dispose();
 		}
 
