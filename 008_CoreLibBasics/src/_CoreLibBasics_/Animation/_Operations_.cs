@@ -95,14 +95,18 @@ namespace _CoreLibBasics_.Animation
             __witness__.Ln(End_Level_In, out end_log);
             T log_range;
             __witness__.OperatorMinus(end_log, start_log, out log_range);
+            T one;
+            __witness__.OperatorDivide(Start_Level_In, Start_Level_In, out one);
+            T step;
+            __witness__.OperatorMinus(Multiplier_In, one, out step);
             T duration;
-            // A zero multiplier divides by zero here; what comes back then depends on the witness
+            // A multiplier of one divides by zero here; what comes back then depends on the witness
             // for T.
-            __witness__.OperatorDivide(log_range, Multiplier_In, out duration);
+            __witness__.OperatorDivide(log_range, step, out duration);
             int duration_int;
             __witness__.Round(duration, out duration_int);
             // Abs makes the count positive whether the fade rises or falls. Log range -2 with
-            // multiplier 0.5 rounds to -4 and is returned as 4.
+            // multiplier 1.5 rounds to -4 and is returned as 4.
             int _ = global::System.Math.Abs(duration_int);
             Frames_Out = _;
         }
