@@ -28,9 +28,9 @@ namespace _CoreLibBasics_._2D.Geometry
             var @operator = 1;
             var Offset_In = 1;
             var Count_In = false;
-            // Repeated points are dropped first, so a zero-length segment never reaches the
+            // Consecutive repeated points are dropped first, so a zero-length segment never reaches the
             // Normalize calls in the segment-normal step below.
-            global::_VL_Collections_.Collections.Sequence._Operations_.Distinct<global::Stride.Core.Mathematics.Vector2>(Points_In, out var Output_6);
+            var Output_6 = global::System.Linq.EnumerableEx.DistinctUntilChanged(Points_In);
             global::_VL_Collections_.Collections.Spread._Operations_.FromSequence<global::Stride.Core.Mathematics.Vector2>(Output_6, out var Output_4);
             var Output_3 = global::_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
             // Takes the first point, or the default vector when the list is empty. This value only
@@ -476,9 +476,9 @@ namespace _CoreLibBasics_._2D.Geometry
                   if (case_102 != 0)
                   {
                       // Rounding can make Output_52 slightly negative when the offset equals half
-                      // width. Sqrt of a negative number is NaN, and that NaN flows into the Min
-                      // and the vertex.
-                      Output_107 = global::VL.Lib.Primitive.Float32Extensions.Sqrt(Output_52);
+                      // width. Sqrt of a negative number is NaN, so the value is clamped to zero
+                      // first.
+                      Output_107 = global::VL.Lib.Primitive.Float32Extensions.Sqrt(global::System.Math.Max(Output_52, 0F));
                   }
                   var case_103 = 1;
                   var Output_108 = Output_107;
