@@ -165,8 +165,10 @@ namespace _VL_Bezier_Cubic_.Math.BezierPatch
                     Sample<global::Stride.Core.Mathematics.Vector3, __WITNESS__>(Bezier_In, _local_outer_t, out _local_curve);
                     
                     // Within a row, each tangent is the step from the previous position. The first
-                    // column has no predecessor and is measured from this default vector instead.
-                    global::Stride.Core.Mathematics.Vector3 _local_origin = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+                    // column has no predecessor and is measured from a point sampled one column
+                    // step before the start of the curve instead.
+                    global::Stride.Core.Mathematics.Vector3 _local_origin;
+                    global::_VL_Bezier_Cubic_.Math.BezierSegment._Operations_.Sample<global::Stride.Core.Mathematics.Vector3, __WITNESS__>(_local_curve, -1f / _innerF, out _local_origin);
                     
                     // Inner loop
                     var _local_spread = global::VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::Stride.Core.Mathematics.Vector3>((global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>)null, 16);
