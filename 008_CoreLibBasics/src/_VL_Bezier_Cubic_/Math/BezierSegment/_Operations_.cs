@@ -339,10 +339,9 @@ TWitness>(Bezier_Segment_In, Count_In, out Positions_0000);
     global::VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<float> tmp_0004 = global::VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(default(global::VL.Lib.Collections.Spread<float>), 16);
     global::VL.Lib.Collections.Spread<float> item_0042;
     try{
-    // The loop runs over every sample and reads the slice at index plus one. The last step
-    // therefore reads one index past the end, and what it gets depends on GetSlice's index
-    // handling.
-    for (int l_0006 = 0; l_0006 < Count_1_0002; l_0006++)
+    // The loop runs over every sample but the last and reads the slice at index plus one, so
+    // each step measures one chord between neighbouring samples.
+    for (int l_0006 = 0; l_0006 < Count_1_0002 - 1; l_0006++)
     {
     T l_0026;
     opt.CreateDefault(out l_0026);
@@ -374,7 +373,7 @@ TWitness>(Bezier_Segment_In, Count_In, out Positions_0000);
     int tick_0038 = 1; global::VL.Lib.Collections.Spread<float> item_3_0021 = item_0042;
     if(tick_0038 > 0)
     {
-    // A zero is inserted at index 0, so the output spread is one longer than the sample count.
+    // A zero is inserted at index 0, so the output spread is as long as the sample count.
     _VL_Collections_.Collections.Spread._Operations_.InsertSlice(item_0042, index_0039, subresult_0040, out item_3_0021);
     }
     Sampled_Points_Out = Positions_0000;
