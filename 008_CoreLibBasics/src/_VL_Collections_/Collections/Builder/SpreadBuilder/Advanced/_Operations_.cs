@@ -465,8 +465,7 @@ namespace _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced
             var value = (Value_In ? (byte)1 : zero);
             VL.Lib.Collections.SpreadBuilder<byte> mutableArray;
             Create<byte>(global::VL.Core.NodeContext.Current.CreateSubContext("CsYvmiCXzFgMbCg5YvFjkW", "Ny2JVEJP7vIRbF0avBpeYK", 366832U, typeof(_Operations_.__WITNESS__)), size, out mutableArray);
-            int index = 0;
-            SetItem<byte>(mutableArray, index, value, out Output_Out);
+            Add<byte>(mutableArray, value, out Output_Out);
         }
 
         /// <summary>
@@ -566,8 +565,7 @@ namespace _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced
             var value = VL.Lib.Primitive.IntegerConversions.ToByte(Value_In);
             VL.Lib.Collections.SpreadBuilder<byte> mutableArray;
             Create<byte>(global::VL.Core.NodeContext.Current.CreateSubContext("CsYvmiCXzFgMbCg5YvFjkW", "VP7FTXdakzENgKHNHUAJgz", 367097U, typeof(_Operations_.__WITNESS__)), size, out mutableArray);
-            int index = 0;
-            SetItem<byte>(mutableArray, index, value, out Output_Out);
+            Add<byte>(mutableArray, value, out Output_Out);
         }
 
         public static void FromUInt16(ushort Value_In, bool As_Big_Endian_In, out VL.Lib.Collections.SpreadBuilder<byte> Output_Out)
