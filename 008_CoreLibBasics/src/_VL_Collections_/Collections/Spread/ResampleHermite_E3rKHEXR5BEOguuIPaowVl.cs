@@ -107,8 +107,8 @@ int Count_In, out VL.Lib.Collections.Spread<T> Output_Out, out VL.Lib.Collection
                     ng = new ResampleHermite_E3rKHEXR5BEOguuIPaowVl<T>.Cache_1(base.__GetContext__(), VL.Core.VLObject.NewIdentity(), oe, of, og, _Operations_.CreateDefault<float>());
                 }
 
-                // nh = Count - 1 is both the loop bound and the divisor of the step. The loop
-                // therefore emits Count - 1 values; Count of 1 or less emits none.
+                // nh = Count - 1 is the divisor of the step (at least 1). The loop emits Count
+                // values, the last one landing on the final input position.
                 int oy = 1;
                 int nh = Count_In;
                 if (oy != 0)
@@ -127,10 +127,10 @@ int Count_In, out VL.Lib.Collections.Spread<T> Output_Out, out VL.Lib.Collection
                 }
 
                 float pa = nj;
-                float nk = nh;
+                float nk = Math.Max(nh, 1);
                 // Step between output positions in input-index units. Example: ni = 5, Count = 3
-                // gives 4 / 2 = 2, so positions 0 and 2. With Count = 1 the divisor is 0 and the
-                // float result is infinite or NaN, but the loop does not run then.
+                // gives 4 / 2 = 2, so positions 0, 2 and 4. With Count = 1 the divisor is 1 and
+                // the single position is 0.
                 float nl = (float)pa / nk;
                 // The default T stands in for the last element when Input_In is empty.
                 c.CreateDefault(out T nm);
@@ -164,7 +164,7 @@ int Count_In, out VL.Lib.Collections.Spread<T> Output_Out, out VL.Lib.Collection
                 // are not left uncommitted.
                 try
                 {
-                    for (int oh = 0; oh < nh; oh++)
+                    for (int oh = 0; oh < Count_In; oh++)
                     {
                         // oi is the position along the original list; it is also what Interval_Out
                         // reports for this sample.
