@@ -85,11 +85,11 @@ namespace _VL_Collections_
 						
 					public FromImage_E7MMY2y7nApLJNOyBvxTFt Update(VL.Lib.Basics.Imaging.IImage Input_In, out byte[] Output_Out)
 					{
-						// GetData is called before the assignment check, so a null image throws
-						// here rather than reaching the guarded branches.
-						VL.Lib.Basics.Imaging.IImageData imageData = Input_In.GetData();
+						// GetData is called only after the assignment check, so a null image
+						// yields empty bytes and is handled by the guarded branches.
 						VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned((object)Input_In, out bool inputAssigned, out bool inputNotAssigned);
-						System.ReadOnlyMemory<byte> bytes = imageData.Bytes;
+						VL.Lib.Basics.Imaging.IImageData imageData = inputAssigned ? Input_In.GetData() : null;
+						System.ReadOnlyMemory<byte> bytes = inputAssigned ? imageData.Bytes : default(System.ReadOnlyMemory<byte>);
 						int length = bytes.Length;
 
 						var cache = this.__cache_AKn0BN23pidONSbdEBDq1u;
