@@ -152,7 +152,7 @@ namespace _VL_CoreLib_Experimental_.Process.Experimental
         #pragma warning disable 1591 
         public JobObject_DSDj774E7dSO2B7eGHJZra Dispose_()
         {
-            Job.Dispose();
+            Job?.Dispose();
             return this;
         }
         #pragma warning restore 1591 
