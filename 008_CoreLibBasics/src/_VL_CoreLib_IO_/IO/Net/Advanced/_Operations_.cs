@@ -84,6 +84,12 @@ namespace _VL_CoreLib_IO_.IO.Net.Advanced
 
             // The character at index 2 is taken as the separator, so the input must be at least
             // three characters long.
+            if (MAC_Address_In.Length <= sepIndex)
+            {
+                WOL_Out = Enumerable.Empty<byte>();
+                Valid_Out = false;
+                return;
+            }
             var sepChar = MAC_Address_In[sepIndex].ToString();
             _CoreLibBasics_.Primitive.String._Operations_.Split_String(MAC_Address_In, sepChar, System.StringSplitOptions.None, out var seps);
             // If the separator followed by "0" parses as hex, the character is a digit, so the
