@@ -119,7 +119,7 @@ namespace _VL_CoreLib_IO_.IO.Socket
             // Before the first packet this splits the default datagram, so the payload and address
             // come from that default.
             datagram.Split(out IPEndPoint remoteEndPoint, out Spread<byte> payload);
-            IPAddress address = remoteEndPoint.Address;
+            IPAddress address = remoteEndPoint?.Address;
 
             Output_Out = payload;
             Address_Out = address;
