@@ -345,8 +345,8 @@ namespace _VL_HTTP_.IO.HTTP.Experimental
         /// </summary>
         void System.IDisposable.Dispose()
         {
-            this.__GetContext__().MakeCurrent();
-            Dispose();
+            using (this.__GetContext__().MakeCurrent())
+                Dispose();
         }
 
         /// <summary>
