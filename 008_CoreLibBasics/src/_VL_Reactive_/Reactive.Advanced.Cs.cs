@@ -138,9 +138,10 @@ namespace Reactive.Advanced
 		/// </summary>
 		void System.IDisposable.Dispose()
 		{
-			__GetContext__().MakeCurrent();
-			
-			Dispose();
+			using (__GetContext__().MakeCurrent())
+			{
+				Dispose();
+			}
 		}
 		
 		
