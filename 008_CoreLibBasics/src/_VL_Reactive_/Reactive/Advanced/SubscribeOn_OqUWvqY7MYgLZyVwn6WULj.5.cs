@@ -20,8 +20,8 @@ namespace _VL_Reactive_.Reactive.Advanced
         void global::System.IDisposable.Dispose()
         {
             // The context is made current first so disposal runs as this node.
-            this.__GetContext__().MakeCurrent();
-            this.Dispose();
+            using (this.__GetContext__().MakeCurrent())
+                this.Dispose();
         }
     }
 }
