@@ -155,9 +155,9 @@ namespace _VL_Reactive_.Reactive
             // reported now.
             _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<System.Exception>(output_Out1, out holdLatest_U8ET1BOsUw7QOcOofyN4T4, out value, out on_Data_Out16);
             
-            // This throws if the held exception is null, for example when the initial exception
-            // was null and no error has arrived yet.
-            System.String message = value.Message;
+            // The message is empty if the held exception is null, for example when the initial
+            // exception was null and no error has arrived yet.
+            System.String message = value?.Message ?? string.Empty;
             
             Exception_Out = value;
             Message_Out = message;
