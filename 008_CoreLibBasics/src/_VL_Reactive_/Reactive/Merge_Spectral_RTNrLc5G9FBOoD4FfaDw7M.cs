@@ -135,8 +135,8 @@ namespace _VL_Reactive_.Reactive
         void IDisposable.Dispose()
         {
             // Makes this node's context current before disposing the factory child.
-            __GetContext__().MakeCurrent();
-            Dispose();
+            using (__GetContext__().MakeCurrent())
+                Dispose();
         }
     }
     #endregion
