@@ -148,8 +148,8 @@ namespace _VL_Reactive_.Reactive
         {
             // The node's context is made current before disposal, so owned parts are torn down
             // within this node's context.
-            this.__GetContext__().MakeCurrent();
-            Dispose();
+            using (this.__GetContext__().MakeCurrent())
+                Dispose();
         }
 
     }
@@ -280,8 +280,8 @@ namespace _VL_Reactive_.Reactive
         void IDisposable.Dispose()
         {
             // The context is made current before disposal, as in Select.
-            this.__GetContext__().MakeCurrent();
-            Dispose();
+            using (this.__GetContext__().MakeCurrent())
+                Dispose();
         }
 
     }
