@@ -190,10 +190,12 @@ namespace _VL_Reactive_.Reactive
 
         void global::System.IDisposable.Dispose()
         {
-            // Makes the node's context current before disposal. The returned scope is not
-            // disposed.
-            __GetContext__().MakeCurrent();
-            this.Dispose();
+            // Makes the node's context current before disposal. The returned scope is
+            // disposed afterwards.
+            using (var __scope__ = __GetContext__().MakeCurrent())
+            {
+                this.Dispose();
+            }
         }
         
         
