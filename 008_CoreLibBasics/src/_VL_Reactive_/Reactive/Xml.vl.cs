@@ -141,8 +141,8 @@ namespace _VL_Reactive_.Reactive
         {
             // Makes this node's context current before disposing, so teardown work done by the
             // children runs under the same context they were created in.
-            __GetContext__().MakeCurrent();
-            Dispose();
+            using (__GetContext__().MakeCurrent())
+                Dispose();
         }
     }
 }
@@ -271,8 +271,8 @@ namespace _VL_Reactive_.Reactive
         {
             // As in Repeat, this node's context is made current first so the children are released
             // under their own context.
-            __GetContext__().MakeCurrent();
-            Dispose();
+            using (__GetContext__().MakeCurrent())
+                Dispose();
         }
     }
 }
