@@ -44,10 +44,10 @@ namespace _VL_Regex_.Text.RegularExpressions.Patched.SpecialCharacters.Experimen
             Output_Out = result;
         }
 
-        // \\x020
+        // \\x20
         public static void Space(out string Output_Out)
         {
-            var result = @"\x020";
+            var result = @"\x20";
             Output_Out = result;
         }
 
