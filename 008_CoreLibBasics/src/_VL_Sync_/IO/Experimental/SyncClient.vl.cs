@@ -259,6 +259,8 @@ namespace _VL_Sync_.IO.Experimental
                                 // this same object for every datagram.
                                 __pad_C3H9EmmymVOOiRGxF30FaI_1.ReceiveServerAnswer(Input_21, Input_22);
                                 var firstOffset = 0;
+                                if (Input_21.Length < 16)
+                                    return System.Tuple.Create<object, VL.Sync.SyncClient>(snapshot_12, __pad_C3H9EmmymVOOiRGxF30FaI_1);
                                 var Input_30 = System.BitConverter.ToDouble(Input_21, firstOffset);
                                 var secondOffset = 8;
                                 var Input_28 = System.BitConverter.ToDouble(Input_21, secondOffset);
