@@ -172,8 +172,10 @@ namespace _VL_Sync_.IO.Experimental
         {
             // The node's context is made current first, so the parts are released within this
             // node's context.
-            this.__GetContext__().MakeCurrent();
-            this.Dispose();
+            using (VL.Core.NodeContext.CurrentSubscription subscription = this.__GetContext__().MakeCurrent())
+            {
+                this.Dispose();
+            }
         }
     }
 }
