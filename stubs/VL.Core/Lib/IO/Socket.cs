@@ -15,13 +15,13 @@ using NetSocket = System.Net.Sockets.Socket;
 
 namespace VL.Lib.IO.Socket
 {
-    /// <summary>One UDP message: where it comes from or goes to, and its bytes.</summary>
-    public sealed class Datagram
+    /// <summary>One UDP message: where it comes from or goes to, and its bytes. A value: the default one has no end point and no bytes.</summary>
+    public readonly struct Datagram
     {
         public Datagram(IPEndPoint remoteEndPoint, byte[] payload)
         {
             RemoteEndPoint = remoteEndPoint;
-            PayloadArray = payload ?? Array.Empty<byte>();
+            payloadArray = payload;
         }
 
         public Datagram(IPEndPoint remoteEndPoint, Spread<byte> payload)
@@ -31,7 +31,9 @@ namespace VL.Lib.IO.Socket
 
         public IPEndPoint RemoteEndPoint { get; }
 
-        public byte[] PayloadArray { get; }
+        public byte[] PayloadArray => payloadArray ?? Array.Empty<byte>();
+
+        readonly byte[] payloadArray;
 
         public Spread<byte> Payload => PayloadArray.ToSpread();
 
@@ -149,7 +151,7 @@ namespace VL.Lib.IO.Socket
 
         static void Send(NetSocket socket, Datagram datagram)
         {
-            if (socket == null || datagram?.RemoteEndPoint == null)
+            if (socket == null || datagram.RemoteEndPoint == null)
                 return;
             try
             {
