@@ -96,7 +96,7 @@ namespace _MergeUtils_.MergeUtils
 
         public AppMutex_C Dispose_()
         {
-            ((global::System.IDisposable)Mutex).Dispose();
+            ((global::System.IDisposable)Mutex)?.Dispose();
             return this;
         }
 
@@ -233,7 +233,7 @@ namespace _MergeUtils_.MergeUtils
 
         public ToObservableRegion<T> Dispose_()
         {
-            ((global::System.IDisposable)Output).Dispose();
+            ((global::System.IDisposable)Output)?.Dispose();
             return this;
         }
 
