@@ -20,8 +20,7 @@ namespace _MergeVLDocs_.Main
         public static P4DiffTool_C Create(NodeContext Node_Context, P4DiffJob_R Job_In)
         {
             Node_Context = Node_Context.WithIsImmutable(false);
-            var __result__ = new P4DiffTool_C(Node_Context, VLObject.NewIdentity());
-            return __result__.__Create__(Node_Context, Job_In);
+            return new P4DiffTool_C(Node_Context, VLObject.NewIdentity()).__Create__(Node_Context, Job_In);
         }
 
         public P4DiffTool_C __Create__(NodeContext Node_Context, P4DiffJob_R Job_In)
