@@ -28,8 +28,8 @@ namespace _MergeVLDocs_.Main
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             __CreateDefault__();
             Job_In.OriginalFile_(out VL.Lib.IO.Path originalFile);
-            originalFile.Filename(out String Filename_VanillaMain, out String Ext, out String FullName_OriginalFile);
-            work_dir = Filename_VanillaMain;
+            originalFile.Filename(out String directory, out _, out _);
+            work_dir = directory;
             Job_In.Branches(out IBranch_I branchA, out IBranch_I branchB);
             branchA.FileForBranch(originalFile, out VL.Lib.IO.Path fileA);
             branchB.FileForBranch(originalFile, out VL.Lib.IO.Path fileB);
