@@ -39,7 +39,7 @@ namespace _VL_IO_OSC_.IO.OSC.Advanced
         {
             if (__GetContext__().IsImmutable)
             {
-                if (Address == this.Address && Content == this.Content && TypeTags == this.TypeTags && (object)Data == (object)this.Data)
+                if (Address == this.Address && Content == this.Content && TypeTags == this.TypeTags && Data == this.Data)
                     return this;
                 return new OSCMessage_R(__GetContext__(), __GetIdentity__(), Address, Content, TypeTags, Data);
             }
