@@ -53,14 +53,14 @@ namespace _VL_IO_OSC_.IO.OSC.Advanced
                 return;
             var data = Data_In.AsSpan();
             var i = Byte_Index_In;
-            var c = CultureInfo.InvariantCulture;
+            var invariant = CultureInfo.InvariantCulture;
             switch (TypeTags_In[TypeTag_Index_In])
             {
-                case 'i': Args_Out = ReadInt32(data, ref i).ToString(c); break;
-                case 'f': Args_Out = BitConverter.ToSingle(BitConverter.GetBytes(ReadInt32(data, ref i)), 0).ToString(c); break;
-                case 'h': Args_Out = ReadInt64(data, ref i).ToString(c); break;
-                case 't': Args_Out = ((ulong)ReadInt64(data, ref i)).ToString(c); break;
-                case 'd': Args_Out = BitConverter.Int64BitsToDouble(ReadInt64(data, ref i)).ToString(c); break;
+                case 'i': Args_Out = ReadInt32(data, ref i).ToString(invariant); break;
+                case 'f': Args_Out = BitConverter.ToSingle(BitConverter.GetBytes(ReadInt32(data, ref i)), 0).ToString(invariant); break;
+                case 'h': Args_Out = ReadInt64(data, ref i).ToString(invariant); break;
+                case 't': Args_Out = ((ulong)ReadInt64(data, ref i)).ToString(invariant); break;
+                case 'd': Args_Out = BitConverter.Int64BitsToDouble(ReadInt64(data, ref i)).ToString(invariant); break;
                 case 'c': Args_Out = ((char)ReadInt32(data, ref i)).ToString(); break;
                 case 's':
                 case 'S': Args_Out = ReadString(data, ref i); break;
