@@ -13,8 +13,7 @@ namespace _CoreLibBasics_._2D.Collision
         /// </summary>
         public static void RectContainsPoint(RectangleF Rectangle_In, Vector2 Point_In, out bool Result_Out)
         {
-            global::VL.Lib.Mathematics.Collision2D.RectContainsPoint(ref Rectangle_In, ref Point_In, out var inside);
-            Result_Out = inside;
+            global::VL.Lib.Mathematics.Collision2D.RectContainsPoint(ref Rectangle_In, ref Point_In, out Result_Out);
         }
     }
 }

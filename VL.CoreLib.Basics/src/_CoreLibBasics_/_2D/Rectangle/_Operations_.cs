@@ -41,8 +41,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         /// </summary>
         public static void FixAspectRatio(RectangleF Input_In, Vector2 Aspect_In, SizeMode Size_Mode_In, RectangleAnchor Anchor_In, out RectangleF Output_Out)
         {
-            AspectRatioUtils.FixAspectRatio(ref Input_In, ref Aspect_In, Size_Mode_In, Anchor_In, out var result);
-            Output_Out = result;
+            AspectRatioUtils.FixAspectRatio(ref Input_In, ref Aspect_In, Size_Mode_In, Anchor_In, out Output_Out);
         }
 
         /// <summary>
@@ -69,8 +68,7 @@ namespace _CoreLibBasics_._2D.Rectangle
             var translation = new Vector3(Input_In.X, Input_In.Y, 0f);
             Matrix.Scaling(ref scale, out var scaling);
             Matrix.Translation(ref translation, out var moving);
-            Matrix.Multiply(ref scaling, ref moving, out var result);
-            Transformation_Out = result;
+            Matrix.Multiply(ref scaling, ref moving, out Transformation_Out);
         }
 
         /// <summary>
@@ -78,8 +76,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         /// </summary>
         public static void Inflate_Uniform(RectangleF Input_In, float Amount_In, out RectangleF Output_Out)
         {
-            RectangleNodes.InflateUniform(ref Input_In, Amount_In, out var result);
-            Output_Out = result;
+            RectangleNodes.InflateUniform(ref Input_In, Amount_In, out Output_Out);
         }
 
         public static void Offset(RectangleF Input_In, Vector2 Offset_In, out RectangleF Output_Out)
@@ -92,8 +89,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         /// </summary>
         public static void Rectangle_Join(Vector2 Position_In, Vector2 Size_In, RectangleAnchor Anchor_In, out RectangleF Output_Out)
         {
-            RectangleNodes.Join(ref Position_In, ref Size_In, Anchor_In, out var result);
-            Output_Out = result;
+            RectangleNodes.Join(ref Position_In, ref Size_In, Anchor_In, out Output_Out);
         }
 
         /// <summary>
@@ -109,9 +105,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         /// </summary>
         public static void Split(RectangleF Input_In, RectangleAnchor Anchor_In, out Vector2 Position_Out, out Vector2 Size_Out)
         {
-            RectangleNodes.Split(ref Input_In, Anchor_In, out var position, out var size);
-            Position_Out = position;
-            Size_Out = size;
+            RectangleNodes.Split(ref Input_In, Anchor_In, out Position_Out, out Size_Out);
         }
 
         /// <summary>
@@ -121,8 +115,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         {
             RectangleNodes.Split(ref Input_In, Anchor_In, out var position, out var size);
             position.X = X_In;
-            RectangleNodes.Join(ref position, ref size, Anchor_In, out var result);
-            Output_Out = result;
+            RectangleNodes.Join(ref position, ref size, Anchor_In, out Output_Out);
         }
 
         /// <summary>
@@ -132,8 +125,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         {
             RectangleNodes.Split(ref Input_In, Anchor_In, out var position, out var size);
             position.Y = Y_In;
-            RectangleNodes.Join(ref position, ref size, Anchor_In, out var result);
-            Output_Out = result;
+            RectangleNodes.Join(ref position, ref size, Anchor_In, out Output_Out);
         }
 
         /// <summary>
@@ -143,8 +135,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         {
             RectangleNodes.Split(ref Input_In, Anchor_In, out var position, out var size);
             size.X = Width_In;
-            RectangleNodes.Join(ref position, ref size, Anchor_In, out var result);
-            Output_Out = result;
+            RectangleNodes.Join(ref position, ref size, Anchor_In, out Output_Out);
         }
 
         /// <summary>
@@ -154,8 +145,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         {
             RectangleNodes.Split(ref Input_In, Anchor_In, out var position, out var size);
             size.Y = Height_In;
-            RectangleNodes.Join(ref position, ref size, Anchor_In, out var result);
-            Output_Out = result;
+            RectangleNodes.Join(ref position, ref size, Anchor_In, out Output_Out);
         }
 
         /// <summary>
