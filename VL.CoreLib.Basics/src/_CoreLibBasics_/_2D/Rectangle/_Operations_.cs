@@ -163,7 +163,7 @@ namespace _CoreLibBasics_._2D.Rectangle
                 bottom = any ? global::System.Math.Max(bottom, point.Y) : point.Y;
                 any = true;
             }
-            Output_Out = any ? RectangleNodes.FromLRTB(left, right, top, bottom) : (RectangleF?)null;
+            Output_Out = any ? RectangleNodes.FromLRTB(left, right, top, bottom) : null;
         }
     }
 }
