@@ -45,7 +45,7 @@ namespace _CoreLibBasics_._2D.Transform
         /// </summary>
         public static void TransformSRT(Matrix Input_In, Vector2 Scaling_In, float Rotation_In, Vector2 Translation_In, out Matrix Output_Out)
         {
-            TransformSRT_Center(Input_In, Scaling_In, Rotation_In, Translation_In, new Vector2(0f, 0f), out Output_Out);
+            TransformSRT_Center(Input_In, Scaling_In, Rotation_In, Translation_In, Vector2.Zero, out Output_Out);
         }
 
         /// <summary>
