@@ -11,9 +11,7 @@ namespace _CoreLibBasics_.Primitive.Nullable
         public static void Do<T>(global::System.Nullable<T> Input_In, global::System.Func<T, T> Function_In, out global::System.Nullable<T> Output_Out)
             where T : struct
         {
-            var value = Input_In.HasValue ? new global::System.Nullable<T>(Function_In(Input_In.Value)) : null;
-
-            Output_Out = value;
+            Output_Out = Input_In.HasValue ? new global::System.Nullable<T>(Function_In(Input_In.Value)) : null;
         }
     }
 }
