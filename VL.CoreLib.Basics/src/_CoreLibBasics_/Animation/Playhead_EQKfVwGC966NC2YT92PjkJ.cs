@@ -69,7 +69,7 @@ namespace _CoreLibBasics_.Animation
             if (Loop_In && length > 0f)
             {
                 if (position >= end || position < start)
-                    position = start + (float)(((position - start) % length + length) % length);
+                    position = start + ((position - start) % length + length) % length;
             }
             else if (Rate_In >= 0f ? position > end : position < start)
                 position = Rate_In >= 0f ? end : start;
