@@ -129,13 +129,12 @@ namespace _CoreLibBasics_.Animation
             done = duration <= 0f || elapsed >= duration;
             if (done)
                 return to;
-            var x = TweenerFloat32.Tween((float)(elapsed / duration), transition, mode);
-            return from + (to - from) * x;
+            return from + (to - from) * TweenerFloat32.Tween((float)(elapsed / duration), transition, mode);
         }
 
         public ADSR_NLdSdxoGgeXLodhNRpRhvv Step(out float Value_Out, out VL.Lib.Animation.ADSRStage Stage_Out)
         {
-            var s = Settings;
+            var settings = Settings;
             var stage = Stage;
             var start = Stage_Start;
             var startValue = Stage_Start_Value;
@@ -145,19 +144,19 @@ namespace _CoreLibBasics_.Animation
             switch (stage)
             {
                 case 1:
-                    value = Ramp(startValue, s.Peak_Level, now - start, s.Attack_Time, s.Attack_Transition, s.Attack_Mode, out done);
-                    if (done) { stage = 2; start += global::System.Math.Max(s.Attack_Time, 0f); startValue = value; goto case 2; }
+                    value = Ramp(startValue, settings.Peak_Level, now - start, settings.Attack_Time, settings.Attack_Transition, settings.Attack_Mode, out done);
+                    if (done) { stage = 2; start += global::System.Math.Max(settings.Attack_Time, 0f); startValue = value; goto case 2; }
                     break;
                 case 2:
-                    value = Ramp(startValue, s.Sustain_Level, now - start, s.Decay_Time, s.Decay_Transition, s.Decay_Mode, out done);
-                    if (done) { stage = 3; start += global::System.Math.Max(s.Decay_Time, 0f); startValue = value; goto case 3; }
+                    value = Ramp(startValue, settings.Sustain_Level, now - start, settings.Decay_Time, settings.Decay_Transition, settings.Decay_Mode, out done);
+                    if (done) { stage = 3; start += global::System.Math.Max(settings.Decay_Time, 0f); startValue = value; goto case 3; }
                     break;
                 case 3:
-                    value = s.Sustain_Level;
-                    if (s.Max_Sustain_Time > 0f && now - start >= s.Max_Sustain_Time) { stage = 4; start += s.Max_Sustain_Time; startValue = value; goto case 4; }
+                    value = settings.Sustain_Level;
+                    if (settings.Max_Sustain_Time > 0f && now - start >= settings.Max_Sustain_Time) { stage = 4; start += settings.Max_Sustain_Time; startValue = value; goto case 4; }
                     break;
                 case 4:
-                    value = Ramp(startValue, 0f, now - start, s.Release_Time, s.Release_Transition, s.Release_Mode, out done);
+                    value = Ramp(startValue, 0f, now - start, settings.Release_Time, settings.Release_Transition, settings.Release_Mode, out done);
                     if (done) stage = 0;
                     break;
                 default:
@@ -166,7 +165,7 @@ namespace _CoreLibBasics_.Animation
             }
             Value_Out = value;
             Stage_Out = (VL.Lib.Animation.ADSRStage)stage;
-            return With(s, stage, start, startValue, value);
+            return With(settings, stage, start, startValue, value);
         }
 
         public void Dispose()
