@@ -5,7 +5,7 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Animation;
 using VL.Lib.Mathematics;
-using _Animation_Functions_BezierFunction_Internal_ = _VL_Bezier_Cubic_.Math;
+using _VL_Bezier_Cubic_Math_ = _VL_Bezier_Cubic_.Math;
 using _Animation_Functions_BezierFunction_BezierSegment_Internal_Operations_ = _CoreLibBasics_.Animation.Functions.BezierFunction.BezierSegment.Internal._Operations_;
 using _Math_Adaptive_ = _CoreLibBasics_.Math.Adaptive;
 using _Math_Ranges_Adaptive_ = _CoreLibBasics_.Math.Ranges.Adaptive;
@@ -61,7 +61,7 @@ namespace _CoreLibBasics_.Animation.Functions
 			/// value.
 			/// </summary>
 			[global::VL.Core.ElementAttribute(TracingId=218897, DocumentId="Of1O6bGyfkeP2GcHemIYTM", PersistentId="M4VTW3bw616MBSCcLOFZuq")]
-			public _Animation_Functions_BezierFunction_Internal_.BezierSegment_R<T2> Segment;
+			public _VL_Bezier_Cubic_Math_.BezierSegment_R<T2> Segment;
 			
 			public Impl
 			(
@@ -69,7 +69,7 @@ namespace _CoreLibBasics_.Animation.Functions
 				uint __identity__,
 				T __slot_PsgACYRcGWwPdo1Vi0F06z = default,
 				VL.Lib.Mathematics.Range<T> Domain = default,
-				_Animation_Functions_BezierFunction_Internal_.BezierSegment_R<T2> Segment = default
+				_VL_Bezier_Cubic_Math_.BezierSegment_R<T2> Segment = default
 			)
 			: base(__context__, __identity__)
 			{
@@ -82,14 +82,14 @@ namespace _CoreLibBasics_.Animation.Functions
 				return __WITH__(
 					global::VL.Core.CompilationHelper.GetValueOrExisting<T>(values, "__slot_PsgACYRcGWwPdo1Vi0F06z", ref __slot_PsgACYRcGWwPdo1Vi0F06z), 
 					global::VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Mathematics.Range<T>>(values, "Domain", ref Domain), 
-					global::VL.Core.CompilationHelper.GetValueOrExisting<_Animation_Functions_BezierFunction_Internal_.BezierSegment_R<T2>>(values, "Segment", ref Segment));
+					global::VL.Core.CompilationHelper.GetValueOrExisting<_VL_Bezier_Cubic_Math_.BezierSegment_R<T2>>(values, "Segment", ref Segment));
 			}
 			/// <summary>
 			/// In an immutable context this returns a new instance unless every field is unchanged,
 			/// and Segment counts as unchanged only when it is the same reference. In a mutable
 			/// context it overwrites the fields in place and returns itself.
 			/// </summary>
-			internal Impl<TWitness> __WITH__(T __slot_PsgACYRcGWwPdo1Vi0F06z, VL.Lib.Mathematics.Range<T> Domain, _Animation_Functions_BezierFunction_Internal_.BezierSegment_R<T2> Segment)
+			internal Impl<TWitness> __WITH__(T __slot_PsgACYRcGWwPdo1Vi0F06z, VL.Lib.Mathematics.Range<T> Domain, _VL_Bezier_Cubic_Math_.BezierSegment_R<T2> Segment)
 			{
 				if (__GetContext__().IsImmutable)
 				{
@@ -154,7 +154,7 @@ namespace _CoreLibBasics_.Animation.Functions
 				witness.OperatorMulitply(handleLength, Derivative0_In, out handle0);
 				T2 control0;
 				witness.OperatorPlus(Value0_In, handle0, out control0);
-				var segment = _Animation_Functions_BezierFunction_Internal_.BezierSegment_R<T2>.CreateDefault<T0>();
+				var segment = _VL_Bezier_Cubic_Math_.BezierSegment_R<T2>.CreateDefault<T0>();
 				T2 handle1;
 				witness.OperatorMulitply(handleLength, Derivative1_In, out handle1);
 				T2 control1;
@@ -277,7 +277,7 @@ namespace _CoreLibBasics_.Animation.Functions
 				__slot_PsgACYRcGWwPdo1Vi0F06z = span; 
 				var domain = _Mathematics_Ranges_Range__Operations__Internal.CreateDefault_H<T, T0>(); 
 				Domain = domain; 
-				var segment = _Animation_Functions_BezierFunction_Internal_.BezierSegment_R<T2>.CreateDefault<T0>(); 
+				var segment = _VL_Bezier_Cubic_Math_.BezierSegment_R<T2>.CreateDefault<T0>(); 
 				Segment = segment; 
 				return this;
 			}
@@ -327,7 +327,7 @@ namespace _CoreLibBasics_.Animation.Functions
 				VL.Core.VLObject.NewIdentity(), 
 				default(T),
 				default(VL.Lib.Mathematics.Range<T>),
-				default(_Animation_Functions_BezierFunction_Internal_.BezierSegment_R<T2>))
+				default(_VL_Bezier_Cubic_Math_.BezierSegment_R<T2>))
 				.__Create__<TWitness>(
 					Node_Context, 
 					X0_In, 
@@ -359,7 +359,7 @@ namespace _CoreLibBasics_.Animation.Functions
 				VL.Core.VLObject.NewIdentity(), 
 				default(T),
 				default(VL.Lib.Mathematics.Range<T>),
-				default(_Animation_Functions_BezierFunction_Internal_.BezierSegment_R<T2>))
+				default(_VL_Bezier_Cubic_Math_.BezierSegment_R<T2>))
 				.__CreateDefault__<TWitness>();
 		}
 		public abstract BezierFunction_C<T, T2> __Create__<TWitness>(
@@ -607,7 +607,7 @@ namespace _CoreLibBasics_.Animation.Functions.BezierFunction.BezierSegment.Inter
 		/// curve. At 0 the result is p0 and at 1 it is p3.
 		/// </summary>
 		public static void Sample<T, TWitness>(
-			_Animation_Functions_BezierFunction_Internal_.BezierSegment_R<T> Input_In, 
+			_VL_Bezier_Cubic_Math_.BezierSegment_R<T> Input_In, 
 			float Scalar_In, 
 			out T Output_Out) where TWitness : struct,
 				_Math_Adaptive_.IAdaptiveLerp<T>
