@@ -63,15 +63,15 @@ namespace _VL_Animation_.Animation.FrameBased
         public MassSpring_ThiX3p7ISOINTOij9kpcDi<T> Update<TWitness>(T Goto_Position_In, float Step_In, [VL.Core.CompilerServices.SerializedDefaultValue("2", false)] float Damping_In, out T Position_Out, out T Velocity_Out)
             where TWitness : struct, IAdaptiveOperatorPlus<T>, IAdaptiveOperatorMulitply_Scale<T>, IAdaptiveOperatorMinus<T>
         {
-            var w = default(TWitness);
+            var wit = default(TWitness);
             var stiffness = global::System.Math.Min(Step_In * Step_In, 1f);
             var friction = global::System.Math.Min(global::System.Math.Max(Damping_In * Step_In, 0f), 1f);
-            w.OperatorMinus(Goto_Position_In, Position, out var distance);
-            w.OperatorMulitply_Scale(distance, stiffness, out var pull);
-            w.OperatorMulitply_Scale(Velocity, friction, out var brake);
-            w.OperatorMinus(pull, brake, out var change);
-            w.OperatorPlus(Velocity, change, out var velocity);
-            w.OperatorPlus(Position, velocity, out var position);
+            wit.OperatorMinus(Goto_Position_In, Position, out var distance);
+            wit.OperatorMulitply_Scale(distance, stiffness, out var pull);
+            wit.OperatorMulitply_Scale(Velocity, friction, out var brake);
+            wit.OperatorMinus(pull, brake, out var change);
+            wit.OperatorPlus(Velocity, change, out var velocity);
+            wit.OperatorPlus(Position, velocity, out var position);
             Position_Out = position;
             Velocity_Out = velocity;
             return __WITH__(position, velocity);

@@ -23,12 +23,12 @@ namespace _VL_Animation_.Animation.Functions.OscillatorFunction.Internal
         public static void SelectFunction<T, TWitness>(T Value0_In, T Derivative0_In, T Value1_In, float Damping_In, float Cycles_In, bool Cyclic_In, out IInternalOscillatorFunction_I<T, float> Function_Out)
             where TWitness : struct, IAdaptiveOperatorPlus<T>, IAdaptiveOperatorMinus<T>, IAdaptiveOperatorMulitply_Scale<T>, IAdaptiveRound_Float<T>
         {
-            var w = default(TWitness);
-            w.OperatorMinus(Value0_In, Value1_In, out var offset);
+            var wit = default(TWitness);
+            wit.OperatorMinus(Value0_In, Value1_In, out var offset);
             if (Cyclic_In)
             {
-                w.Round_Float(offset, out var turns);
-                w.OperatorMinus(offset, turns, out offset);
+                wit.Round_Float(offset, out var turns);
+                wit.OperatorMinus(offset, turns, out offset);
             }
             Function_Out = new DampedSpring<T, TWitness>(Value1_In, offset, Derivative0_In, global::System.Math.Max(Damping_In, 0f), (float)(2 * global::System.Math.PI * global::System.Math.Abs(Cycles_In)));
         }
