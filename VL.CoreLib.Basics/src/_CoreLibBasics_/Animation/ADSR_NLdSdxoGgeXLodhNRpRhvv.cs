@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using VL.Core;
 using VL.Lib.Mathematics;
+using ADSRStage = VL.Lib.Animation.ADSRStage;
 
 namespace _CoreLibBasics_.Animation
 {
@@ -115,13 +116,13 @@ namespace _CoreLibBasics_.Animation
         /// <summary>Starts the attack from the current value.</summary>
         public ADSR_NLdSdxoGgeXLodhNRpRhvv Set()
         {
-            return With(Settings, 1, Now, Value, Value);
+            return With(Settings, (int)ADSRStage.Attack, Now, Value, Value);
         }
 
         /// <summary>Starts the release from the current value.</summary>
         public ADSR_NLdSdxoGgeXLodhNRpRhvv Reset()
         {
-            return Stage == 0 || Stage == 4 ? this : With(Settings, 4, Now, Value, Value);
+            return Stage == (int)ADSRStage.Off || Stage == (int)ADSRStage.Release ? this : With(Settings, (int)ADSRStage.Release, Now, Value, Value);
         }
 
         static float Ramp(float from, float to, double elapsed, float duration, TweenerTransition transition, TweenerMode mode, out bool done)
@@ -143,21 +144,21 @@ namespace _CoreLibBasics_.Animation
             bool done;
             switch (stage)
             {
-                case 1:
+                case (int)ADSRStage.Attack:
                     value = Ramp(startValue, settings.Peak_Level, now - start, settings.Attack_Time, settings.Attack_Transition, settings.Attack_Mode, out done);
-                    if (done) { stage = 2; start += global::System.Math.Max(settings.Attack_Time, 0f); startValue = value; goto case 2; }
+                    if (done) { stage = (int)ADSRStage.Decay; start += global::System.Math.Max(settings.Attack_Time, 0f); startValue = value; goto case (int)ADSRStage.Decay; }
                     break;
-                case 2:
+                case (int)ADSRStage.Decay:
                     value = Ramp(startValue, settings.Sustain_Level, now - start, settings.Decay_Time, settings.Decay_Transition, settings.Decay_Mode, out done);
-                    if (done) { stage = 3; start += global::System.Math.Max(settings.Decay_Time, 0f); startValue = value; goto case 3; }
+                    if (done) { stage = (int)ADSRStage.Sustain; start += global::System.Math.Max(settings.Decay_Time, 0f); startValue = value; goto case (int)ADSRStage.Sustain; }
                     break;
-                case 3:
+                case (int)ADSRStage.Sustain:
                     value = settings.Sustain_Level;
-                    if (settings.Max_Sustain_Time > 0f && now - start >= settings.Max_Sustain_Time) { stage = 4; start += settings.Max_Sustain_Time; startValue = value; goto case 4; }
+                    if (settings.Max_Sustain_Time > 0f && now - start >= settings.Max_Sustain_Time) { stage = (int)ADSRStage.Release; start += settings.Max_Sustain_Time; startValue = value; goto case (int)ADSRStage.Release; }
                     break;
-                case 4:
+                case (int)ADSRStage.Release:
                     value = Ramp(startValue, 0f, now - start, settings.Release_Time, settings.Release_Transition, settings.Release_Mode, out done);
-                    if (done) stage = 0;
+                    if (done) stage = (int)ADSRStage.Off;
                     break;
                 default:
                     value = 0f;
