@@ -94,8 +94,7 @@ namespace _VL_Elementa_Layout_Grid_.Elementa.Layout
         public GridTechnique_C GetLayout_(Spread<IElementum_I> Elementa_In, RectangleF Bounds_In, out Spread<RectangleF> Rectangles_Out)
         {
             Arrange(Elementa_In, Bounds_In, out var items, out _);
-            var itemsManager = GridItemsManager_EvMgvQ8nSHFP6QHTDCiUUl.Update(items, true, out Rectangles_Out);
-            GridItemsManager_EvMgvQ8nSHFP6QHTDCiUUl = itemsManager;
+            GridItemsManager_EvMgvQ8nSHFP6QHTDCiUUl = GridItemsManager_EvMgvQ8nSHFP6QHTDCiUUl.Update(items, true, out Rectangles_Out);
             return this;
         }
 
