@@ -396,8 +396,7 @@ namespace _VL_Elementa_Widget_Color_.Elementa.Widget.ColorRGB_Spectral.Advanced
         {
             this.__GetContext__().MakeCurrent();
             // This state reports an empty name.
-            var name = "";
-            Name_Out = name;
+            Name_Out = "";
             return this;
         }
         
@@ -405,8 +404,7 @@ namespace _VL_Elementa_Widget_Color_.Elementa.Widget.ColorRGB_Spectral.Advanced
         {
             this.__GetContext__().MakeCurrent();
             // Dragging draws nothing of its own; it returns a default layer.
-            var layer = _VL_Skia_.Graphics.Skia.Layer.Advanced._Operations_.CreateDefault();
-            Layer_Out = layer;
+            Layer_Out = _VL_Skia_.Graphics.Skia.Layer.Advanced._Operations_.CreateDefault();
             return this;
         }
         
