@@ -230,8 +230,7 @@ namespace _VL_Elementa_Widget_IntegerPolarUpDown_.Elementa.Widget
 					{
 						var manager = _VL_Elementa_Core_.Elementa.Core.Advanced.Manager_C.CreateDefault();
 						{
-							var context = _VL_Elementa_Core_.Elementa.Core.Advanced.Context_C.Create(contextNodeContext, manager);
-							Context = context;
+							Context = _VL_Elementa_Core_.Elementa.Core.Advanced.Context_C.Create(contextNodeContext, manager);
 						}
 					}
 				}
@@ -292,8 +291,7 @@ namespace _VL_Elementa_Widget_IntegerPolarUpDown_.Elementa.Widget
 						// earlier value exists.
 						bool changedOnCreate = true;
 						{
-							_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int> changed = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>.Create<IntegerPolarUpDown_Spectral_C.__WITNESS__>(changedNodeContext, changedOnCreate);
-							Changed_KSWFEwqXa3gLLAoS39759m = changed;
+							Changed_KSWFEwqXa3gLLAoS39759m = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>.Create<IntegerPolarUpDown_Spectral_C.__WITNESS__>(changedNodeContext, changedOnCreate);
 							// The initial range is -9999 to 9999. Max is set before Min, and each
 							// call returns the component used for the next step. Keep this chain
 							// intact so that both limits reach valueComponent.
@@ -358,8 +356,7 @@ namespace _VL_Elementa_Widget_IntegerPolarUpDown_.Elementa.Widget
 											// The manager is created last because it needs the
 											// full component list. It is the single place where
 											// Me, components and external components are routed.
-											var componentsManager = _VL_Elementa_Core_.Elementa.Component.ElementumComponentsManager_C.Create(Node_Context_In.CreateSubContext("Me1LFHZOv77N4mD1NeUnPL", "PXypERWlgyPPYUrODskBsA", 330156u, typeof(IntegerPolarUpDown_Spectral_C.__WITNESS__)), componentsCons);
-											ElementumComponentsManager_PXypERWlgyPPYUrODskBsA = componentsManager;
+											ElementumComponentsManager_PXypERWlgyPPYUrODskBsA = _VL_Elementa_Core_.Elementa.Component.ElementumComponentsManager_C.Create(Node_Context_In.CreateSubContext("Me1LFHZOv77N4mD1NeUnPL", "PXypERWlgyPPYUrODskBsA", 330156u, typeof(IntegerPolarUpDown_Spectral_C.__WITNESS__)), componentsCons);
 										}
 									}
 								}
@@ -407,15 +404,13 @@ namespace _VL_Elementa_Widget_IntegerPolarUpDown_.Elementa.Widget
 
 		public IntegerPolarUpDown_Spectral_C GetParent_(out _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Parent_Out)
 		{
-			_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I parent = Parent;
-			Parent_Out = parent;
+			Parent_Out = Parent;
 			return this;
 		}
 
 		public IntegerPolarUpDown_Spectral_C GetElement_(out string Element_Out)
 		{
-			string element = Element;
-			Element_Out = element;
+			Element_Out = Element;
 			return this;
 		}
 
@@ -427,15 +422,13 @@ namespace _VL_Elementa_Widget_IntegerPolarUpDown_.Elementa.Widget
 
 		public IntegerPolarUpDown_Spectral_C GetContext_(out _VL_Elementa_Core_.Elementa.Core.Advanced.Context_C Context_Out)
 		{
-			_VL_Elementa_Core_.Elementa.Core.Advanced.Context_C context = Context;
-			Context_Out = context;
+			Context_Out = Context;
 			return this;
 		}
 
 		public IntegerPolarUpDown_Spectral_C GetMe_(out _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Me_Out)
 		{
-			_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I me = Me;
-			Me_Out = me;
+			Me_Out = Me;
 			return this;
 		}
 
@@ -488,8 +481,7 @@ namespace _VL_Elementa_Widget_IntegerPolarUpDown_.Elementa.Widget
 
 		public IntegerPolarUpDown_Spectral_C GetNodeContext_(out VL.Core.NodeContext Node_Context_Out)
 		{
-			VL.Core.NodeContext nodeContext = Node_Context;
-			Node_Context_Out = nodeContext;
+			Node_Context_Out = Node_Context;
 			return this;
 		}
 		#endregion
@@ -635,8 +627,7 @@ namespace _VL_Elementa_Widget_IntegerPolarUpDown_.Elementa.Widget
 
 		public IntegerPolarUpDown_Spectral_C GetComponentsManager_(out _VL_Elementa_Core_.Elementa.Component.ElementumComponentsManager_C Components_Manager_Out)
 		{
-			_VL_Elementa_Core_.Elementa.Component.ElementumComponentsManager_C componentsManager = ElementumComponentsManager_PXypERWlgyPPYUrODskBsA;
-			Components_Manager_Out = componentsManager;
+			Components_Manager_Out = ElementumComponentsManager_PXypERWlgyPPYUrODskBsA;
 			return this;
 		}
 		#endregion
