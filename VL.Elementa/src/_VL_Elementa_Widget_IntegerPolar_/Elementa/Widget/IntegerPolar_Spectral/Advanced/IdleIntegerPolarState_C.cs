@@ -306,8 +306,7 @@ namespace _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_Spectra
 		public IdleIntegerPolarState_C GetName_(out System.String Name_Out)
 		{
 			// The name comes from the static slot, so every instance reports the same name.
-			System.String name = __slot_Hc8cvy3NvlJNnX5dMtrqgc;
-			Name_Out = name;
+			Name_Out = __slot_Hc8cvy3NvlJNnX5dMtrqgc;
 			return this;
 		}
 
@@ -393,8 +392,7 @@ namespace _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_Spectra
 		{
 			public void CreateDefault(out _VL_Elementa_Core_.Elementa.Core.Advanced.IState_I Output_Out)
 			{
-				_VL_Elementa_Core_.Elementa.Core.Advanced.IState_I value = _VL_Elementa_Core_.Elementa.Core.IState.Advanced._Operations_.CreateDefault();
-				Output_Out = value;
+				Output_Out = _VL_Elementa_Core_.Elementa.Core.IState.Advanced._Operations_.CreateDefault();
 			}
 			
 			public void CreateDefault(out System.Int32 Output_Out)
@@ -406,8 +404,7 @@ namespace _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_Spectra
 			
 			public void CreateDefault(out System.ValueTuple<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<System.Int32>, System.Boolean> Output_Out)
 			{
-				System.ValueTuple<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<System.Int32>, System.Boolean> value = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<System.Int32>, System.Boolean, IdleIntegerPolarState_C.__WITNESS__>();
-				Output_Out = value;
+				Output_Out = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<System.Int32>, System.Boolean, IdleIntegerPolarState_C.__WITNESS__>();
 			}
 			
 			public void CreateDefault(out System.Boolean Output_Out)
@@ -419,14 +416,12 @@ namespace _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_Spectra
 			
 			public void CreateDefault(out _VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<System.Int32> Output_Out)
 			{
-				_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<System.Int32> value = _VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<System.Int32>.CreateDefault<IdleIntegerPolarState_C.__WITNESS__>();
-				Output_Out = value;
+				Output_Out = _VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<System.Int32>.CreateDefault<IdleIntegerPolarState_C.__WITNESS__>();
 			}
 			
 			public void CreateDefault(out _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C Output_Out)
 			{
-				_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C value = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-				Output_Out = value;
+				Output_Out = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
 			}
 			
 			public void Min(System.Int32 Input_In, System.Int32 Input_2_In, out System.Int32 Output_Out)
@@ -440,8 +435,7 @@ namespace _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_Spectra
 			{
 				// This is a strict comparison, so equal values are neither less nor greater. Clamp
 				// therefore keeps a value that sits exactly on a bound.
-				System.Boolean result = Input_In < Input_2_In;
-				Result_Out = result;
+				Result_Out = Input_In < Input_2_In;
 			}
 			
 			public void Max(System.Int32 Input_In, System.Int32 Input_2_In, out System.Int32 Output_Out)
@@ -453,8 +447,7 @@ namespace _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_Spectra
 			
 			public void OperatorGreater(System.Int32 Input_In, System.Int32 Input_2_In, out System.Boolean Result_Out)
 			{
-				System.Boolean result = Input_In > Input_2_In;
-				Result_Out = result;
+				Result_Out = Input_In > Input_2_In;
 			}
 		}
 	}
