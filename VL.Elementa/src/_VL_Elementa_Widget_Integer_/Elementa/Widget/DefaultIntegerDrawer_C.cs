@@ -629,20 +629,17 @@ namespace _VL_Elementa_Widget_Integer_
 
                 public void CreateDefault(out System.ValueTuple<VL.Skia.ILayer> Output_Out)
                 {
-                    var defaultValue = _CoreLibBasics_.Primitive.ValueTuple__1_Items.Advanced._Operations_.CreateDefault<VL.Skia.ILayer, __WITNESS__>();
-                    Output_Out = defaultValue;
+                    Output_Out = _CoreLibBasics_.Primitive.ValueTuple__1_Items.Advanced._Operations_.CreateDefault<VL.Skia.ILayer, __WITNESS__>();
                 }
 
                 public void CreateDefault(out VL.Skia.ILayer Output_Out)
                 {
-                    var defaultValue = _VL_Skia_.Graphics.Skia.Layer.Advanced._Operations_.CreateDefault();
-                    Output_Out = defaultValue;
+                    Output_Out = _VL_Skia_.Graphics.Skia.Layer.Advanced._Operations_.CreateDefault();
                 }
 
                 public void CreateDefault(out System.ValueTuple<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<int>, bool> Output_Out)
                 {
-                    var defaultValue = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<int>, bool, __WITNESS__>();
-                    Output_Out = defaultValue;
+                    Output_Out = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<int>, bool, __WITNESS__>();
                 }
 
                 public void CreateDefault(out bool Output_Out)
@@ -653,20 +650,17 @@ namespace _VL_Elementa_Widget_Integer_
 
                 public void CreateDefault(out _VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<int> Output_Out)
                 {
-                    var defaultValue = _VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<int>.CreateDefault<__WITNESS__>();
-                    Output_Out = defaultValue;
+                    Output_Out = _VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<int>.CreateDefault<__WITNESS__>();
                 }
 
                 public void CreateDefault(out System.ValueTuple<bool, _VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C> Output_Out)
                 {
-                    var defaultValue = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<bool, _VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C, __WITNESS__>();
-                    Output_Out = defaultValue;
+                    Output_Out = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<bool, _VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C, __WITNESS__>();
                 }
 
                 public void CreateDefault(out _VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C Output_Out)
                 {
-                    var defaultValue = _VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C.CreateDefault();
-                    Output_Out = defaultValue;
+                    Output_Out = _VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C.CreateDefault();
                 }
 
                 /// <summary>
@@ -674,14 +668,12 @@ namespace _VL_Elementa_Widget_Integer_
                 /// </summary>
                 public void ToString_Format(int Input_In, string Format_In, out string Result_Out)
                 {
-                    var formatted = Input_In.ToString(Format_In);
-                    Result_Out = formatted;
+                    Result_Out = Input_In.ToString(Format_In);
                 }
 
                 public void CreateDefault(out string Output_Out)
                 {
-                    var defaultValue = _CoreLibBasics_.Primitive.String._Operations_.CreateDefault();
-                    Output_Out = defaultValue;
+                    Output_Out = _CoreLibBasics_.Primitive.String._Operations_.CreateDefault();
                 }
             }
         }
