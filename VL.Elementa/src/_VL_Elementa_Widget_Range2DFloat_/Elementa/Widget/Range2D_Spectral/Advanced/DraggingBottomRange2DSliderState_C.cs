@@ -125,9 +125,7 @@ namespace _VL_Elementa_Widget_Range2DFloat_.Elementa.Widget.Range2D_Spectral.Adv
             // later used to switch back to idle.
             this.State_Reference = State_Reference_In;
             {
-                var elementum = Manager_In.GetComponents(out var components);
-                
-                Elementum = elementum;
+                Elementum = Manager_In.GetComponents(out var components);
                 // Finds the numeric range value among the manager's components. The found flag is
                 // not checked, so whatever the lookup returns is used.
                 _VL_Elementa_Component_Common_.Elementa.Component.ValueProperty.Advanced._Operations_.GetValuePropertyComponent<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<Range<Stride.Core.Mathematics.Vector2>>, __WITNESS__>(components, out var numericValue, out var found);
@@ -137,30 +135,20 @@ namespace _VL_Elementa_Widget_Range2DFloat_.Elementa.Widget.Range2D_Spectral.Adv
                 // the slider limits.
                 numericValue.GetValueT_(out var currentRange).GetMin(out var minRange);
                 {
-                    var minFrom = minRange.From;
-                    
-                    From = minFrom;
+                    From = minRange.From;
                 }
                 {
-                    var minTo = minRange.To;
-                    
-                    To = minTo;
+                    To = minRange.To;
                 }
                 {
-                    var currentTo = currentRange.To;
-                    
-                    Initial_To = currentTo;
+                    Initial_To = currentRange.To;
                 }
-                var frameDifference = _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<float>.Create<__WITNESS__>(Node_Context.CreateSubContext("AldNHNCuuyiMcpZavigqwn", "AaxtIVrv6NjPPtFy0vX2tV", 288386u, typeof(__WITNESS__)));
-                
-                FrameDifference_AaxtIVrv6NjPPtFy0vX2tV = frameDifference;
+                FrameDifference_AaxtIVrv6NjPPtFy0vX2tV = _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<float>.Create<__WITNESS__>(Node_Context.CreateSubContext("AldNHNCuuyiMcpZavigqwn", "AaxtIVrv6NjPPtFy0vX2tV", 288386u, typeof(__WITNESS__)));
                 var changedContext = Node_Context.CreateSubContext("AldNHNCuuyiMcpZavigqwn", "FxwTB0ZDHWjPzCZbq9DeaD", 288650u, typeof(__WITNESS__));
                 var changedOnFirstFrame = true;
                 // With this flag set, the first update reports a change even if the range equals
                 // its default.
-                var changed = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<Range<Stride.Core.Mathematics.Vector2>>.Create<__WITNESS__>(changedContext, changedOnFirstFrame);
-                
-                Changed_FxwTB0ZDHWjPzCZbq9DeaD = changed;
+                Changed_FxwTB0ZDHWjPzCZbq9DeaD = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<Range<Stride.Core.Mathematics.Vector2>>.Create<__WITNESS__>(changedContext, changedOnFirstFrame);
             }
             return this;
         }
@@ -197,9 +185,7 @@ namespace _VL_Elementa_Widget_Range2DFloat_.Elementa.Widget.Range2D_Spectral.Adv
                 // The frame-difference node keeps the last mouse Y and returns only this frame's
                 // movement. Its updated instance must be stored back, or the next frame's delta
                 // would be measured from a stale position.
-                var frameDifference = FrameDifference_AaxtIVrv6NjPPtFy0vX2tV.Update<__WITNESS__>(mouseY, out var deltaY);
-                
-                FrameDifference_AaxtIVrv6NjPPtFy0vX2tV = frameDifference;
+                FrameDifference_AaxtIVrv6NjPPtFy0vX2tV = FrameDifference_AaxtIVrv6NjPPtFy0vX2tV.Update<__WITNESS__>(mouseY, out var deltaY);
                 _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.Advanced._Operations_.GetGlobalBounds_IElementum(boundsElementum, out RectangleF bounds);
                 var boundsHeight = bounds.Height;
                 // Turns the vertical mouse movement into a fraction of the widget's on-screen
@@ -216,7 +202,7 @@ namespace _VL_Elementa_Widget_Range2DFloat_.Elementa.Widget.Range2D_Spectral.Adv
                 currentRange.Split(out var currentFrom, out var currentTo);
                 {
                     VL.Lib.Mathematics.Vector2Nodes.Vector(ref currentFrom, out var fromX, out var fromY);
-                    var newFromY = (float) (fromY + valueDelta);
+                    var newFromY = fromY + valueDelta;
                     // The component-wise minimum with the upper end captured at drag start keeps
                     // the lower end from passing it on either axis. It also caps fromX, which the
                     // drag itself never changes.
@@ -232,9 +218,7 @@ namespace _VL_Elementa_Widget_Range2DFloat_.Elementa.Widget.Range2D_Spectral.Adv
                     // range. Its result decides whether the write below reports a change. It was
                     // created to report a change on the first frame, so the first drag frame
                     // always counts as changed.
-                    var changed = Changed_FxwTB0ZDHWjPzCZbq9DeaD.Update(newRange, out var hasChanged, out var unchanged);
-                    
-                    Changed_FxwTB0ZDHWjPzCZbq9DeaD = changed;
+                    Changed_FxwTB0ZDHWjPzCZbq9DeaD = Changed_FxwTB0ZDHWjPzCZbq9DeaD.Update(newRange, out var hasChanged, out var unchanged);
                     // The range is written through the value property that came from the limits
                     // object, using the change flag from just above.
                     valueProperty.SetValueT(newRange, hasChanged);
@@ -259,9 +243,7 @@ namespace _VL_Elementa_Widget_Range2DFloat_.Elementa.Widget.Range2D_Spectral.Adv
                 _VL_Elementa_Core_.Elementa.Core.Advanced._Operations_.GoToState<IState_I>(leaveState, stateReference, createIdleState, globalState);
             }
             {
-                var defaultElementum = _VL_Elementa_Core_.Elementa.Core.IElementum.Advanced._Operations_.CreateDefault();
-                
-                Elementum_Out = defaultElementum;
+                Elementum_Out = _VL_Elementa_Core_.Elementa.Core.IElementum.Advanced._Operations_.CreateDefault();
                 // The notification is always reported as not handled, and a default elementum is
                 // returned, whatever the mouse did.
                 Handled_Out = false;
@@ -341,23 +323,17 @@ namespace _VL_Elementa_Widget_Range2DFloat_.Elementa.Widget.Range2D_Spectral.Adv
         {
             public void CreateDefault(out IState_I Output_Out)
             {
-                var state = _VL_Elementa_Core_.Elementa.Core.IState.Advanced._Operations_.CreateDefault();
-                
-                Output_Out = state;
+                Output_Out = _VL_Elementa_Core_.Elementa.Core.IState.Advanced._Operations_.CreateDefault();
             }
             
             public void CreateDefault(out Range<Stride.Core.Mathematics.Vector2> Output_Out)
             {
-                var range = _CoreLibBasics_.Math.Ranges.Range._Operations_.CreateDefault_H<Stride.Core.Mathematics.Vector2, __WITNESS__>();
-                
-                Output_Out = range;
+                Output_Out = _CoreLibBasics_.Math.Ranges.Range._Operations_.CreateDefault_H<Stride.Core.Mathematics.Vector2, __WITNESS__>();
             }
             
             public void CreateDefault(out Vector2 Output_Out)
             {
-                var vector = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-                
-                Output_Out = vector;
+                Output_Out = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
             }
             
             public void CreateDefault(out float Output_Out)
@@ -369,25 +345,19 @@ namespace _VL_Elementa_Widget_Range2DFloat_.Elementa.Widget.Range2D_Spectral.Adv
             
             public void CreateDefault(out _VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<Range<Stride.Core.Mathematics.Vector2>> Output_Out)
             {
-                var numericValue = _VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<Range<Stride.Core.Mathematics.Vector2>>.CreateDefault<__WITNESS__>();
-                
-                Output_Out = numericValue;
+                Output_Out = _VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<Range<Stride.Core.Mathematics.Vector2>>.CreateDefault<__WITNESS__>();
             }
             
             public void OperatorMinus(float Input_In, float Input_2_In, out float Output_Out)
             {
                 // This float subtraction is what the frame-difference node uses to compute the
                 // mouse delta between frames.
-                var difference = (float) (Input_In - Input_2_In);
-                
-                Output_Out = difference;
+                Output_Out = Input_In - Input_2_In;
             }
             
             public void OperatorMinus(Vector2 Input_In, Vector2 Input_2_In, out Vector2 Output_Out)
             {
-                var difference = Vector2.Subtract(Input_In, Input_2_In);
-                
-                Output_Out = difference;
+                Output_Out = Vector2.Subtract(Input_In, Input_2_In);
             }
         }
     }
