@@ -135,10 +135,8 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
             this.GetValuePropertyComponent_J6WOR5d1FQJPGUQDLghwhE = _VL_Elementa_Component_Common_.Elementa.Component.ValueProperty.Advanced.GetValuePropertyComponent_Ntd7W73q4bjMHIsWkMLtLk<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<float>>.CreateDefault<__WITNESS__>();
             this.GetComponent__Elementum__EYPoRjg7PISN1MfO7d1aVA = _VL_Elementa_Core_.Elementa.Component.GetComponent_Elementum_TKRLUTjX1w1MafLLrmeF5P<_VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C>.CreateDefault<__WITNESS__>();
             this.__cache_FnHlUV4V0DMMDrIxHVP8C7 = _CoreLibBasics_.Primitive.Manager_CacheRegion.Internal._Operations_.CreateDefault<System.ValueTuple<Stride.Core.Mathematics.RectangleF, System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R>>, System.ValueTuple<VL.Skia.ILayer>, __WITNESS__>();
-            var elementum = _VL_Elementa_Core_.Elementa.Core.IElementum.Advanced._Operations_.CreateDefault();
-            this.Elementum = elementum;
-            var group = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(Node_Context.CreateSubContext("F4rhP8LPNlnLsi3dX1fjit", "BepwUZ8Tc3mXfWc23MEdrP", 331279u, typeof(__WITNESS__)));
-            this.Group_BeyhSF5Ue7vNrCt10CLxdM = group;
+            this.Elementum = _VL_Elementa_Core_.Elementa.Core.IElementum.Advanced._Operations_.CreateDefault();
+            this.Group_BeyhSF5Ue7vNrCt10CLxdM = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(Node_Context.CreateSubContext("F4rhP8LPNlnLsi3dX1fjit", "BepwUZ8Tc3mXfWc23MEdrP", 331279u, typeof(__WITNESS__)));
             System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R> styleFactoryProperties;
             _VL_Elementa_Component_Style_.Elementa.Component.Utils._Operations_.GetStyleFactoryProperties(out styleFactoryProperties);
             VL.Lib.Collections.Spread<string> backgroundKeys;
@@ -160,12 +158,9 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
             System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R> selectedProperties;
             VL.Lib.Collections.Spread<bool> keysFound;
             _VL_Elementa_Component_Style_.Elementa.Component.Utils._Operations_.SelectProperties(styleFactoryProperties, keys, out selectedProperties, out keysFound);
-            var widgetProperties = _VL_Elementa_Component_Style_.Elementa.Component.Utils.GetWidgetProperties_IJrdb4eqJ7NMElJ9vlpfZG.Create(Node_Context.CreateSubContext("F4rhP8LPNlnLsi3dX1fjit", "HoMjlGujJyWR3l2Rp1naQt", 332093u, typeof(__WITNESS__)), selectedProperties);
-            this.GetWidgetProperties_HoFzfKisSiDM1k1Ao0raNg = widgetProperties;
-            var valueProperty = _VL_Elementa_Component_Common_.Elementa.Component.ValueProperty.Advanced.GetValuePropertyComponent_Ntd7W73q4bjMHIsWkMLtLk<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<float>>.Create<__WITNESS__>(Node_Context.CreateSubContext("F4rhP8LPNlnLsi3dX1fjit", "J6WOR5d1FQJPGUQDLghwhE", 332439u, typeof(__WITNESS__)));
-            this.GetValuePropertyComponent_J6WOR5d1FQJPGUQDLghwhE = valueProperty;
-            var focusableComponent = _VL_Elementa_Core_.Elementa.Component.GetComponent_Elementum_TKRLUTjX1w1MafLLrmeF5P<_VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C>.Create<__WITNESS__>(Node_Context.CreateSubContext("F4rhP8LPNlnLsi3dX1fjit", "EYZwThk7QHPY0PzR4g9qHN", 332506u, typeof(__WITNESS__)));
-            this.GetComponent__Elementum__EYPoRjg7PISN1MfO7d1aVA = focusableComponent;
+            this.GetWidgetProperties_HoFzfKisSiDM1k1Ao0raNg = _VL_Elementa_Component_Style_.Elementa.Component.Utils.GetWidgetProperties_IJrdb4eqJ7NMElJ9vlpfZG.Create(Node_Context.CreateSubContext("F4rhP8LPNlnLsi3dX1fjit", "HoMjlGujJyWR3l2Rp1naQt", 332093u, typeof(__WITNESS__)), selectedProperties);
+            this.GetValuePropertyComponent_J6WOR5d1FQJPGUQDLghwhE = _VL_Elementa_Component_Common_.Elementa.Component.ValueProperty.Advanced.GetValuePropertyComponent_Ntd7W73q4bjMHIsWkMLtLk<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<float>>.Create<__WITNESS__>(Node_Context.CreateSubContext("F4rhP8LPNlnLsi3dX1fjit", "J6WOR5d1FQJPGUQDLghwhE", 332439u, typeof(__WITNESS__)));
+            this.GetComponent__Elementum__EYPoRjg7PISN1MfO7d1aVA = _VL_Elementa_Core_.Elementa.Component.GetComponent_Elementum_TKRLUTjX1w1MafLLrmeF5P<_VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C>.Create<__WITNESS__>(Node_Context.CreateSubContext("F4rhP8LPNlnLsi3dX1fjit", "EYZwThk7QHPY0PzR4g9qHN", 332506u, typeof(__WITNESS__)));
             return this;
         }
         
@@ -181,8 +176,7 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
             var elementum = Elementum.GetComponents(out components);
             Stride.Core.Mathematics.RectangleF bounds;
             _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.Advanced._Operations_.GetGlobalBounds_IElementum(elementum, out bounds);
-            var widgetProperties = GetWidgetProperties_HoFzfKisSiDM1k1Ao0raNg.Update(components, out var styleProperties, out var otherProperties, out var propertiesChanged, out var styleable);
-            this.GetWidgetProperties_HoFzfKisSiDM1k1Ao0raNg = widgetProperties;
+            this.GetWidgetProperties_HoFzfKisSiDM1k1Ao0raNg = GetWidgetProperties_HoFzfKisSiDM1k1Ao0raNg.Update(components, out var styleProperties, out var otherProperties, out var propertiesChanged, out var styleable);
             var __0State = 0;
             var __0Recompute = false;
             var __0Cache = this.__cache_FnHlUV4V0DMMDrIxHVP8C7;
@@ -215,14 +209,11 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
                 bool fillEnabled;
                 VL.Skia.VaryingSKPaint borderPaint;
                 bool borderEnabled;
-                var updatedBackgroundStyle = backgroundCache.GetBackgroundStyle_DTXiQRigtbENkcyEuFtA1M.Update(styleProperties, out backgroundColor, out fillPaint, out fillEnabled, out borderPaint, out borderEnabled);
-                backgroundCache.GetBackgroundStyle_DTXiQRigtbENkcyEuFtA1M = updatedBackgroundStyle;
+                backgroundCache.GetBackgroundStyle_DTXiQRigtbENkcyEuFtA1M = backgroundCache.GetBackgroundStyle_DTXiQRigtbENkcyEuFtA1M.Update(styleProperties, out backgroundColor, out fillPaint, out fillEnabled, out borderPaint, out borderEnabled);
                 VL.Skia.ILayer fillLayer;
-                var updatedFillRectangle = backgroundCache.Rectangle__Bounds__L5b7bEI7jeXPEWJxSiXRK1.Update(bounds, fillPaint, fillEnabled, out fillLayer);
-                backgroundCache.Rectangle__Bounds__L5b7bEI7jeXPEWJxSiXRK1 = updatedFillRectangle;
+                backgroundCache.Rectangle__Bounds__L5b7bEI7jeXPEWJxSiXRK1 = backgroundCache.Rectangle__Bounds__L5b7bEI7jeXPEWJxSiXRK1.Update(bounds, fillPaint, fillEnabled, out fillLayer);
                 VL.Skia.ILayer borderLayer;
-                var updatedBorderRectangle = backgroundCache.Rectangle__Bounds__JkMdzRLVuFvOfkbAq5w20O.Update(bounds, borderPaint, borderEnabled, out borderLayer);
-                backgroundCache.Rectangle__Bounds__JkMdzRLVuFvOfkbAq5w20O = updatedBorderRectangle;
+                backgroundCache.Rectangle__Bounds__JkMdzRLVuFvOfkbAq5w20O = backgroundCache.Rectangle__Bounds__JkMdzRLVuFvOfkbAq5w20O.Update(bounds, borderPaint, borderEnabled, out borderLayer);
                 var backgroundGroupEnabled = true;
                 var backgroundLayersBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(backgroundCache.__pin_group_Input_OyxIvzNCHEMPZ9oixt7T9R, 2);
                 backgroundLayersBuilder.Add(fillLayer);
@@ -230,8 +221,7 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
                 var backgroundLayers = backgroundLayersBuilder.Commit();
                 backgroundCache.__pin_group_Input_OyxIvzNCHEMPZ9oixt7T9R = backgroundLayers;
                 VL.Skia.ILayer backgroundLayer;
-                var updatedBackgroundGroup = backgroundCache.Group_OyxIvzNCHEMPZ9oixt7T9R.Update(backgroundLayers, backgroundGroupEnabled, out backgroundLayer);
-                backgroundCache.Group_OyxIvzNCHEMPZ9oixt7T9R = updatedBackgroundGroup;
+                backgroundCache.Group_OyxIvzNCHEMPZ9oixt7T9R = backgroundCache.Group_OyxIvzNCHEMPZ9oixt7T9R.Update(backgroundLayers, backgroundGroupEnabled, out backgroundLayer);
                 __0CacheOutput = System.ValueTuple.Create<VL.Skia.ILayer>(backgroundLayer);
                 // The new cache manager is stored only here, on the recompute path. The else
                 // branch ignores what Update returns and keeps the current manager.
@@ -245,14 +235,12 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
             this.__cache_FnHlUV4V0DMMDrIxHVP8C7 = __0Cache;
             // If no value component is found, NumericValue comes from the default created by the
             // witness, so the dial still draws.
-            var valueProperty = GetValuePropertyComponent_J6WOR5d1FQJPGUQDLghwhE.Update<__WITNESS__>(components, out var NumericValue, out var valuePropertyFound);
-            GetValuePropertyComponent_J6WOR5d1FQJPGUQDLghwhE = valueProperty;
+            GetValuePropertyComponent_J6WOR5d1FQJPGUQDLghwhE = GetValuePropertyComponent_J6WOR5d1FQJPGUQDLghwhE.Update<__WITNESS__>(components, out var NumericValue, out var valuePropertyFound);
             this.Numeric_Value = NumericValue;
             NumericValue.GetValueT_(out var Value);
             // The Focusable is looked up each frame because focus and the edit text decide which
             // caption is shown.
-            var focusableComponent = GetComponent__Elementum__EYPoRjg7PISN1MfO7d1aVA.Update<__WITNESS__>(elementum, out var focusable, out var focusableFound);
-            GetComponent__Elementum__EYPoRjg7PISN1MfO7d1aVA = focusableComponent;
+            GetComponent__Elementum__EYPoRjg7PISN1MfO7d1aVA = GetComponent__Elementum__EYPoRjg7PISN1MfO7d1aVA.Update<__WITNESS__>(elementum, out var focusable, out var focusableFound);
             focusable.GetFocused(out var focused, out var focusedText);
             NumericValue.GetMin(out var keyMinimum).GetMax(out var keyMaximum);
             var __1State = (keyMinimum != this.__lastRangeMinimum || keyMaximum != this.__lastRangeMaximum) ? 1 : 0;
@@ -293,8 +281,7 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
                 VL.Skia.VaryingSKPaint textPaint;
                 bool textEnabled;
                 Stride.Core.Mathematics.Vector4 padding;
-                var textStyle = foregroundCache.GetTextStyle_D1QxjjwMeeSOCMKP7BFHc6.Update(styleProperties, out textPaint, out textEnabled, out padding);
-                foregroundCache.GetTextStyle_D1QxjjwMeeSOCMKP7BFHc6 = textStyle;
+                foregroundCache.GetTextStyle_D1QxjjwMeeSOCMKP7BFHc6 = foregroundCache.GetTextStyle_D1QxjjwMeeSOCMKP7BFHc6.Update(styleProperties, out textPaint, out textEnabled, out padding);
                 Stride.Core.Mathematics.RectangleF textBounds;
                 _VL_Elementa_Utils_.Elementa.Utils._Operations_.ApplyPadding_Rectangle(bounds, padding, out textBounds);
                 // A focused widget gives index 1 and an unfocused one gives index 0. Switch uses
@@ -304,8 +291,7 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
                 var formatComponents = _VL_Collections_.Collections.Dictionary._Operations_.CreateDefault<string, _VL_Elementa_Core_.Elementa.Component.IComponent_I>();
                 // "F3" always gives three decimals, as on the value widget: 2 renders as "2.000".
                 string format = "F3";
-                var formatValue = foregroundCache.FormatValue_AX7TuA1iBQdNWnMKne6HCY.Update<float, __WITNESS__>(Value, formatComponents, format, out var formattedValue, out var formatChanged);
-                foregroundCache.FormatValue_AX7TuA1iBQdNWnMKne6HCY = formatValue;
+                foregroundCache.FormatValue_AX7TuA1iBQdNWnMKne6HCY = foregroundCache.FormatValue_AX7TuA1iBQdNWnMKne6HCY.Update<float, __WITNESS__>(Value, formatComponents, format, out var formattedValue, out var formatChanged);
                 var textsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<string>(foregroundCache.__pin_group_Input_GiC6nhzcYIGM3qXw8QLuuZ, 2);
                 // Index 0 is the formatted value, shown while the widget is not focused.
                 textsBuilder.Add(formattedValue);
@@ -315,15 +301,12 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
                 foregroundCache.__pin_group_Input_GiC6nhzcYIGM3qXw8QLuuZ = texts;
                 string Text;
                 _CoreLibBasics_.Control._Operations_.Switch<string, __WITNESS__>(textIndex, texts, out Text);
-                var textNodeUpdated = foregroundCache.Text__Bounds__CABqc141MkiMrcbVegZvE7.Update(textBounds, Text, textPaint, textEnabled, out var textLayer, out var Positions);
-                foregroundCache.Text__Bounds__CABqc141MkiMrcbVegZvE7 = textNodeUpdated;
-                var foregroundStyle = foregroundCache.GetForegroundStyle_ErMocYNmCnnOBs3VHDR0Vh.Update(styleProperties, out var foregroundColor, out var foregroundPaint, out var secondaryPaint, out var foregroundEnabled, out var tertiaryPaint, out var secondaryEnabled, out var tertiaryEnabled);
-                foregroundCache.GetForegroundStyle_ErMocYNmCnnOBs3VHDR0Vh = foregroundStyle;
+                foregroundCache.Text__Bounds__CABqc141MkiMrcbVegZvE7 = foregroundCache.Text__Bounds__CABqc141MkiMrcbVegZvE7.Update(textBounds, Text, textPaint, textEnabled, out var textLayer, out var Positions);
+                foregroundCache.GetForegroundStyle_ErMocYNmCnnOBs3VHDR0Vh = foregroundCache.GetForegroundStyle_ErMocYNmCnnOBs3VHDR0Vh.Update(styleProperties, out var foregroundColor, out var foregroundPaint, out var secondaryPaint, out var foregroundEnabled, out var tertiaryPaint, out var secondaryEnabled, out var tertiaryEnabled);
                 // Stroke style makes the circle draw as an outline and not as a filled disc. The
                 // line and the points share the same paint.
                 var paintStyle = __Value12;
-                var setStyle = foregroundCache.SetStyle_TMBxlv3TgEcMIm7jHsx66C.Update(foregroundPaint, paintStyle, out var Paint);
-                foregroundCache.SetStyle_TMBxlv3TgEcMIm7jHsx66C = setStyle;
+                foregroundCache.SetStyle_TMBxlv3TgEcMIm7jHsx66C = foregroundCache.SetStyle_TMBxlv3TgEcMIm7jHsx66C.Update(foregroundPaint, paintStyle, out var Paint);
                 var Center = bounds.Center;
                 float width = bounds.Width;
                 var height = bounds.Height;
@@ -336,8 +319,7 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
                 // below.
                 var Radius = Min / 2f - TickStyleOutsideTotalLength / 1.5f;
                 var anchor = __Anchor13;
-                var circle = foregroundCache.Circle_Qg09deE5XixNI6Bj7gVXQu.Update(Center, Radius, anchor, Paint, foregroundEnabled, out var circleLayer);
-                foregroundCache.Circle_Qg09deE5XixNI6Bj7gVXQu = circle;
+                foregroundCache.Circle_Qg09deE5XixNI6Bj7gVXQu = foregroundCache.Circle_Qg09deE5XixNI6Bj7gVXQu.Update(Center, Radius, anchor, Paint, foregroundEnabled, out var circleLayer);
                 float valueAsFloat = Value;
                 float minimum;
                 float maximum;
@@ -365,8 +347,7 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
                 _CoreLibBasics_._2D._Operations_.FromPolar(Angle, Radius, out offset);
                 Stride.Core.Mathematics.Vector2 tip;
                 Stride.Core.Mathematics.Vector2.Add(ref offset, ref Center, out tip);
-                var line = foregroundCache.Line_RJDy61vNTOwN3h6jY8l4xD.Update(Center, tip, Paint, foregroundEnabled, out var lineLayer);
-                foregroundCache.Line_RJDy61vNTOwN3h6jY8l4xD = line;
+                foregroundCache.Line_RJDy61vNTOwN3h6jY8l4xD = foregroundCache.Line_RJDy61vNTOwN3h6jY8l4xD.Update(Center, tip, Paint, foregroundEnabled, out var lineLayer);
                 var pointsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Vector2>(foregroundCache.__pin_group_Input_LaRe8oVt6SfOfexPUuJ6vQ, 2);
                 // The tip is added before the centre. Cons copies the points into a spread, and
                 // the points node draws a dot at each point.
@@ -378,8 +359,7 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
                 _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Core.Mathematics.Vector2>(pointsInput, out pointSpread);
                 System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector2> pointPositions = pointSpread;
                 var shape = __Shape14;
-                var points = foregroundCache.Points_EOHbXc0BIdpNWQ5YNogrSe.Update(pointPositions, TickStyleOutsideTotalLength, shape, Paint, foregroundEnabled, out var pointsLayer);
-                foregroundCache.Points_EOHbXc0BIdpNWQ5YNogrSe = points;
+                foregroundCache.Points_EOHbXc0BIdpNWQ5YNogrSe = foregroundCache.Points_EOHbXc0BIdpNWQ5YNogrSe.Update(pointPositions, TickStyleOutsideTotalLength, shape, Paint, foregroundEnabled, out var pointsLayer);
                 var foregroundGroupEnabled = true;
                 // The layers are added in the order circle, line, points, text, and later layers
                 // draw over earlier ones, so the caption ends up on top of the dial.
@@ -390,8 +370,7 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
                 foregroundLayersBuilder.Add(textLayer);
                 var foregroundLayers = foregroundLayersBuilder.Commit();
                 foregroundCache.__pin_group_Input_Kxf5gyd2IkPL0WOQYnFU85 = foregroundLayers;
-                var foregroundGroup = foregroundCache.Group_Kxf5gyd2IkPL0WOQYnFU85.Update(foregroundLayers, foregroundGroupEnabled, out var foregroundLayer);
-                foregroundCache.Group_Kxf5gyd2IkPL0WOQYnFU85 = foregroundGroup;
+                foregroundCache.Group_Kxf5gyd2IkPL0WOQYnFU85 = foregroundCache.Group_Kxf5gyd2IkPL0WOQYnFU85.Update(foregroundLayers, foregroundGroupEnabled, out var foregroundLayer);
                 __1CacheOutput = System.ValueTuple.Create<VL.Skia.ILayer>(foregroundLayer);
                 __1Cache = __1Cache.Update(__1CacheInput, this.__GetContext__().IsImmutable, __1Recompute, (object)foregroundCache, __1CacheOutput);
             }
@@ -408,8 +387,7 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
             outputLayersBuilder.Add(Layer);
             var outputLayers = outputLayersBuilder.Commit();
             __pin_group_Input_BeyhSF5Ue7vNrCt10CLxdM = outputLayers;
-            var outputGroup = Group_BeyhSF5Ue7vNrCt10CLxdM.Update(outputLayers, outputGroupEnabled, out var outputLayer);
-            Group_BeyhSF5Ue7vNrCt10CLxdM = outputGroup;
+            Group_BeyhSF5Ue7vNrCt10CLxdM = Group_BeyhSF5Ue7vNrCt10CLxdM.Update(outputLayers, outputGroupEnabled, out var outputLayer);
             Layer_Out = outputLayer;
             return this;
         }
@@ -421,8 +399,7 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
         
         public DefaultValuePolarDrawer_C GetName_(out string Name_Out)
         {
-            var name = DefaultValuePolarDrawer_C.__slot_NCW4kdwuuCjO5AHF5grtpb;
-            Name_Out = name;
+            Name_Out = DefaultValuePolarDrawer_C.__slot_NCW4kdwuuCjO5AHF5grtpb;
             return this;
         }
         
@@ -434,15 +411,13 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
         
         public DefaultValuePolarDrawer_C GetElementum_(out _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Elementum_Out)
         {
-            var elementum = this.Elementum;
-            Elementum_Out = elementum;
+            Elementum_Out = this.Elementum;
             return this;
         }
         
         public DefaultValuePolarDrawer_C GetRequiredProcessor_(out string Required_Processor_Out)
         {
-            var requiredProcessor = DefaultValuePolarDrawer_C.__slot_BImcUZ0FHqBLIDe8HyHwbQ;
-            Required_Processor_Out = requiredProcessor;
+            Required_Processor_Out = DefaultValuePolarDrawer_C.__slot_BImcUZ0FHqBLIDe8HyHwbQ;
             return this;
         }
         
@@ -805,20 +780,17 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
             
             public void CreateDefault(out System.ValueTuple<VL.Skia.ILayer> Output_Out)
             {
-                var output = _CoreLibBasics_.Primitive.ValueTuple__1_Items.Advanced._Operations_.CreateDefault<VL.Skia.ILayer, DefaultValuePolarDrawer_C.__WITNESS__>();
-                Output_Out = output;
+                Output_Out = _CoreLibBasics_.Primitive.ValueTuple__1_Items.Advanced._Operations_.CreateDefault<VL.Skia.ILayer, DefaultValuePolarDrawer_C.__WITNESS__>();
             }
             
             public void CreateDefault(out VL.Skia.ILayer Output_Out)
             {
-                var output = _VL_Skia_.Graphics.Skia.Layer.Advanced._Operations_.CreateDefault();
-                Output_Out = output;
+                Output_Out = _VL_Skia_.Graphics.Skia.Layer.Advanced._Operations_.CreateDefault();
             }
             
             public void CreateDefault(out System.ValueTuple<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<float>, bool> Output_Out)
             {
-                var output = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<float>, bool, DefaultValuePolarDrawer_C.__WITNESS__>();
-                Output_Out = output;
+                Output_Out = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<float>, bool, DefaultValuePolarDrawer_C.__WITNESS__>();
             }
             
             public void CreateDefault(out bool Output_Out)
@@ -830,68 +802,57 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget
             
             public void CreateDefault(out _VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<float> Output_Out)
             {
-                var output = _VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<float>.CreateDefault<DefaultValuePolarDrawer_C.__WITNESS__>();
-                Output_Out = output;
+                Output_Out = _VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<float>.CreateDefault<DefaultValuePolarDrawer_C.__WITNESS__>();
             }
             
             public void CreateDefault(out System.ValueTuple<bool, _VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C> Output_Out)
             {
-                var output = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<bool, _VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C, DefaultValuePolarDrawer_C.__WITNESS__>();
-                Output_Out = output;
+                Output_Out = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<bool, _VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C, DefaultValuePolarDrawer_C.__WITNESS__>();
             }
             
             public void CreateDefault(out _VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C Output_Out)
             {
-                var output = _VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C.CreateDefault();
-                Output_Out = output;
+                Output_Out = _VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C.CreateDefault();
             }
             
             public void ToString_Format(float Input_In, string Format_In, out string Result_Out)
             {
-                var result = Input_In.ToString(Format_In);
-                Result_Out = result;
+                Result_Out = Input_In.ToString(Format_In);
             }
             
             public void CreateDefault(out string Output_Out)
             {
-                var output = _CoreLibBasics_.Primitive.String._Operations_.CreateDefault();
-                Output_Out = output;
+                Output_Out = _CoreLibBasics_.Primitive.String._Operations_.CreateDefault();
             }
             
             public void OperatorLess(float Input_In, float Input_2_In, out bool Result_Out)
             {
-                var result = Input_In < Input_2_In;
-                Result_Out = result;
+                Result_Out = Input_In < Input_2_In;
             }
             
             public void OperatorGreater(float Input_In, float Input_2_In, out bool Result_Out)
             {
-                var result = Input_In > Input_2_In;
-                Result_Out = result;
+                Result_Out = Input_In > Input_2_In;
             }
             
             public void OperatorPlus(float Input_In, float Input_2_In, out float Output_Out)
             {
-                var output = Input_In + Input_2_In;
-                Output_Out = output;
+                Output_Out = Input_In + Input_2_In;
             }
             
             public void OperatorMulitply(float Input_In, float Input_2_In, out float Output_Out)
             {
-                var output = Input_In * Input_2_In;
-                Output_Out = output;
+                Output_Out = Input_In * Input_2_In;
             }
             
             public void OperatorDivide(float Input_In, float Input_2_In, out float Output_Out)
             {
-                var output = Input_In / Input_2_In;
-                Output_Out = output;
+                Output_Out = Input_In / Input_2_In;
             }
             
             public void OperatorMinus(float Input_In, float Input_2_In, out float Output_Out)
             {
-                var output = Input_In - Input_2_In;
-                Output_Out = output;
+                Output_Out = Input_In - Input_2_In;
             }
             
             // Splits a float into its whole and fractional parts, as the generic wrap in MapWrap
