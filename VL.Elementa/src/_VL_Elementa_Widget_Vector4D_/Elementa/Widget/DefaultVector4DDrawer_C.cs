@@ -987,28 +987,22 @@ namespace _VL_Elementa_Widget_Vector4D_.Elementa.Widget {
                 _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<_VL_Elementa_Component_Subdividable_.Elementa.Component.Subdividable_C>, 
                 _CoreLibBasics_.System.Conversion.Adaptive.IAdaptiveToString_Format<float> {
             public void CreateDefault(out System.ValueTuple<VL.Skia.ILayer> Output_Out) {
-                var result = _CoreLibBasics_.Primitive.ValueTuple__1_Items.Advanced._Operations_.CreateDefault<VL.Skia.ILayer, DefaultVector4DDrawer_C.__WITNESS__>();
-                Output_Out = result;
+                Output_Out = _CoreLibBasics_.Primitive.ValueTuple__1_Items.Advanced._Operations_.CreateDefault<VL.Skia.ILayer, DefaultVector4DDrawer_C.__WITNESS__>();
             }
             public void CreateDefault(out VL.Skia.ILayer Output_Out) {
-                var result = _VL_Skia_.Graphics.Skia.Layer.Advanced._Operations_.CreateDefault();
-                Output_Out = result;
+                Output_Out = _VL_Skia_.Graphics.Skia.Layer.Advanced._Operations_.CreateDefault();
             }
             public void CreateDefault(out System.ValueTuple<VL.Lib.Collections.Spread<System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R>>> Output_Out) {
-                var result = _CoreLibBasics_.Primitive.ValueTuple__1_Items.Advanced._Operations_.CreateDefault<VL.Lib.Collections.Spread<System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R>>, DefaultVector4DDrawer_C.__WITNESS__>();
-                Output_Out = result;
+                Output_Out = _CoreLibBasics_.Primitive.ValueTuple__1_Items.Advanced._Operations_.CreateDefault<VL.Lib.Collections.Spread<System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R>>, DefaultVector4DDrawer_C.__WITNESS__>();
             }
             public void CreateDefault(out VL.Lib.Collections.Spread<System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R>> Output_Out) {
-                var result = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R>>();
-                Output_Out = result;
+                Output_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R>>();
             }
             public void CreateDefault(out System.ValueTuple<bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C> Output_Out) {
-                var result = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, DefaultVector4DDrawer_C.__WITNESS__>();
-                Output_Out = result;
+                Output_Out = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, DefaultVector4DDrawer_C.__WITNESS__>();
             }
             public void CreateDefault(out _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C Output_Out) {
-                var result = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-                Output_Out = result;
+                Output_Out = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
             }
             public void CreateDefault(out bool Output_Out) {
                 var result = default(bool);
@@ -1016,34 +1010,27 @@ namespace _VL_Elementa_Widget_Vector4D_.Elementa.Widget {
                 Output_Out = result;
             }
             public void CreateDefault(out System.ValueTuple<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.IValuePropertyT_I<Stride.Core.Mathematics.Vector4>, bool> Output_Out) {
-                var result = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.IValuePropertyT_I<Stride.Core.Mathematics.Vector4>, bool, DefaultVector4DDrawer_C.__WITNESS__>();
-                Output_Out = result;
+                Output_Out = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.IValuePropertyT_I<Stride.Core.Mathematics.Vector4>, bool, DefaultVector4DDrawer_C.__WITNESS__>();
             }
             public void CreateDefault(out _VL_Elementa_Component_Common_.Elementa.Component.Advanced.IValuePropertyT_I<Stride.Core.Mathematics.Vector4> Output_Out) {
-                var result = _VL_Elementa_Component_Common_.Elementa.Component.IValuePropertyT.Advanced._Operations_.CreateDefault<Stride.Core.Mathematics.Vector4>();
-                Output_Out = result;
+                Output_Out = _VL_Elementa_Component_Common_.Elementa.Component.IValuePropertyT.Advanced._Operations_.CreateDefault<Stride.Core.Mathematics.Vector4>();
             }
             public void CreateDefault(out System.ValueTuple<bool, _VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C> Output_Out) {
-                var result = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<bool, _VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C, DefaultVector4DDrawer_C.__WITNESS__>();
-                Output_Out = result;
+                Output_Out = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<bool, _VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C, DefaultVector4DDrawer_C.__WITNESS__>();
             }
             public void CreateDefault(out _VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C Output_Out) {
-                var result = _VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C.CreateDefault();
-                Output_Out = result;
+                Output_Out = _VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C.CreateDefault();
             }
             public void CreateDefault(out System.ValueTuple<bool, _VL_Elementa_Component_Subdividable_.Elementa.Component.Subdividable_C> Output_Out) {
-                var result = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<bool, _VL_Elementa_Component_Subdividable_.Elementa.Component.Subdividable_C, DefaultVector4DDrawer_C.__WITNESS__>();
-                Output_Out = result;
+                Output_Out = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<bool, _VL_Elementa_Component_Subdividable_.Elementa.Component.Subdividable_C, DefaultVector4DDrawer_C.__WITNESS__>();
             }
             public void CreateDefault(out _VL_Elementa_Component_Subdividable_.Elementa.Component.Subdividable_C Output_Out) {
-                var result = _VL_Elementa_Component_Subdividable_.Elementa.Component.Subdividable_C.CreateDefault();
-                Output_Out = result;
+                Output_Out = _VL_Elementa_Component_Subdividable_.Elementa.Component.Subdividable_C.CreateDefault();
             }
             // float.ToString(format) uses the current culture, so the decimal separator can differ
             // per machine. Example: 1.5 with "F3" may read "1.500" or "1,500".
             public void ToString_Format(float Input_In, string Format_In, out string Result_Out) {
-                var result = Input_In.ToString(Format_In);
-                Result_Out = result;
+                Result_Out = Input_In.ToString(Format_In);
             }
         }
     }
