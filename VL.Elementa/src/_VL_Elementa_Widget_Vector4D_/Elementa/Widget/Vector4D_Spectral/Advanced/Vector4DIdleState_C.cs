@@ -153,8 +153,7 @@ namespace _VL_Elementa_Widget_Vector4D_.Elementa.Widget.Vector4D_Spectral.Advanc
             GetValuePropertyComponent_JNkbDJUu9JzMQIBDNBJfQu = updatedValuePropertyComponent;
             Numeric_Value = numericValue;
             
-            var flipFlop = _CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.Create(Node_Context.CreateSubContext("GHLHS1sO9G0PtwMfINN9NG", "A9ULcR7dCPmMUAlL2UH6UZ", 310052u, typeof(__WITNESS__)));
-            FlipFlop_A9BNoU0sUEfQJZiS1ML3RW = flipFlop;
+            FlipFlop_A9BNoU0sUEfQJZiS1ML3RW = _CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.Create(Node_Context.CreateSubContext("GHLHS1sO9G0PtwMfINN9NG", "A9ULcR7dCPmMUAlL2UH6UZ", 310052u, typeof(__WITNESS__)));
             
             return this;
         }
@@ -377,20 +376,17 @@ namespace _VL_Elementa_Widget_Vector4D_.Elementa.Widget.Vector4D_Spectral.Advanc
         {
             public void CreateDefault(out _VL_Elementa_Core_.Elementa.Core.Advanced.IState_I Output_Out)
             {
-                _VL_Elementa_Core_.Elementa.Core.Advanced.IState_I value = _VL_Elementa_Core_.Elementa.Core.IState.Advanced._Operations_.CreateDefault();
-                Output_Out = value;
+                Output_Out = _VL_Elementa_Core_.Elementa.Core.IState.Advanced._Operations_.CreateDefault();
             }
             
             public void CreateDefault(out Stride.Core.Mathematics.Vector4 Output_Out)
             {
-                Stride.Core.Mathematics.Vector4 value = _CoreLibBasics_._3D.Vector4._Operations_.CreateDefault();
-                Output_Out = value;
+                Output_Out = _CoreLibBasics_._3D.Vector4._Operations_.CreateDefault();
             }
             
             public void CreateDefault(out System.ValueTuple<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<Vector4>, System.Boolean> Output_Out)
             {
-                System.ValueTuple<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<Vector4>, System.Boolean> value = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<Vector4>, System.Boolean, __WITNESS__>();
-                Output_Out = value;
+                Output_Out = _CoreLibBasics_.Primitive.ValueTuple__2_Items.Advanced._Operations_.CreateDefault<_VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<Vector4>, System.Boolean, __WITNESS__>();
             }
             
             public void CreateDefault(out bool Output_Out)
@@ -402,8 +398,7 @@ namespace _VL_Elementa_Widget_Vector4D_.Elementa.Widget.Vector4D_Spectral.Advanc
             
             public void CreateDefault(out _VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<Vector4> Output_Out)
             {
-                _VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<Vector4> value = _VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<Vector4>.CreateDefault<__WITNESS__>();
-                Output_Out = value;
+                Output_Out = _VL_Elementa_Component_Common_.Elementa.Component.Advanced.NumericValue_C<Vector4>.CreateDefault<__WITNESS__>();
             }
         }
     }
