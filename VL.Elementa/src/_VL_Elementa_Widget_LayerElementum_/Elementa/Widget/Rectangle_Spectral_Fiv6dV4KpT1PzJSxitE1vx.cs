@@ -161,7 +161,7 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
                 bool __cache_update_cache_Das_100_t = false;
                 var __local_cache1 = recreateInnerUpvalues.__cache_Bunr4yoL3YsQNXG1N9KbPw;
                 System.ValueTuple<RectangleF, System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R>> SHADOW__CACHEARGS_33_100 = new System.ValueTuple<RectangleF, System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R>>(__local_bounds_gs_1_Global_Self, __local_getWidgetProperties2_Result);
-                System.ValueTuple<VL.Skia.ILayer> SHADOW__OUTPUT_REF_100_Issue_641_replacement = __local_cache1.Outputs;
+                System.ValueTuple<VL.Skia.ILayer> SHADOW__OUTPUT_REF_100_replacement = __local_cache1.Outputs;
                 VL.Skia.ILayer __local__Unnamed_1_Out;
                 // Redraw only when the (global bounds, widget properties) tuple differs from the
                 // last inputs the cache saw; Recalc_100 is always false here, so the input
@@ -190,11 +190,11 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
                     // drawn layer always matches the inputs the cache records next.
                     __local_update_rectangle_Out = state_19.ForegroundRectangle_TL2oUCgRorDLsC0JsTkCs5.Update(__local_getWidgetProperties2_Result, __local_bounds_gs_1_Global_Self, out __local_update_rectangle_Layer1);
                     state_19 = state_19.__WITH__(__local_update_rectangle_Out);
-                    SHADOW__OUTPUT_REF_100_Issue_641_replacement = System.ValueTuple.Create<VL.Skia.ILayer>(__local_update_rectangle_Layer1);
+                    SHADOW__OUTPUT_REF_100_replacement = System.ValueTuple.Create<VL.Skia.ILayer>(__local_update_rectangle_Layer1);
                     // In immutable contexts Update may return a new manager, so the result must be
                     // reassigned; dropping it would lose the stored state and layer and force a
                     // redraw every frame.
-                    __local_cache1 = __local_cache1.Update(SHADOW__CACHEARGS_33_100, this.__GetContext__().IsImmutable, __cache_update_cache_Das_100_t, (object)state_19, SHADOW__OUTPUT_REF_100_Issue_641_replacement);
+                    __local_cache1 = __local_cache1.Update(SHADOW__CACHEARGS_33_100, this.__GetContext__().IsImmutable, __cache_update_cache_Das_100_t, (object)state_19, SHADOW__OUTPUT_REF_100_replacement);
                 }
                 else
                 {
@@ -204,7 +204,7 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
                 }
                 // The output always comes from the cache's stored tuple, either the fresh layer
                 // just drawn or the one kept from an earlier frame.
-                __local__Unnamed_1_Out = SHADOW__OUTPUT_REF_100_Issue_641_replacement.Item1;
+                __local__Unnamed_1_Out = SHADOW__OUTPUT_REF_100_replacement.Item1;
                 // The state object is rebuilt with the possibly replaced manager so the next frame
                 // restores the updated cache rather than the stale one.
                 return System.Tuple.Create<object, VL.Skia.ILayer>((object)recreateInnerUpvalues.__WITH__(recreateInnerUpvalues.__pin_group_Input_B3CaiBd0hRaLDfi4omuy14,
