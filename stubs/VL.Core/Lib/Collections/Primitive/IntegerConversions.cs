@@ -8,7 +8,7 @@ namespace VL.Lib.Primitive
     public static class IntegerConversions
     {
         public static byte ToByte(this bool value) => value ? (byte)1 : (byte)0;
-        public static byte ToByte(this byte value) => unchecked((byte)value);
+        public static byte ToByte(this byte value) => value;
         public static byte ToByte(this sbyte value) => unchecked((byte)value);
         public static byte ToByte(this short value) => unchecked((byte)value);
         public static byte ToByte(this ushort value) => unchecked((byte)value);
@@ -16,54 +16,54 @@ namespace VL.Lib.Primitive
 
         public static sbyte ToInt8(this bool value) => value ? (sbyte)1 : (sbyte)0;
         public static sbyte ToInt8(this byte value) => unchecked((sbyte)value);
-        public static sbyte ToInt8(this sbyte value) => unchecked((sbyte)value);
+        public static sbyte ToInt8(this sbyte value) => value;
         public static sbyte ToInt8(this short value) => unchecked((sbyte)value);
         public static sbyte ToInt8(this ushort value) => unchecked((sbyte)value);
         public static sbyte ToInt8(this ulong value) => unchecked((sbyte)value);
 
         public static short ToInt16(this bool value) => value ? (short)1 : (short)0;
-        public static short ToInt16(this byte value) => unchecked((short)value);
-        public static short ToInt16(this sbyte value) => unchecked((short)value);
-        public static short ToInt16(this short value) => unchecked((short)value);
+        public static short ToInt16(this byte value) => value;
+        public static short ToInt16(this sbyte value) => value;
+        public static short ToInt16(this short value) => value;
         public static short ToInt16(this ushort value) => unchecked((short)value);
         public static short ToInt16(this ulong value) => unchecked((short)value);
 
         public static ushort ToUInt16(this bool value) => value ? (ushort)1 : (ushort)0;
-        public static ushort ToUInt16(this byte value) => unchecked((ushort)value);
+        public static ushort ToUInt16(this byte value) => value;
         public static ushort ToUInt16(this sbyte value) => unchecked((ushort)value);
         public static ushort ToUInt16(this short value) => unchecked((ushort)value);
-        public static ushort ToUInt16(this ushort value) => unchecked((ushort)value);
+        public static ushort ToUInt16(this ushort value) => value;
         public static ushort ToUInt16(this ulong value) => unchecked((ushort)value);
 
-        public static int ToInt32(this bool value) => value ? (int)1 : (int)0;
-        public static int ToInt32(this byte value) => unchecked((int)value);
-        public static int ToInt32(this sbyte value) => unchecked((int)value);
-        public static int ToInt32(this short value) => unchecked((int)value);
-        public static int ToInt32(this ushort value) => unchecked((int)value);
-        public static int ToInt32(this int value) => unchecked((int)value);
+        public static int ToInt32(this bool value) => value ? 1 : 0;
+        public static int ToInt32(this byte value) => value;
+        public static int ToInt32(this sbyte value) => value;
+        public static int ToInt32(this short value) => value;
+        public static int ToInt32(this ushort value) => value;
+        public static int ToInt32(this int value) => value;
         public static int ToInt32(this ulong value) => unchecked((int)value);
         public static int ToInt32(this float value) => unchecked((int)value);
 
-        public static uint ToUInt32(this bool value) => value ? (uint)1 : (uint)0;
-        public static uint ToUInt32(this byte value) => unchecked((uint)value);
+        public static uint ToUInt32(this bool value) => value ? 1u : 0u;
+        public static uint ToUInt32(this byte value) => value;
         public static uint ToUInt32(this sbyte value) => unchecked((uint)value);
         public static uint ToUInt32(this short value) => unchecked((uint)value);
-        public static uint ToUInt32(this ushort value) => unchecked((uint)value);
+        public static uint ToUInt32(this ushort value) => value;
         public static uint ToUInt32(this ulong value) => unchecked((uint)value);
 
-        public static long ToInt64(this bool value) => value ? (long)1 : (long)0;
-        public static long ToInt64(this byte value) => unchecked((long)value);
-        public static long ToInt64(this sbyte value) => unchecked((long)value);
-        public static long ToInt64(this short value) => unchecked((long)value);
-        public static long ToInt64(this ushort value) => unchecked((long)value);
+        public static long ToInt64(this bool value) => value ? 1L : 0L;
+        public static long ToInt64(this byte value) => value;
+        public static long ToInt64(this sbyte value) => value;
+        public static long ToInt64(this short value) => value;
+        public static long ToInt64(this ushort value) => value;
         public static long ToInt64(this ulong value) => unchecked((long)value);
 
-        public static ulong ToUInt64(this bool value) => value ? (ulong)1 : (ulong)0;
-        public static ulong ToUInt64(this byte value) => unchecked((ulong)value);
+        public static ulong ToUInt64(this bool value) => value ? 1UL : 0UL;
+        public static ulong ToUInt64(this byte value) => value;
         public static ulong ToUInt64(this sbyte value) => unchecked((ulong)value);
         public static ulong ToUInt64(this short value) => unchecked((ulong)value);
-        public static ulong ToUInt64(this ushort value) => unchecked((ulong)value);
-        public static ulong ToUInt64(this ulong value) => unchecked((ulong)value);
+        public static ulong ToUInt64(this ushort value) => value;
+        public static ulong ToUInt64(this ulong value) => value;
 
         public static char ToChar(this bool value) => value ? (char)1 : (char)0;
         public static char ToChar(this byte value) => unchecked((char)value);
@@ -72,102 +72,102 @@ namespace VL.Lib.Primitive
         public static char ToChar(this ushort value) => unchecked((char)value);
         public static char ToChar(this ulong value) => unchecked((char)value);
 
-        public static float ToFloat32(this bool value) => value ? (float)1 : (float)0;
-        public static float ToFloat32(this byte value) => unchecked((float)value);
-        public static float ToFloat32(this sbyte value) => unchecked((float)value);
-        public static float ToFloat32(this short value) => unchecked((float)value);
-        public static float ToFloat32(this ushort value) => unchecked((float)value);
-        public static float ToFloat32(this int value) => unchecked((float)value);
-        public static float ToFloat32(this ulong value) => unchecked((float)value);
-        public static float ToFloat32(this float value) => unchecked((float)value);
+        public static float ToFloat32(this bool value) => value ? 1f : 0f;
+        public static float ToFloat32(this byte value) => value;
+        public static float ToFloat32(this sbyte value) => value;
+        public static float ToFloat32(this short value) => value;
+        public static float ToFloat32(this ushort value) => value;
+        public static float ToFloat32(this int value) => value;
+        public static float ToFloat32(this ulong value) => value;
+        public static float ToFloat32(this float value) => value;
         public static float ToFloat32(this double value) => unchecked((float)value);
 
-        public static double ToFloat64(this bool value) => value ? (double)1 : (double)0;
-        public static double ToFloat64(this byte value) => unchecked((double)value);
-        public static double ToFloat64(this sbyte value) => unchecked((double)value);
-        public static double ToFloat64(this short value) => unchecked((double)value);
-        public static double ToFloat64(this ushort value) => unchecked((double)value);
-        public static double ToFloat64(this ulong value) => unchecked((double)value);
-        public static double ToFloat64(this float value) => unchecked((double)value);
+        public static double ToFloat64(this bool value) => value ? 1d : 0d;
+        public static double ToFloat64(this byte value) => value;
+        public static double ToFloat64(this sbyte value) => value;
+        public static double ToFloat64(this short value) => value;
+        public static double ToFloat64(this ushort value) => value;
+        public static double ToFloat64(this ulong value) => value;
+        public static double ToFloat64(this float value) => value;
 
-        public static byte BitsToByte(this sbyte value) => unchecked((byte)(byte)value);
+        public static byte BitsToByte(this sbyte value) => unchecked((byte)value);
         public static byte BitsToByte(this short value) => unchecked((byte)(ushort)value);
-        public static byte BitsToByte(this ushort value) => unchecked((byte)(ushort)value);
-        public static byte BitsToByte(this ulong value) => unchecked((byte)(ulong)value);
+        public static byte BitsToByte(this ushort value) => unchecked((byte)value);
+        public static byte BitsToByte(this ulong value) => unchecked((byte)value);
 
-        public static sbyte BitsToInt8(this byte value) => unchecked((sbyte)(byte)value);
+        public static sbyte BitsToInt8(this byte value) => unchecked((sbyte)value);
         public static sbyte BitsToInt8(this short value) => unchecked((sbyte)(ushort)value);
-        public static sbyte BitsToInt8(this ushort value) => unchecked((sbyte)(ushort)value);
-        public static sbyte BitsToInt8(this ulong value) => unchecked((sbyte)(ulong)value);
+        public static sbyte BitsToInt8(this ushort value) => unchecked((sbyte)value);
+        public static sbyte BitsToInt8(this ulong value) => unchecked((sbyte)value);
 
-        public static short BitsToInt16(this byte value) => unchecked((short)(byte)value);
-        public static short BitsToInt16(this sbyte value) => unchecked((short)(byte)value);
-        public static short BitsToInt16(this ushort value) => unchecked((short)(ushort)value);
-        public static short BitsToInt16(this ulong value) => unchecked((short)(ulong)value);
+        public static short BitsToInt16(this byte value) => value;
+        public static short BitsToInt16(this sbyte value) => unchecked((byte)value);
+        public static short BitsToInt16(this ushort value) => unchecked((short)value);
+        public static short BitsToInt16(this ulong value) => unchecked((short)value);
 
-        public static ushort BitsToUInt16(this byte value) => unchecked((ushort)(byte)value);
-        public static ushort BitsToUInt16(this sbyte value) => unchecked((ushort)(byte)value);
-        public static ushort BitsToUInt16(this short value) => unchecked((ushort)(ushort)value);
-        public static ushort BitsToUInt16(this ulong value) => unchecked((ushort)(ulong)value);
+        public static ushort BitsToUInt16(this byte value) => value;
+        public static ushort BitsToUInt16(this sbyte value) => unchecked((byte)value);
+        public static ushort BitsToUInt16(this short value) => unchecked((ushort)value);
+        public static ushort BitsToUInt16(this ulong value) => unchecked((ushort)value);
 
-        public static int BitsToInt32(this byte value) => unchecked((int)(byte)value);
-        public static int BitsToInt32(this sbyte value) => unchecked((int)(byte)value);
-        public static int BitsToInt32(this short value) => unchecked((int)(ushort)value);
-        public static int BitsToInt32(this ushort value) => unchecked((int)(ushort)value);
-        public static int BitsToInt32(this ulong value) => unchecked((int)(ulong)value);
+        public static int BitsToInt32(this byte value) => value;
+        public static int BitsToInt32(this sbyte value) => unchecked((byte)value);
+        public static int BitsToInt32(this short value) => unchecked((ushort)value);
+        public static int BitsToInt32(this ushort value) => value;
+        public static int BitsToInt32(this ulong value) => unchecked((int)value);
 
-        public static uint BitsToUInt32(this byte value) => unchecked((uint)(byte)value);
-        public static uint BitsToUInt32(this sbyte value) => unchecked((uint)(byte)value);
-        public static uint BitsToUInt32(this short value) => unchecked((uint)(ushort)value);
-        public static uint BitsToUInt32(this ushort value) => unchecked((uint)(ushort)value);
-        public static uint BitsToUInt32(this ulong value) => unchecked((uint)(ulong)value);
+        public static uint BitsToUInt32(this byte value) => value;
+        public static uint BitsToUInt32(this sbyte value) => unchecked((byte)value);
+        public static uint BitsToUInt32(this short value) => unchecked((ushort)value);
+        public static uint BitsToUInt32(this ushort value) => value;
+        public static uint BitsToUInt32(this ulong value) => unchecked((uint)value);
 
-        public static long BitsToInt64(this byte value) => unchecked((long)(byte)value);
-        public static long BitsToInt64(this sbyte value) => unchecked((long)(byte)value);
-        public static long BitsToInt64(this short value) => unchecked((long)(ushort)value);
-        public static long BitsToInt64(this ushort value) => unchecked((long)(ushort)value);
-        public static long BitsToInt64(this ulong value) => unchecked((long)(ulong)value);
+        public static long BitsToInt64(this byte value) => value;
+        public static long BitsToInt64(this sbyte value) => unchecked((byte)value);
+        public static long BitsToInt64(this short value) => unchecked((ushort)value);
+        public static long BitsToInt64(this ushort value) => value;
+        public static long BitsToInt64(this ulong value) => unchecked((long)value);
 
-        public static ulong BitsToUInt64(this byte value) => unchecked((ulong)(byte)value);
-        public static ulong BitsToUInt64(this sbyte value) => unchecked((ulong)(byte)value);
-        public static ulong BitsToUInt64(this short value) => unchecked((ulong)(ushort)value);
-        public static ulong BitsToUInt64(this ushort value) => unchecked((ulong)(ushort)value);
+        public static ulong BitsToUInt64(this byte value) => value;
+        public static ulong BitsToUInt64(this sbyte value) => unchecked((byte)value);
+        public static ulong BitsToUInt64(this short value) => unchecked((ushort)value);
+        public static ulong BitsToUInt64(this ushort value) => value;
 
-        public static char BitsToChar(this byte value) => unchecked((char)(byte)value);
+        public static char BitsToChar(this byte value) => unchecked((char)value);
         public static char BitsToChar(this sbyte value) => unchecked((char)(byte)value);
         public static char BitsToChar(this short value) => unchecked((char)(ushort)value);
-        public static char BitsToChar(this ushort value) => unchecked((char)(ushort)value);
-        public static char BitsToChar(this ulong value) => unchecked((char)(ulong)value);
+        public static char BitsToChar(this ushort value) => unchecked((char)value);
+        public static char BitsToChar(this ulong value) => unchecked((char)value);
 
         /// <summary>The value in binary digits; with leading zeroes all 8 bits are shown.</summary>
-        public static string ToString(this byte value, bool leadingZeroes) => Binary((ulong)(byte)value, 8, leadingZeroes);
-        public static string ToHexString(this byte value, bool leadingZeroes) => ((ulong)(byte)value).ToString(leadingZeroes ? "X2" : "X", CultureInfo.InvariantCulture);
+        public static string ToString(this byte value, bool leadingZeroes) => Binary(value, 8, leadingZeroes);
+        public static string ToHexString(this byte value, bool leadingZeroes) => ((ulong)value).ToString(leadingZeroes ? "X2" : "X", CultureInfo.InvariantCulture);
         /// <summary>The value in binary digits; with leading zeroes all 8 bits are shown.</summary>
-        public static string ToString(this sbyte value, bool leadingZeroes) => Binary((ulong)(byte)value, 8, leadingZeroes);
+        public static string ToString(this sbyte value, bool leadingZeroes) => Binary((byte)value, 8, leadingZeroes);
         public static string ToHexString(this sbyte value, bool leadingZeroes) => ((ulong)(byte)value).ToString(leadingZeroes ? "X2" : "X", CultureInfo.InvariantCulture);
         /// <summary>The value in binary digits; with leading zeroes all 16 bits are shown.</summary>
-        public static string ToString(this short value, bool leadingZeroes) => Binary((ulong)(ushort)value, 16, leadingZeroes);
+        public static string ToString(this short value, bool leadingZeroes) => Binary((ushort)value, 16, leadingZeroes);
         public static string ToHexString(this short value, bool leadingZeroes) => ((ulong)(ushort)value).ToString(leadingZeroes ? "X4" : "X", CultureInfo.InvariantCulture);
         /// <summary>The value in binary digits; with leading zeroes all 16 bits are shown.</summary>
-        public static string ToString(this ushort value, bool leadingZeroes) => Binary((ulong)(ushort)value, 16, leadingZeroes);
-        public static string ToHexString(this ushort value, bool leadingZeroes) => ((ulong)(ushort)value).ToString(leadingZeroes ? "X4" : "X", CultureInfo.InvariantCulture);
+        public static string ToString(this ushort value, bool leadingZeroes) => Binary(value, 16, leadingZeroes);
+        public static string ToHexString(this ushort value, bool leadingZeroes) => ((ulong)value).ToString(leadingZeroes ? "X4" : "X", CultureInfo.InvariantCulture);
         /// <summary>The value in binary digits; with leading zeroes all 64 bits are shown.</summary>
-        public static string ToString(this ulong value, bool leadingZeroes) => Binary((ulong)(ulong)value, 64, leadingZeroes);
-        public static string ToHexString(this ulong value, bool leadingZeroes) => ((ulong)(ulong)value).ToString(leadingZeroes ? "X16" : "X", CultureInfo.InvariantCulture);
+        public static string ToString(this ulong value, bool leadingZeroes) => Binary(value, 64, leadingZeroes);
+        public static string ToHexString(this ulong value, bool leadingZeroes) => value.ToString(leadingZeroes ? "X16" : "X", CultureInfo.InvariantCulture);
         /// <summary>The value in binary digits; with leading zeroes all 16 bits are shown.</summary>
-        public static string ToString(this char value, bool leadingZeroes) => Binary((ulong)(char)value, 16, leadingZeroes);
+        public static string ToString(this char value, bool leadingZeroes) => Binary(value, 16, leadingZeroes);
 
         public static bool TryParseBin(this string text, out byte value)
         {
             var ok = TryParseDigits(text, 2, 8, out var bits);
-            value = unchecked((byte)(byte)bits);
+            value = unchecked((byte)bits);
             return ok;
         }
 
         public static bool TryParseHex(this string text, out byte value)
         {
             var ok = TryParseDigits(text, 16, 8, out var bits);
-            value = unchecked((byte)(byte)bits);
+            value = unchecked((byte)bits);
             return ok;
         }
 
@@ -202,14 +202,14 @@ namespace VL.Lib.Primitive
         public static bool TryParseBin(this string text, out ushort value)
         {
             var ok = TryParseDigits(text, 2, 16, out var bits);
-            value = unchecked((ushort)(ushort)bits);
+            value = unchecked((ushort)bits);
             return ok;
         }
 
         public static bool TryParseHex(this string text, out ushort value)
         {
             var ok = TryParseDigits(text, 16, 16, out var bits);
-            value = unchecked((ushort)(ushort)bits);
+            value = unchecked((ushort)bits);
             return ok;
         }
 
@@ -224,14 +224,14 @@ namespace VL.Lib.Primitive
         public static bool TryParseBin(this string text, out ulong value)
         {
             var ok = TryParseDigits(text, 2, 64, out var bits);
-            value = unchecked((ulong)(ulong)bits);
+            value = bits;
             return ok;
         }
 
         public static bool TryParseHex(this string text, out ulong value)
         {
             var ok = TryParseDigits(text, 16, 64, out var bits);
-            value = unchecked((ulong)(ulong)bits);
+            value = bits;
             return ok;
         }
 
@@ -243,16 +243,16 @@ namespace VL.Lib.Primitive
         public static sbyte BitsToInt8(this char value) => unchecked((sbyte)value);
         public static short ToInt16(this char value) => unchecked((short)value);
         public static short BitsToInt16(this char value) => unchecked((short)value);
-        public static ushort ToUInt16(this char value) => unchecked((ushort)value);
-        public static ushort BitsToUInt16(this char value) => unchecked((ushort)value);
-        public static int ToInt32(this char value) => unchecked((int)value);
-        public static int BitsToInt32(this char value) => unchecked((int)value);
-        public static uint ToUInt32(this char value) => unchecked((uint)value);
-        public static uint BitsToUInt32(this char value) => unchecked((uint)value);
-        public static long ToInt64(this char value) => unchecked((long)value);
-        public static long BitsToInt64(this char value) => unchecked((long)value);
-        public static ulong ToUInt64(this char value) => unchecked((ulong)value);
-        public static ulong BitsToUInt64(this char value) => unchecked((ulong)value);
+        public static ushort ToUInt16(this char value) => value;
+        public static ushort BitsToUInt16(this char value) => value;
+        public static int ToInt32(this char value) => value;
+        public static int BitsToInt32(this char value) => value;
+        public static uint ToUInt32(this char value) => value;
+        public static uint BitsToUInt32(this char value) => value;
+        public static long ToInt64(this char value) => value;
+        public static long BitsToInt64(this char value) => value;
+        public static ulong ToUInt64(this char value) => value;
+        public static ulong BitsToUInt64(this char value) => value;
         public static char ToChar(this char value) => value;
         public static float ToFloat32(this char value) => value;
         public static double ToFloat64(this char value) => value;
