@@ -321,9 +321,9 @@ namespace VL.Lib.IO.Socket
                 }
                 catch (SocketException e) when (e.SocketErrorCode == SocketError.TimedOut || e.SocketErrorCode == SocketError.WouldBlock)
                 {
-                    return (data: Spread<byte>.Empty, remote: (IPEndPoint)null, timedOut: true);
+                    return (data: Spread<byte>.Empty, remote: null, timedOut: true);
                 }
-            }, (data: Spread<byte>.Empty, remote: (IPEndPoint)null, timedOut: false));
+            }, (data: Spread<byte>.Empty, remote: null, timedOut: false));
             data = result.data;
             remote = result.remote;
             timedOut = result.timedOut;

@@ -326,7 +326,7 @@ namespace VL.Lib.Basics.Resources
         /// <summary>A view of the resources of <paramref name="input"/>: the selected value lives as long as the handle and is not disposed.</summary>
         public static IResourceProvider<T2> Bind<T, T2>(IResourceProvider<T> input, Func<T, T2> selector)
         {
-            return Combine(new[] { (IResourceProvider<object>)Box(input) }, r => selector((T)r[0]), false);
+            return Combine(new[] { Box(input) }, r => selector((T)r[0]), false);
         }
 
         public static IResourceProvider<T4> Bind<T, T2, T3, T4>(IResourceProvider<T> input, IResourceProvider<T2> second, IResourceProvider<T3> third, Func<T, T2, T3, T4> selector)
