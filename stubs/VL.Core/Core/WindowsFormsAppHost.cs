@@ -97,8 +97,7 @@ namespace VL.App.WindowsForms
                             updating = false;
                         }
                         // The application ends with its last form.
-                        var openForms = System.Windows.Forms.Application.OpenForms.Count;
-                        if (openForms > 0)
+                        if (System.Windows.Forms.Application.OpenForms.Count > 0)
                             sawForm = true;
                         else if (sawForm)
                             System.Windows.Forms.Application.ExitThread();

@@ -203,8 +203,8 @@ namespace VL.Lib.IO.Socket
             provider = localSocket;
             if (localSocket == null)
                 return;
-            var h = handle = localSocket.GetHandle();
-            var socket = h.Resource;
+            handle = localSocket.GetHandle();
+            var socket = handle.Resource;
             if (socket == null || !socket.IsBound)
                 return;
             new Thread(() => Receive(socket)) { IsBackground = true, Name = "DatagramReceiver" }.Start();
