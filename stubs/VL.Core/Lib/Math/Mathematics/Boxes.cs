@@ -142,7 +142,7 @@ namespace VL.Lib.Mathematics
             var c = TransformPoint(sphere.Center, Rotations.Invert(Transformation));
             var scale = ignoreScale ? new Vector3(1f, 1f, 1f) : AxisScale(Transformation);
             var e = Abs(Extents);
-            float distance2 = 0f;
+            float distanceSquared = 0f;
             bool inside = true;
             for (int axis = 0; axis < 3; axis++)
             {
@@ -151,11 +151,11 @@ namespace VL.Lib.Mathematics
                 if (Math.Abs(ci) + r > ei)
                     inside = false;
                 float outside = Math.Max(0f, Math.Abs(ci) - ei) * si;
-                distance2 += outside * outside;
+                distanceSquared += outside * outside;
             }
             if (inside)
                 return ContainmentType.Contains;
-            return distance2 > sphere.Radius * sphere.Radius ? ContainmentType.Disjoint : ContainmentType.Intersects;
+            return distanceSquared > sphere.Radius * sphere.Radius ? ContainmentType.Disjoint : ContainmentType.Intersects;
         }
 
         /// <summary>How the line segment from a to b lies against the box.</summary>

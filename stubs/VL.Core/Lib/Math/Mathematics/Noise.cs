@@ -77,14 +77,14 @@ namespace VL.Lib.Mathematics
             {
                 if (k > 0)
                     corner[order[k - 1]]++;
-                double d2 = 0, dot = 0;
+                double distanceSquared = 0, dot = 0;
                 for (int i = 0; i < n; i++)
                 {
                     double d = offset[i] - (corner[i] - cell[i]) + k * unskew;
-                    d2 += d * d;
+                    distanceSquared += d * d;
                     dot += d * Gradient(corner, i);
                 }
-                double falloff = 0.6 - d2;
+                double falloff = 0.6 - distanceSquared;
                 if (falloff > 0)
                     sum += falloff * falloff * falloff * falloff * dot;
             }
