@@ -32,7 +32,7 @@ namespace _VL_Skia_.Graphics.Skia
         {
             if (base.__GetContext__().IsImmutable)
             {
-                if ((object)Form == (object)this.Form)
+                if (Form == this.Form)
                     return this;
                 return new Renderer_QlNiVe8Z1csQJ3UtbvM2IC(base.__GetContext__(), base.__GetIdentity__(), Form);
             }
@@ -53,8 +53,7 @@ namespace _VL_Skia_.Graphics.Skia
             VL.Core.NodeContext Node_Context,
             bool Full_Screen)
         {
-            var node = new Renderer_QlNiVe8Z1csQJ3UtbvM2IC(Node_Context, VL.Core.VLObject.NewIdentity(), null);
-            return node.__Create__(Bounds, Visible_On_Create, Bounds_Are_Client_Size, Node_Context, Full_Screen);
+            return new Renderer_QlNiVe8Z1csQJ3UtbvM2IC(Node_Context, VL.Core.VLObject.NewIdentity(), null).__Create__(Bounds, Visible_On_Create, Bounds_Are_Client_Size, Node_Context, Full_Screen);
         }
 
         public Renderer_QlNiVe8Z1csQJ3UtbvM2IC __Create__(System.Drawing.Rectangle Bounds, bool Visible_On_Create, bool Bounds_Are_Client_Size, VL.Core.NodeContext Node_Context, bool Full_Screen)
@@ -70,8 +69,7 @@ namespace _VL_Skia_.Graphics.Skia
 
         public static Renderer_QlNiVe8Z1csQJ3UtbvM2IC CreateDefault()
         {
-            var node = new Renderer_QlNiVe8Z1csQJ3UtbvM2IC(VL.Core.NodeContext.Current, VL.Core.VLObject.NewIdentity(), null);
-            return node;
+            return new Renderer_QlNiVe8Z1csQJ3UtbvM2IC(VL.Core.NodeContext.Current, VL.Core.VLObject.NewIdentity(), null);
         }
 
         public Renderer_QlNiVe8Z1csQJ3UtbvM2IC GetForm(out global::VL.Skia.SkiaRenderer Form_Out)
