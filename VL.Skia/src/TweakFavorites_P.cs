@@ -15,8 +15,7 @@ namespace _VL_Skia_.Graphics.Skia
         [CreateNew]
         public static TweakFavorites_P Create(NodeContext Node_Context)
         {
-            var instance = new TweakFavorites_P(Node_Context, NewIdentity());
-            return instance.__Create__(Node_Context);
+            return new TweakFavorites_P(Node_Context, NewIdentity()).__Create__(Node_Context);
         }
 
         [CreateDefault]
