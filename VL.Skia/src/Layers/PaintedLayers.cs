@@ -187,7 +187,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         public Clear_B7wcEtJT7QrOw9jTRtBtUK Update(Color4 Color_In, [VL.Core.CompilerServices.SerializedDefaultValue("True", false)] bool Enabled_In, out ILayer Output_Out)
         {
             var color = Conversions.ToSKColor(ref Color_In);
-            return Draw((VaryingSKPaint)null, Enabled_In, null, (canvas, paint) => canvas.Clear(color), out Output_Out);
+            return Draw(null, Enabled_In, null, (canvas, paint) => canvas.Clear(color), out Output_Out);
         }
     }
 }
