@@ -232,8 +232,7 @@ namespace VL.Skia
         /// </summary>
         CallerInfo GetCaller(SKCanvas canvas)
         {
-            var caller = CallerInfo.InRenderer(ClientSize.Width, ClientSize.Height, canvas, null);
-            return caller.WithTransformation(GetTransformation());
+            return CallerInfo.InRenderer(ClientSize.Width, ClientSize.Height, canvas, null).WithTransformation(GetTransformation());
         }
 
         protected override void OnPaintBackground(PaintEventArgs e)
