@@ -156,7 +156,7 @@ namespace _MergeUtils_.MergeUtils
 
             bool ourTurn;
             // Runs the overload that reports the turn flag and then discards the flag.
-            Create(Node_Context, out ourTurn);
+            __Create__(Node_Context, out ourTurn);
 
                 return this;
         }
