@@ -372,8 +372,8 @@ namespace _VL_Editors_.Editors._3D
             // incoming controls, so mouse state cannot select or drag knots.
             _CoreLibBasics_.Control.Advanced._Operations_.Switch_Boolean<Bezier_Editor_Controls_Data>(
                 local_Enable_Editing_When_Hovered__Or_In_Edit_Mode_,
-                BezierEditorControls_In,
                 local_New_Bezier_Editor_Controls_Data_,
+                BezierEditorControls_In,
                 out local_Bezier_Editor_Controls_Data_);
             Spread<Knot> local_Knots_Before_Removal = local_Knots_After_Insert_;
             Boolean local_Enable_Setting_Fixed_Position_ = true;
