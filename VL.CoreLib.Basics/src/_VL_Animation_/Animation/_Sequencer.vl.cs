@@ -38,7 +38,7 @@ namespace _VL_Animation_.Animation
         {
             // A key missing from values keeps the current field, so a partial dictionary changes
             // only the fields it names.
-            return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<Track_JTJsMOijt7DP1rXh0BfLSa<T>>(values, "Track_CB1gK74AWJ1TojvhP7GX4U", ref this.Track_CB4zY00MCN0MchqsL2ZR8N), VL.Core.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Animation.Playhead_EQKfVwGC966NC2YT92PjkJ>(values, "Playhead_OOFuqkLY1zvMhzusz6PZQY", ref this.Playhead_OOFuqkLY1zvMhzusz6PZQY));
+            return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<Track_JTJsMOijt7DP1rXh0BfLSa<T>>(values, "Track_CB4zY00MCN0MchqsL2ZR8N", ref this.Track_CB4zY00MCN0MchqsL2ZR8N), VL.Core.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Animation.Playhead_EQKfVwGC966NC2YT92PjkJ>(values, "Playhead_OOFuqkLY1zvMhzusz6PZQY", ref this.Playhead_OOFuqkLY1zvMhzusz6PZQY));
         }
         
         internal Sequencer_Gow6VG33IYdQWs58olyP8x<T> __WITH__(Track_JTJsMOijt7DP1rXh0BfLSa<T> Track_CB4zY00MCN0MchqsL2ZR8N, _CoreLibBasics_.Animation.Playhead_EQKfVwGC966NC2YT92PjkJ Playhead_OOFuqkLY1zvMhzusz6PZQY)

@@ -237,7 +237,7 @@ namespace _VL_Skia_.Graphics.Skia.Text.Paint
         {
             return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServices.Intrinsics.CacheManager<ValueTuple<FontList, SkiaSharp.SKTypefaceStyle>, ValueTuple<SkiaSharp.SKTypeface>>>(values, "__cache_FXBqhadlVJXNULBKQK05Us", ref this.__cache_FXBqhadlVJXNULBKQK05Us),
                                     VL.AppServices.CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServices.Intrinsics.CacheManager<ValueTuple<SkiaPaintFavorites_R, SkiaSharp.SKTypeface>, ValueTuple<SkiaPaintFavorites_R>>>(values, "__cache_Tqgo06yQ1hcQWKE4ytJeyA", ref this.__cache_Tqgo06yQ1hcQWKE4ytJeyA),
-                                    VL.AppServices.CompilationHelper.GetValueOrExisting<TweakFavorites_P>(values, "__p_Sak5LZSiZFGNeLJmC8e3jf", ref this.__p_Sam7BSLcAMWMrTPaO6q2rn));
+                                    VL.AppServices.CompilationHelper.GetValueOrExisting<TweakFavorites_P>(values, "__p_Sam7BSLcAMWMrTPaO6q2rn", ref this.__p_Sam7BSLcAMWMrTPaO6q2rn));
         }
 
         /// <summary>

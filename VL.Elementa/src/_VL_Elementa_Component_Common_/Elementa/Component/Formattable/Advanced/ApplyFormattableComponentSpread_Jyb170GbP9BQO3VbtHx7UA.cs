@@ -24,7 +24,7 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component.Formattable.Advanced
 
         protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
-            return __WITH__(values.GetValueOrExisting("GetComponent_CIxJDOZ4CJUMq9GO2Kkspa", ref GetComponent_CIfOFOO7GPGLm8WX9Rwcfn), values.GetValueOrExisting("__splicer_D40hVkci5zgODsK5LkF7pU", ref __splicer_D40hVkci5zgODsK5LkF7pU));
+            return __WITH__(values.GetValueOrExisting("GetComponent_CIfOFOO7GPGLm8WX9Rwcfn", ref GetComponent_CIfOFOO7GPGLm8WX9Rwcfn), values.GetValueOrExisting("__splicer_D40hVkci5zgODsK5LkF7pU", ref __splicer_D40hVkci5zgODsK5LkF7pU));
         }
 
         internal ApplyFormattableComponentSpread_Jyb170GbP9BQO3VbtHx7UA __WITH__(_VL_Elementa_Core_.Elementa.Component.GetComponent_AvvbiS0nnUHPNyqLJCsC50<_VL_Elementa_Component_Common_.Elementa.Component.Formattable_C> GetComponent_CIfOFOO7GPGLm8WX9Rwcfn, VL.Lib.Collections.Spread<string> __splicer_D40hVkci5zgODsK5LkF7pU)
