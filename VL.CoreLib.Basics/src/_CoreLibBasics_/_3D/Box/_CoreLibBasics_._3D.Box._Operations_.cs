@@ -140,11 +140,14 @@ namespace _CoreLibBasics_._3D.Box
         }
 
         /// <summary>
-        /// A_In and B_In are local copies passed by ref, and this node has no output pin.
+        /// A_In is a local copy that Merge grows to hold B_In; the grown copy is the output.
         /// </summary>
-        public static void Merge(VL.Lib.Mathematics.OrientedBoundingBox A_In, VL.Lib.Mathematics.OrientedBoundingBox B_In, [SerializedDefaultValue("False", false)] bool NoScaling_In)
+        public static void Merge(VL.Lib.Mathematics.OrientedBoundingBox A_In, VL.Lib.Mathematics.OrientedBoundingBox B_In, [SerializedDefaultValue("False", false)] bool NoScaling_In, 
+            out VL.Lib.Mathematics.OrientedBoundingBox Output_Out
+        )
         {
             VL.Lib.Mathematics.OrientedBoundingBox.Merge(ref A_In, ref B_In, NoScaling_In);
+            Output_Out = A_In;
         }
 
         /// <summary>
