@@ -156,14 +156,15 @@ namespace _VL_Skia_.Graphics.Skia.Paths
             
             global::SkiaSharp.SKPath input = Input_In;
             bool closed = Force_Close_In;
-            int maxPointCount4 = 0;
+            // An iterator is spent after one walk of the path, so the cache makes a new one on each call and disposes the last.
+            bool force4 = true;
             bool zeroPoint1 = true;
             VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::SkiaSharp.SKPath, bool>, System.ValueTuple<global::SkiaSharp.SKPath.Iterator>> cacheManager7 = this.__cache_SaLWhY9xKbHL7yzTJA2n8i;
             if (object.ReferenceEquals(cacheManager7, null))
                 cacheManager7 = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::SkiaSharp.SKPath, bool>, System.ValueTuple<global::SkiaSharp.SKPath.Iterator>>(System.ValueTuple.Create<global::SkiaSharp.SKPath.Iterator>(default(global::SkiaSharp.SKPath.Iterator)));
             var cachedInput5 = new System.ValueTuple<global::SkiaSharp.SKPath, bool>(input, closed);
             System.ValueTuple<global::SkiaSharp.SKPath.Iterator> iterator6 = cacheManager7.Outputs;
-            if (maxPointCount4 != 0 || cacheManager7.InputsChanged(cachedInput5))
+            if (force4 || cacheManager7.InputsChanged(cachedInput5))
             {
                 if (zeroPoint1)
                     cacheManager7.DisposeOutputs();
