@@ -63,10 +63,6 @@ namespace _VL_Elementa_Component_Taskable_.Elementa.Component.Processor
                     {
                         Tasks_Span[Tasks_Index].ProcessNotification(QueryIfHanddlerUsed, out bool OutputToVariable);
                         TakeNotification_Current = (OutputToVariable) || (TakeNotification_Current);
-                        // Within one taskable, the first task that handles the notification stops
-                        // the remaining tasks of that taskable. The loop still moves on to the
-                        // next taskable, so every taskable gets a chance at the same event.
-                        if (OutputToVariable) break;
                         Tasks_Index++;
                     }
                     TakeNotification = TakeNotification_Current;
