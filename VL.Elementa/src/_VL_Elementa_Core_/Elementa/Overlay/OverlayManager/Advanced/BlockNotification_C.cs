@@ -21,8 +21,8 @@ using _VL_Collections_.Collections.Dictionary;
 namespace _VL_Elementa_Core_.Elementa.Overlay.OverlayManager.Advanced
 {
 /// <summary>
-/// Behaviour that passes input notifications to a layer while Enabled. It never reports a
-/// notification as handled.
+/// Behaviour that passes input notifications to a layer while Enabled and reports them as
+/// handled then, so they are blocked from what lies behind.
 /// </summary>
 [System.Serializable]
 [VL.Core.ElementAttribute(TracingId = 243911, DocumentId = "TUt8c8ITGwgMcdDB3xWdFa", PersistentId = "N7LKJGn2gfLMu0hBwD2UR3")]
@@ -132,9 +132,8 @@ namespace _VL_Elementa_Core_.Elementa.Overlay.OverlayManager.Advanced
                 layerWithCallback__.Notify(Notification_In,Caller_In);
             }
     
-            // Always false, even when the layer got the notification, so callers go on handling
-            // it.
-            Result_Out = false;
+            // True while blocking is enabled, so callers stop handling the notification.
+            Result_Out = notify__;
 
             return this;
     
