@@ -52,6 +52,13 @@ public sealed class DefaultValueAttribute : Attribute
 }
 
 [AttributeUsage(AttributeTargets.All)]
+public sealed class MinimumValueAttribute : Attribute
+{
+    public MinimumValueAttribute(object minimumValue) => MinimumValue = minimumValue;
+    public object MinimumValue { get; }
+}
+
+[AttributeUsage(AttributeTargets.All)]
 public sealed class MaximumValueAttribute : Attribute
 {
     public MaximumValueAttribute(object maximumValue) => MaximumValue = maximumValue;

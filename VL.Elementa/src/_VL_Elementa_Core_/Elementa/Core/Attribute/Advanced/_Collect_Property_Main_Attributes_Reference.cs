@@ -252,15 +252,15 @@ namespace _VL_Elementa_Core_.Elementa.Core.Attribute.Advanced
             }
             
             {
-                System.Object __cbody__(global::Elementa.Attributes.DefaultValueAttribute Arg_In_39)
+                System.Object __cbody__(global::Elementa.Attributes.MinimumValueAttribute Arg_In_39)
                 {
                     using (base.__GetContext__().MakeCurrent())
                     {
-                        return Arg_In_39.DefaultValue;
+                        return Arg_In_39.MinimumValue;
                     }
                 }
                 
-                _Operations_.GetAttribute<global::Elementa.Attributes.DefaultValueAttribute, System.Object, __WITNESS__>(__attributes__, __cbody__, Get_Minimum_Value_In, out Has_Minimum_Value_Out__, out Minimum_Value_Out__);
+                _Operations_.GetAttribute<global::Elementa.Attributes.MinimumValueAttribute, System.Object, __WITNESS__>(__attributes__, __cbody__, Get_Minimum_Value_In, out Has_Minimum_Value_Out__, out Minimum_Value_Out__);
             }
             
             {
@@ -382,7 +382,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Attribute.Advanced
         /// one type used above, and GetAttribute needs defaults for both the attribute type and the
         /// result type.
         /// </summary>
-        private struct __WITNESS__ : _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.ValueTuple<global::System.Collections.Generic.IEnumerable<global::System.Attribute>>>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.Collections.Generic.IEnumerable<global::System.Attribute>>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.Boolean>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.ExposeAttribute>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.KnownWidget>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.KnownWidgetAttribute>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.GroupExposureKind>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.GroupExposureKindAttribute>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.UInt32>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.LayoutPriorityAttribute>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Orientation>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.WidgetOrientationAttribute>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.Object>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.DefaultValueAttribute>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.MaximumValueAttribute>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.IsCyclicAttribute>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.StepSizeAttribute>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.String>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.CustomOSCAddressAttribute>
+        private struct __WITNESS__ : _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.ValueTuple<global::System.Collections.Generic.IEnumerable<global::System.Attribute>>>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.Collections.Generic.IEnumerable<global::System.Attribute>>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.Boolean>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.ExposeAttribute>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.KnownWidget>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.KnownWidgetAttribute>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.GroupExposureKind>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.GroupExposureKindAttribute>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.UInt32>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.LayoutPriorityAttribute>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Orientation>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.WidgetOrientationAttribute>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.Object>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.DefaultValueAttribute>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.MinimumValueAttribute>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.MaximumValueAttribute>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.IsCyclicAttribute>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.StepSizeAttribute>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::System.String>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<global::Elementa.Attributes.CustomOSCAddressAttribute>
         {
             public void CreateDefault(out global::System.ValueTuple<global::System.Collections.Generic.IEnumerable<global::System.Attribute>> Output_Out)
             {
@@ -493,6 +493,14 @@ namespace _VL_Elementa_Core_.Elementa.Core.Attribute.Advanced
             public void CreateDefault(out global::Elementa.Attributes.DefaultValueAttribute Output_Out)
             {
                 _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out global::Elementa.Attributes.DefaultValueAttribute __value__);
+                
+                Output_Out = __value__;
+                return;
+            }
+            
+            public void CreateDefault(out global::Elementa.Attributes.MinimumValueAttribute Output_Out)
+            {
+                _CoreLibBasics_.Primitive.Advanced._Operations_.CreateDefault_Generic(out global::Elementa.Attributes.MinimumValueAttribute __value__);
                 
                 Output_Out = __value__;
                 return;
