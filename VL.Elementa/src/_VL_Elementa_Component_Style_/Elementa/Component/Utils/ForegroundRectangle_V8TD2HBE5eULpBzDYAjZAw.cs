@@ -125,9 +125,9 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
             // outputs give the padding first, then the paints and flags that the rectangles below
             // use.
             _VL_Elementa_Component_Style_.Elementa.Component.Utils.GetForegroundStyle_Jjzb3yMdtsMO7UFpBxz9Og n_ii = this.GetForegroundStyle_GRMUTbk9q1SLEz1uE0k3EK.Update(Style_Properties_In, out n_fH, out n_fI, out n_fJ, out n_fK, out n_fL, out n_fM, out n_fN);
-            // Only the foreground padding shrinks the bounds. All three rectangles, including the
-            // background one, use the same padded bounds. For example, bounds of 100x50 with a
-            // padding of 10 on every side leave 80x30 for every layer.
+            // Only the foreground padding shrinks the bounds, and only for the two foreground
+            // rectangles. For example, bounds of 100x50 with a padding of 10 on every side leave
+            // 80x30 for them, while the background one keeps the full 100x50.
             _VL_Elementa_Utils_.Elementa.Utils._Operations_.ApplyPadding_Rectangle(Input_In, n_fH, out n_fU);
             _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_E6ivDQnMS0bN4nb4b4P4xb n_IU;
             VL.Skia.ILayer on_ZW2;
@@ -144,9 +144,8 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
             _VL_Elementa_Component_Style_.Elementa.Component.Utils.GetBackgroundStyle_EHXocWU61b2MIkDZkyWU4J n_YP = this.GetBackgroundStyle_IjN1p9NmU6uMrwWYNCvLa5.Update(Style_Properties_In, out n_fO, out n_fQ, out n_fR, out n_fS, out n_fT);
             _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_E6ivDQnMS0bN4nb4b4P4xb n_IP;
             VL.Skia.ILayer on_MA1;
-            // The background rectangle is also drawn in the foreground-padded bounds, not in the
-            // unpadded input.
-            n_IP = this.Rectangle__Bounds__D1WQyEjKLykPhd9kf1K99R.Update(n_fU, n_fS, n_fT, out on_MA1);
+            // The background rectangle is drawn in the unpadded input bounds.
+            n_IP = this.Rectangle__Bounds__D1WQyEjKLykPhd9kf1K99R.Update(Input_In, n_fS, n_fT, out on_MA1);
             bool ns_eAS = true;
             // The builder gets the spread from the last update and a capacity of three, one slot
             // per layer added below. The committed spread is stored back into the pin field, so
