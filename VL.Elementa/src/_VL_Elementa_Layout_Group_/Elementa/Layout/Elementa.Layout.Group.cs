@@ -229,16 +229,13 @@ namespace _VL_Elementa_Layout_Group_.Elementa.Layout
             return __WITH__(node);
         }
         
-        // Input pin: Widget Vertical Alignment In -- Type: bool
-        public ElasticGroup_LwecyeYrhYHQZPhgdDwDIb SetWidgetVerticalAlignment([VL.Core.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Widget_Vertical_Alignment_In)
+        // Input pin: Widget Vertical Alignment In -- Type: Elementa.VerticalAlignment
+        public ElasticGroup_LwecyeYrhYHQZPhgdDwDIb SetWidgetVerticalAlignment(global::Elementa.VerticalAlignment Widget_Vertical_Alignment_In)
         {
-            // The bool pin only decides whether the inner node is called; the alignment value
-            // passed on is this local, which is never assigned anything but its default.
-            global::Elementa.VerticalAlignment Widget_Vertical_Alignment_In_1 = default;
             var node = ElasticGroup__Spectral__KBTI0GV18SYN09YFQALTwL;
-            if (Widget_Vertical_Alignment_In)
+            if (true)
             {
-                node = ElasticGroup__Spectral__KBTI0GV18SYN09YFQALTwL.SetWidgetVerticalAlignment(Widget_Vertical_Alignment_In_1);
+                node = ElasticGroup__Spectral__KBTI0GV18SYN09YFQALTwL.SetWidgetVerticalAlignment(Widget_Vertical_Alignment_In);
             }
             return __WITH__(node);
         }
