@@ -285,12 +285,13 @@ public partial class Group_RNx7GPthkwsOsUCmsv4BZu : global::VL.Core.VLObject, gl
         }
     }
 
-    public _VL_Elementa_Layout_Group_.Elementa.Layout.Group_RNx7GPthkwsOsUCmsv4BZu SetWidgetVerticalAlignment([global::VL.Core.CompilerServices.SerializedDefaultValueAttribute(ExpressionText="True")] System.Boolean Widget_Vertical_Alignment_In)
+    public _VL_Elementa_Layout_Group_.Elementa.Layout.Group_RNx7GPthkwsOsUCmsv4BZu SetWidgetVerticalAlignment(global::Elementa.VerticalAlignment Widget_Vertical_Alignment_In)
     {
-        var vertical = default(global::Elementa.VerticalAlignment);
-        if (Widget_Vertical_Alignment_In)
+    	#pragma warning disable
+    	if (true)
+    	#pragma warning restore
         {
-       		var __instance__ = Group__Spectral__LRXNKaMa2sXOrKDh1NNMPs.SetWidgetVerticalAlignment(vertical);
+       		var __instance__ = Group__Spectral__LRXNKaMa2sXOrKDh1NNMPs.SetWidgetVerticalAlignment(Widget_Vertical_Alignment_In);
         	return __WITH__(__instance__);
         }
         else
