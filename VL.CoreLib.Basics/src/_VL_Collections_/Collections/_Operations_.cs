@@ -45,9 +45,9 @@ namespace _VL_Collections_.Collections
         }
 
         /// <summary>
-        /// Finds the two neighbouring items whose keys strictly bracket the search key. Success is
-        /// true only when one item's key is less than the search key and the next item's key is
-        /// greater. Otherwise the outputs describe the nearest end of the list or the last pair
+        /// Finds the two neighbouring items whose keys bracket the search key. Success is true only
+        /// when one item's key is less than or equal to the search key and the next item's key is
+        /// greater than or equal to it. Otherwise the outputs describe the nearest end of the list or the last pair
         /// probed.
         /// </summary>
         public static void BinarySearch_KeySelector<T3, T, T2, TWitness>(
@@ -168,8 +168,8 @@ namespace _VL_Collections_.Collections
                     Key_Selector_In, 
                     lowerItem, 
                     out var lowerItemKey);
-                // The comparisons are strict. A search key equal to an item's key fails both tests
-                // at that probe, so exact key hits do not report success through this path.
+                // The comparisons are not strict (OperatorLessThan is <=, OperatorGreaterThan is >=),
+                // so a search key equal to an item's key is bracketed by that item's pair.
                 __Witness__.OperatorLessThan(lowerItemKey, Search_Key_In, out var lowerFits);
 
                 T upperItem = list[VL.Lib.Primitive.Integer32Extensions.Inc(position)];
@@ -405,8 +405,7 @@ namespace _VL_Collections_.Collections
                 float Out_14 = 0f;
 
                 // Maps the search key from [lowerKey, upperKey] onto [0, 1]. Success guarantees
-                // lowerKey < key < upperKey, so the two keys differ and the result lies strictly
-                // between 0 and 1.
+                // lowerKey <= key <= upperKey, so the result lies between 0 and 1.
                 _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Map<Single, __WITNESS__>(
                     Search_Key_In, 
                     out_3, 

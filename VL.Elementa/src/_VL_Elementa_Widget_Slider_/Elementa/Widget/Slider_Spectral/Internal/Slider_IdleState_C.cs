@@ -228,11 +228,10 @@ namespace _VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_Spectral.Internal {
             Output_39_Context_.GetMouseState(out Mouse_State_13);
             Mouse_State_13.GetLeft(out var __dy_22_IsDown_Out_, out var __dy_23_IsUp_Out_, out var __dy_28_Pressed_Out_, out var __dy_29_Released_Out_);
             var Output_32_And = Output_31_HitTest & __dy_22_IsDown_Out_;
-            // The flip-flop is set when the left button is down over the slider, then reset when
-            // the left button was pressed in this same notification. Because the reset comes after
-            // the set, the press notification itself leaves it cleared. It only stays set on later
-            // notifications while the button is still held over the slider. Swapping these two
-            // steps would let the press frame itself count.
+            // GetLeft's outputs are Down, Pressed (held), Up and Double Click, whatever the local
+            // names say. The flip-flop is set when the left button goes down over the slider and
+            // reset when it goes up; the reset comes after the set, so it wins on the same
+            // notification.
             var If_85_SIf = FlipFlop_LpDC7S6h4qiOrnoWOk9i7n;
             if (Output_32_And) {
                 If_85_SIf = FlipFlop_LpDC7S6h4qiOrnoWOk9i7n.Set();
@@ -258,14 +257,14 @@ namespace _VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_Spectral.Internal {
             // feed the second drag trigger below.
             __auto_42__Value_.GetValueEditingMode(out var __auto_46__Value_, out var __auto_48___auto_func_Elementa_Component_Common_Elementa_Component_Advanced_ValueEditingMode__Elementa_Core_Advanced_IElementum_VL_Lib_IO_Notifications_INotification__Out);
             // The mode is compared against the static default read from "Sticky". With that mode,
-            // releasing the left button over the slider starts dragging instead of waiting for a
-            // held drag.
+            // holding the left button over the slider starts dragging without waiting for a
+            // button event.
             var Output_41_Equals = __auto_46__Value_ == Output_21_EditingMode__;
             _CoreLibBasics_.Primitive.Delegates.Delegate__2_MG_1.Advanced._Operations_.Invoke<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I, VL.Lib.IO.Notifications.INotification, bool>(__auto_48___auto_func_Elementa_Component_Common_Elementa_Component_Advanced_ValueEditingMode__Elementa_Core_Advanced_IElementum_VL_Lib_IO_Notifications_INotification__Out, Output_25_Elementum, Notification_In, out var Output_29_Notified);
-            // Dragging on release is allowed either by the Sticky mode or by the mode's delegate
+            // Dragging with the button held is allowed either by the Sticky mode or by the mode's delegate
             // reporting true for this elementum and notification.
             var Output_40_Or = Output_41_Equals | Output_29_Notified;
-            // The second drag trigger: the pointer is over the slider, the left button is up, and
+            // The second drag trigger: the pointer is over the slider, the left button is held, and
             // the mode allows it.
             var Output_45_And = Output_31_HitTest & __dy_23_IsUp_Out_ & Output_40_Or;
             // Either trigger is enough. Both are combined into one condition so that only a single
