@@ -121,8 +121,8 @@ namespace _CoreLibBasics_.Animation.Obsolete
 
         public Damper_Old_SjHVWskSlOcO6P3AsMPQYD __CreateDefault__()
         {
-            // Default damper has no oscillator, so calling Update on it fails until one is set.
-            return __WITH__(default(global::VL.Lib.Animation.Oscillator));
+            // Default damper gets its own oscillator, so Update works on it as on a created damper.
+            return __WITH__(new global::VL.Lib.Animation.Oscillator());
         }
 
         public void Dispose()
